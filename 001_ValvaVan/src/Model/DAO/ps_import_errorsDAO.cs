@@ -1,0 +1,173 @@
+using System;
+using System.Linq;
+
+using System.Data;
+using System.Windows.Forms;
+using ValvaVan.Model.BD;
+using ValvaVan.Model.Service;
+using ValvaVan.Model.Object;
+using ValvaVan.Properties;
+using ValvaVan.View;
+
+namespace ValvaVan.Model.DAO
+{
+    class ps_import_errorsDAO : Accesobd
+    {
+        /// <summary>
+        /// Metodo que crea la tabla ps_import_errors
+        /// </summary>
+        public void create()
+        {
+            try
+            {
+                string strPrefix = Properties.Settings.Default.strBDPrefix;
+                abrirConexion(false, false);
+                ejecutarConsulta("CREATE TABLE `" + strPrefix + "import_errors` ( `id_import_error` int(11) NOT NULL AUTO_INCREMENT, `id_import_task` int(11) DEFAULT NULL,`item` longtext,`error` longtext, PRIMARY KEY (`id_import_error`) ) ENGINE=InnoDB DEFAULT CHARSET=latin1;");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        /// <summary>
+        /// Metodo para saber si existe la tabla
+        /// </summary>
+        public bool exists()
+        {
+            DataTable dtTables;
+            bool bExists = false;
+            try
+            {
+                abrirConexion(false, false);
+                dtTables = ejecutarConsulta("SHOW TABLES");
+                for (int i = 0; i < dtTables.Rows.Count; i++)
+                {
+                    if (Convert.ToString(dtTables.Rows[i][0]) == Properties.Settings.Default.strBDPrefix + "import_errors")
+                        bExists = true;
+                }
+                return bExists;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        /// <summary>
+        /// Metodo que carga todos de la tabla
+        /// </summary>
+        public DataTable select()
+        {
+            try
+            {
+                abrirConexion(false, false);
+                return ejecutarConsulta("SELECT * from " + Properties.Settings.Default.strBDPrefix + "import_errors;");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public DataTable select(string strId)
+        {
+            try
+            {
+                abrirConexion(false,false);
+                return ejecutarConsulta("SELECT * from " + Properties.Settings.Default.strBDPrefix + "import_errors WHERE id_import_task = '" + strId + "' ;");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public bool insert(ps_import_errorsDTO obNuevo)
+        {
+            try
+            {
+                abrirConexion(false,false);
+                iniciarTransaccion();
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "import_errors` (id_import_task,item,error) VALUES ('" + obNuevo.Id_import_task + "','" + escaparTexto(obNuevo.Item) + "','" + escaparTexto(obNuevo.Error) + "');", true);
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                rechazarTransaccion();
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public bool update(ps_import_errorsDTO obActualizar)
+        {
+            try
+            {
+                abrirConexion(false,false);
+                iniciarTransaccion();
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "import_errors` set id_import_task = '" + obActualizar.Id_import_task + "',item = '" + escaparTexto(obActualizar.Item) + "',error = '" + escaparTexto(obActualizar.Error) + "' WHERE id_import_error = '" + obActualizar.Id_import_error + "'", true);
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                rechazarTransaccion();
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public bool delete(string strIdImportRule)
+        {
+            try
+            {
+                abrirConexion(false,false);
+                ejecutarConsulta("DELETE FROM " + Properties.Settings.Default.strBDPrefix + "import_errors WHERE id_import_error = '" + strIdImportRule + "' ;");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        private static string escaparTexto(object valor)
+        {
+            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+        }
+    }
+}

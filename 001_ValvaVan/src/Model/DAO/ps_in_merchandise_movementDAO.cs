@@ -1,0 +1,232 @@
+using ValvaVan.Model.BD;
+using ValvaVan.Model.Object;
+using ValvaVan.Properties;
+using MySql.Data.MySqlClient;
+using System;
+using System.Data;
+
+namespace ValvaVan.Model.DAO
+{
+    /// <summary>
+    /// Stock transfers between shops and warehouses. Details live in
+    /// in_merchandise_movement_detail, linked by id_merchandise_movement.
+    /// </summary>
+    class ps_in_merchandise_movementDAO : Accesobd
+    {
+        /// <summary>
+        /// The column is spelled id_destiantion_shop; every query here uses that spelling, so it
+        /// must not be changed in one place only.
+        /// </summary>
+        private String strCrearTabla = "CREATE TABLE `" + Settings.Default.strBDPrefix + "in_merchandise_movement` (" +
+	"\t`id_merchandise_movement` INT(11) NOT NULL AUTO_INCREMENT," +
+	"`id_employee` INT(11) NULL DEFAULT NULL," +
+	"`description` TEXT NULL," +
+	"`id_original_shop` INT(11) NULL DEFAULT NULL," +
+	"`id_original_warehouse` INT(11) NULL DEFAULT NULL," +
+	"`id_destiantion_shop` INT(11) NULL DEFAULT NULL," +
+	"`id_destination_warehouse` INT(11) NULL DEFAULT NULL," +
+	"`id_reception_employee` INT(11) NULL DEFAULT NULL," +
+	"`note` TEXT NULL," +
+	"`current_state` INT(1) NULL DEFAULT NULL," +
+	"`date_add` DATETIME NULL DEFAULT NULL," +
+	"`sending_date` DATETIME NULL DEFAULT NULL," +
+	"`reception_date` DATETIME NULL DEFAULT NULL," +
+	"`rejection_date` DATETIME NULL DEFAULT NULL," +
+    "`recovery_date` DATETIME NULL DEFAULT NULL," +
+	"PRIMARY KEY (`id_merchandise_movement`)" +
+    ") COLLATE='utf8_general_ci';";
+
+        public Boolean exist()
+        {
+            bool existe = false;
+            try
+            {
+                abrirConexion(false, false);
+                if (ejecutarConsulta("select Table_Name from information_schema.TABLES where Table_Name='" + Settings.Default.strBDPrefix + "in_merchandise_movement' and TABLE_SCHEMA='" + Settings.Default.strBD + "'", true).Rows.Count > 0)
+                {
+                    existe = true;
+                    return existe;
+                }
+                return existe;
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return existe;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public Boolean create()
+        {
+            try
+            {
+                abrirConexion(false, false);
+                iniciarTransaccion();
+                ejecutarComando(strCrearTabla, true);
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                rechazarTransaccion();
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        /// <summary>
+        /// Summary list for display. A zero or null id on any side shows "Ninguno"/"Ninguna"
+        /// instead of a name.
+        /// </summary>
+        public DataTable selectResume()
+        {
+            try
+            {
+                abrirConexion(false, false);
+                // Seven tables are cross joined; when an id is 0 the matching condition becomes 1,
+                // so that side joins to every row of its table, and GROUP BY collapses those back
+                // to one row per movement.
+                return ejecutarConsulta("select A.id_merchandise_movement,"+
+                " if(A.id_employee, CONCAT (B.firstname,' ', B.lastname),'Ninguno') as empleado_origen ,"+
+                "if(A.id_original_shop, C.name,'Ninguno') as tienda_origen,"+
+                " if(A.id_original_warehouse, D.name,'Ninguno') as almacen_origen,"+
+                " if(A.id_reception_employee, CONCAT (E.firstname,' ', E.lastname),'Ninguno')as empleado_destino,"+
+                "if(A.id_destiantion_shop, F.name,'Ninguna') as tienda_destino,"+
+                " if(A.id_destination_warehouse, G.name,'Ninguno') as almacen_destino,"+
+                " CONCAT ('estado',A.current_state) as current_state,"+
+                " A.date_add as fecha_creacion"+
+                "  from " + Settings.Default.strBDPrefix + "in_merchandise_movement as A, "+Settings.Default.strBDPrefix+"employee as B, "+Settings.Default.strBDPrefix+"shop as C, "+
+                 Settings.Default.strBDPrefix+"warehouse as D, " + Settings.Default.strBDPrefix + "employee as E, " + Settings.Default.strBDPrefix + "shop as F, " + Settings.Default.strBDPrefix + "warehouse as G"+
+
+                " where if(A.id_employee,B.id_employee = A.id_employee,1) AND"+
+                " if(A.id_reception_employee ,E.id_employee = A.id_reception_employee,1) AND"+
+                " if(A.id_original_shop, C.id_shop = A.id_original_shop,1) AND"+
+                " if(A.id_destiantion_shop, F.id_shop = A.id_destiantion_shop,1) AND"+
+                " if(A.id_original_warehouse, D.id_warehouse  = A.id_original_warehouse,1) AND"+
+                " if(A.id_destination_warehouse, G.id_warehouse = A.id_destination_warehouse,1)"+
+                " GROUP BY A.id_merchandise_movement"+
+                " ORDER BY A.date_add DESC ", true);
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public DataTable select()
+        {
+            try
+            {
+                abrirConexion(false, false);
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "in_merchandise_movement;", true);
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public DataTable select(String strId)
+        {
+            try
+            {
+                abrirConexion(false, false);
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "in_merchandise_movement WHERE id_merchandise_movement = '" + MySqlHelper.EscapeString(strId ?? "") + "' ;", true);
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        private static string escaparValor(object valor)
+        {
+            return MySqlHelper.EscapeString(Convert.ToString(valor) ?? "");
+        }
+
+        /// <summary>
+        /// Dates are written with Convert.ToString, so their format follows the current culture;
+        /// MySQL must be able to read that text as DATETIME.
+        /// </summary>
+        public string insert(ps_in_merchandise_movementDTO obNuevo)
+        {
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "in_merchandise_movement` (`id_employee`,`description`,`id_original_shop`,`id_original_warehouse`,`id_destiantion_shop`,`id_destination_warehouse`,`id_reception_employee`,`note`,`current_state`,`date_add`,`sending_date`,`reception_date`,`rejection_date`,`recovery_date`) VALUES(" +
+
+            "'" + escaparValor(obNuevo.Id_employee) + "'," +
+            "'" + escaparValor(obNuevo.Description) + "'," +
+            "'" + escaparValor(obNuevo.Id_original_shop) + "'," +
+            "'" + escaparValor(obNuevo.Id_original_warehouse) + "'," +
+            "'" + escaparValor(obNuevo.Id_destiantion_shop) + "'," +
+            "'" + escaparValor(obNuevo.Id_destination_warehouse) + "'," +
+            "'" + escaparValor(obNuevo.Id_reception_employee) + "'," +
+            "'" + escaparValor(obNuevo.Note) + "'," +
+            "'" + escaparValor(obNuevo.Current_state) + "'," +
+            "'" + escaparValor(obNuevo.Date_add) + "'," +
+            "'" + escaparValor(obNuevo.Sending_date) + "'," +
+            "'" + escaparValor(obNuevo.Reception_date) + "'," +
+            "'" + escaparValor(obNuevo.Rejection_date) + "'," +
+            "'" + escaparValor(obNuevo.Recovery_date)  + "');";
+        }
+
+        /// <summary>
+        /// Rewrites every column, including date_add; fields left unset in the DTO are written as
+        /// ''.
+        /// </summary>
+        public String update(ps_in_merchandise_movementDTO obActualizar)
+        {
+            return "Update `" + Settings.Default.strBDPrefix + "in_merchandise_movement` set `id_employee`='" + escaparValor(obActualizar.Id_employee) +
+                                                               "', `description`='" + escaparValor(obActualizar.Description) +
+                                                               "', `id_original_shop`='" + escaparValor(obActualizar.Id_original_shop) +
+                                                               "', `id_original_warehouse`='" + escaparValor(obActualizar.Id_original_warehouse) +
+                                                               "', `id_destiantion_shop`='" + escaparValor(obActualizar.Id_destiantion_shop) +
+                                                               "', `id_destination_warehouse`='" + escaparValor(obActualizar.Id_destination_warehouse) +
+                                                               "', `id_reception_employee`='" + escaparValor(obActualizar.Id_reception_employee) +
+                                                               "', `note`='" + escaparValor(obActualizar.Note) +
+                                                               "', `current_state`='" + escaparValor(obActualizar.Current_state) +
+                                                               "', `date_add`='" + escaparValor(obActualizar.Date_add) +
+                                                               "', `sending_date`='" + escaparValor(obActualizar.Sending_date) +
+                                                               "', `reception_date`='" + escaparValor(obActualizar.Reception_date) +
+                                                               "', `rejection_date`='" + escaparValor(obActualizar.Rejection_date) +
+                                                               "', `recovery_date`='" + escaparValor(obActualizar.Recovery_date) +
+                                                              "'  where `id_merchandise_movement`= '" + escaparValor(obActualizar.Id_merchandise_movement) + "';";
+        }
+
+        /// <summary>
+        /// In embedded mode the delete is logged locally for sync. Detail rows are not deleted
+        /// here; the detail DAO removes them separately.
+        /// </summary>
+        public string delete(String strId)
+        {
+            string qry = "delete from `" + Settings.Default.strBDPrefix + "in_merchandise_movement`  where `id_merchandise_movement`= '" + MySqlHelper.EscapeString(strId ?? "") + "';";
+            if (Settings.Default.blIsEmbedded)
+            {
+                sincronizarDAO consincro = new sincronizarDAO();
+                consincro.Inserta_deleteLocal(qry);
+            }
+            return qry;
+        }
+    }
+}

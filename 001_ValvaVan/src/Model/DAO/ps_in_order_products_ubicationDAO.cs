@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using ValvaVan.Model.BD;
+using System.Data;
+using ValvaVan.Properties;
+using System.Windows.Forms;
+using ValvaVan.Model.Object;
+
+namespace ValvaVan.Model.DAO
+{
+  class ps_in_order_products_ubicationDAO : Accesobd
+    {
+        private string strCrearTabla = "CREATE TABLE `" + Settings.Default.strBDPrefix + "in_order_products_ubication` (`id_order` INT(11) NULL DEFAULT NULL,`id_order_detail` INT(11) NULL DEFAULT NULL,`ubication_reference` VARCHAR(128) NULL DEFAULT NULL,`quantity` INT(11) NULL DEFAULT NULL)COLLATE='utf8_general_ci';";
+
+        public bool exist()
+        {
+            bool blTablaExiste = false;
+            try
+            {
+                abrirConexion();
+                //Se comprueba si existe la tabla
+                DataTable dt = ejecutarConsulta("select Table_Name from information_schema.TABLES where Table_Name='" + Settings.Default.strBDPrefix + "in_order_products_ubication" + "' and TABLE_SCHEMA='" + Settings.Default.strBD + "'");
+                if (dt.Rows.Count > 0)
+                {
+                    blTablaExiste = true;
+                    return blTablaExiste;
+                }
+                else
+                {
+                    return blTablaExiste;
+                }
+            }
+            catch (Exception errorGenerado)
+            {
+                MessageBox.Show(errorGenerado.Message);
+                return blTablaExiste;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public bool create()
+        {
+            try
+            {
+                abrirConexion();
+                iniciarTransaccion();
+                ejecutarComando(strCrearTabla);
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception errorGenerado)
+            {
+                rechazarTransaccion();
+                MessageBox.Show(errorGenerado.Message);
+                return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public DataTable select()
+        {
+            try
+            {
+                abrirConexion();
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "in_order_products_ubication" + ";");
+            }
+            catch (Exception errorGenerado)
+            {
+                MessageBox.Show(errorGenerado.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public DataTable select(string strId)
+        {
+            try
+            {
+                abrirConexion();
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "in_order_products_ubication" + " WHERE id_order = '" + Escapar(strId) + "' " + ";");
+            }
+            catch (Exception errorGenerado)
+            {
+                MessageBox.Show(errorGenerado.Message);
+                return null;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        private static string Escapar(object valor)
+        {
+            return valor == null ? null : valor.ToString().Replace("\\", "\\\\").Replace("'", "''");
+        }
+
+        public string insert(ps_in_order_products_ubicationDTO obNuevo)
+        {
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "in_order_products_ubication` (`id_order`,`id_order_detail`,`ubication_reference`,`quantity`) VALUES('" + Escapar(obNuevo.Id_order) + "','" + Escapar(obNuevo.Id_order_detail) + "','" + Escapar(obNuevo.Ubication_reference) + "','" + Escapar(obNuevo.Quantity) + "');";
+        }
+         
+        public string update(ps_in_order_products_ubicationDTO obActualizar)
+        {
+            return "Update `" + Settings.Default.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(obActualizar.Id_order_detail) + "', `ubication_reference`='" + Escapar(obActualizar.Ubication_reference) + "', `quantity`='" + Escapar(obActualizar.Quantity) + "'  where `id_order`= '" + Escapar(obActualizar.Id_order) + "';";
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using ValvaVan.Model.BD;
+using ValvaVan.Model.Object;
+using ValvaVan.Properties;
+using MySql.Data.MySqlClient;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ValvaVan.Model.DAO
+{
+   /// <summary>
+   /// Data access for module_group, linking a module to customer groups per shop.
+   /// </summary>
+   internal  class ps_module_groupDAO:Accesobd
+    {
+        public DataTable select()
+        {
+            try
+            {
+                this.abrirConexion(false, false);
+                return (this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "module_group;", true));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+            finally
+            {
+                this.cerrarConexion();
+            }
+        }
+        public DataTable select(string strId)
+        {
+            try
+            {
+                this.abrirConexion(false, false);
+                // Returns every shop and group row for the module.
+                return (this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "module_group WHERE id_module = '" + MySqlHelper.EscapeString(strId ?? "") + "' ;", true));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+
+            finally
+            {
+                this.cerrarConexion();
+            }
+        }
+        /// <summary>
+        /// Null becomes an empty literal.
+        /// </summary>
+        private static string escapar(object valor)
+        {
+            return MySqlHelper.EscapeString(Convert.ToString(valor) ?? "");
+        }
+        public bool insert(ps_module_groupDTO obNuevo)
+        {
+            try
+            {
+                this.abrirConexion(false, false);
+                this.iniciarTransaccion();
+// Writes one module, shop and group link; the three ids are inserted as quoted text.
+this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "module_group` (`id_module`,`id_shop`,`id_group`) VALUES('" + escapar(obNuevo.Id_module) + "','" + escapar(obNuevo.Id_shop) + "','" + escapar(obNuevo.Id_group) + "');", true);
+                this.aceptarTransaccion();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                // Rolls back before the error is shown.
+                this.rechazarTransaccion();
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                this.cerrarConexion();
+            }
+        }
+        public bool update(ps_module_groupDTO obActualizar)
+        {
+            try
+            {
+                this.abrirConexion(false, false);
+                this.iniciarTransaccion();
+// Keyed on id_module only, so all group links of the module collapse to one shop and group.
+this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "module_group` set `id_shop`='" + escapar(obActualizar.Id_shop) + "', `id_group`='" + escapar(obActualizar.Id_group) + "'  where `id_module`= '" + escapar(obActualizar.Id_module) + "';", true);
+                this.aceptarTransaccion();
+                return true;
+            }
+            catch (Exception ex)
+            {
+                this.rechazarTransaccion();
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            finally
+            {
+                this.cerrarConexion();
+            }
+        }
+    }
+}

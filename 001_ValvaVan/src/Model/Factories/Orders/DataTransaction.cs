@@ -1,0 +1,6 @@
+namespace ValvaVan.Model.Factories.Orders
+{
+    class DataTransaction
+    {
+    }
+}

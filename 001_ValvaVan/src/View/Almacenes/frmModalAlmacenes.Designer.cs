@@ -1,0 +1,175 @@
+namespace ValvaVan.View.Almacenes
+{
+    partial class frmModalAlmacenes
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmModalAlmacenes));
+            this.dgvTerminales = new System.Windows.Forms.DataGridView();
+            this.pruebaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pnlPrincipal = new System.Windows.Forms.Panel();
+            this.mshFormulario = new Velvavan.MetroBar();
+            this.dgcId = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgcNombre = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cmbSiguienteTicket = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgcLocalizacion = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dgcTelefono = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTerminales)).BeginInit();
+            this.pnlPrincipal.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dgvTerminales
+            // 
+            this.dgvTerminales.AllowUserToAddRows = false;
+            this.dgvTerminales.AllowUserToDeleteRows = false;
+            this.dgvTerminales.AllowUserToResizeColumns = false;
+            this.dgvTerminales.AllowUserToResizeRows = false;
+            dataGridViewCellStyle9.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.dgvTerminales.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle9;
+            this.dgvTerminales.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvTerminales.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgcId,
+            this.dgcNombre,
+            this.cmbSiguienteTicket,
+            this.dgcLocalizacion,
+            this.dgcTelefono});
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle10.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle10.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle10.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle10.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(236)))), ((int)(((byte)(103)))), ((int)(((byte)(38)))));
+            dataGridViewCellStyle10.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle10.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvTerminales.DefaultCellStyle = dataGridViewCellStyle10;
+            this.dgvTerminales.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.dgvTerminales.Location = new System.Drawing.Point(0, 23);
+            this.dgvTerminales.Name = "dgvTerminales";
+            this.dgvTerminales.Size = new System.Drawing.Size(710, 372);
+            this.dgvTerminales.TabIndex = 1;
+            this.dgvTerminales.SelectionChanged += new System.EventHandler(this.dgvTerminales_SelectionChanged);
+            // 
+            // pruebaToolStripMenuItem
+            // 
+            this.pruebaToolStripMenuItem.Name = "pruebaToolStripMenuItem";
+            this.pruebaToolStripMenuItem.Size = new System.Drawing.Size(56, 20);
+            this.pruebaToolStripMenuItem.Text = "prueba";
+            // 
+            // pnlPrincipal
+            // 
+            this.pnlPrincipal.BackColor = System.Drawing.Color.White;
+            this.pnlPrincipal.Controls.Add(this.mshFormulario);
+            this.pnlPrincipal.Controls.Add(this.dgvTerminales);
+            this.pnlPrincipal.Location = new System.Drawing.Point(5, 5);
+            this.pnlPrincipal.Margin = new System.Windows.Forms.Padding(0);
+            this.pnlPrincipal.Name = "pnlPrincipal";
+            this.pnlPrincipal.Size = new System.Drawing.Size(710, 395);
+            this.pnlPrincipal.TabIndex = 35;
+            // 
+            // mshFormulario
+            // 
+            this.mshFormulario.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.mshFormulario.ColorFondoCierre = System.Drawing.SystemColors.Control;
+            this.mshFormulario.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mshFormulario.Draggable = true;
+            this.mshFormulario.Location = new System.Drawing.Point(0, 0);
+            this.mshFormulario.MaximizeVisible = false;
+            this.mshFormulario.MinimizeVisible = true;
+            this.mshFormulario.Name = "mshFormulario";
+            this.mshFormulario.Size = new System.Drawing.Size(710, 24);
+            this.mshFormulario.TabIndex = 1;
+            // 
+            // dgcId
+            // 
+            this.dgcId.DataPropertyName = "id_warehouse";
+            this.dgcId.HeaderText = "ALM_ID";
+            this.dgcId.Name = "dgcId";
+            this.dgcId.Width = 50;
+            // 
+            // dgcNombre
+            // 
+            this.dgcNombre.DataPropertyName = "reference";
+            this.dgcNombre.FillWeight = 90F;
+            this.dgcNombre.HeaderText = "ALM_REFERENCIA";
+            this.dgcNombre.Name = "dgcNombre";
+            this.dgcNombre.Width = 110;
+            // 
+            // cmbSiguienteTicket
+            // 
+            this.cmbSiguienteTicket.DataPropertyName = "administrador";
+            this.cmbSiguienteTicket.HeaderText = "ALM_ADMINISTRADOR";
+            this.cmbSiguienteTicket.Name = "cmbSiguienteTicket";
+            this.cmbSiguienteTicket.Width = 145;
+            // 
+            // dgcLocalizacion
+            // 
+            this.dgcLocalizacion.DataPropertyName = "localizacion";
+            this.dgcLocalizacion.HeaderText = "ALM_LOCALIZACION";
+            this.dgcLocalizacion.Name = "dgcLocalizacion";
+            this.dgcLocalizacion.Width = 220;
+            // 
+            // dgcTelefono
+            // 
+            this.dgcTelefono.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.dgcTelefono.DataPropertyName = "phone";
+            this.dgcTelefono.HeaderText = "ALM_TELEFONO";
+            this.dgcTelefono.Name = "dgcTelefono";
+            // 
+            // frmModalAlmacenes
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(720, 405);
+            this.Controls.Add(this.pnlPrincipal);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmModalAlmacenes";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "ALM_ALMACENES";
+            this.Load += new System.EventHandler(this.frmTerminales_Load);
+            this.Shown += new System.EventHandler(this.frmTerminales_Shown);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvTerminales)).EndInit();
+            this.pnlPrincipal.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.DataGridView dgvTerminales;
+        private System.Windows.Forms.ToolStripMenuItem pruebaToolStripMenuItem;
+        private System.Windows.Forms.Panel pnlPrincipal;
+        private Velvavan.MetroBar mshFormulario;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgcId;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgcNombre;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cmbSiguienteTicket;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgcLocalizacion;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dgcTelefono;
+
+    }
+}

@@ -1,0 +1,286 @@
+using System;
+using System.Drawing;
+using ValvaVan.View.Tpv.img;
+using System.Windows.Forms;
+using ValvaVan.AppResources;
+using ValvaVan.AppResources.Translations;
+
+namespace ValvaVan.View.Catalogo
+{
+    partial class frmGeneralCaracteristicas
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            DevComponents.DotNetBar.SuperGrid.Style.Padding padding1 = new DevComponents.DotNetBar.SuperGrid.Style.Padding();
+            DevComponents.DotNetBar.SuperGrid.Style.Background superGridBackgroundStyle1 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background1 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            DevComponents.DotNetBar.SuperGrid.Style.Background background2 = new DevComponents.DotNetBar.SuperGrid.Style.Background();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGeneralCaracteristicas));
+            this.gridColumn1 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.gridColumn2 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.stlGrid = new DevComponents.DotNetBar.StyleManager(this.components);
+            this.pnlPrincipal = new System.Windows.Forms.Panel();
+            this.dgvPedidos = new DevComponents.DotNetBar.SuperGrid.SuperGridControl();
+            this.gridColumn3 = new DevComponents.DotNetBar.SuperGrid.GridColumn();
+            this.tspMenu = new System.Windows.Forms.ToolStrip();
+            this.tsbRecargar = new System.Windows.Forms.ToolStripLabel();
+            this.tsbNuevoCliente = new System.Windows.Forms.ToolStripLabel();
+            this.tsbEdiciónAvanzada = new System.Windows.Forms.ToolStripLabel();
+            this.tsbEliminar = new System.Windows.Forms.ToolStripLabel();
+            this.tsbVerValores = new System.Windows.Forms.ToolStripLabel();
+            this.mshFormulario = new Velvavan.MetroBar();
+            this.styleManager1 = new DevComponents.DotNetBar.StyleManager(this.components);
+            this.styleManager2 = new DevComponents.DotNetBar.StyleManager(this.components);
+            this.pnlPrincipal.SuspendLayout();
+            this.tspMenu.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.AllowEdit = false;
+            this.gridColumn1.AutoSizeMode = DevComponents.DotNetBar.SuperGrid.ColumnAutoSizeMode.DisplayedCellsAndHeader;
+            this.gridColumn1.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            this.gridColumn1.DataPropertyName = "id_feature";
+            this.gridColumn1.FilterMatchType = DevComponents.DotNetBar.SuperGrid.FilterMatchType.RegularExpressions;
+            this.gridColumn1.Name = "CAT_ID";
+            // 
+            // gridColumn2
+            // 
+            this.gridColumn2.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
+            padding1.Left = 5;
+            this.gridColumn2.CellStyles.Default.Padding = padding1;
+            this.gridColumn2.DataPropertyName = "name";
+            this.gridColumn2.FilterMatchType = DevComponents.DotNetBar.SuperGrid.FilterMatchType.RegularExpressions;
+            this.gridColumn2.Name = "CAT_NOMBRE";
+            this.gridColumn2.Width = 350;
+            // 
+            // stlGrid
+            // 
+            this.stlGrid.ManagerColorTint = System.Drawing.Color.White;
+            this.stlGrid.ManagerStyle = DevComponents.DotNetBar.eStyle.Metro;
+            this.stlGrid.MetroColorParameters = new DevComponents.DotNetBar.Metro.ColorTables.MetroColorGeneratorParameters(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154))))));
+            // 
+            // pnlPrincipal
+            // 
+            this.pnlPrincipal.Controls.Add(this.dgvPedidos);
+            this.pnlPrincipal.Controls.Add(this.tspMenu);
+            this.pnlPrincipal.Controls.Add(this.mshFormulario);
+            this.pnlPrincipal.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlPrincipal.Location = new System.Drawing.Point(0, 0);
+            this.pnlPrincipal.Margin = new System.Windows.Forms.Padding(5);
+            this.pnlPrincipal.Name = "pnlPrincipal";
+            this.pnlPrincipal.Size = new System.Drawing.Size(874, 542);
+            this.pnlPrincipal.TabIndex = 0;
+            // 
+            // dgvPedidos
+            // 
+            this.dgvPedidos.BackColor = System.Drawing.Color.White;
+            superGridBackgroundStyle1.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.dgvPedidos.DefaultVisualStyles.AlternateRowCellStyles.Default.Background = superGridBackgroundStyle1;
+            background1.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            background1.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.dgvPedidos.DefaultVisualStyles.CellStyles.Selected.Background = background1;
+            background2.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            background2.Color2 = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
+            this.dgvPedidos.DefaultVisualStyles.CellStyles.SelectedMouseOver.Background = background2;
+            this.dgvPedidos.DefaultVisualStyles.GridPanelStyle.HorizontalLineColor = System.Drawing.Color.Black;
+            this.dgvPedidos.DefaultVisualStyles.GridPanelStyle.HorizontalLinePattern = DevComponents.DotNetBar.SuperGrid.Style.LinePattern.RoundDot;
+            this.dgvPedidos.DefaultVisualStyles.GridPanelStyle.VerticalLineColor = System.Drawing.Color.Black;
+            this.dgvPedidos.DefaultVisualStyles.GridPanelStyle.VerticalLinePattern = DevComponents.DotNetBar.SuperGrid.Style.LinePattern.RoundDot;
+            this.dgvPedidos.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvPedidos.FilterExprColors.SysFunction = System.Drawing.Color.DarkRed;
+            this.dgvPedidos.ForeColor = System.Drawing.Color.Black;
+            this.dgvPedidos.Location = new System.Drawing.Point(0, 52);
+            this.dgvPedidos.Name = "dgvPedidos";
+            this.dgvPedidos.PrimaryGrid.AllowEdit = false;
+            this.dgvPedidos.PrimaryGrid.Columns.Add(this.gridColumn1);
+            this.dgvPedidos.PrimaryGrid.Columns.Add(this.gridColumn2);
+            this.dgvPedidos.PrimaryGrid.Columns.Add(this.gridColumn3);
+            this.dgvPedidos.PrimaryGrid.DefaultRowHeight = 32;
+            this.dgvPedidos.PrimaryGrid.EnableColumnFiltering = true;
+            this.dgvPedidos.PrimaryGrid.EnableFiltering = true;
+            this.dgvPedidos.PrimaryGrid.EnableRowFiltering = true;
+            this.dgvPedidos.PrimaryGrid.Filter.FilterImage = global::ValvaVan.Properties.Resources.filter_16;
+            this.dgvPedidos.PrimaryGrid.Filter.Visible = true;
+            this.dgvPedidos.PrimaryGrid.SelectionGranularity = DevComponents.DotNetBar.SuperGrid.SelectionGranularity.Row;
+            this.dgvPedidos.PrimaryGrid.UseAlternateRowStyle = true;
+            this.dgvPedidos.Size = new System.Drawing.Size(874, 490);
+            this.dgvPedidos.TabIndex = 15;
+            this.dgvPedidos.Text = "Pedidos";
+            // 
+            // gridColumn3
+            // 
+            this.gridColumn3.DataPropertyName = "id_lang";
+            this.gridColumn3.FilterMatchType = DevComponents.DotNetBar.SuperGrid.FilterMatchType.RegularExpressions;
+            this.gridColumn3.Name = "Column1";
+            this.gridColumn3.Visible = false;
+            // 
+            // tspMenu
+            // 
+            this.tspMenu.AllowMerge = false;
+            this.tspMenu.BackColor = System.Drawing.Color.Transparent;
+            this.tspMenu.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.tspMenu.ImeMode = System.Windows.Forms.ImeMode.Off;
+            this.tspMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbRecargar,
+            this.tsbNuevoCliente,
+            this.tsbEdiciónAvanzada,
+            this.tsbEliminar,
+            this.tsbVerValores});
+            this.tspMenu.Location = new System.Drawing.Point(0, 26);
+            this.tspMenu.Name = "tspMenu";
+            this.tspMenu.Padding = new System.Windows.Forms.Padding(5, 4, 0, 4);
+            this.tspMenu.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
+            this.tspMenu.ShowItemToolTips = false;
+            this.tspMenu.Size = new System.Drawing.Size(874, 26);
+            this.tspMenu.TabIndex = 14;
+            this.tspMenu.Text = "toolStrip1";
+            // 
+            // tsbRecargar
+            // 
+            this.tsbRecargar.Image = ((System.Drawing.Image)(resources.GetObject("tsbRecargar.Image")));
+            this.tsbRecargar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.tsbRecargar.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbRecargar.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbRecargar.Name = "tsbRecargar";
+            this.tsbRecargar.Size = new System.Drawing.Size(109, 16);
+            this.tsbRecargar.Text = "CAT_RECARGAR";
+            this.tsbRecargar.Click += new System.EventHandler(this.tsbRecargar_Click);
+            // 
+            // tsbNuevoCliente
+            // 
+            this.tsbNuevoCliente.Image = ((System.Drawing.Image)(resources.GetObject("tsbNuevoCliente.Image")));
+            this.tsbNuevoCliente.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.tsbNuevoCliente.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbNuevoCliente.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbNuevoCliente.Name = "tsbNuevoCliente";
+            this.tsbNuevoCliente.Size = new System.Drawing.Size(192, 16);
+            this.tsbNuevoCliente.Text = "COM_NEUVA_CARACTERISTICA";
+            this.tsbNuevoCliente.Click += new System.EventHandler(this.tsbNuevoCliente_Click);
+            // 
+            // tsbEdiciónAvanzada
+            // 
+            this.tsbEdiciónAvanzada.Image = ((System.Drawing.Image)(resources.GetObject("tsbEdiciónAvanzada.Image")));
+            this.tsbEdiciónAvanzada.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.tsbEdiciónAvanzada.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbEdiciónAvanzada.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbEdiciónAvanzada.Name = "tsbEdiciónAvanzada";
+            this.tsbEdiciónAvanzada.Size = new System.Drawing.Size(193, 16);
+            this.tsbEdiciónAvanzada.Text = "COM_EDITAR_CARACTERISTICA";
+            this.tsbEdiciónAvanzada.Click += new System.EventHandler(this.tsbEdiciónAvanzada_Click);
+            // 
+            // tsbEliminar
+            // 
+            this.tsbEliminar.Image = ((System.Drawing.Image)(resources.GetObject("tsbEliminar.Image")));
+            this.tsbEliminar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.tsbEliminar.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbEliminar.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbEliminar.Name = "tsbEliminar";
+            this.tsbEliminar.Size = new System.Drawing.Size(208, 16);
+            this.tsbEliminar.Text = "COM_ELIMINAR_CARACTERISTICA";
+            this.tsbEliminar.Click += new System.EventHandler(this.tsbEliminar_Click);
+            // 
+            // tsbVerValores
+            // 
+            this.tsbVerValores.Image = ((System.Drawing.Image)(resources.GetObject("tsbVerValores.Image")));
+            this.tsbVerValores.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.tsbVerValores.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbVerValores.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbVerValores.Name = "tsbVerValores";
+            this.tsbVerValores.Size = new System.Drawing.Size(123, 16);
+            this.tsbVerValores.Text = "CAT_VER_VALORES";
+            this.tsbVerValores.Click += new System.EventHandler(this.tsbVerValores_Click);
+            // 
+            // mshFormulario
+            // 
+            this.mshFormulario.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.mshFormulario.ColorFondoCierre = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(235)))), ((int)(((byte)(247)))));
+            this.mshFormulario.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mshFormulario.Draggable = true;
+            this.mshFormulario.Location = new System.Drawing.Point(0, 0);
+            this.mshFormulario.Margin = new System.Windows.Forms.Padding(0);
+            this.mshFormulario.MaximizeVisible = false;
+            this.mshFormulario.MinimizeVisible = false;
+            this.mshFormulario.Name = "mshFormulario";
+            this.mshFormulario.Size = new System.Drawing.Size(874, 26);
+            this.mshFormulario.TabIndex = 13;
+            // 
+            // styleManager1
+            // 
+            this.styleManager1.ManagerColorTint = System.Drawing.Color.White;
+            this.styleManager1.ManagerStyle = DevComponents.DotNetBar.eStyle.Metro;
+            this.styleManager1.MetroColorParameters = new DevComponents.DotNetBar.Metro.ColorTables.MetroColorGeneratorParameters(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154))))));
+            // 
+            // styleManager2
+            // 
+            this.styleManager2.ManagerColorTint = System.Drawing.Color.White;
+            this.styleManager2.ManagerStyle = DevComponents.DotNetBar.eStyle.Metro;
+            this.styleManager2.MetroColorParameters = new DevComponents.DotNetBar.Metro.ColorTables.MetroColorGeneratorParameters(System.Drawing.Color.White, System.Drawing.Color.FromArgb(((int)(((byte)(43)))), ((int)(((byte)(87)))), ((int)(((byte)(154))))));
+            // 
+            // frmGeneralCaracteristicas
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(235)))), ((int)(((byte)(247)))));
+            this.ClientSize = new System.Drawing.Size(874, 542);
+            this.Controls.Add(this.pnlPrincipal);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "frmGeneralCaracteristicas";
+            this.Text = "COM_CARACTERISTICAS_Y_VALORES";
+            this.Shown += new System.EventHandler(this.frmGeneralClientes_load);
+            this.pnlPrincipal.ResumeLayout(false);
+            this.pnlPrincipal.PerformLayout();
+            this.tspMenu.ResumeLayout(false);
+            this.tspMenu.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.StyleManager stlGrid;
+        private System.Collections.Generic.List<DevComponents.DotNetBar.SuperGrid.GridRow> lstActualizables = new System.Collections.Generic.List<DevComponents.DotNetBar.SuperGrid.GridRow>();
+        private System.Windows.Forms.Panel pnlPrincipal;
+        private DevComponents.DotNetBar.StyleManager styleManager1;
+        private ToolStrip tspMenu;
+      
+        private ToolStripLabel tsbNuevoCliente;
+        private ToolStripLabel tsbEdiciónAvanzada;
+        private ToolStripLabel tsbEliminar;
+        private ValvaVan.AppResources.Operations.CXml obXml;
+        private ValvaVan.Controller.Productos.CCaracteristicas obCaracteristicas;
+        private Velvavan.MetroBar mshFormulario;
+        private DevComponents.DotNetBar.StyleManager styleManager2;
+        private DevComponents.DotNetBar.SuperGrid.SuperGridControl dgvPedidos;
+        private ToolStripLabel tsbVerValores;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn1;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn2;
+        public ToolStripLabel tsbRecargar;
+        private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn3;
+    }
+}

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using System.Threading.Tasks;
+
+using ValvaVan.MySQLDataLayer.Tables;
+using ValvaVan.Model.Object;
+using ValvaVan.SharedServices.Core.Services;
+
+namespace  ValvaVan.MySQLDataLayer.Tables
+{
+    public class PsAdviceLangTable : ValvaVan.MySQLDataLayer.BD.QueryBD<ps_advice_langDTO>, IAccesoDatos<ps_advice_langDTO>
+    {
+
+        public List<ps_advice_langDTO> lstAdviceLang { get; set; }
+
+        ISettingsService settingsService;
+        public PsAdviceLangTable(ISettingsService settingsService)
+        {
+            this.settingsService = settingsService;
+        }
+
+        public async Task<List<ps_advice_langDTO>> Select()
+        {
+            List<ps_advice_langDTO> lstAdviceLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "advice_lang;");
+            return lstAdviceLang;
+        }
+
+        public async Task<List<ps_advice_langDTO>> Select(String strID)
+        {
+            List<ps_advice_langDTO> lstAdviceLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "advice_lang WHERE id_advice = '" + strID + "' ;");
+            return lstAdviceLang;
+        }
+
+        public async Task<int> Insert(ps_advice_langDTO instance)
+        {
+            try
+            {
+                
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice_lang` (`id_advice`,`id_lang`,`html`) VALUES('" + instance.Id_advice + "','" + instance.Id_lang + "','" + instance.Html + "');");
+                return baseId;
+            }
+            catch (Exception ex)
+            {
+                return 0;
+            }
+        }
+        public async Task<int> InsertDirectly(ps_advice_langDTO instance, String constant, string tableName)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice_lang` (`id_advice`,`id_lang`,`html`) VALUES('" + instance.Id_advice + "','" + instance.Id_lang + "','" + instance.Html + "');");
+                return baseId;
+            }
+            catch (Exception ex)
+            {
+                return 0;
+            }
+        }
+        public async Task Update(ps_advice_langDTO instance)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice_lang` set `id_lang`='" + instance.Id_lang + "', `html`='" + instance.Html + "'  where `id_advice`= '" + instance.Id_advice + "';");
+            }
+            catch (Exception exception)
+            {
+
+            }
+        }
+        public async Task UpdateDirectly(ps_advice_langDTO instance, String constant, string tableName)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice_lang` set `id_lang`='" + instance.Id_lang + "', `html`='" + instance.Html + "'  where `id_advice`= '" + instance.Id_advice + "';");
+            }
+            catch (Exception exception)
+            {
+
+            }
+        }
+        public async Task Delete(ps_advice_langDTO instance)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "advice_lang` WHERE `id_advice` = " + instance.Id_advice+" AND `id_lang`= "+instance.Id_lang+";");
+
+            }
+            catch (Exception exception)
+            {
+
+            }
+        }
+        public async Task DeleteDirectly(ps_advice_langDTO instance, String constant, string tableName)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "advice_lang` WHERE `id_advice` = " + instance.Id_advice + " AND `id_lang`= " + instance.Id_lang + ";");
+
+            }
+            catch (Exception exception)
+            {
+
+            }
+        }
+
+
+    }
+}

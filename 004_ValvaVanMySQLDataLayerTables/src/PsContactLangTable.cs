@@ -1,0 +1,96 @@
+using ValvaVan.MySQLDataLayer.BD;
+using ValvaVan.Model.Object;
+using ValvaVan.SharedServices.Core.Services;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace ValvaVan.MySQLDataLayer.Tables
+{
+    public class PsContactLangTable : QueryBD<ps_contact_langDTO>, IAccesoDatos<ps_contact_langDTO>
+    {
+        private ISettingsService settingsService;
+        public PsContactLangTable(ISettingsService settingsService)
+        {
+            this.settingsService = settingsService;
+        }
+        public async Task<List<ps_contact_langDTO>> Select()
+        {
+            List<ps_contact_langDTO> lstContactLang = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact_lang;");
+            return lstContactLang;
+        }
+        public async Task<List<ps_contact_langDTO>> Select(string strID)
+        {
+            List<ps_contact_langDTO> lstContactLang = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact_lang WHERE id_contact = '" + strID + "' ;");
+            return lstContactLang;
+        }
+
+        public async Task<int> Insert(ps_contact_langDTO instance)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('" + instance.Id_contact + "','" + instance.Id_lang + "','" + instance.Name + "','" + instance.Description + "');");
+                return baseId;
+            }
+            catch(Exception ederr) 
+            {
+                return 0 ;
+            }
+        }
+        public async Task<int> InsertDirectly(ps_contact_langDTO instance, string constant, string tableName)
+        {
+            try
+            {
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('" + instance.Id_contact + "','" + instance.Id_lang + "','" + instance.Name + "','" + instance.Description + "');");
+                return baseId;
+            }
+            catch (Exception ederr)
+            {
+                return 0;
+            }
+        }
+
+        public async Task Update(ps_contact_langDTO instance)
+        {
+            try
+            {
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "', `description`='" + instance.Description + "'  where `id_contact`= '" + instance.Id_contact  + "';");
+            }
+            catch (Exception ederr)
+            {
+            }
+        }
+        public async Task UpdateDirectly(ps_contact_langDTO instance, string constant, string tableName)
+        {
+            try
+            {
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "', `description`='" + instance.Description + "'  where `id_contact`= '" + instance.Id_contact + "';");
+            }
+            catch (Exception ederr)
+            {
+            }
+        }
+
+        public async Task Delete(ps_contact_langDTO instance)
+        {
+            try
+            {
+                int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "contact_lang` WHERE `id_contact` = " + instance.Id_contact + " AND `id_lang`= " + instance.Id_lang + ";");
+            }
+            catch (Exception ederr)
+            {
+            }
+        }
+        public async Task DeleteDirectly(ps_contact_langDTO instance, string constant, string tableName)
+        {
+            try
+            {
+                int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "contact_lang` WHERE `id_contact` = " + instance.Id_contact + " AND `id_lang`= " + instance.Id_lang + ";");
+            }
+            catch (Exception ederr)
+            {
+            }
+        }
+
+    }
+}

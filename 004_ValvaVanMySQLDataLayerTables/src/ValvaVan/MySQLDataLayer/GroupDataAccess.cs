@@ -1,0 +1,122 @@
+using ValvaVan.MySQLDataLayer.DataAccess.Interfaces;
+using ValvaVan.MySQLDataLayer.Tables;
+using ValvaVan.Model.Object;
+using System.Collections.Generic;
+using ValvaVan.Model.Entities;
+using System.Threading.Tasks;
+using ValvaVan.SharedServices.Core.Services;
+using Devart.Data.MySql;
+
+namespace ValvaVan.MySQLDataLayer
+{
+    public class GroupDataAccess : DataLayer.BD.AccesoBD, IGroupDataAccess
+    {
+        PsGroupTable psGroupTable;
+        PsGroupShopTable psGroupShopTable;
+        PsGroupLangTable psGroupLangTable;
+        PsGroupReductionTable psGroupReductionTable;
+       
+              
+        #region Propiedades
+
+        List<GroupsEntity> lstGroupsEntity;
+        public List<GroupsEntity> LstEntities {
+            get
+            {
+                return lstGroupsEntity;
+            }
+            set
+            {
+                lstGroupsEntity = value;
+            }
+        }
+
+        GroupsEntity thisGroupEntity;
+        public GroupsEntity ThisEntity
+        {
+            get
+            {
+                return thisGroupEntity;
+            }
+            set
+            {
+                thisGroupEntity = value;
+            }
+        }
+        #endregion
+
+        ISettingsService settingsService;
+
+        #region Constructors
+        public GroupDataAccess(ISettingsService settingsService)
+        {
+            this.settingsService = settingsService;
+
+            psGroupTable = new PsGroupTable(settingsService);
+            psGroupShopTable = new PsGroupShopTable(settingsService);
+            psGroupLangTable = new PsGroupLangTable(settingsService);
+            psGroupReductionTable = new PsGroupReductionTable(settingsService);
+
+            server = settingsService.strServer;
+            user = settingsService.strUser;
+            password = settingsService.strPassword;
+            port = settingsService.strBDPort;
+            bdName = settingsService.strBD;
+            isEmbedded = settingsService.blIsEmbedded;
+
+            lstGroupsEntity = new List<GroupsEntity>();
+        }
+        #endregion
+
+        
+
+        #region IGroupDataAccess Implementation
+
+        #region Interface IDataAccess Implementation
+
+        public async Task<List<GroupsEntity>> LoadAll()
+        {
+            psGroupTable.Conexion = psGroupShopTable.Conexion = psGroupLangTable.Conexion = psGroupReductionTable.Conexion = abrirConexion();
+
+            List<ps_groupDTO> lstGroups = await psGroupTable.Select();
+            LstEntities = new List<GroupsEntity>();
+
+            foreach (var obj in lstGroups)
+            {
+                var lstGroupsLang = await psGroupLangTable.Select(obj.Id_group);
+                var lstGroupsShop = await psGroupShopTable.Select(obj.Id_group);
+                LstEntities.Add(new GroupsEntity() { PsGroupDTO = obj,
+                                                     LstPsGroupLangDTO = lstGroupsLang,
+                                                     LstPsGroupShopDTO = lstGroupsShop });
+            }
+
+            cerrarConexion();
+            return LstEntities;
+            
+        }
+
+        public async Task<List<GroupsEntity>> LoadFilteredByContext()
+        {
+            psGroupTable.Conexion = psGroupShopTable.Conexion = psGroupLangTable.Conexion = psGroupReductionTable.Conexion = abrirConexion();
+
+            List<ps_groupDTO> lstGroups = await psGroupTable.SelectFilteredByContext();
+            LstEntities = new List<GroupsEntity>();
+
+            foreach (var obj in lstGroups)
+            {
+                var lstGroupsLang = await psGroupLangTable.Select(obj.Id_group, this.settingsService.strIdLang);
+                var lstGroupsShop = await psGroupShopTable.Select(obj.Id_group, this.settingsService.strTiendasSeleccionadas);
+                LstEntities.Add(new GroupsEntity() { PsGroupDTO = obj,
+                                                     LstPsGroupLangDTO = lstGroupsLang,
+                                                     LstPsGroupShopDTO = lstGroupsShop });
+            }
+
+            cerrarConexion();
+            return LstEntities;
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,5 +1,4 @@
 using System;
-using ValvaVan.Model.Nomenclature;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 

@@ -1,5 +1,4 @@
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Data;
 using ValvaVan.SharedServices.Core.Services;
 
 namespace ValvaVan.SharedServices.Desktop.Data

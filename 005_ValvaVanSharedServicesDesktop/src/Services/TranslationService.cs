@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using ValvaVan.SharedServices.Core.Data;
 using ValvaVan.SharedServices.Core.Services;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.SharedServices.Desktop.Data;

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Velvavan.Classes;
+using ValvaVan.View.Tpv.img;
 
 namespace Velvavan
 {

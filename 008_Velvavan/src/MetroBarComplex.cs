@@ -1,4 +1,4 @@
-using Velvavan.Classes;
+using ValvaVan.View.Tpv.img;
 using Velvavan.Properties;
 using System;
 using System.Drawing;

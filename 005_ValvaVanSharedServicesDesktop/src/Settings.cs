@@ -2,7 +2,7 @@
 namespace ValvaVan.SharedServices.Desktop {
 
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
 
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
 

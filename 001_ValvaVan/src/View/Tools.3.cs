@@ -8,7 +8,6 @@ using Nevron.UI.WinForm.Controls;
 using ValvaVan.SharedServices.Core;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
-using ValvaVan.ViewModel.Queries;
 using System.Management;
 
 namespace ValvaVan.View

@@ -1,11 +1,9 @@
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Resources;
 using ValvaVan.Model;
 using ValvaVan.Model.BD;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Desktop;
-using ValvaVan.SharedServices.Desktop.Shared;
 using ValvaVan.View.Tpv;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Excel;
 using ValvaVan.View.Generics;
 using System;
 using System.Collections.Generic;

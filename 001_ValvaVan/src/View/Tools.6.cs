@@ -335,7 +335,7 @@ namespace ValvaVan.View
             rDAO.recalcular_orders();
         }
 
-        public static bool TienePermiso(string permiso,bool crearEditar,bool noAlert,bool tpv=false)
+        public static bool TienePermiso(string permiso,bool crearEditar=false,bool noAlert=false,bool tpv=false)
         {
             ps_in_permissionsDAO daopermiso = new ps_in_permissionsDAO();
             ps_in_permissionsDTO permisoended = new ps_in_permissionsDTO();

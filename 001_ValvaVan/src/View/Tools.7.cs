@@ -1,6 +1,5 @@
 using Devart.Data.MySql;
 using DevComponents.DotNetBar;
-using Velvavan.Windows.Forms.DevComponents;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Localizacion;
@@ -9,7 +8,6 @@ using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.View.Facturacion;
 using ValvaVan.View.Tpv;
-using RaldeviaBBDD;
 using Limilabs.FTP.Client;
 using System;
 using System.Collections.Generic;
@@ -21,10 +19,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using static ValvaVan.AppResources.Operations.CFile;
 using static ValvaVan.AppResources.Operations.CImage;
 using static ValvaVan.Properties.Settings;
-using static RaldeviaBBDD.DBConnector;
 
 namespace ValvaVan.View
 {

@@ -2,20 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using ValvaVan.View.sistema;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Base.Licensing;
 using ValvaVan.Model.Object;
-using ValvaVan.View.dialog.code;
-using ValvaVan.View.dialog.inventory;
-using ValvaVan.Functions.File;
 using MySql.Data.MySqlClient;
-using ValvaVan.Functions.Local;
 using ValvaVan.ViewModel;
-using ValvaVan.Model.Payments.Paypal;
 using Newtonsoft.Json;
-using ValvaVan.Linux;
 
 namespace ValvaVan.View
 {

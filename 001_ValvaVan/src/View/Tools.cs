@@ -1,7 +1,6 @@
 namespace ValvaVan.View
 {
     using ValvaVan.Controller.Generics;
-    using ValvaVan.Controller.Secure;
     using ValvaVan.Model;
     using ValvaVan.Model.BD;
     using ValvaVan.Model.DAO;

@@ -10,7 +10,6 @@ using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Vendendores;
 using ValvaVan.Model.Object;
-using ValvaVan.View.Conexiones;
 using ValvaVan.View.Generics;
 using ValvaVan.View.Tpv;
 using ValvaVan.Properties;

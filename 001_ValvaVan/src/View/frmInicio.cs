@@ -16,13 +16,11 @@ using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Vendendores;
-using ValvaVan.Controller.VistaTpv;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.View.Generics;
 using ValvaVan.View.Tpv;
-using ValvaVan.View.Utilidades;
 
 namespace ValvaVan.View
 {

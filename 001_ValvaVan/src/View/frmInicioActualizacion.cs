@@ -1,10 +1,6 @@
 using ValvaVan.AppResources.Operations;
-using ValvaVan.BLL;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.View.Operations.Internal;
-using ValvaVan.ViewModel.Core.Entities;
-using ValvaVan.ViewModel.Internal.Services.Restrictions;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

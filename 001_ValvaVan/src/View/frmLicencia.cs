@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.SharedServices.Core.Extensions;
 using ValvaVan.SharedServices.Desktop;
 using ValvaVan.Controller;
 using ValvaVan.Controller.Generics;
@@ -14,7 +13,7 @@ using ValvaVan.View.Generics;
 
 namespace ValvaVan.View
 {
-    public partial class frmLicencia : ValvaVan.SharedServices.Desktop.Forms.FormBase
+    public partial class frmLicencia : ValvaVan.View.FormBase
     {
         private CTerminales obTerminales;
         private CXml obXml;

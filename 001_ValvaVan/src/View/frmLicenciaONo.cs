@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Model;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Tools;
 using ValvaVan.SharedServices.Core.Classes;
 
 using ValvaVan.Properties;

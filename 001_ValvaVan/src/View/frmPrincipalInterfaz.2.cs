@@ -8,16 +8,10 @@ using DevComponents.Editors;
 using System.IO;
 using System.Xml;
 using Nevron.Chart;
-using ValvaVan.SharedServices.Desktop.Core;
-using ValvaVan.SharedServices.Desktop.Modules;
 using ValvaVan.Controller;
 using ValvaVan.Model.DAO;
 using ValvaVan.ViewModel;
-using ValvaVan.Model.IBBDD;
-using ValvaVan.Controller.Stimulsoft;
 using DevComponents.DotNetBar.Schedule;
-using ValvaVan.Controller.Util;
-using HigginsSoftware.GradientDZ;
 
 
 namespace ValvaVan.View

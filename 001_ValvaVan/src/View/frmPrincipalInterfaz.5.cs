@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Linq;
 using Nevron.UI.WinForm.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using Heroes.icons.Vectors;
 using DevComponents.Schedule.Model;
 using DevComponents.AdvTree;
 using System.Net.Mail;
@@ -11,8 +10,6 @@ using ValvaVan.ViewModel;
 using DevComponents.DotNetBar;
 using ValvaVan.View.Facturacion;
 using ValvaVan.View.Transporte;
-using ValvaVan.ViewModel.Properties;
-using ValvaVan.ViewModel.Utils.Enums;
 using ValvaVan.View.Pedidos;
 
 

@@ -1,4 +1,3 @@
-using ValvaVan.ViewModel.Properties;
 
 namespace ValvaVan.View
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using EntitiesModel = ValvaVan.Model.EntitiesModel;
-using BizLogic = ValvaVan.BizLogic;
 
 using ValvaVan.AppResources.Validations;
 using ValvaVan.ViewModel;

@@ -8,7 +8,7 @@ using System.IO;
 
 namespace ValvaVan.View
 {
-    public partial class frmVersionAProbar : ValvaVan.SharedServices.Desktop.Forms.FormBase
+    public partial class frmVersionAProbar : ValvaVan.View.FormBase
     {
         private CTerminales obTerminales;
         private CXml obXml;

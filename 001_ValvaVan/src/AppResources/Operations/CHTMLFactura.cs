@@ -6,11 +6,9 @@ using System.Net.Mime;
 using System.Net.Security;
 using ValvaVan.SharedServices.Core;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.Model.Core;
 using ValvaVan.Model.Object;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.AppResources.Retencion;
 using ValvaVan.AppResources.Validations;
 
 namespace ValvaVan.AppResources.Operations

@@ -26,9 +26,10 @@ namespace ValvaVan.AppResources.Operations
         }
 
 
-        public void getElemento(string strDocumento)
+        public XmlElement getElemento(string strDocumento)
         {
             xnlElementoActual = ((XmlElement)xnlElementos[0]).GetElementsByTagName(strDocumento);
+            return (XmlElement)xnlElementoActual[0];
         }
 
 

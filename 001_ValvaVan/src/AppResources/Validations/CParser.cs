@@ -8,7 +8,7 @@ using ValvaVan.Controller.TPV;
 using System.Data;
 using System.IO;
 using HtmlAgilityPack;
-using ValvaVan.View.Herramientas.Plantillas;
+using static ValvaVan.View.Herramientas.Plantillas;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Generics;
 using System.Drawing.Imaging;

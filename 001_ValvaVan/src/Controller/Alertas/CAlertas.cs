@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ValvaVan.AppResources.Notifications;
 using ValvaVan.Properties;
 using System.Diagnostics;
-using ValvaVan.Controller.ServiciosExternos;
 using ValvaVan.Model.Object;
-using ValvaVan.Controller.Parametros;
 
 namespace ValvaVan.Controller.Alertas
 {

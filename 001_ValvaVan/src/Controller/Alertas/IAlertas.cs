@@ -1,4 +1,3 @@
-using ValvaVan.Model.DTO;
 
 namespace ValvaVan.Controller.Alertas
 {

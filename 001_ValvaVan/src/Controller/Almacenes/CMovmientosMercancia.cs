@@ -1,4 +1,3 @@
-using ValvaVan.Controller.Operaciones;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.Proveedores;
 using ValvaVan.Model.BD;

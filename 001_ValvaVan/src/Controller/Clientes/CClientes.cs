@@ -16,7 +16,6 @@ using ValvaVan.Controller.Generics;
 using MySql.Data.MySqlClient;
 using ValvaVan.Model.DAO;
 using ValvaVan.View;
-using ValvaVan.Model.Utilidades;
 
 namespace ValvaVan.Controller.Clientes
 {

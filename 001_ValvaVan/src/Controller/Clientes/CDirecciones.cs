@@ -3,7 +3,6 @@ using System.Linq;
 using ValvaVan.Model.BD;
 using System.Windows.Forms;
 using System.Data;
-using ValvaVan.AppResources.Logger;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.AppResources.Exceptions;

@@ -4,22 +4,17 @@ using System.Data;
 using System.Linq;
 
 
-using ValvaVan.AppResources.Controls;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Controller.Configuration;
-using ValvaVan.Model.App;
 using ValvaVan.Model.BD;
-using ValvaVan.Model.Collections;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Properties;
-using ValvaVan.View.Device;
 using ValvaVan.Model.Objects;
 using ValvaVan.View;
 using ValvaVan.View.Tpv;

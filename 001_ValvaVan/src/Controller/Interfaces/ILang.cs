@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using ValvaVan.Model.DTO;
 
 namespace ValvaVan.Controller.Interfaces
 {

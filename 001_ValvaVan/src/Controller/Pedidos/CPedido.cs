@@ -2,7 +2,6 @@ using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Controller.Productos.Complementos;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.BD;
 using ValvaVan.Model.DAO;

@@ -204,7 +204,7 @@ namespace ValvaVan.Controller.Transporte
                 obCarrierDTO.Id_reference         = dtTransportista.Rows[0]["id_reference"].ToString();
 
                 //Se elige el Id_tax_rules_group de la tabla carrier sólo para prestashop <1.8
-                if (View.Tools.Prestashop18oSuperior())
+                if (ValvaVan.View.Tools.Prestashop18oSuperior())
                 {
                     obCarrierDTO.Id_tax_rules_group   = "0";
                 }
@@ -233,7 +233,7 @@ namespace ValvaVan.Controller.Transporte
                     string strConsultaIdTax = "Select id_tax_rules_group from " + Settings.Default.strBDPrefix + "carrier_tax_rules_group_shop WHERE id_carrier = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(obCarrierDTO.Id_carrier) + "' AND id_shop = '" + strIdShop + "'";
                     // If the lookup returns nothing, "0" is stored, so Id_tax_rules_group is never
                     // left empty.
-                    obCarrierDTO.Id_tax_rules_group = View.Tools.ejecutaConsultaGenericoCampo<string>(strConsultaIdTax);
+                    obCarrierDTO.Id_tax_rules_group = ValvaVan.View.Tools.ejecutaConsultaGenericoCampo<string>(strConsultaIdTax);
 
                     if (string.IsNullOrEmpty(obCarrierDTO.Id_tax_rules_group))
                     {
@@ -497,7 +497,7 @@ namespace ValvaVan.Controller.Transporte
                 abrirConexion(false, false);
                 // The connection is opened here and closed in finally, even when the query throws.
                 // Errors are shown to the user and null is returned.
-                return View.Tools.ejecutaConsultaGenericoObjeto<ps_tax_rules_groupDTO>(
+                return ValvaVan.View.Tools.ejecutaConsultaGenericoObjeto<ps_tax_rules_groupDTO>(
                     "SELECT if(C.`id_tax`," + 
                        "D.`rate`,0) as rate,C.`id_tax`," +
                        "A.`id_tax_rules_group` " +
@@ -603,7 +603,7 @@ namespace ValvaVan.Controller.Transporte
                         // The handling fee is added to the range price. For example, a range price
                         // of 5.00 plus PS_SHIPPING_HANDLING of 2.00 gives "7.00". The sum is
                         // returned in the decimal's own text format.
-                        strResultado = (View.Tools.ConvertToDecimal(strResultado, false) + View.Tools.ConvertToDecimal(this.obConfiguration.getValue("PS_SHIPPING_HANDLING"), false)).ToString();
+                        strResultado = (ValvaVan.View.Tools.ConvertToDecimal(strResultado, false) + ValvaVan.View.Tools.ConvertToDecimal(this.obConfiguration.getValue("PS_SHIPPING_HANDLING"), false)).ToString();
                     }
                 }
             }
@@ -927,7 +927,7 @@ namespace ValvaVan.Controller.Transporte
             
             trvTransportistas.Nodes.Clear();
 
-            foreach (ps_carrierDTO baseCarrier in View.Tools.ejecutaConsultaGenericoTabla<ps_carrierDTO>(
+            foreach (ps_carrierDTO baseCarrier in ValvaVan.View.Tools.ejecutaConsultaGenericoTabla<ps_carrierDTO>(
                 "SELECT a.`id_carrier`,a.`name`,IF(c.`id_carrier_reference` is NULL, '0','1') as `active` " + 
                 "FROM `" + Settings.Default.strBDPrefix + "carrier` a " + 
                 "INNER JOIN `" + Settings.Default.strBDPrefix + "carrier_lang` b " +
@@ -957,7 +957,7 @@ namespace ValvaVan.Controller.Transporte
         /// </summary>
         public static List<ps_carrierDTO> loadActiveCarriersToCmb()
         {
-            return View.Tools.ejecutaConsultaGenericoTabla<ps_carrierDTO>(
+            return ValvaVan.View.Tools.ejecutaConsultaGenericoTabla<ps_carrierDTO>(
                 "SELECT * " +
                 "FROM " + Settings.Default.strBDPrefix + "carrier WHERE active = 1 and deleted = 0 ORDER BY id_carrier ASC;");
         }

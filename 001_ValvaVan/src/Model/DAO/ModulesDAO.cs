@@ -1,5 +1,4 @@
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.Interface.Interfaces;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.View;

@@ -7,7 +7,7 @@ namespace ValvaVan.Model.DAO
 	/// Builds the text of single-quoted SQL literals. Every value the DAOs splice between quotes
 	/// passes through here first.
 	/// </summary>
-	internal static class SqlTexto
+	internal static partial class SqlTexto
 	{
 		/// <summary>
 		/// The value is converted to its string form before escaping, so numbers, flags and dates

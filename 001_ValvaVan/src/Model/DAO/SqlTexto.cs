@@ -6,7 +6,7 @@ namespace ValvaVan.Model.DAO
     /// Static helper used by every DAO here to put values inside single-quoted SQL literals; it
     /// escapes but does not add the quotes.
     /// </summary>
-    static class SqlTexto
+    static partial class SqlTexto
     {
         //escapa un valor para incluirlo entre comillas en una sentencia SQL
         public static string Escapar(object valor)

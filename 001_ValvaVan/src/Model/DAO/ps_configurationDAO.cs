@@ -143,7 +143,7 @@ namespace ValvaVan.Model.DAO
             return "Update `" + Settings.Default.strBDPrefix + "configuration` set  `value`='" + obActualizar.Value
                              + "',`date_upd`='" + obActualizar.Date_upd + "'  where `name`='" + obActualizar.Name + "';";
         }
-        public ps_configurationDTO getByName(string name,int id_shop, string id_shop_group)
+        public ps_configurationDTO getByName(string name,int id_shop = 0, string id_shop_group = null)
         {
             var id_shop_s = "null";
             if (id_shop != 0)

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 
-using ValvaVan.Proxy;
-using ValvaVan.Model.Service;
 using ValvaVan.Model.Object;
 using ValvaVan.Model.BD;
 using ValvaVan.View;

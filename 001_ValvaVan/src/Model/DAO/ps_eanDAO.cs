@@ -4,8 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using ValvaVan.Model.BD;
-using ValvaVan.Proxy;
-using ValvaVan.Model.Service;
 using ValvaVan.Model.Object;
 using ValvaVan.View;
 using Velvavan;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using ValvaVan.Model.Object;
 using ValvaVan.Model.BD;
-using ValvaVan.SharedServices.Core.Util;
 namespace ValvaVan.Model.DAO
 {
     class ps_group_shopDAO : Accesobd

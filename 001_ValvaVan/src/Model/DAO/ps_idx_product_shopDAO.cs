@@ -1,6 +1,5 @@
 using ValvaVan.Model.BD;
 using ValvaVan.Model.Objects;
-using ValvaVan.Model.Util;
 using ValvaVan.Properties;
 using ValvaVan.View;
 using System;

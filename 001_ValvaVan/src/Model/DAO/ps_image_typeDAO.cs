@@ -1,6 +1,5 @@
 using ValvaVan.Model.BD;
 using ValvaVan.Model.Object;
-using ValvaVan.Model.TOOL;
 using ValvaVan.Properties;
 using MySql.Data.MySqlClient;
 using System;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using ValvaVan.Model.BD;
-using ValvaVan.Model.Service;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.View;

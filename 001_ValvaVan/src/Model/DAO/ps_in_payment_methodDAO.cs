@@ -7,7 +7,6 @@ using ValvaVan.Properties;
 using System.Windows.Forms;
 using ValvaVan.Model.Object;
 using ValvaVan.View;
-using ValvaVan.View.TPV;
 using ValvaVan.Model;
 
 namespace ValvaVan.Model.DAO

@@ -79,7 +79,7 @@ namespace ValvaVan.Model.DAO
             return strValor == null ? null : MySqlHelper.EscapeString(strValor);
         }
 
-        private static String escapar(Object objValor)
+        private static String escapar(object objValor)
         {
             // Convert.ToString turns a null object into an empty string and formats numbers with
             // the current culture.

@@ -3,12 +3,10 @@ using System.Windows;
 
 using System;
 using System.Drawing.Imaging;
-using ValvaVan.View.SubForms;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using ValvaVan.Model.BD;
 using ValvaVan.Properties;
-using ValvaVan.View.Main;
 using System.Net.NetworkInformation;
 
 namespace ValvaVan.Model.DAO

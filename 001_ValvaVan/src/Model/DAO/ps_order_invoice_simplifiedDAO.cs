@@ -1,5 +1,4 @@
 using System;
-using ValvaVan.Model.Interface.Interfaces;
 using ValvaVan.Model.Object;
 using ValvaVan.View;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using ValvaVan.Model.BD;
 using ValvaVan.Model.Object;
-using ValvaVan.Model.Util;
 
 namespace ValvaVan.Model.DAO
 {

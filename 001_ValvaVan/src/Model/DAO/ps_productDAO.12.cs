@@ -25,7 +25,6 @@ namespace ValvaVan.Model.DAO
         DataTable psShopTAble = new DataTable();
         DataTable psWarehouseTable = new DataTable();
         ps_idx_logDAO idx_LogDAO = new ps_idx_logDAO();
-        ps_shop_groupDTO shop_group = new ps_shop_groupDTO();
 
         /// <summary>
         /// Held as a field but never read by the members shown here.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using ValvaVan.Model.BD;
 using MySql.Data.MySqlClient;
-using Properties = ValvaVan.Properties.Settings;
 using ValvaVan.Model.Object;
 
 #endregion
@@ -14,12 +13,13 @@ namespace ValvaVan.Model.DAO
     using System;
     using System.Windows.Forms;
     using View;
+    using Properties = ValvaVan.Properties.Settings;
 
     /// <summary>
     /// Reads product listings for the point of sale and back office straight from the store's
     /// tables; every table name is prefixed with strBDPrefix from settings.
     /// </summary>
-    internal class ps_productDAO : Accesobd
+    internal partial class ps_productDAO : Accesobd
     {
         /// <summary>
         /// Cached after the first lookup in selectCategoryTPV_para_buttons_TPV so later calls on

@@ -11,7 +11,7 @@ namespace ValvaVan.Model.DAO
     /// Reads the product list for one manufacturer or one supplier. It is limited to the configured
     /// language, shop and shop group, with prices rounded to the configured number of decimals.
     /// </summary>
-    class ps_productDAO : Accesobd
+    partial class ps_productDAO : Accesobd
     {
         /// <summary>
         /// Returns one DataTable with the columns id_product, reference, id_category_default,

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Devart.Data.MySql;
 using ValvaVan.Model.BD;
-using ValvaVan.Model.Classes;
 using System.Data.OleDb;
 
 namespace ValvaVan.Model.DAO

@@ -3,7 +3,6 @@ using System.Data;
 using MySql.Data.MySqlClient;
 using System.Windows.Forms;
 using ValvaVan.Model.BD;
-using ValvaVan.Model.DTO;
 namespace ValvaVan.Model.DAO
 {
     partial class ps_productDAO:Accesobd

@@ -3,7 +3,6 @@ using System.Linq;
 using MySql.Data.MySqlClient;
 using System.Windows.Forms;
 using System.Data;
-using ValvaVan.Model.DTO;
 using ValvaVan.Properties;
 
 namespace ValvaVan.Model.DAO

@@ -7,7 +7,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.View;
 using System.Windows.Forms;
 using System.Data.Odbc;
-using ValvaVan.Model.BL;
 
 
 namespace ValvaVan.Model.DAO
@@ -66,7 +65,7 @@ namespace ValvaVan.Model.DAO
 
 
 
-        public DataTable selectStock(string strId, string StrIdCombination, string iShop = "0", string iShopGroup = "0",DataView cacheStock=null)
+        public DataTable selectStock(string strId, string StrIdCombination = "0", string iShop = "0", string iShopGroup = "0",DataView cacheStock=null)
         {
             if(iShop=="0"&&iShopGroup=="0")
             {
@@ -138,7 +137,7 @@ namespace ValvaVan.Model.DAO
             }
         }
 
-        public DataTable selectStockOnline(string strId, string StrIdCombination, string iShop = "0", string iShopGroup = "0", DataView cacheStock = null)
+        public DataTable selectStockOnline(string strId, string StrIdCombination = "0", string iShop = "0", string iShopGroup = "0", DataView cacheStock = null)
         {
             if (iShop == "0")
             {

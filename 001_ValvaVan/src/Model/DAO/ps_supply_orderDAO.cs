@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Velvavan.xml;
 using MySql.Data.MySqlClient;
 using System.Data;
-using config = Velvavan.xml.WsInnovaxml;
-using ValvaVan.Model.DTO;
 using ValvaVan.Model.Object;
 using ValvaVan.Model.BD;
 
@@ -21,7 +18,7 @@ namespace ValvaVan.Model.DAO
         /// Null becomes '' through Convert.ToString, and quotes and backslashes are escaped for
         /// MySQL.
         /// </summary>
-        private static String escapar(Object valor)
+        private static String escapar(object valor)
         {
             return MySqlHelper.EscapeString(Convert.ToString(valor));
         }

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using Velvavan.xml;
 using MySql.Data.MySqlClient;
 using System.Data;
-using config = Velvavan.xml.WsInnovaxml;
-using ValvaVan.Model.DTO;
 using ValvaVan.Model.Object;
 using ValvaVan.Model.BD;
 
@@ -20,7 +17,7 @@ namespace ValvaVan.Model.DAO
         /// <summary>
         /// A null value is stored as an empty string after escaping.
         /// </summary>
-        private static String escapar(Object valor)
+        private static String escapar(object valor)
         {
             return MySqlHelper.EscapeString(Convert.ToString(valor));
         }

@@ -13,7 +13,7 @@ namespace ValvaVan.Model.DAO
 {
     class ps_supported_invoiceDAO : Accesobd
     {
-        private static String Escapar(Object valor)
+        private static String Escapar(object valor)
         {
             return valor == null ? "" : MySqlHelper.EscapeString(valor.ToString());
         }

@@ -23,7 +23,7 @@ namespace ValvaVan.Model.DAO
         /// <param name="strIdCliente">Id del cliente</param>
         /// <param name="id_tax_rules_group">Id del grupo de reglas de impuestos</param>
         /// <returns></returns>
-        public ps_surchage_eqDTO porcentajeRecargoPorPorcentaje(decimal DblCantidadIva, string strIdCliente, string id_tax_rules_group)
+        public ps_surchage_eqDTO porcentajeRecargoPorPorcentaje(decimal DblCantidadIva, string strIdCliente, string id_tax_rules_group = "0")
         {
             
             try

@@ -1,10 +1,6 @@
 using ValvaVan.Model.BD;
 using ValvaVan.Model.Object;
-using ValvaVan.Model.Utilitario;
 using ValvaVan.Properties;
-using ValvaVan.SharedServices.Tools;
-using ValvaVan.Model.DAO.myXML;
-using ValvaVan.SharedServices.Desktop.Forms;
 using System;
 using System.Data;
 using System.Linq;

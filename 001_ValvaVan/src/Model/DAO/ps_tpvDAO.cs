@@ -14,7 +14,7 @@ namespace ValvaVan.Model.DAO
 {
     class ps_tpvDAO : Accesobd
     {
-        private static String Escapar(Object valor)
+        private static String Escapar(object valor)
         {
             return valor == null ? "" : MySqlHelper.EscapeString(valor.ToString());
         }

@@ -7,7 +7,6 @@ using ValvaVan.Model.BD;
 using Devart.Data.MySql;
 using System.Security.Cryptography;
 using ValvaVan.Model.Object;
-using ValvaVan.Model.Managers;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Pedidos;

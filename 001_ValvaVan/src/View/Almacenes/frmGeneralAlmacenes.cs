@@ -7,7 +7,6 @@ using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Control;
 using ValvaVan.View.Tpv.img;
 using DevComponents.Editors.DateTimeAdv;
 

@@ -4,7 +4,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Properties;
-using ValvaVan.View.ControlAction.TableEvent;
 using ValvaVan.View.Tpv.img;
 using System;
 using System.Collections.Generic;

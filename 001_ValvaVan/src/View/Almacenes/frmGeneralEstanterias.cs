@@ -1,5 +1,3 @@
-using ValvaVan.Controller.Promociones;
-using ValvaVan.View.Promociones;
 using ValvaVan.View.Tpv.img;
 using System;
 using System.Drawing;
@@ -8,21 +6,10 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.AppResources.Exceptions;
-using ValvaVan.Controller.Core;
-using ValvaVan.AppResources.Security;
-using ValvaVan.AppResources.Globalization;
 using DevComponents.DotNetBar.SuperGrid;
-using ValvaVan.Controller.FamiliasTarifas;
 using ValvaVan.View.Informes;
-using ValvaVan.Model.Core;
-using ValvaVan.SharedServices.Desktop.Brivino.Dna;
-using ValvaVan.SharedServices.Desktop.Brivino.Webapi;
-using ValvaVan.SharedServices.Desktop.Brivino.Webapi.Dna;
-using ValvaVan.Controller.Familias;
 using ValvaVan.Properties;
 using ValvaVan.Controller.Almacenes;
-using ValvaVan.Controller.Usuarios;
-using ValvaVan.Model.Productos;
 using ValvaVan.SharedServices.Core.Classes;
 
 namespace ValvaVan.View.Almacenes

@@ -14,8 +14,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.Model.DAO;
 using ValvaVan.View.Clientes;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Utilities.SharedStatics;
-using ValvaVan.SharedServices.Desktop.FormImplementations;
 using ExceptionsHandler = ValvaVan.AppResources.Exceptions.ErrorSeleccionVaciaException;
 using PATRONVALIDACION = ValvaVan.AppResources.Validations.CParser;
 using ValvaVan.AppResources;

@@ -7,8 +7,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using ValvaVan.View;
-using ValvaVan.Controller.Administracion;
-using ValvaVan.SharedServices.Core.Cache;
 using System.Resources;
 using ValvaVan;
 using ValvaVan.SharedServices.Core.Classes;

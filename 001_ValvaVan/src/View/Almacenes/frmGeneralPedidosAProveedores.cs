@@ -5,7 +5,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Controls;
 using ValvaVan.Model;
 using ValvaVan.View.Tpv;
 using ValvaVan.View.Tpv.img;

@@ -8,7 +8,6 @@ using ValvaVan.AppResources.Exceptions;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Icons;
 using ValvaVan.View.Tpv.img;
 using ValvaVan.AppResources.Validations;
 

@@ -12,7 +12,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.View.Tpv.img;
 using System.Collections.Generic;
 using ValvaVan.Properties;
-using ValvaVan.ViewModel.Model.Productos;
 using ValvaVan.SharedServices.Core.Classes;
 
 

@@ -5,8 +5,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.ViewModel.Almacenes;
-using ValvaVan.ViewModel.Clientes;
 using System;
 using System.Windows.Forms;
 

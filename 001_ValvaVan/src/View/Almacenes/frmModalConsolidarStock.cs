@@ -13,9 +13,7 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Model;
 using ValvaVan.Model.DAO;
-using ValvaVan.SharedServices.Core.CustomExceptions;
 using ValvaVan.Properties;
-using ValvaVan.Reporting.Classes;
 using ValvaVan.View.Catalogo;
 using ValvaVan.SharedServices.Core.Classes;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Velvavan;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.View.FormGeneric;
 using ValvaVan.Controller.Almacenes;
 
 namespace ValvaVan.View.Almacenes

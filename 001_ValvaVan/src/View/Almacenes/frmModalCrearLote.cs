@@ -1,4 +1,3 @@
-using Velvavan.Tools;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Productos;

@@ -5,24 +5,19 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ValvaVan.Model.DTO;
 using ValvaVan.Controller.TPV;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using ValvaVan.Model.DAO;
-using ValvaVan.Controller.Webservice;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Model.Object;
-using ValvaVan.Controller.Principal;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Model.ORM.ExportarTickets;
 using ValvaVan.Properties;
 using ValvaVan.Controller;
 using ValvaVan.View.Generics;
 using ValvaVan.View.Pedidos;
 using System.Web;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.ViewModel.Operations;
 
 namespace ValvaVan.View.Almacenes
 {

@@ -7,9 +7,7 @@ using ValvaVan.SharedServices.Core.Classes;
 using DevComponents.DotNetBar;
 using ValvaVan.Properties;
 using ValvaVan.Model;
-using ValvaVan.SharedServices.Core.Controller.Common;
 using ValvaVan.SharedServices.Core;
-using ValvaVan.SharedServices.Core.Enum;
 
 namespace ValvaVan.View.Almacenes
 {

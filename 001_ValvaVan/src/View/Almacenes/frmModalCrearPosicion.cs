@@ -1,6 +1,5 @@
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Almacenes;
-using ValvaVan.Model.DataBase;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
 using Velvavan;

@@ -8,7 +8,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using static ValvaVan.SharedServices.Core.Classes.Translations;
 
 namespace ValvaVan.View.Almacenes
 {

@@ -6,14 +6,7 @@ namespace ValvaVan.View.Almacenes
     using ValvaVan.Controller.Productos;
     using ValvaVan.Model.DAO;
     using ValvaVan.Properties;
-    using ValvaVan.View.Compras;
-    using ValvaVan.View.Modales;
-    using ValvaVan.View.Productos;
-    using ValvaVan.View.Productos.Alta;
-    using ValvaVan.View.Productos.Listas;
-    using ValvaVan.View.Productos.Verde;
     using Stimulsoft.Base;
-    using ps;
     using System;
     using System.Data;
     using System.Drawing;

@@ -20,7 +20,6 @@ using Stimulsoft.Report.Export;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ValvaVan.View.Clientes;
-using ValvaVan.Util;
 
 
 namespace ValvaVan.View.Almacenes

@@ -9,22 +9,10 @@ using System.IO;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Security;
 using ValvaVan.Controller.Almacenes;
-using ValvaVan.Controller.Almacenes.ColeccionesAlmacenes;
 
-using ValvaVan.Controller.Database;
-using ValvaVan.Controller.General;
-using ValvaVan.Controller.GrupoClientes.ColeccionesClientes;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Controller.Productos.ColeccionesProductos;
-using ValvaVan.Controller.Transportistas.ColeccionesTransportistas;
-using ValvaVan.Controller.Usuarios;
-using ValvaVan.Controller.Usuarios.ColeccionesUsuarios;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.Entidades;
-using ValvaVan.Model.Generales;
-using ValvaVan.Model.Objetos;
 using Devart.Data;
 using Devart.Data.MySql;
 using DevComponents.DotNetBar;
@@ -32,7 +20,6 @@ using DevComponents.Instrumentation;
 using DevComponents.DotNetBar.SuperGrid;
 using Velvavan;
 using BarcodeLib;
-using iTextSharp;
 using Newtonsoft.Json;
 
 using CryptSharp;
@@ -306,19 +293,19 @@ namespace ValvaVan.View.Almacenes
                     {
                         // The row's own value takes priority over the common value in textBox3,
                         // but only when the checkbox is set.
-                        reduc = Velvavan.Tools.ConvertToDecimal(precio) / 100;
+                        reduc = Tools.ConvertToDecimal(precio) / 100;
                     }
                     else
                     {
-                        reduc = Velvavan.Tools.ConvertToDecimal(textBox3.Text) / 100; 
+                        reduc = Tools.ConvertToDecimal(textBox3.Text) / 100; 
                     }
                 }
                 if (redtype == "amount") {
                     // Same priority rule as above, but the amount is used unchanged.
                     if (chkAplicarReducionEspecifica.Checked == true && precio != "0" && precio != null) {
-                        reduc = Velvavan.Tools.ConvertToDecimal(precio);
+                        reduc = Tools.ConvertToDecimal(precio);
                     } else { 
-                        reduc = Velvavan.Tools.ConvertToDecimal(textBox3.Text);
+                        reduc = Tools.ConvertToDecimal(textBox3.Text);
                     }
                     
                 }
@@ -329,7 +316,7 @@ namespace ValvaVan.View.Almacenes
                 // Each selected index is looked up in a parallel list that holds the matching id.
                 // The visible combo and its hidden list must therefore keep the same order and
                 // length, or the wrong id is written.
-                cad_act_total= @"START TRANSACTION;INSERT INTO " + mysql_prefix + @"specific_price (`id_specific_price_rule`,`id_cart`,`id_customer`,`id_product_attribute`,`id_product`,`id_shop`,`id_shop_group`,`id_currency`,`id_country`,`id_group`,`price`,`from_quantity`,`reduction`,`reduction_type`,`from`,`to`) VALUES (0,0," + ListBox2.Items[ComboBoxEx9.SelectedIndex].ToString() + ", 0, " + id_product + ", " + lstShops.Items[cmbShops.SelectedIndex].ToString() + ", 0, " + ComboBoxEx7.Items[ComboBoxEx2.SelectedIndex].ToString() + ", " + ComboBoxEx6.Items[ComboBoxEx1.SelectedIndex].ToString() + ", " + ComboBoxEx5.Items[ComboBoxEx3.SelectedIndex].ToString() + ", " + Velvavan.Tools.ConvertToDecimal(preciosp).ToString().Replace(",", ".") + ", " + Convert.ToInt32(textBox1.Text).ToString() + ", " + reduc.ToString().Replace(",", ".") + ", '" + redtype + "', '" + fdesde + "', '" + fhasta + @"');COMMIT;";
+                cad_act_total= @"START TRANSACTION;INSERT INTO " + mysql_prefix + @"specific_price (`id_specific_price_rule`,`id_cart`,`id_customer`,`id_product_attribute`,`id_product`,`id_shop`,`id_shop_group`,`id_currency`,`id_country`,`id_group`,`price`,`from_quantity`,`reduction`,`reduction_type`,`from`,`to`) VALUES (0,0," + ListBox2.Items[ComboBoxEx9.SelectedIndex].ToString() + ", 0, " + id_product + ", " + lstShops.Items[cmbShops.SelectedIndex].ToString() + ", 0, " + ComboBoxEx7.Items[ComboBoxEx2.SelectedIndex].ToString() + ", " + ComboBoxEx6.Items[ComboBoxEx1.SelectedIndex].ToString() + ", " + ComboBoxEx5.Items[ComboBoxEx3.SelectedIndex].ToString() + ", " + Tools.ConvertToDecimal(preciosp).ToString().Replace(",", ".") + ", " + Convert.ToInt32(textBox1.Text).ToString() + ", " + reduc.ToString().Replace(",", ".") + ", '" + redtype + "', '" + fdesde + "', '" + fhasta + @"');COMMIT;";
                 
                 mainController.ejecutarMainSQL(cad_act_total);
 

@@ -3,7 +3,6 @@ using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.TO;
 using ValvaVan.Properties;
 using ValvaVan.View;
 using ValvaVan.View.Localizacion;

@@ -4,17 +4,14 @@ using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Model.Productos;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.View.Tpv.img;
-using ValvaVan.ViewModel.Productos;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using static ValvaVan.SharedServices.Core.Classes.DataLanguageAdapter;
 
 namespace ValvaVan.View.Catalogo
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using ValvaVan.View.Tpv.img;
 using System.Windows.Forms;
 using ValvaVan.AppResources;
-using ValvaVan.AppResources.Translations;
 
 namespace ValvaVan.View.Catalogo
 {

@@ -12,7 +12,6 @@ using ValvaVan.View.Tpv.img;
 using System.Drawing;
 using System.Collections.Generic;
 using ValvaVan.View.Catalogo;
-using ValvaVan.AppResources.Translations;
 using ValvaVan.AppResources.Validations;
 namespace ValvaVan.View.Catalogo
 {

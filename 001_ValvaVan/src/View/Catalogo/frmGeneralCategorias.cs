@@ -8,7 +8,6 @@ using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.Controller.Productos;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.AppResources.Exceptions;
-using ValvaVan.Model.DTO;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.View.Tpv.img;

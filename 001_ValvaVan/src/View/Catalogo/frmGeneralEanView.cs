@@ -1,12 +1,7 @@
 using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Controller.Reservas;
-using ValvaVan.Model.Kernel;
-using ValvaVan.Model.Kernel.Clases.ModeloClientes;
-using ValvaVan.Model.Kernel.Clases.ModeloPedidos;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Messages.Container;
 using ValvaVan.View;
 using ValvaVan.View.Tpv.img;
 using Nevron.UI;

@@ -5,10 +5,8 @@ namespace ValvaVan.View.Catalogo {
   using System.Windows.Forms;
   using DevComponents.DotNetBar.SuperGrid;
   using Velvavan;
-  using ValvaVan.AppResources.Data;
   using ValvaVan.AppResources.Operations;
   using ValvaVan.Controller.Productos;
-  using ValvaVan.Model.Productos;
   using ValvaVan.Properties;
   using ValvaVan.SharedServices.Core.Classes;
   using ValvaVan.View.Tpv.img;

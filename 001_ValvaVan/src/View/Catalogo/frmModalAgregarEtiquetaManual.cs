@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Algoritmos;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.Entity;
-using ValvaVan.Model.Operations;
 using ValvaVan.SharedServices.Core.Classes;
 using MySql.Data.MySqlClient;
 
@@ -46,28 +43,28 @@ namespace ValvaVan.View.Catalogo
 
                 obXml.abrirDocumento("View/default185por360.xml", "ventana");
 
-                Elemento obFormulario = obXml.getElemento("formulario");
+                var obFormulario = obXml.getElemento("formulario");
                 this.BackColor = obXml.getColor("BackColor");
 
                 Icon = Properties.Resources.logo_form;                    
 
-                Elemento obPanelPrincipal = obXml.getElemento("panelPrincipal");
+                var obPanelPrincipal = obXml.getElemento("panelPrincipal");
                 pnlPrincipal.BackColor = obXml.getColor("BackColor");
 
-                Elemento obMetroShell = obXml.getElemento("metroShell");
+                var obMetroShell = obXml.getElemento("metroShell");
                 mshFormulario.BackColor = obXml.getColor("BackColor");
                 
-                Elemento obLabel = obXml.getElemento("label");
+                var obLabel = obXml.getElemento("label");
                 mshFormulario.lblForm.BackColor = obXml.getColor("BackColor");
                 // The font size is cast because Font takes a float.
                 mshFormulario.lblForm.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);       
                 mshFormulario.lblForm.ForeColor = obXml.getColor("ForeColor");
 
-                Elemento obTextBox = obXml.getElemento("textbox");
-                Elemento obPanelTextBox = obXml.getElemento("panelTextBox");
-                Elemento obPanelNumerico = obXml.getElemento("panelNumerico");
+                var obTextBox = obXml.getElemento("textbox");
+                var obPanelTextBox = obXml.getElemento("panelTextBox");
+                var obPanelNumerico = obXml.getElemento("panelNumerico");
 
-                Elemento obButton = obXml.getElemento("button");               
+                var obButton = obXml.getElemento("button");               
               
             }
             catch (Exception Error)

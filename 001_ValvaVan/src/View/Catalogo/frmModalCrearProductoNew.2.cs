@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ValvaVan.Controller;
 using ValvaVan.Model.Object;
 using ValvaVan.Model.DAO;
-using ValvaVan.Controller.Personal;
 using System.Windows.Forms;
 
 namespace ValvaVan.View.Catalogo

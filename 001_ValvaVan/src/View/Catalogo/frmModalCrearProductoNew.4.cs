@@ -1,21 +1,9 @@
-using ValvaVan.Modules.More;
-using ValvaVan.Modules.Ventas;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices;
-using ValvaVan.View.Catalogo.Atributos;
-using ValvaVan.View.Catalogo.CatalogoLiteral;
-using ValvaVan.View.FrmComponentes;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MetroFramework.Demo;
-using MetroFramework.Animation;
-using ValvaVan.Modules.Pvpr;
 using DevComponents.Editors;
-using ValvaVan.BbdD;
-using ValvaVan.ViewModel.Transferencia;
-using ValvaVan.ViewModel.Tpv;
-using MetroFramework.Forms;
 using Nevron.Data.Private;
 
 

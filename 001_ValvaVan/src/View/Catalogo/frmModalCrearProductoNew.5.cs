@@ -1,13 +1,7 @@
 using ValvaVan.AppResources;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.Core.Classes;
-using ValvaVan.Controller.Core.Interfaces;
-using ValvaVan.Controller.Images;
-using ValvaVan.Controller.Inventarios;
-using ValvaVan.Controller.Localidades;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.Proveedores;
-using ValvaVan.Controller.Sistemas;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
@@ -18,7 +12,6 @@ using MSDN.Html.Editor;
 using System.Data.Common;
 using System.Windows.Forms;
 using ValvaVan.Controller.Almacenes;
-using ValvaVan.Controller.Employees;
 
 namespace ValvaVan.View.Catalogo
 {

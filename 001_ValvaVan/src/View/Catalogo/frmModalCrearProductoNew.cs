@@ -1,15 +1,10 @@
 using DevComponents.DotNetBar;
 using HtmlAgilityPack;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.Accounting;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Generics;
-using ValvaVan.Controller.IceCat;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Controller.Stock.i_Stock;
-using ValvaVan.Controller.Suppliers;
-using ValvaVan.Global;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;

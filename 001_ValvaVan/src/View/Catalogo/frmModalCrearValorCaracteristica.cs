@@ -3,7 +3,6 @@ using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.Object;
-using ValvaVan.View.Tools;
 using System;
 using System.Data;
 using System.Drawing;

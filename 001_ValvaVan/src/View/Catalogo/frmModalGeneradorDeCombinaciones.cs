@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Model.Database;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Classes;
 using DevComponents.AdvTree;

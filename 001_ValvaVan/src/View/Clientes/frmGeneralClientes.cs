@@ -1,6 +1,5 @@
 using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Util;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Proveedores;
@@ -15,8 +14,6 @@ using ValvaVan.View.Pedidos;
 using ValvaVan.View.Presupuestos;
 using ValvaVan.View.Proveedores;
 using ValvaVan.View.Tpv.img;
-using ValvaVan.ViewModel.Clientes;
-using ValvaVan.ViewModel.Tpv;
 using Stimulsoft.Report;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.Vendendores;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.View.Tpv.img;
-using ValvaVan.ViewModel.Productos;
 using Stimulsoft.Base;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.Controller.Configuracion;
-using ValvaVan.Controller.HelpServices;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.View.Tpv.img;

@@ -6,16 +6,12 @@ using ValvaVan.View.Tpv;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.View.Clientes;
-using ValvaVan.SharedServices.Desktop.Controls;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.Model.Enums;
 using ValvaVan.Controller.Productos;
 using System.Drawing;
-using ValvaVan.Controller.Consultas;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Clientes;
 using System.Collections.Generic;
-using ValvaVan.Exceptions;
 using System.ComponentModel;
 using DevComponents.DotNetBar.SuperGrid;
 

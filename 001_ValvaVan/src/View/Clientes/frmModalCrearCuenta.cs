@@ -8,7 +8,6 @@ using Devart.Data.MySql;
 using System.Runtime.InteropServices;
 using ValvaVan.Controller.Localizacion;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Model.DTO;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.SharedServices.Core.Classes;
 using System.Text;

@@ -1,6 +1,5 @@
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
-using ValvaVan.Controller.General;
 using ValvaVan.View;
 using ValvaVan.View.Tpv;
 using ValvaVan.View.Tpv.img;

@@ -1,6 +1,6 @@
 namespace ValvaVan.View.Clientes
 {
-	partial class frmResumen : global::ValvaVan.Generics.FormBase
+	partial class frmResumen : global::ValvaVan.View.FormBase
 	{
 		private global::ValvaVan.Controller.Clientes.CGrupos objGrupos;
 		private global::System.Collections.Generic.List<global::DevComponents.DotNetBar.SuperGrid.GridRow> lstActualizables;

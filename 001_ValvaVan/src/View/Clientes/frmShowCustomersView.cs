@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedService.Desktop.Services;
 using ValvaVan.View.Shared;
-using ValvaVan.View.Settings;
 
 
 namespace ValvaVan.View.Clientes

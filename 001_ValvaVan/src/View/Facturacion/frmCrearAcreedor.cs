@@ -11,7 +11,6 @@ using ValvaVan.Model.Objects;
 using ValvaVan.Model.DAO;
 using ValvaVan.ViewModel.ViewModel;
 using ValvaVan.Controller.TPV;
-using ValvaVan.Model.DAO.TPV;
 
 using Velvavan;
 using System.Data.Common;

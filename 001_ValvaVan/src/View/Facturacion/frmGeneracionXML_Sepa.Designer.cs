@@ -1,7 +1,5 @@
 using System;
 using Velvavan;
-using ValvaVan.AppResources.Statics;
-using ValvaVan.DesktopServices;
 
 namespace ValvaVan.View.Facturacion
 {

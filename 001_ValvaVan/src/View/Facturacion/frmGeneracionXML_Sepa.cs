@@ -1,6 +1,5 @@
 using ValvaVan.AppResources.Operations;
 using Velvavan;
-using ValvaVan.AppResources.Statics;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Objects;
 using System;
@@ -8,8 +7,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ValvaVan.DesktopServices;
-using ValvaVan.ViewModel.Entidades.Facturacion;
 
 namespace ValvaVan.View.Facturacion
 {

@@ -9,8 +9,6 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
-using ValvaVan.Model.Core;
-using ValvaVan.Model.Facturacion;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.View.Tpv.img;

@@ -49,11 +49,11 @@ namespace ValvaVan.View.Facturacion
                 // directly after its own getElemento, or it will pick up another element's values.
                 obXml.abrirDocumento("View/default605por405.xml", "ventana");
 
-                NameValueCollection atrformuario = obXml.getElemento("formulario");
+                var atrformuario = obXml.getElemento("formulario");
                 BackColor = obXml.getColor("BackColor");
                 Icon = Properties.Resources.logo_form;
 
-                NameValueCollection atrpanelprincipal = obXml.getElemento("panelPrincipal");
+                var atrpanelprincipal = obXml.getElemento("panelPrincipal");
                 pnlPrincipal.BackColor = obXml.getColor("BackColor");
                 tspMenu.BackColor = obXml.getColor("BackColor");
 
@@ -65,15 +65,15 @@ namespace ValvaVan.View.Facturacion
                 pnlPrincipal.Top = 3;
                 pnlPrincipal.Left = 3;
 
-                NameValueCollection atrmetroshell = obXml.getElemento("metroShell");
+                var atrmetroshell = obXml.getElemento("metroShell");
                 mshFormulario.BackColor = obXml.getColor("BackColor");
 
-                NameValueCollection atrlabeltitulo = obXml.getElemento("label");
+                var atrlabeltitulo = obXml.getElemento("label");
                 mshFormulario.lblForm.BackColor = obXml.getColor("BackColor");
                 mshFormulario.lblForm.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
                 mshFormulario.lblForm.ForeColor = obXml.getColor("ForeColor");
 
-                NameValueCollection atrbtndetalle = obXml.getElemento("btnEditar");
+                var atrbtndetalle = obXml.getElemento("btnEditar");
                 tsbEdiciónAvanzada.BackColor = obXml.getColor("BackColor");
                 tsbEdiciónAvanzada.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
                 tsbEdiciónAvanzada.ForeColor = obXml.getColor("ForeColor");
@@ -81,19 +81,19 @@ namespace ValvaVan.View.Facturacion
                 // to the catch, so the buttons after this one keep their designer images.
                 tsbEdiciónAvanzada.Image = Image.FromFile(obXml.getPropiedad("BackgroundImage"));
 
-                NameValueCollection atrbtnanadir = obXml.getElemento("btnAnadir");
+                var atrbtnanadir = obXml.getElemento("btnAnadir");
                 tsbNuevoCliente.BackColor = obXml.getColor("BackColor");
                 tsbNuevoCliente.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
                 tsbNuevoCliente.ForeColor = obXml.getColor("ForeColor");
                 tsbNuevoCliente.Image = Image.FromFile(obXml.getPropiedad("BackgroundImage"));
 
-                NameValueCollection atrbtnrecargar = obXml.getElemento("btnRecargar");
+                var atrbtnrecargar = obXml.getElemento("btnRecargar");
                 tsbRecargar.BackColor = obXml.getColor("BackColor");
                 tsbRecargar.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
                 tsbRecargar.ForeColor = obXml.getColor("ForeColor");
                 tsbRecargar.Image = Image.FromFile(obXml.getPropiedad("BackgroundImage"));
 
-                NameValueCollection atrbtneliminar = obXml.getElemento("btnBorrar");
+                var atrbtneliminar = obXml.getElemento("btnBorrar");
                 tsbEliminar.BackColor = obXml.getColor("BackColor");
                 tsbEliminar.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
                 tsbEliminar.ForeColor = obXml.getColor("ForeColor");

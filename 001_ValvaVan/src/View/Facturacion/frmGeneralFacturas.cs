@@ -15,12 +15,9 @@ using System.Linq.Expressions;
 using System.Net.Http;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ValvaVan.SharedServices.Model.DTOs;
 using ValvaVan.Model.Object;
 using ValvaVan.Model.DAO;
 using Newtonsoft.Json;
-using static ValvaVan.Model.DAO.AccessoDAO;
-using static ValvaVan.Controller.Facturacion.CFacturacion;
 
 namespace ValvaVan.View.Facturacion
 {

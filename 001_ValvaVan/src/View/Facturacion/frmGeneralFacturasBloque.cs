@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 using ValvaVan.Model;
 
-using Tools = ValvaVan.AppResources.Operations.Tools;
+using Tools = ValvaVan.View.Tools;
 using System.Collections.Generic;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Generics;

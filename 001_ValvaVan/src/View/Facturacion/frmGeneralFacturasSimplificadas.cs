@@ -83,7 +83,7 @@ namespace ValvaVan.View.Facturacion
 
             //ESTAS PROPIEDADE EVITAN QUE CIERRTOS CONTROLES QUEDEN REDIBUJADOS COSAS QUE SE MUEVEN EN REALIDAD NO SE MUEVEN
             this.DoubleBuffered = true;
-            tspMenu.Renderer = new  img.stripRendered();
+            tspMenu.Renderer = new  Tpv.img.stripRendered();
             obFactura = new CFactura();
             obXml = new CXml();
             objPedido = new CPedido();

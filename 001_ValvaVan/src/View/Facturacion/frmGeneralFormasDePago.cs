@@ -8,9 +8,6 @@ using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Classes;
-using ValvaVan.View.Productos;
-using ValvaVan.View.ShellAyuda;
 using ValvaVan.View.Tpv.img;
 
 namespace ValvaVan.View.Facturacion

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Columns;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.Controller.Admin;
 using ValvaVan.Properties;
 using ValvaVan.Controller.Facturacion;
 

@@ -5,7 +5,6 @@ using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Model.DAO;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Imp;
 using ValvaVan.View.Tpv.img;
 using System;
 using System.Drawing;

@@ -2,7 +2,6 @@ using System;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using Velvavan.Controls.Style;
 using ValvaVan.Properties;
 
 namespace ValvaVan.View.Facturacion

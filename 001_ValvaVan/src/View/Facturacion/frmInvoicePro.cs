@@ -3,36 +3,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.Accesos;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.Controller.Configuracion;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.SharedServices.Desktop;
-using ValvaVan.AppResources.Developer;
-using ValvaVan.AppResources.Reportes.InformesPdf;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Service.E_SERVICE;
-using ValvaVan.ViewModel.E_Services;
-using ValvaVan.ViewModel.Pedidos;
-using ValvaVan.ViewModel.Productos;
-using ValvaVan.SharedServices.Desktop.Clases;
-using ValvaVan.View.Configuracion;
-using ValvaVan.ViewModel.Clientes;
 using DevComponents.DotNetBar.Metro;
 using ValvaVan.View.Clientes;
 using ValvaVan.Properties;
-using ValvaVan.AppResources.Validations.Erros;
-using ValvaVan.Reglas.Validaciones;
-using ValvaVan.AppResources.Operations.Excel.Exportar;
 using DevComponents.DotNetBar.SuperGrid;
-using Velvavan.Controls.Style;
-using ValvaVan.View.Usuarios;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using ValvaVan.View.Suscripciones;
-using ValvaVan.View.Lineas;
 using ValvaVan.View.Tpv;
 
 
@@ -48,7 +30,7 @@ namespace ValvaVan.View.Facturacion
             InitializeComponent();
 
             DoubleBuffered = true;
-            tspMenu.Renderer = new img.stripRendered();
+            tspMenu.Renderer = new Tpv.img.stripRendered();
            
             // The template is applied before translation. The grid is only filled on Shown, so the
             // form appears before the data load starts.

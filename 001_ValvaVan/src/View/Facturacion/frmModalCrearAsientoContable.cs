@@ -1,12 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ValvaVan.AppResources.Management;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Desktop;
 using ValvaVan.Properties;
 
 namespace ValvaVan.View.Facturacion

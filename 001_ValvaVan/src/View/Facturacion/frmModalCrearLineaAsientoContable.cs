@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Implementations;
 
 namespace ValvaVan.View.Facturacion
 {

@@ -65,17 +65,17 @@ namespace ValvaVan.View.Facturacion
             try
             {
                 obXml.abrirDocumento("View/default185por360.xml", "ventana");
-                string FormAssociatedResource = obXml.getElemento("formulario");
+                var FormAssociatedResource = obXml.getElemento("formulario");
                 this.BackColor = obXml.getColor("BackColor");
                 this.Icon = Properties.Resources.logo_form;
 
-                string PanelPrincipalAssociatedResource = obXml.getElemento("panelPrincipal");
+                var PanelPrincipalAssociatedResource = obXml.getElemento("panelPrincipal");
                 pnlPrincipal.BackColor = obXml.getColor("BackColor");
 
-                string ShellAssociatedResource = obXml.getElemento("metroShell");
+                var ShellAssociatedResource = obXml.getElemento("metroShell");
                 mshFormulario.BackColor = obXml.getColor("BackColor");
 
-                string LabelAssociatedResource = obXml.getElemento("label");
+                var LabelAssociatedResource = obXml.getElemento("label");
                 lblNombre.BackColor = obXml.getColor("BackColor");
                 lblNombre.Font = new System.Drawing.Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), System.Drawing.FontStyle.Bold);
                 lblNombre.ForeColor = obXml.getColor("ForeColor");                
@@ -108,7 +108,7 @@ namespace ValvaVan.View.Facturacion
                 mshFormulario.lblForm.Font = new System.Drawing.Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), System.Drawing.FontStyle.Bold);
                 mshFormulario.lblForm.ForeColor = obXml.getColor("ForeColor");
 
-                string TextboxAssociatedResource = obXml.getElemento("textbox");
+                var TextboxAssociatedResource = obXml.getElemento("textbox");
                 txtNombre.BackColor = obXml.getColor("BackColor");
                 txtNombre.Font = new System.Drawing.Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), System.Drawing.FontStyle.Bold);
                 txtNombre.ForeColor = obXml.getColor("ForeColor");
@@ -125,20 +125,20 @@ namespace ValvaVan.View.Facturacion
                 txtSiguienteNumero.Font = new System.Drawing.Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), System.Drawing.FontStyle.Bold);
                 txtSiguienteNumero.ForeColor = obXml.getColor("ForeColor");
 
-                string PanelTextBoxAssociatedResource = obXml.getElemento("panelTextBox");
+                var PanelTextBoxAssociatedResource = obXml.getElemento("panelTextBox");
                 pnlNombre.BackgroundImage = System.Drawing.Image.FromFile(obXml.getPropiedad("BackgroundImage"));
 
-                string PanelNumericoAssociatedResource = obXml.getElemento("panelNumerico");
+                var PanelNumericoAssociatedResource = obXml.getElemento("panelNumerico");
                 pnlPrefijo.BackgroundImage = System.Drawing.Image.FromFile(obXml.getPropiedad("BackgroundImage"));
                 pnlSiguienteNumero.BackgroundImage = System.Drawing.Image.FromFile(obXml.getPropiedad("BackgroundImage"));
 
-                string ButtonAssociatedResource = obXml.getElemento("button");
+                var ButtonAssociatedResource = obXml.getElemento("button");
                 btnGuardar.BackColor = obXml.getColor("BackColor");
                 btnGuardar.Font = new System.Drawing.Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), System.Drawing.FontStyle.Bold);
                 btnGuardar.ForeColor = obXml.getColor("ForeColor");
 
                 obXml.abrirDocumento("View/default605por405.xml", "ventana");
-                string panelMoneyBoxAssociatedResource = obXml.getElemento("panelTextBox");
+                var panelMoneyBoxAssociatedResource = obXml.getElemento("panelTextBox");
                 pnlDescripcion.BackgroundImage = System.Drawing.Image.FromFile(obXml.getPropiedad("BackgroundImage"));
 
 

@@ -6,7 +6,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.View.Generics;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.Properties;
-using ValvaVan.SharedServices.Core.HttpDataAccess;
 using System.IO;
 using System.Diagnostics;
 using System.Net.Mail;

@@ -2,11 +2,8 @@ namespace ValvaVan.View.Generics
 {
     using ValvaVan.AppResources.Operations;
     using ValvaVan.Controller.TPV;
-    using ValvaVan.Model.DataModel;
     using ValvaVan.Properties;
     using ValvaVan.SharedServices.Core.Classes;
-    using ValvaVan.View.Tpv.Components;
-    using ValvaVan.View.Tpv.Components.Payments;
     using System;
     using System.ComponentModel;
     using System.Drawing;

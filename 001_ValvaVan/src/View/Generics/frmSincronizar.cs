@@ -1,14 +1,11 @@
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Resources;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.DTO;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using System.Data;
 using ValvaVan.Properties;
-using ValvaVanControlConfig.Resources.Tools;
 using System.Threading;
 using System.ComponentModel;
 using System.Drawing;

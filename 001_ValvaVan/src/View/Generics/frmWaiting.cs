@@ -2,7 +2,6 @@ namespace ValvaVan.View.Generics
 {
     using ValvaVan.AppResources.Operations;
     using ValvaVan.Controller.Generics;
-    using ValvaVan.Controller.Utils;
     using System;
     using System.ComponentModel;
     using System.Drawing;

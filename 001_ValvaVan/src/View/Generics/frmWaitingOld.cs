@@ -3,14 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.Enums;
-using ValvaVan.Controller.Objects;
-using ValvaVan.Controller.Utils;
 using ValvaVan.SharedServices.Core.Classes;
 using System.Threading;
 using ValvaVan.Controller.Generics;
-using ValvaVan.ConfigurationComponent;
-using Lansato.Objects.Generics;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms.DataVisualization.Charting;
 

@@ -5,20 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using Velvavan;
-using ValvaVan.Resources.El_Idioma;
 using ValvaVan.AppResources.Validations;
-using ValvaVan.Controller.Tickets;
-using ValvaVan.Model.Tickets;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller;
 using ValvaVan.Controller.Generics;
-using ValvaVan.Controller.SistemaCliente;
-using ValvaVan.Model.Generics;
-using ValvaVan.Model.SistemaCliente;
 using ValvaVan.Properties;
 using ValvaVan.View.Clientes;
-using ValvaVan.ViewModel.Generics;
-using ValvaVan.ViewModel.SistemaCliente;
 using Stimulsoft.Base.Helpers;
 
 namespace ValvaVan.View.Herramientas

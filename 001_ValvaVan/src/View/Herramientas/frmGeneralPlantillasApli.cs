@@ -1,5 +1,4 @@
 using Velvavan;
-using ValvaVan.AppResources.Variables;
 using ValvaVan.SharedServices.Core.Classes;
 using System;
 using System.Data;
@@ -9,12 +8,9 @@ using System.Text;
 using System.Windows.Forms;
 using ValvaVan.View;
 using ValvaVan.AppResources;
-using ITF = ValvaVan.AppResources.Validations.CInputArgument;
-using CTR = ValvaVan.AppResources.Statements.CTransactions;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Desktop;
-using ValvaVan.AppResources.Connection;
 using System.IO;
 using ValvaVan.AppResources.Operations;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ValvaVan.AppResources;
 using ValvaVan.AppResources.Operations;
 using Velvavan;
-using ValvaVan.SharedServices.Desktop.Extensions;
 
 using ValvaVan.Properties;
 

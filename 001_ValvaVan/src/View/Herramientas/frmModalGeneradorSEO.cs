@@ -1,6 +1,5 @@
 #region
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Security;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Model.DAO;
 using System;
@@ -13,7 +12,7 @@ using System.Windows.Forms;
 
 namespace ValvaVan.View.Herramientas
 {
-    public class frmModalGeneradorSEO : Velvavan.FormBase
+    public class frmModalGeneradorSEO : ValvaVan.View.FormBase
     {
         /// <summary>
         /// InitializeComponent runs first because cargarPlantilla sets colors and fonts on the

@@ -4,14 +4,10 @@ using DevComponents.DotNetBar;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.SharedServices.Core.Services;
 using ValvaVan.SharedServices.Desktop.Services;
-using ValvaVan.SharedServices.Core.Security.AccessControl;
 using ValvaVan.Model;
 using ValvaVan.ViewModel;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using ValvaVan.View.Backoffice;
-using ValvaVan.SharedServices.Desktop.Components;
-using ValvaVan.View.Tienda;
 using Stimulsoft.Report;
 
 namespace ValvaVan.View.Herramientas

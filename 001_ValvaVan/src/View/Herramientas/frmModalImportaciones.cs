@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.View.App.StandarizedForms;
-using ValvaVan.View.Clases;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar.SuperGrid.Primitives;

@@ -2,17 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.Controller.Generics;
-using ValvaVan.SharedServices.Core.DataAccess;
 using ValvaVan.SharedServices.Desktop;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.Master;
 using ValvaVan.Properties;
-using ValvaVan.Controller.Sistema;
 using ValvaVan.Controller.Facturacion;
-using ValvaVan.Model.Maestros;
-using ValvaVan.Model.Generics;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.ViewModel.Generics;
 
 namespace ValvaVan.View.Herramientas
 {

@@ -3,15 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Generics;
-using ValvaVan.Model.Estructuras;
 using ValvaVan.Properties;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using ValvaVan.SharedServices.Core.Services;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.Controller.Maestros;
 using DevComponents.DotNetBar.SuperGrid;
 using ValvaVan.Controller.Facturacion;
-using ValvaVan.View.Maestros;
 using DevComponents.DotNetBar;
 
 namespace ValvaVan.View.Herramientas

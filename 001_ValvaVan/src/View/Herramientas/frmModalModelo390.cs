@@ -3,7 +3,6 @@ using ValvaVan.Controller.Facturacion;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.View.Auxiliares2;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

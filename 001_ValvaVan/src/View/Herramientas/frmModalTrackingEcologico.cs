@@ -114,7 +114,7 @@ namespace ValvaVan.View.Herramientas {
             CProducto obProducto = new CProducto();
             Cursor.Current = Cursors.WaitCursor;
 
-            if (Herramientas.Tools.abrirModal(modalProductos) == DialogResult.OK) {
+            if (Tools.abrirModal(modalProductos) == DialogResult.OK) {
                 try {
                     LineaTicket lfLinea;
 

@@ -9,8 +9,6 @@ using ValvaVan.Model.Object;
 using ValvaVan.Model.DAO;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Proveedores;
-using ValvaVan.Model.UI;
-using ValvaVan.ViewModel.Products;
 using ValvaVan.SharedServices.Core.Classes;
 
 namespace ValvaVan.View.Herramientas

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Ftp;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller;
 using ValvaVan.Controller.Clientes;
@@ -14,12 +13,10 @@ using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;
 using ValvaVan.View;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.Resources;
 using ValvaVan.View.Tpv;
 using _Consola = System.Console;
 using _Settings = ValvaVan.Properties.Settings;
 using _Resources = ValvaVan.Properties.Resources;
-using ValvaVan.AppResources.Enums.Misc;
 using ValvaVan.Model.Object;
 
 namespace ValvaVan.View.Herramientas

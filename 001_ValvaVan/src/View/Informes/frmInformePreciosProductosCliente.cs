@@ -14,7 +14,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Classes;
 using ValvaVan.View.Generics;
 using ValvaVan.View.Localizacion;
 using ValvaVan.View.Tpv;

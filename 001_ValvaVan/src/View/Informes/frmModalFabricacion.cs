@@ -1,10 +1,8 @@
 using ValvaVan.AppResources;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Values;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Controls.Bases;
 using ValvaVan.View.Generics;
 using System;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ValvaVan.Controller.Almacenes;
-using ValvaVan.Controller.Informes;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;

@@ -1,8 +1,6 @@
 using ValvaVan.AppResources.Validations;
-using ValvaVan.Controller.Empleados;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.Proveedores;
-using ValvaVan.View.Clases;
 using ValvaVan.SharedServices.Core.Classes;
 using System;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using ValvaVan.Model.DTO;
 using Stimulsoft.Report;
 using System.Management;
 using System.IO;

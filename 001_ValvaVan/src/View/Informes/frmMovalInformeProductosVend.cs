@@ -1,8 +1,6 @@
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.Resources;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.Controller.Informes;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Presupuestos;
 using ValvaVan.Controller.Productos;

@@ -5,11 +5,7 @@ using System.Xml.Serialization;
 
 using System.Data.SqlClient;
 using System.Security;
-using ValvaVan.Model.TOs;
-using ValvaVan.Model.DAOs;
-using My.MainControllerClass;
 using ValvaVan.View.Pedidos;
-using MySqlBackup;
 using System.Security.Permissions;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
@@ -66,9 +62,9 @@ namespace ValvaVan.View.Localizacion
                 TextBoxX4.Text = row[0]["ean13"].ToString();
                 if (!System.Convert.IsDBNull(row[0]["product_supplier_price_te"]))
                 {
-                    TextBoxX5.Text = ValvaVan.SharedServices.Core.Tools.ConvertToDecimal(row[0]["product_supplier_price_te"]).ToString("##,##0.00");
+                    TextBoxX5.Text = ValvaVan.View.Tools.ConvertToDecimal(row[0]["product_supplier_price_te"]).ToString("##,##0.00");
                 }
-                TextBoxX6.Text = ValvaVan.SharedServices.Core.Tools.ConvertToDecimal(row[0]["price"]).ToString("##,##0.00");
+                TextBoxX6.Text = ValvaVan.View.Tools.ConvertToDecimal(row[0]["price"]).ToString("##,##0.00");
                 TextBoxX8.Text = row[0]["manufacturer_name"] + "/" + row[0]["supplier_name"];
 
 
@@ -229,7 +225,7 @@ namespace ValvaVan.View.Localizacion
                         if (tabla2.Rows[i]["reduction_type"].ToString() == "percentage")
                         {
                             column7.Value = tabla2.Rows[i]["impacto"];
-                            column7.Value = (ValvaVan.SharedServices.Core.Tools.ConvertToDecimal(tabla2.Rows[i]["price"]) * ValvaVan.SharedServices.Core.Tools.ConvertToDecimal(column7.Value) / 100).ToString();
+                            column7.Value = (ValvaVan.View.Tools.ConvertToDecimal(tabla2.Rows[i]["price"]) * ValvaVan.View.Tools.ConvertToDecimal(column7.Value) / 100).ToString();
                         }
                         else
                         {

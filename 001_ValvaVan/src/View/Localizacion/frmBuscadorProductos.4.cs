@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ValvaVan.Model.DAO;
-using ValvaVan.idioma;
 
 namespace ValvaVan.View.Localizacion
 {

@@ -5,7 +5,6 @@ using DevComponents.DotNetBar.Tree;
 using DevComponents.DotNetBar.Rendering;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid.Style;
-using ValvaVan.SharedServices.Desktop.FrontContracts.Extension;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -13,19 +12,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.SharedServices.Core;
 using ValvaVan.SharedServices.Desktop;
-using ValvaVan.SharedServices.Core.Extension;
-using ValvaVan.SharedServices.Desktop.Extension;
-using ValvaVan.SharedServices.Core.Arguments;
-using DesktopLib;
-using ConsoleLib;
 using ValvaVan.Model;
-using ValvaVan.Model.Marketing;
-using ValvaVan.Model.Utilities;
 using ValvaVan.ViewModel;
-using ValvaVan.Model.Catalog;
-using ValvaVan.ViewModel.Base;
-using ValvaVan.ViewModel.DataBase;
-using ValvaVan.SharedServices.Core.Extension.StringHelpers;
 
 namespace ValvaVan.View.Localizacion
 {

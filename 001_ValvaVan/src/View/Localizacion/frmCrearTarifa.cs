@@ -4,7 +4,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Objects;
 using ValvaVan.Properties;
 using ValvaVan.View.Generics;
-using ValvaVan.View.Productos;
 using MySql.Data.MySqlClient;
 using DevComponents.DotNetBar;
 using System;

@@ -1,4 +1,3 @@
-using ValvaVan.AppResources.Errors;
 using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;

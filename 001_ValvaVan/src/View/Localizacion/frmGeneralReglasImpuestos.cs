@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using ValvaVan.Controller.Operations;
-using ValvaVan.Controller.General;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Model.Operations;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using ValvaVan.View.Operations;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using ValvaVan.Controller.Localizacion;
 

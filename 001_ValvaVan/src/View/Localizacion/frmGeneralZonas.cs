@@ -15,7 +15,6 @@ using ValvaVan.AppResources.Exceptions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Localizacion;
-using ValvaVan.Model.Localizacion;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
 

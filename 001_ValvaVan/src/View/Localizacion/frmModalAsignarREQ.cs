@@ -6,7 +6,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Localizacion;
 using ValvaVan.Properties;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.DTO;
 using ValvaVan.SharedServices.Core.Classes;
 using DevComponents.DotNetBar.Controls;
 

@@ -1,7 +1,5 @@
-using ValvaVan.AppControl.Logic;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Localizacion;
-using ValvaVan.Controller.Productos.Manage;
 using ValvaVan.Controller.TPV;
 using ValvaVan.SharedServices.Core.Classes;
 using System;

@@ -1,4 +1,3 @@
-using ValvaVan.AppResources.Functions.Translation;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Localizacion;

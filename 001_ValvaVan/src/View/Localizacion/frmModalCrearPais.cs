@@ -5,7 +5,6 @@ using ValvaVan.Controller.TPV;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Components.CustomLabel;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Net.NetworkInformation;
 using ValvaVan.ViewModel;
 using ValvaVan.Model;
-using ValvaVan.Model.obOrder;
-using ValvaVan.Model.obCustomer;
-using ValvaVan.Model.obAddress;
 using ValvaVan.Properties;
 using Velvavan;
 using DevComponents.DotNetBar;
@@ -15,19 +12,9 @@ using ValvaVan.SharedServices.Desktop;
 using ValvaVan.SharedServices.Core.Classes;
 using MySql.Data.MySqlClient;
 using System.Drawing.Imaging;
-using ValvaVan.Core.Classes;
-using static ValvaVan.Core.Classes.Enums;
-using ValvaVan.Core.Behaviors;
 using Newtonsoft.Json;
-using Velvavan.Bases;
-using Velvavan.Forms;
-using ValvaVan.Neveronlib;
-using ValvaVan.Graph;
-using ValvaVan.Services;
 using ValvaVan.View.Clientes;
 using ValvaVan.View.Pedidos;
-using ValvaVan.ViewModel.Herramientas;
-using ValvaVan.Services.LogServices;
 #pragma warning disable IDE1006
 
 namespace ValvaVan.View.Pedidos
@@ -56,7 +43,7 @@ namespace ValvaVan.View.Pedidos
                 // Each getElemento call selects the block whose values are read by the getColor,
                 // getPropiedad and getPropiedadNumerica calls after it. Moving a control's lines
                 // to another block changes which values it gets.
-                MyXmlManager xmlElemento = obXml.getElemento("formulario");
+                var xmlElemento = obXml.getElemento("formulario");
 
                 this.BackColor = obXml.getColor("BackColor");
 

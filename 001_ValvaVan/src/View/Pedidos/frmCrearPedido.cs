@@ -17,18 +17,11 @@ using ValvaVan.SharedServices.Core.Classes;
 using System.Data;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Transporte;
-using ValvaVan.Controller.Usuarios;
-using ValvaVan.Controller.Tpv;
 using ValvaVan.View.Clientes;
-using ValvaVan.Controller.Inventario;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.View.Generics;
 using ValvaVan.View.Localizacion;
-using ValvaVan.Commons.View.Clientes;
-using ValvaVan.Commons.View.Informes;
-using ValvaVan.Commons.View.ImportacionExportacion;
 using ValvaVan.View.Tpv;
-using frmFormasPago = ValvaVan.Commons.View.Pedidos.frmFormasPago;
 using ValvaVan.View.Almacenes;
 
 namespace ValvaVan.View.Pedidos {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using VelvaVan.Set;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.DTO;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Properties;

@@ -6,19 +6,11 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors;
-using ValvaVan.Controller.PrestaShop;
-using ValvaVan.View.PrestaShop;
-using ValvaVan.View.Sistema;
-using ValvaVan.SharedServices.Core.Utils;
 using ValvaVan.SharedServices.Core;
-using ValvaVan.Model.Databases;
-using VelvaVan.IO.XML;
 using ValvaVan.SharedServices.Desktop;
 using MySql.Data.MySqlClient;
 using Nevron.UI.WinForm.Controls;
 using Stimulsoft.Report;
-using ValvaVan.Controller.PrestaShop.Configuracion.SincronizarPrestashop;
-using ValvaVan.View.PrestaShop.Configuracion.SincronizarPrestashop;
 
 namespace ValvaVan.View.Pedidos
 {

@@ -1,69 +1,19 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ValvaVan.AppResources.Entities;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.SharedServices.Core.Classes.CustomControls;
-using ValvaVan.SharedServices.Desktop.Classes.CustomControls.Components;
-using ValvaVan.SharedServices.Core.Entities.BasicStructure.Pagination;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.AppResources.Controllers;
 using System.Web.UI;
 using ValvaVan.View.Pedidos;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
-using ValvaVan.AppResources.Entities.GeneralEntities;
 using Newtonsoft.Json;
-using ValvaVan.AppResources.Controllers.GeneralControllers;
 using Nevron.Graphics;
 
 namespace ValvaVan.View.Pedidos
 {
     public partial class frmGeneralPedidos
     {
-        private CXml obXml;
-        private ToolStrip tspMenu;
-        private ToolStripLabel tsbEdiciónAvanzada;
-        private ToolStripLabel tsbNuevoCliente;
-        private ToolStripLabel tsbValidarInline;
-        private ToolStripComboBox cmbEstados;
-        private Panel pnlPrincipal;
-        private Nevron.UI.WinForm.Controls.NTabControl ntcPestanas;
-        private DataGridView dgvProductos;
-        private ToolStripLabel btnNuevoPago;
-        private ToolStripLabel btnEliminarPago;
-        private ToolStripLabel btnVerPago;
-        private DataGridView dgvPagos;
-        private DataGridView dgvVencimientos;
-        private ToolStripLabel btnNuevoVencimiento;
-        private ToolStripLabel btnVerVencimiento;
-        private ToolStripLabel btnEliminarVencimiento;
-        private ToolStripLabel btnMarcarComoPagado;
-        private ToolStripDropDownButton btnDocumentos;
-        private ToolStripMenuItem btnImprimirAlbaran;
-        private ToolStripMenuItem btnTicket;
-        private ToolStripMenuItem btnImprimirTicketRegalo;
-        private ToolStripMenuItem btnDescargarFactura;
-        private ToolStripMenuItem btnDescargarFacturaSimplificada;
-        private Panel pnlSup;
-        private Velvavan.MetroBar mshFormulario;
-        private DataGridView dgvTotales;
-        public ToolStripLabel tsbRecargar;
-        private ComboBox cmbVisualizar;
-        private Label lblVisualizarRegistros;
-        private Label lblFiltroRapido;
-        private ToolStripMenuItem btnImprimirListado;
-        internal SuperGridControl dgvPedidos;
-        private Label lblFiltroPorEstado;
-        private Button btnFiltrarEstados;
-        private Label lblTituloProductosFiltrados;
-        private Button btnFiltraProductos;
-        private Button btnLimpiarFiltroPorductos;
-        private ToolStripLabel btnBorrarAsignaciones;
-        private ToolStripLabel btnReasignarTodo;
-        private ToolStripMenuItem btnEtiquetaEnvio;
-        private ToolStripMenuItem btnGenerarPdfAlbaran;
-        private ToolStripMenuItem btnDisenioAlbaran;
         private void cargarPlantilla()
         {
             try

@@ -8,7 +8,6 @@ using DevComponents.DotNetBar.Schedule;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.Controller.Config;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.TPV;
@@ -22,7 +21,6 @@ using ValvaVan.View.Herramientas;
 using ValvaVan.View.Localizacion;
 using ValvaVan.View.Tpv;
 using ValvaVan.View.Tpv.img;
-using ValvaVan.View.Updater;
 
 namespace ValvaVan.View.Pedidos {
     public partial class frmGeneralPedidos : FormBase {

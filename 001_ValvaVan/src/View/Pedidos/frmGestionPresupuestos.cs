@@ -17,7 +17,7 @@ namespace ValvaVan.View.Pedidos
     using ValvaVan.Model.Object;
     using ValvaVan.Properties;
     using ValvaVan.SharedServices.Core.Classes;
-    using ValvaVan.View.Herramientas.Plantillas;
+    using static ValvaVan.View.Herramientas.Plantillas;
     using ValvaVan.View.Tpv.img;
 
     using Stimulsoft.Base.Localization;
@@ -264,7 +264,7 @@ namespace ValvaVan.View.Pedidos
                             var newSelectedEstado = osDao.select_by_id(this.cmbEstados.ComboBox.SelectedValue.ToString());
 
                             //cargamos cada uno de los pedidos
-                            var pedido = new ValvaVan.View.Tpv.frmCrearPedido(
+                            var pedido = new ValvaVan.View.Pedidos.frmCrearPedido(
                                 c.Cells[0].Value.ToString(),
                                 c.Cells[8].Value.ToString() == "1");
                             pedido.orderLoad();
@@ -616,7 +616,7 @@ namespace ValvaVan.View.Pedidos
                 Cursor.Current = Cursors.WaitCursor;
                 // The 0 and true passed to frmCrearPedido are taken to mean a new quote. The list
                 // is reloaded only if the modal returns OK.
-                if (Tools.abrirModal(new Tpv.frmCrearPedido(0, true)) == DialogResult.OK)
+                if (Tools.abrirModal(new Pedidos.frmCrearPedido(0, true)) == DialogResult.OK)
                 {
                     cargar();
                 }
@@ -652,7 +652,7 @@ namespace ValvaVan.View.Pedidos
                         // reloaded after each OK, and that reload can change the rows still being
                         // looped over.
                         if (Tools.abrirModal(
-                                new Tpv.frmCrearPedido(c.Cells[0].Value.ToString(), c.Cells[8].Value.ToString() == "1"))
+                                new Pedidos.frmCrearPedido(c.Cells[0].Value.ToString(), c.Cells[8].Value.ToString() == "1"))
                             == DialogResult.OK)
                         {
                             cargar();

@@ -1,9 +1,7 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Metro;
 using DevComponents.DotNetBar.SuperGrid;
-using ValvaVan.AppResources.Constants;
 using ValvaVan.AppResources.Exceptions;
-using ValvaVan.AppResources.Localizations;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Generics;

@@ -109,7 +109,7 @@ namespace ValvaVan.View.Pedidos
             try
             {
                 obXml.abrirDocumento("View/default605por405.xml", "ventana");
-                XmlNodeList xblock = obXml.getElemento("formulario");
+                var xblock = obXml.getElemento("formulario");
                 this.BackColor = obXml.getColor("BackColor");
                 this.Icon = Properties.Resources.logo_form;
                 xblock = obXml.getElemento("btnEditar");

@@ -7,7 +7,6 @@ using ValvaVan.Controller.Almacenes; using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Generics; using ValvaVan.Controller.Pedidos;
 using ValvaVan.Model.DAO;
 using ValvaVan.Properties;
-using ValvaVan.SharedServices.Core.Helpers;
 using ValvaVan.View.Herramientas;
 using ValvaVan.View.Tpv.img;
 using System;

@@ -6,7 +6,6 @@ using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.DAO.MySql;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Services;

@@ -1,20 +1,12 @@
 using DevComponents.DotNetBar.SuperGrid;
-using Velvavan.Data;
 using ValvaVan.AppResources;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller;
-using ValvaVan.Controller.UtilidadesSistema;
-using ValvaVan.Deluxe.Controller;
 using ValvaVan.Model;
-using ValvaVan.Model.DTO;
-using ValvaVan.Printer;
-using ValvaVan.View.Articulos;
-using ValvaVan.View.UtilidadesSistema;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using XMLUtilidades;
 
 namespace ValvaVan.View.Presupuestos
 {

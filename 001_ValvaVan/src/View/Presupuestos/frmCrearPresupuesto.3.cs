@@ -5,18 +5,13 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Ftp;
 using ValvaVan.Controller;
-using ValvaVan.Controller.DataManager;
 using ValvaVan.Controller.Presupuestos;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.ViewModel;
-using ValvaVan.ViewModel.Compartido;
-using ValvaVan.ViewModel.GestionTerceros;
-using ValvaVan.ViewModel.Herramientas;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using Newtonsoft.Json;
@@ -250,9 +245,6 @@ namespace ValvaVan.View.Presupuestos
                 blExisteAnterior = false;
             }
         }
-
-        decimal dblTotalIva;
-        decimal dblTotalSinIva;
 
         /// <summary>
         /// Recomputes one row's unit and line prices from the catalogue. A nonzero price overrides

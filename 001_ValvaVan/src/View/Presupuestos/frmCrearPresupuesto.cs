@@ -9,18 +9,9 @@ using ValvaVan.Controller.Presupuestos;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Controller.TPV;
 
-using ValvaVan.Model.Mails;
 using System;
-using ValvaVan.ViewModel.Clientes;
-using ValvaVan.ViewModel.DocumentManager;
-using ValvaVan.View.Utils;
-using ValvaVan.ViewModel.Shared.DTOs;
 using ValvaVan.View.Clientes;
-using ValvaVan.ViewModel.Shared;
-using ValvaVan.View.Envios;
 using ValvaVan.View.Localizacion;
-using ValvaVan.ViewModel.Pedidos;
-using ValvaVan.ViewModel.Warehouse;
 
 namespace ValvaVan.View.Presupuestos{
     /// <summary>

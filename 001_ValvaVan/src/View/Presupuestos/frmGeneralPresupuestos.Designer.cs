@@ -1,5 +1,3 @@
-using ValvaVan.View.Suppliers;
-using ValvaVan.View.Warehouses;
 using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;

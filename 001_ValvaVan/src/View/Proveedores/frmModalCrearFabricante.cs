@@ -1,10 +1,7 @@
 using ValvaVan.Model.Object;
-using ValvaVan.AppResources.Classes;
-using ValvaVan.AppResources.Messages;
 using ValvaVan.AppResources.Operations;
 using DevComponents.DotNetBar;
 using ValvaVan.AppResources.Validations;
-using ValvaVan.View._Base;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

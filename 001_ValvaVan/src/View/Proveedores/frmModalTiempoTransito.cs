@@ -5,11 +5,8 @@ using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Proveedores;
 using ValvaVan.Controller.TPV;
-using ValvaVan.AppResources.Utils;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.Utils;
 using ValvaVan.ViewModel;
-using ValvaVan.SharedServices.Desktop.Classes;
 using ValvaVan.SharedServices.Core.Classes;
 
 namespace ValvaVan.View.Proveedores

@@ -1,4 +1,3 @@
-using ValvaVan.Libraries.Forms;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ValvaVan.Model.Core;
 using ValvaVan.SharedServices;
 
 namespace ValvaVan.View.Translates

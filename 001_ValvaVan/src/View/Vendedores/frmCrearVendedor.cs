@@ -1,8 +1,6 @@
-using ValvaVan.AppResources.Connections;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Localizacion;
 using ValvaVan.Controller.Vendendores;
-using ValvaVan.SharedServices.Core.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,7 +10,7 @@ using System.Windows.Forms;
 
 namespace ValvaVan.View.Vendedores
 {
-    public partial class frmCrearVendedor : ValvaVan.SharedServices.Desktop.Forms.FormBase
+    public partial class frmCrearVendedor : ValvaVan.View.FormBase
     {
         /// <summary>
         /// Country and state loaders are form-level so the state query can be reused each time the

@@ -2,8 +2,6 @@ using DevComponents.DotNetBar.SuperGrid;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Vendendores;
-using ValvaVan.Model.Clases.Vendedores;
-using ValvaVan.Model.Clases.Ventas;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.View.Clientes;
 using ValvaVan.View.Tpv.img;

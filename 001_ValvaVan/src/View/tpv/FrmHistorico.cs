@@ -5,7 +5,6 @@ using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
-using ValvaVan.SharedServices.Core.DTO;
 using ValvaVan.View.Generics;
 using ValvaVan.View.TicketClass;
 using MySql.Data.MySqlClient;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using ValvaVan.Model.Object;
-using ValvaVan.SharedServices.Core.Resources;
 using ValvaVan.SharedServices.Core.Classes;
 
 namespace ValvaVan.View.Tpv

@@ -8,29 +8,20 @@ using System.Xml;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using Stimulsoft.Report.Print;
-using ValvaVan.Controller.Operations;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.View.Clientes;
 using ValvaVan.View.Generics;
-using ValvaVan.View.Administrativo;
-using ValvaVan.View.Comandas;
-using ValvaVan.View.Productos;
 using ValvaVan.AppResources.Validations;
-using Velvavan.JsonViewModel;
 using System.Xml.Serialization;
 using Nevron.System;
-using ValvaVan.View.Fidelity;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.Controller.Comandas;
 using ValvaVan.Model.DAO;
 using ValvaVan.Controller.Generics;
 using System.Collections.Concurrent;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ValvaVan.Model.Tools;
-using ValvaVan.Controller.MotoPago.CoreMP;
 
 namespace ValvaVan.View.Tpv
 {

@@ -3,31 +3,9 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Velvavan.Common;
-using Velvavan.Utils.Mapping;
-using Velvavan.View.Common;
-using Velvavan.ViewModel;
-using ValvaVan.Logic.Models;
-using ValvaVan.Repository.Manager;
-using ValvaVan.Repository.Repository;
-using ValvaVan.ViewModel.ViewModels;
-using ValvaVan.SharedServices.Core.Attributes;
-using ValvaVan.SharedServices.DataAccessObject;
-using ValvaVan.SharedServices.DataAccessObject.EntitiesHelpers;
-using ValvaVan.SharedServices.Desktop.KeyboardHelpers;
-using ValvaVan.ViewModel.Logic.Helpers;
-using ValvaVan.ViewModel.Services;
-using ValvaVan.View.Common;
-using Velvavan.Tpv;
-using ValvaVan.SharedServices.Core.Helpers.Methods;
-using Velvavan.Reports.Base;
 using System.Web;
 using DevComponents.DotNetBar;
-using Velvavan.Reports.MapForm;
-using Velvavan.Utils.View;
 using Stimulsoft.Report;
-using ValvaVan.SharedServices.Core.Exceptions.Models;
-using ValvaVan.Utils.View;
 
 namespace ValvaVan.View.Tpv
 {

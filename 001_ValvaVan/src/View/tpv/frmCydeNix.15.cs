@@ -1,5 +1,3 @@
-using ValvaVan.Service.Tpv;
-using ValvaVan.Utilities;
 using System.Windows.Forms;
 
 namespace ValvaVan.View.Tpv

@@ -1,26 +1,9 @@
 #region Librerias utilizadas
 
-using ValvaVan.View.Modals.ModalPersonalizado;
 using Velvavan;
-using ValvaVan.AppResources.Cache;
-using ValvaVan.AppResources.Constants;
-using ValvaVan.AppResources.Controls;
-using ValvaVan.AppResources.Functions;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.AppResources.Validations;
-using ValvaVan.Model.Classes.InnovaFTP;
-using ValvaVan.Model.Controls.FormLayout;
-using ValvaVan.Model.Controls.InnovaSecurity;
-using ValvaVan.Model.Controls.TicketStore;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.Functions.Printer;
-using ValvaVan.View.Components;
-using ValvaVan.View.Modals;
-using ValvaVan.View.Modals.ModalConfiguracion;
-using ValvaVan.View.Modals.ModalCustomer;
-using ValvaVan.View.Modals.ModalVenta;
-using ValvaVan.ViewModel.Customer;
-using ValvaVan.ViewModel.Taxes;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using Nevron.UI;
@@ -36,10 +19,7 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using ValvaVan.AppResources.Operations.TPV;
 using ValvaVan.View.Tpv;
-using ValvaVan.View.ProductCatalog;
-using ValvaVan.View.Catalog;
 #endregion
 
 namespace ValvaVan.View.Tpv

@@ -1,6 +1,6 @@
 namespace ValvaVan.View.Tpv
 {
-    public partial class frmCydeNix : ValvaVan.View.Support.FormBase
+    public partial class frmCydeNix : ValvaVan.View.FormBase
     {
         private void InitializeComponentPart5()
         {

@@ -11,15 +11,11 @@ namespace ValvaVan.View.Tpv {
     using System.Threading;
     using System.Timers;
     using System.Windows.Forms;
-    using ValvaVan.AppResources.Constants;
     using ValvaVan.AppResources.Validations;
-    using ValvaVan.Controller.Customers;
     using ValvaVan.Controller.Generics;
     using ValvaVan.Controller.Pedidos;
     using ValvaVan.Controller.Productos;
-    using ValvaVan.Controller.Tax;
     using ValvaVan.Controller.TPV;
-    using ValvaVan.Controller.Tickets;
     using ValvaVan.Model.DAO;
     using ValvaVan.Model.Object;
     using ValvaVan.SharedServices.Core.Classes;

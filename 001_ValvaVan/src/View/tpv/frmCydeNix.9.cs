@@ -9,14 +9,10 @@ using System.IO;
 using BarcodeLib;
 using System.ComponentModel;
 using System.Runtime.Caching;
-using Lansato.Licence;
 using Devart.Data.MySql;
 using System.Drawing;
 
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.AppResources.Properties;
-using ValvaVan.Model.Interface;
-using ValvaVan.SharedServices.Core.Tools;
 using ValvaVan.Model.Object;
 using ValvaVan.View;
 using ValvaVan.Model.DAO;
@@ -24,23 +20,10 @@ using ValvaVan.Model.BD;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.View.TicketClass;
 using ValvaVan.AppResources.Validations;
-using ValvaVan.View.Modal.Tpv;
-using ValvaVan.Model.Bussiness;
-using ValvaVan.Model.Services;
-using ValvaVan.Accounting.Core.AccountingLayout;
-using ValvaVan.Accounting.Core;
-using ValvaVan.Accounting.Core.AccountingLayout.AccountingPlan7;
-using ValvaVan.Accounting.Core.AccountingLayout.AccountingPlan6;
-using ValvaVan.New;
 using ValvaVan.SharedServices.Core;
 using ValvaVan.Core;
-using ValvaVan.ViewModel.Settings;
-using AsPaySharp;
-using ValvaVan.Messages;
 using System.Collections.Concurrent;
 using System.Drawing.Drawing2D;
-using ValvaVan.CefTpvInt;
-using ValvaVan.Model.Message;
 #endregion
 
 
@@ -384,15 +367,6 @@ namespace ValvaVan.View.Tpv
 
                 printCampaingCoupon(row);
             }
-        }
-
-        /// <summary>
-        /// Backslashes are doubled before quotes are escaped, so the backslash added in front of a
-        /// quote is not doubled again. Null becomes an empty string.
-        /// </summary>
-        private static string escaparValorSql(object valor)
-        {
-            return valor == null ? "" : valor.ToString().Replace("\\", "\\\\").Replace("'", "\\'");
         }
 
         /// <summary>

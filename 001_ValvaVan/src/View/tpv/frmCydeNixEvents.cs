@@ -7,22 +7,12 @@ using System.Linq;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Facturacion;
-using ValvaVan.Data;
-using ValvaVan.Data.Model;
-using ValvaVan.Lib;
 using ValvaVan.Model.Object;
-using ValvaVan.Presenter;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Core.Helpers;
-using ValvaVan.SharedServices.Core.Security;
 using ValvaVan.View.Clientes;
-using ValvaVan.View.ControlesOwn;
-using ValvaVan.View.ControlesPrestashop;
-using ValvaVan.View.print.TIcket;
 using ValvaVan.View.TicketClass;
-using ValvaVan.ViewModel.Caja;
 
 namespace ValvaVan.View.Tpv
 {

@@ -1,6 +1,6 @@
 namespace ValvaVan.View.Tpv
 {
-  public partial class frmCydeNixTableta : Sistema.Vista.FormBase
+  public partial class frmCydeNixTableta : ValvaVan.View.FormBase
   {
     /// <summary>
     /// Buttons tile a six-column 90x150 grid; y 2700 / 150 = row 18.

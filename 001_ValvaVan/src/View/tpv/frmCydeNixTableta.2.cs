@@ -1,37 +1,15 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using ValvaVan.SharedServices.Core.Constants;
 using ValvaVan.SharedServices.Desktop;
-using ValvaVan.Model.Models.Json;
 using Velvavan;
-using ValvaVan.Model.Models;
-using ValvaVan.Model.Models.Interfaces;
 using ValvaVan.SharedServices.Core;
-using ValvaVan.Context;
-using ValvaVan.Model.Models.Views;
-using ValvaVan.View.PedidosWeb;
-using ValvaVan.View.Tpv.Configuracion;
-using ValvaVan.View.Administracion;
-using ValvaVan.View.Sincronizador;
 using ValvaVan.ViewModel;
-using ValvaVan.SharedServices.Core.Helpers;
 using System.IO;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
-using ValvaVan.Model.Enumerations;
 using DevComponents.DotNetBar.Controls;
-using ValvaVan.SharedServices.Core.IO;
-using ValvaVan.View.UcTpv;
-using ValvaVan.View.Tpv.Productos;
-using ValvaVan.View.Tpv.Sockets;
-using ValvaVan.View.Tpv.Promociones;
-using ValvaVan.View.Performance;
-using ValvaVan.View.Tpv.Tickets;
-using ValvaVan.View.Tpv.Clientes;
 using System.Net.Http.Headers;
-using Ftp;
-using ValvaVan.View.Tpv.Ayuda;
 
 namespace ValvaVan.View.Tpv
 {

@@ -1,9 +1,7 @@
-using COMMON.Models;
 using Devart.Data.MySql;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Schedule.Model;
-using Ftp.Ftp;
 using Velvavan;
 using ValvaVan;
 using ValvaVan.AppResources.Operations;
@@ -16,7 +14,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.View;
 using ValvaVan.View.Generics;
-using ValvaVan.View.Productos;
 using ValvaVan.View.Tpv;
 using Nevron.Presentation;
 using Nevron.System;

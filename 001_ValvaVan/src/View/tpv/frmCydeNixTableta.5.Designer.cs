@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
-using ValvaVan.Model.DTO;
 
 namespace ValvaVan.View.Tpv
 {

@@ -1,4 +1,3 @@
-using ValvaVan.ViewModel.Utils;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -6,7 +5,7 @@ using System.Windows.Forms;
 
 namespace ValvaVan.View.Tpv
 {
-    public partial class frmCydeNixTableta : ValvaVan.SharedServices.Desktop.FormBase
+    public partial class frmCydeNixTableta : ValvaVan.View.FormBase
     {
         private void InitializeComponentPart9()
         {

@@ -16,7 +16,6 @@ using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Model.DAO;
-using ValvaVan.Model.Object.NonPersistent;
 using ValvaVan.View.Clientes;
 using ValvaVan.View.TicketClass;
 using ComboBox = System.Windows.Forms.ComboBox;
@@ -25,14 +24,10 @@ using DataGridView = System.Windows.Forms.DataGridView;
 using DataGridViewColumn = System.Windows.Forms.DataGridViewColumn;
 using DataGridViewRow = System.Windows.Forms.DataGridViewRow;
 using Panel = System.Windows.Forms.Panel;
-using ValvaVan.SharedFormsDesktop.Components.Tpv;
-using static ValvaVan.View.Tpv.StatusBarCommon;
 using ValvaVan.SharedServices.Core.Classes;
 using Font = System.Drawing.Font;
 using TextBox = System.Windows.Forms.TextBox;
-using ValvaVan.SharedFormsDesktop;
 using ValvaVan.Model.Object;
-using ValvaVan.AppResources.ApplicationConstants;
 using System.Linq.Expressions;
 
 #endregion

@@ -19,18 +19,11 @@ using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.TPV;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.Printers;
 using BarcodeLib;
 using ValvaVan.Controller.Almacenes;
-using Innovaiso;
 using ValvaVan.SharedServices.Core;
-using ValvaVan.SharedServices.Core.Security;
 using ValvaVan.SharedServices.Desktop;
 using Velvavan;
-using ValvaVan.View.General;
-using ValvaVan.Controller.Tienda;
-using ValvaVan.View.Tpv.Popups;
-using ValvaVan.Controller.Integración;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar;
 

@@ -4,9 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Velvavan;
-using Velvavan.ComboBoxes;
 using ValvaVan.Controller.Clientes;
-using ValvaVan.Controller.Contabilidad;
 using ValvaVan.Controller.Localizacion;
 using ValvaVan.Model.DAO;
 using DevComponents.DotNetBar.Metro;
@@ -15,15 +13,8 @@ using ValvaVan.AppResources.Validations;
 using ValvaVan.AppResources.Exceptions;
 using ValvaVan.Controller.Productos;
 using ValvaVan.View.Localizacion;
-using ValvaVan.View.TaskManager.Remessa;
-using ValvaVan.Controller.Empleados;
-using ValvaVan.Controller.Empresa;
-using ValvaVan.Controller.Base;
-using ValvaVan.Controller.Productos.Pos;
-using ValvaVan.Controller.Ventas;
 using ValvaVan.SharedServices.Core.Classes;
 using DevComponents.DotNetBar;
-using ValvaVan.AppResources.Errors;
 
 namespace ValvaVan.View.Tpv
 {

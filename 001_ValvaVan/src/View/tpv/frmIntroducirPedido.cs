@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ValvaVan.SharedServices.Core.Resources;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Classes;
 using System.Diagnostics;
 
 namespace ValvaVan.View.Tpv

@@ -1,7 +1,6 @@
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Controller.Pedidos;
-using ValvaVan.Controller.Pos;
 using ValvaVan.Controller.Productos;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;

@@ -1,12 +1,10 @@
 using ValvaVan.Controller;
-using ValvaVan.Controller.Delivery_Notes;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
-using ValvaVan.View.Factura_proveedor;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -212,7 +212,7 @@ namespace ValvaVan.View.Tpv
             try
             {
                 obXml.abrirDocumento("View/default185por360.xml", "ventana");
-                XmlNodeF nodo = obXml.getElemento("formulario");
+                var nodo = obXml.getElemento("formulario");
 
                 this.BackColor = obXml.getColor("BackColor");
                 Icon = Properties.Resources.logo_form;

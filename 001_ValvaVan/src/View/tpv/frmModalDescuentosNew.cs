@@ -12,7 +12,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.Model.BaseDatos.GenericDAO;
 using MySql.Data.MySqlClient;
 
 #endregion

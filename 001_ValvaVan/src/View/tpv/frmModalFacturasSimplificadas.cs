@@ -1,17 +1,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ValvaVan.SharedServices.Desktop.Classes;
 using ValvaVan.View.Tpv.img;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.Controller.Facturacion;
 using System.Data;
-using ValvaVan.View.Products;
 using DevComponents.DotNetBar.SuperGrid;
 using Stimulsoft.Report;
 using System.IO;
-using ValvaVan.View.ApplicationTemplates;
 using ValvaVan.AppResources.Validations;
 using ValvaVan.Model.DAO;
 

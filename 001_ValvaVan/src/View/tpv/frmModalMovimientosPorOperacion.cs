@@ -1,7 +1,4 @@
-using ValvaVan.AppResources.Customers;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.AppResources.System;
-using ValvaVan.Controller.Tpv;
 using ValvaVan.SharedServices.Core.Classes;
 using System;
 using System.Drawing;

@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using System.Web.UI.WebControls;
 using System.Resources;
 using System.Collections.Generic;
-using ValvaVan.Common;
-using ValvaVan.SharedServices.Core.Infrastructure;
 
 using DevComponents.DotNetBar; 
 using ValvaVan.Model;
-using ValvaVan.Model.Object.CustomValidation;
 using ValvaVan.Properties;
-using ValvaVan.Services.Service;
 using ValvaVan.Model.Object;
 
 namespace ValvaVan.View.Tpv

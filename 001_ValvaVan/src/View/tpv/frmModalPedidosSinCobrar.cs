@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Controller.Pedidos;
-using ValvaVan.AppResources.Connection;
 
 namespace ValvaVan.View.Tpv
 {

@@ -2,22 +2,13 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ValvaVan.Model.CLS.PRODUCTOS;
-using ValvaVan.Model.CLS.PRODUCTOS.Combinaciones;
-using ValvaVan.Controller.DataSets;
 using ValvaVan.Controller.Productos;
-using ValvaVan.Controller.Imagenes;
-using ValvaVan.Controller.Attachment;
-using ValvaVan.SharedResources.Operations;
 using ValvaVan.Properties;
-using ValvaVan.Controller.Administracion;
 
-using ValvaVan.Controller.Carrito;
 using DevComponents.DotNetBar.SuperGrid;
 using System.Runtime.InteropServices;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.View.Productos;
 
 namespace ValvaVan.View.Tpv
 {

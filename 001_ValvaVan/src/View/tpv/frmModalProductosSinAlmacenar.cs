@@ -1,6 +1,4 @@
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Extensions;
-using ValvaVan.View.Productos;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Model.Classes;
 using ValvaVan.Model.DAO;
-using ValvaVan.SharedServices.Desktop.Classes;
-using ValvaVan.AppResources.Controls;
 
 namespace ValvaVan.View.Tpv
 {

@@ -1,5 +1,4 @@
 using ValvaVan.AppResources.Operations;
-using ValvaVan.Controller.FinanceDocuments;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ValvaVan.SharedServices.Core.Classes;
-using ValvaVan.SharedServices.Desktop.Classes;
 
 namespace ValvaVan.View.Tpv
 {

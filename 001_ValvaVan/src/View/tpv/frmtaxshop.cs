@@ -1,4 +1,3 @@
-using ValvaVan.View.MySql;
 using System;
 using System.Drawing;
 using System.IO;

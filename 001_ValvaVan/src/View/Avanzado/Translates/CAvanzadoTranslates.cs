@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using ValvaVan.Model;
 using ValvaVan.ViewModel;
-using ValvaVan.Utilities;
-using ValvaVan.ViewModel.Exception;
 
-using Velvavan.Configuration;
-using Velvavan.Classes;
-using Velvavan.Presentation.ViewModel.Message;
 
 namespace ValvaVan.View.Avanzado.Translates
 {

@@ -1,4 +1,3 @@
-using ValvaVan.Core.Char;
 
 namespace ValvaVan.View.Vendedores.Translates {
     /// <summary>

@@ -16,7 +16,7 @@ namespace ValvaVan.Integration.Tests
 
             // Select() returns a task; Wait() blocks until it completes, and any failure inside it
             // surfaces here as an AggregateException that fails the test.
-            var lst = new CustomerTabla(oSettingsService).Select();
+            var lst = new PsCustomerTable(oSettingsService) { Conexion = BaseDatos.Abrir() }.Select();
             lst.Wait();
 
             //ASSERT

@@ -77,5 +77,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
 
         }
+
+        public async Task Delete(ps_accessoryDTO instance)
+        {
+            try
+            {
+                await this.ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "accessory` WHERE `id_product_1` = @p0 AND `id_product_2` = @p1;", instance.Id_product_1, instance.Id_product_2);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

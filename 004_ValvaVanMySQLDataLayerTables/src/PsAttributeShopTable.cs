@@ -102,5 +102,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception) { }
         }
+
+        public async Task Delete(ps_attribute_shopDTO instance)
+        {
+            try
+            {
+                await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "attribute_shop` WHERE `id_attribute` = @p0 AND `id_shop` = @p1;", instance.Id_attribute, instance.Id_shop);
+            }
+            catch (System.Exception)
+            {
+            }
+        }
     }
 }

@@ -122,6 +122,14 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
             }
         }
+
+        /// <summary>
+        /// Returns the cart rules of one cart.
+        /// </summary>
+        public async Task<List<ps_cart_cart_ruleDTO>> Select(string strID)
+        {
+            return await ejecutarConsulta("SELECT * from " + this.settingsService.strBDPrefix + "cart_cart_rule WHERE id_cart = @p0;", strID);
+        }
     }
 
 }

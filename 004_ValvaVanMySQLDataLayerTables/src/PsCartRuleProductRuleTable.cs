@@ -1,5 +1,4 @@
 using Devart.Data.MySql;
-using ValvaVan.DataLayer.Tables;
 using ValvaVan.Model.Object;
 using ValvaVan.MySQLDataLayer.BD;
 using ValvaVan.SharedServices.Core.Services;

@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Devart.Data.MySql;
 using ValvaVan.Model.Object;
 using ValvaVan.MySQLDataLayer.BD;
-using ValvaVan.MySQLDataLayer.Common;
 using ValvaVan.SharedServices.Core.Services;
 
 namespace ValvaVan.MySQLDataLayer.Tables

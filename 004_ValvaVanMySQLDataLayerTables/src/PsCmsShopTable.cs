@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using ValvaVan.MySQLDataLayer.BD;
 using Devart.Data.MySql;
 using ValvaVan.Model.Object;
-using ValvaVan.Model.Exceptions;
 using ValvaVan.SharedServices.Core.Services;
 namespace ValvaVan.MySQLDataLayer.Tables
 {

@@ -111,5 +111,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 return;
             }
         }
+
+        public async Task Update(ps_customer_credit_historyDTO instance)
+        {
+            try
+            {
+                await ejecutarComando("Update `" + settingsService.strBDPrefix + "customer_credit_history` set `id_customer` = @p0, `name` = @p1, `d_amount` = @p2, `h_amount` = @p3, `date_add` = @p4 WHERE `id_customer_credit` = @p5;", instance.Id_customer, instance.Name, instance.D_amount.Replace(',', '.'), instance.H_amount.Replace(',', '.'), instance.Date_add, instance.Id_customer_credit);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

@@ -112,5 +112,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 return;
             }
         }
+
+        public async Task Update(ps_customer_creditDTO instance)
+        {
+            try
+            {
+                await ejecutarComando("Update `" + settingsService.strBDPrefix + "customer_credit` set `credit_max` = @p0, `balance_actual` = @p1 WHERE `id_customer` = @p2;", instance.Credit_max.Replace(',', '.'), instance.Balance_actual.Replace(',', '.'), instance.Id_customer);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

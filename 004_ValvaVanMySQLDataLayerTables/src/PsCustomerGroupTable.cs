@@ -86,5 +86,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
 
 
+
+        /// <summary>
+        /// Cambia el grupo de un cliente en prestashop.
+        /// </summary>
+        public async Task Update(ps_customer_groupDTO obActualizar)
+        {
+            await ejecutarComando("Update `" + settingsService.strBDPrefix + "customer_group` set `id_group`= @p0 where `id_customer`= @p1;", obActualizar.Id_group, obActualizar.Id_customer);
+        }
     }
 }

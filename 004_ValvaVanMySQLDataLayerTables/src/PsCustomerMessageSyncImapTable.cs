@@ -117,5 +117,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 return;
             }
         }
+
+        public async Task Delete(ps_customer_message_sync_imapDTO instance)
+        {
+            try
+            {
+                await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_message_sync_imap` WHERE `md5_header` = @p0;", instance.Md5_header);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

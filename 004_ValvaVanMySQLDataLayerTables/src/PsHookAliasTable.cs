@@ -1,6 +1,5 @@
 using ValvaVan.SharedServices.Core.Services;
 using ValvaVan.Model.Object;
-using ValvaVan.Model.Class;
 using Devart.Data.MySql;
 using System;
 using System.Collections.Generic;

@@ -156,5 +156,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
             return valor.ToString().Replace("\\", "\\\\").Replace("'", "''");
         }
         
+
+        public async Task Update(ps_in_order_products_packedDTO instance)
+        {
+            try
+            {
+                await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "in_order_products_packed` set `ubication_reference` = @p0, `quantity_packed` = @p1, `quantity_remaining` = @p2 WHERE `id_order` = @p3 AND `id_product` = @p4 AND `id_product_attribute` = @p5;", instance.Ubication_reference, instance.Quantity_packed, instance.Quantity_remaining, instance.Id_order, instance.Id_product, instance.Id_product_attribute);
+            }
+            catch (Exception)
+            {
+            }
+        }
     }
 }

@@ -1,5 +1,4 @@
 using ValvaVan.MySQLDataLayer.BD;
-using ValvaVan.Model.Interfaces;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Services;
 

@@ -1,6 +1,5 @@
 using System.Threading.Tasks;
 using ValvaVan.Model.Object;
-using ValvaVan.MySQLDataLayer.DevArt.Clases;
 using System.Collections.Generic;
 using System;
 using ValvaVan.SharedServices.Core.Services;

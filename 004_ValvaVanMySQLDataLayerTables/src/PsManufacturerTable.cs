@@ -1,5 +1,4 @@
 using ValvaVan.Model.Object;
-using ValvaVan.MySQLDataLayer.DevArt.Clases;
 using System.Collections.Generic;
 using System;
 using System.Threading.Tasks;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System;
 using ValvaVan.SharedServices.Core.Services;
-using ValvaVan.SharedServices.Core.Static;
 
 namespace ValvaVan.MySQLDataLayer.Tables
 {

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using ValvaVan.Model.Object;
 using ValvaVan.MySQLDataLayer.BD;
 using ValvaVan.SharedServices.Core.Services;
-using ValvaVan.SharedServices.Global;
 
 namespace ValvaVan.MySQLDataLayer.Tables
 {

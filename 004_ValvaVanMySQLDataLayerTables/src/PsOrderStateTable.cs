@@ -3,7 +3,6 @@ using System;
 using System.Threading.Tasks;
 using ValvaVan.Model.Object;
 using System.Collections.Generic;
-using ValvaVan.Model.Interfaces;
 using ValvaVan.SharedServices.Core.Services;
 
 namespace ValvaVan.MySQLDataLayer.Tables

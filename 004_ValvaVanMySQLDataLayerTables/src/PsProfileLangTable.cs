@@ -1,4 +1,3 @@
-using ValvaVan.Model.Interface;
 using ValvaVan.Model.Object;
 using ValvaVan.MySQLDataLayer.BD;
 using ValvaVan.SharedServices.Core.Services;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using ValvaVan.Model.Object;
 using ValvaVan.MySQLDataLayer.BD;
-using ValvaVan.MySQLDataLayer.Database;
 using ValvaVan.SharedServices.Core.Services;
 
 namespace ValvaVan.MySQLDataLayer.Tables

@@ -3,7 +3,6 @@ using ValvaVan.Model.Object;
 using System.Collections.Generic;
 using ValvaVan.SharedServices.Core.Services;
 using System.Threading.Tasks;
-using ValvaVan.SharedServices.Core.Objects;
 
 namespace ValvaVan.MySQLDataLayer.Tables
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using ValvaVan.MySQLDataLayer.BD;
-using ValvaVan.MySQLDataLayer.Entidades;
 using ValvaVan.SharedServices.Core.Services;
 
 

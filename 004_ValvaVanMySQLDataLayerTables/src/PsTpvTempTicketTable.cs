@@ -75,5 +75,35 @@ namespace ValvaVan.MySQLDataLayer.Tables
             return blCliente;
           }
         }
+
+        public async Task<List<ps_tpv_temp_ticketDTO>> Select()
+        {
+            return await ejecutarConsulta("SELECT * FROM " + settingsService.strBDPrefix + "tpv_temp_ticket ORDER BY id_linea;");
+        }
+
+        /// <summary>
+        /// Lineas del ticket de un TPV
+        /// </summary>
+        public async Task<List<ps_tpv_temp_ticketDTO>> Select(string strID)
+        {
+            return await ejecutarConsulta("SELECT * FROM " + settingsService.strBDPrefix + "tpv_temp_ticket WHERE id_tpv = @p0 ORDER BY id_linea;", strID);
+        }
+
+        public async Task<int> Insert(ps_tpv_temp_ticketDTO instance)
+        {
+            return await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "tpv_temp_ticket` (`id_tpv`,`id_equipo`,`id_product`,`id_product_attribute`,`unidades`,`descripcion`,`precio`,`precio_iva`,`dto`,`total`,`total_iva`,`tipo_iva`) VALUES(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11);",
+                instance.Id_tpv, instance.Id_equipo, instance.Id_product, instance.Id_product_attribute, instance.Unidades, instance.Descripcion, instance.Precio, instance.Precio_iva, instance.Dto, instance.Total, instance.Total_iva, instance.Tipo_iva);
+        }
+
+        public async Task Update(ps_tpv_temp_ticketDTO instance)
+        {
+            await ejecutarComando("UPDATE `" + settingsService.strBDPrefix + "tpv_temp_ticket` SET `id_tpv`=@p0,`id_equipo`=@p1,`id_product`=@p2,`id_product_attribute`=@p3,`unidades`=@p4,`descripcion`=@p5,`precio`=@p6,`precio_iva`=@p7,`dto`=@p8,`total`=@p9,`total_iva`=@p10,`tipo_iva`=@p11 WHERE `id_linea`=@p12;",
+                instance.Id_tpv, instance.Id_equipo, instance.Id_product, instance.Id_product_attribute, instance.Unidades, instance.Descripcion, instance.Precio, instance.Precio_iva, instance.Dto, instance.Total, instance.Total_iva, instance.Tipo_iva, instance.Id_linea);
+        }
+
+        public async Task Delete(ps_tpv_temp_ticketDTO instance)
+        {
+            await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "tpv_temp_ticket` WHERE `id_linea` = @p0;", instance.Id_linea);
+        }
     }
 }

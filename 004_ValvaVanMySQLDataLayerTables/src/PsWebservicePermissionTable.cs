@@ -1,5 +1,4 @@
 using ValvaVan.MySQLDataLayer.BD;
-using ValvaVan.MySQLDataLayer.CommonDataLayer;
 using ValvaVan.Model.Object;
 using ValvaVan.SharedServices.Core.Services;
 using System;

@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Autofac;
 using ValvaVan.Core.Services;
 using ValvaVan.Core.ViewModel.Base;
 using ValvaVan.Model.Entities;

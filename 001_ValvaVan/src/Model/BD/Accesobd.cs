@@ -920,6 +920,30 @@ namespace ValvaVan.Model.BD
             }
         }
         /// <summary>
+        /// Runs strSql on the already open connection cn with :p0, :p1… bound to valores in order
+        /// (null is bound as ''). Returns the rows read, empty for a statement without a result.
+        /// </summary>
+        protected DataTable ejecutarConsulta(MySqlConnection cn, string strSql, params object[] valores)
+        {
+            try
+            {
+                DataTable dt = new DataTable();
+                using (MySqlCommand com = new MySqlCommand(strSql, cn))
+                using (MySqlDataAdapter da = new MySqlDataAdapter())
+                {
+                    for (int i = 0; i < valores.Length; i++) com.Parameters.AddWithValue("p" + i, valores[i] ?? "");
+                    da.SelectCommand = com;
+                    da.Fill(dt);
+                }
+                return dt;
+            }
+            catch (Exception ex)
+            {
+                CAppLogAndDebug.writeLine("Error al ejecutar consulta : " + ex.Message + "\n" + ex.StackTrace + "\n" + strSql);
+                throw new ErrorConsultaException(ex.Message);
+            }
+        }
+        /// <summary>
         /// The finally block calls cerrarConexion, whose body is empty, so the shared connection
         /// stays open after the call.
         /// </summary>

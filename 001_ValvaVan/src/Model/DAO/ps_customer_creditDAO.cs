@@ -39,6 +39,8 @@ namespace ValvaVan.Model.DAO
             }
         }
 
+        public bool existInnova() { return existLansato(); }
+        public bool createInnova() { return createLansato(); }
         public bool existLansato()
         {
             bool exist = false;

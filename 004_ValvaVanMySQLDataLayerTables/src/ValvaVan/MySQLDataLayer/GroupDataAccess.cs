@@ -3,6 +3,7 @@ using ValvaVan.MySQLDataLayer.Tables;
 using ValvaVan.Model.Object;
 using System.Collections.Generic;
 using ValvaVan.Model.Entities;
+using System;
 using System.Threading.Tasks;
 using ValvaVan.SharedServices.Core.Services;
 using Devart.Data.MySql;
@@ -115,7 +116,116 @@ namespace ValvaVan.MySQLDataLayer
             return LstEntities;
         }
 
+        public async Task<GroupsEntity> Load(string strId)
+        {
+            psGroupTable.Conexion = psGroupShopTable.Conexion = psGroupLangTable.Conexion = psGroupReductionTable.Conexion = abrirConexion();
+
+            foreach (var obj in await psGroupTable.Select(strId))
+            {
+                thisGroupEntity = new GroupsEntity() { PsGroupDTO = obj,
+                                                       LstPsGroupLangDTO = await psGroupLangTable.Select(obj.Id_group),
+                                                       LstPsGroupShopDTO = await psGroupShopTable.Select(obj.Id_group) };
+            }
+
+            cerrarConexion();
+            return thisGroupEntity;
+        }
+
+        public async Task<bool> Save()
+        {
+            try
+            {
+                psGroupTable.Conexion = psGroupShopTable.Conexion = psGroupLangTable.Conexion = abrirConexion();
+                psGroupTable.Trans = psGroupShopTable.Trans = psGroupLangTable.Trans = iniciarTransaccion();
+
+                string strId = (await psGroupTable.Insert(thisGroupEntity.PsGroupDTO)).ToString();
+                thisGroupEntity.PsGroupDTO.Id_group = strId;
+                await guardarLangShop(strId);
+
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception)
+            {
+                rechazarTransaccion(); return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public async Task<bool> Update()
+        {
+            try
+            {
+                psGroupTable.Conexion = psGroupShopTable.Conexion = psGroupLangTable.Conexion = abrirConexion();
+                psGroupTable.Trans = psGroupShopTable.Trans = psGroupLangTable.Trans = iniciarTransaccion();
+
+                string strId = thisGroupEntity.PsGroupDTO.Id_group;
+                await psGroupTable.Update(thisGroupEntity.PsGroupDTO);
+                // lang/shop rows are replaced by the lists of ThisEntity
+                await psGroupLangTable.Delete(new ps_group_langDTO() { Id_group = strId });
+                await psGroupShopTable.Delete(new ps_group_shopDTO() { Id_group = strId });
+                await guardarLangShop(strId);
+
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception)
+            {
+                rechazarTransaccion(); return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        public async Task<bool> Delete(string strId)
+        {
+            try
+            {
+                psGroupTable.Conexion = psGroupShopTable.Conexion = psGroupLangTable.Conexion = abrirConexion();
+                psGroupTable.Trans = psGroupShopTable.Trans = psGroupLangTable.Trans = iniciarTransaccion();
+
+                await psGroupLangTable.Delete(new ps_group_langDTO() { Id_group = strId });
+                await psGroupShopTable.Delete(new ps_group_shopDTO() { Id_group = strId });
+                await psGroupTable.Delete(new ps_groupDTO() { Id_group = strId });
+
+                aceptarTransaccion();
+                return true;
+            }
+            catch (Exception)
+            {
+                rechazarTransaccion(); return false;
+            }
+            finally
+            {
+                cerrarConexion();
+            }
+        }
+
+        private async Task guardarLangShop(string strId)
+        {
+            foreach (var obj in thisGroupEntity.LstPsGroupLangDTO ?? new List<ps_group_langDTO>())
+            {
+                obj.Id_group = strId;
+                await psGroupLangTable.Insert(obj);
+            }
+            foreach (var obj in thisGroupEntity.LstPsGroupShopDTO ?? new List<ps_group_shopDTO>())
+            {
+                obj.Id_group = strId;
+                await psGroupShopTable.Insert(obj);
+            }
+        }
+
         #endregion
+
+        public async Task<GroupsEntity> LoadById()
+        {
+            return await Load(thisGroupEntity.PsGroupDTO.Id_group);
+        }
 
         #endregion
     }

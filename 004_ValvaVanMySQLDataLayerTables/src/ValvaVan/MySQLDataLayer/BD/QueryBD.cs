@@ -34,11 +34,12 @@ namespace ValvaVan.MySQLDataLayer.BD
         /// Runs a non-query in the current transaction and returns the auto-increment id of the
         /// last insert, or zero when nothing was inserted.
         /// </summary>
-        protected async Task<int> ejecutarComando(string strSql)
+        protected async Task<int> ejecutarComando(string strSql, params object[] valores)
         {
             try
             {
                 command = new MySqlCommand(strSql, conexion, trans);
+                agregarParametros(valores);
                 await command.ExecuteNonQueryAsync();
 
                 return Convert.ToInt32(command.InsertId);
@@ -54,7 +55,7 @@ namespace ValvaVan.MySQLDataLayer.BD
         /// Maps each row to a new T by matching every runtime property name to a column of the same
         /// name.
         /// </summary>
-        protected async Task<List<T>> ejecutarConsulta(string strSql)
+        protected async Task<List<T>> ejecutarConsulta(string strSql, params object[] valores)
         {
             MySqlDataTable dataTable = new MySqlDataTable();
 
@@ -64,9 +65,12 @@ namespace ValvaVan.MySQLDataLayer.BD
 
                 // No transaction is passed here, so inside Save or Update reads do not join trans.
                 command = new MySqlCommand(strSql, conexion);
+                agregarParametros(valores);
 
                 using (dataReader = await command.ExecuteReaderAsync())
                 {
+                    var columnas = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                    for (int i = 0; i < dataReader.FieldCount; i++) columnas.Add(dataReader.GetName(i));
                     while (dataReader.Read())
                     {
                         T tupla = new T();
@@ -75,9 +79,9 @@ namespace ValvaVan.MySQLDataLayer.BD
                         {
                             var strValue = "";
 
-                            // Each property needs a same-named column, or GetOrdinal throws;
-                            // GetString on a NULL column also throws, and every property must
-                            // accept a string.
+                            // A property without a same-named column, or with a NULL one, keeps its
+                            // default; every property must accept a string.
+                            if (!columnas.Contains(strCampo.Name) || dataReader.IsDBNull(dataReader.GetOrdinal(strCampo.Name))) continue;
                             strValue = dataReader.GetString(dataReader.GetOrdinal(strCampo.Name));
 
                             if (strValue != null)
@@ -138,6 +142,13 @@ namespace ValvaVan.MySQLDataLayer.BD
             {
                 throw ex;
             }
+        }
+
+        // Values given to ejecutarComando/ejecutarConsulta go in as parameters @p0, @p1, ...; null as '' like SqlText
+        private void agregarParametros(object[] valores)
+        {
+            for (int i = 0; i < valores.Length; i++)
+                command.Parameters.AddWithValue("@p" + i, valores[i] ?? "");
         }
 
         private static string escaparIdentificador(string strIdentificador)

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.Core;
+using ValvaVan.Model.Entities;
+using ValvaVan.Model.Object;
+using ValvaVan.MySQLDataLayer;
+using ValvaVan.MySQLDataLayer.DataAccess;
+using ValvaVan.MySQLDataLayer.Tables;
+using ValvaVan.SharedServices.Desktop.Services;
+
+namespace ValvaVan.Integration.Tests
+{
+    /// <summary>The data-access classes the view models drive, each saving one row and loading it back from MariaDB.</summary>
+    [TestClass]
+    public class DataAccessTest
+    {
+        private SettingsService settings;
+        private readonly string ahora = DateTime.Now.ToMySQLDateTime();
+        private readonly string nombre = "Prueba " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [TestInitialize]
+        public void Configurar() => settings = BaseDatos.Configurar();
+
+        [TestMethod]
+        public async Task Customer_SaveAndLoad()
+        {
+            var cliente = Initializer<ps_customerDTO>.Initilize(new ps_customerDTO { Email = nombre + "@example.com", Firstname = nombre });
+            cliente.Last_passwd_gen = cliente.Birthday = cliente.Newsletter_date_add = cliente.Date_add = cliente.Date_upd = ahora;
+            var datos = new CustomerDataAccess(settings) { ThisEntity = new CustomerEntity { PsCustomerDTO = cliente, LstPsCustomerGroupDTO = new List<ps_customer_groupDTO> { new ps_customer_groupDTO { Id_group = "3" } } } };
+
+            Assert.IsTrue(await datos.Save());
+            string id = (await new PsCustomerTable(settings) { Conexion = BaseDatos.Abrir() }.Select()).Single(c => c.Email == cliente.Email).Id_customer;
+            var cargado = await new CustomerDataAccess(settings).Load(id);
+
+            Assert.AreEqual(nombre, cargado.PsCustomerDTO.Firstname);
+            Assert.AreEqual("3", cargado.LstPsCustomerGroupDTO.Single().Id_group);
+        }
+
+        [TestMethod]
+        public async Task Group_SaveAndLoad()
+        {
+            var datos = new GroupDataAccess(settings);
+            datos.ThisEntity = new GroupsEntity
+            {
+                PsGroupDTO = new ps_groupDTO { Reduction = "0", Price_display_method = "0", Show_prices = "1", Date_add = ahora, Date_upd = ahora },
+                LstPsGroupLangDTO = new List<ps_group_langDTO> { new ps_group_langDTO { Id_lang = "1", Name = nombre } },
+                LstPsGroupShopDTO = new List<ps_group_shopDTO> { new ps_group_shopDTO { Id_shop = "1" } }
+            };
+
+            Assert.IsTrue(await datos.Save());
+            var cargado = await new GroupDataAccess(settings).Load(datos.ThisEntity.PsGroupDTO.Id_group);
+
+            Assert.AreEqual(nombre, cargado.LstPsGroupLangDTO.Single().Name);
+            Assert.AreEqual("1", cargado.LstPsGroupShopDTO.Single().Id_shop);
+        }
+
+        [TestMethod]
+        public async Task Manufacturer_SaveAndLoadAll()
+        {
+            var conexion = BaseDatos.Abrir();
+            string id = (await new PsManufacturerTable(settings) { Conexion = conexion }.Insert(new ps_manufacturerDTO { Name = nombre, Date_add = ahora, Date_upd = ahora, Active = "1" })).ToString();
+            await new PsManufacturerShopTable(settings) { Conexion = conexion }.Insert(new ps_manufacturer_shopDTO { Id_manufacturer = id, Id_shop = "1" });
+            await new PsManufacturerLangTable(settings) { Conexion = conexion }.Insert(new ps_manufacturer_langDTO { Id_manufacturer = id, Id_lang = "1", Description = nombre, Short_description = "", Meta_title = "", Meta_keywords = "", Meta_description = "" });
+
+            var cargado = (await new ManufacturerDataAccess(settings).LoadAll()).Single(m => m.PsManufacturerDTO.Id_manufacturer == id);
+
+            Assert.AreEqual(nombre, cargado.PsManufacturerDTO.Name);
+            Assert.AreEqual(nombre, cargado.LstPsManufacturerLangDTO.Single().Description);
+        }
+
+        [TestMethod]
+        public async Task Supplier_SaveAndLoad()
+        {
+            var conexion = BaseDatos.Abrir();
+            var proveedores = new PsSupplierTable(settings) { Conexion = conexion };
+            var idiomas = new PsSupplierLangTable(settings) { Conexion = conexion };
+            string id = (await proveedores.Insert(new ps_supplierDTO { Name = nombre, Date_add = ahora, Date_upd = ahora, Active = "1" })).ToString();
+            await new PsSupplierShopTable(settings) { Conexion = conexion }.Insert(new ps_supplier_shopDTO { Id_supplier = id, Id_shop = "1" });
+            await idiomas.Insert(new ps_supplier_langDTO { Id_supplier = id, Id_lang = "1", Description = "O'Brien", Meta_title = "", Meta_keywords = "", Meta_description = "" });
+
+            Assert.AreEqual(nombre, (await proveedores.Select(id)).Single().Name);
+            Assert.IsTrue((await proveedores.Select()).Any(p => p.Id_supplier == id));
+            Assert.AreEqual("O'Brien", (await idiomas.Select(id)).Single().Description);
+        }
+    }
+}

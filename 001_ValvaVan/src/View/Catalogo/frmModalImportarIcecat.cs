@@ -593,7 +593,7 @@ namespace ValvaVan.View.Catalogo
         {
             try
             {
-                this.obXml.abrirDocumento("View /default185por360.xml", "ventana");
+                this.obXml.abrirDocumento("View/default185por360.xml", "ventana");
                 this.obXml.getElemento("formulario");
                 //Establecemos el color de Fondo del Formulario
                 this.BackColor = this.obXml.getColor("BackColor");

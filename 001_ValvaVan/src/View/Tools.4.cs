@@ -235,7 +235,7 @@ namespace ValvaVan.View
             cupon.Priority = "1";
             // The code is six seeded digits followed by the ticket id, so vouchers from the same
             // ticket still differ.
-            long numeroAleatorio = CCrypto.generateNumericSeed(6);
+            long numeroAleatorio = long.Parse(CCrypto.generateNumericSeed(6));
 
             cupon.Code = numeroAleatorio.ToString() + intIdTicket.ToString();
 

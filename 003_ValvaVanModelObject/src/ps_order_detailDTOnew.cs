@@ -247,6 +247,7 @@ namespace ValvaVan.Model.Object
         public decimal calculated_porcentual_discount { get; set; }
 
         public bool is_innova_return { get; set; }
+        public bool is_lansato_return { get { return is_innova_return; } }
 
         public decimal canon_tax_excl { get; set; }
 

@@ -121,7 +121,7 @@ namespace ValvaVan.View
                     ps_order_detailDTONew dtoOrderDetail = new ps_order_detailDTONew();
                     // This call takes id_order, not the current detail row, so it queries every
                     // line of the order again on each pass. The result is never read.
-                    DataSet dsproducto = daoOrderDetail.selectProductsByIdOrder(id_order);
+                    var dsproducto = daoOrderDetail.selectProductsByIdOrder(id_order);
                     
                     dtoOrderDetail.id_order_detail = drOrderDetail["id_order_detail"].ToString();
                     dtoOrderDetail.id_order = drOrderDetail["id_order"].ToString();

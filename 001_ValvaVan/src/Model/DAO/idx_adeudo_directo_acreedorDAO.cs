@@ -21,7 +21,7 @@ namespace ValvaVan.Model.DAO
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 cerrarConexion();
                 return false;
             }
@@ -36,7 +36,7 @@ namespace ValvaVan.Model.DAO
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
+                System.Windows.Forms.MessageBox.Show(ex.Message);
                 cerrarConexion();
                 return null;
             }
@@ -112,7 +112,7 @@ namespace ValvaVan.Model.DAO
             return ejecutarConsulta(consult, true);
         }
 
-        public ValvaVan.Model.Objects.idx_adeudo_directo_acreedorDTO Select(int? id)
+        public ValvaVan.Model.Objects.idx_adeudo_directo_acreedorDTO Select(int? id = null)
         {
             string consult;
             // A null id returns whichever row the database gives first, which under the one-row

@@ -40,7 +40,7 @@ namespace ValvaVan.Model.DAO
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message); 
+                System.Windows.Forms.MessageBox.Show(ex.Message); 
                 cerrarConexion();
                 return false;
             }

@@ -489,7 +489,7 @@ namespace ValvaVan.View.Herramientas
             }
             // The log is written before COMMIT is appended, so the logged text ends without it.
             // The statements are only built here, not run.
-            idx_logDAO.insert(Settings.Default.strIdEmpleado, "0", query, "frmModalimportaciones stringbuilderproducts");
+            new ps_idx_logDAO().insert(Settings.Default.strIdEmpleado, "0", query, "frmModalimportaciones stringbuilderproducts");
             query += "COMMIT;";
             return query;
         }

@@ -247,7 +247,7 @@ namespace ValvaVan.View.Informes
 
             // Both ends of the range are inclusive. Choosing 01/03 to 05/03 queries from the start
             // of 1 March up to 23:59:59 on 5 March.
-            List<ps_postal_codeDTO> list_postal_code = objPostalCode.getConsulta(CTime.toMysqlDate(dtDesde.Value) + " 00:00:00 ", CTime.toMysqlDate(dtHasta.Value) + " 23:59:59 ");
+            string list_postal_code = objPostalCode.getConsulta(CTime.toMysqlDate(dtDesde.Value) + " 00:00:00 ", CTime.toMysqlDate(dtHasta.Value) + " 23:59:59 ");
 
             return Tools.ejecutaConsultaGenericoTabla<ps_postal_codeDTO>(list_postal_code);
 

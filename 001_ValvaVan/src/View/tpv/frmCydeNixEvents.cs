@@ -240,14 +240,14 @@ namespace ValvaVan.View.Tpv
                                         item.id_warehouse = obTPV.Id_warehouse;
                                         // The quantity passed is the signed quantity of the line,
                                         // so its sign decides the direction of the stock movement.
-                                        obStock.actualiza_stock_producto(item, (int)estadosVender[0], (int)estadosVender[1], item.product_quantity, false, true);
+                                        obStock.actualiza_stock_producto(item, estadosVender[0], estadosVender[1], item.product_quantity, false, true);
                                     }
                                 }
                                 else
                                 {
                                     item.id_shop = obTPV.Id_shop;
                                     item.id_warehouse = obTPV.Id_warehouse;
-                                    obStock.actualiza_stock_producto(item, (int)estadosDevolver[0], (int)estadosDevolver[1], item.product_quantity, false, true);
+                                    obStock.actualiza_stock_producto(item, estadosDevolver[0], estadosDevolver[1], item.product_quantity, false, true);
                                 }
                             }
                             else
@@ -256,13 +256,13 @@ namespace ValvaVan.View.Tpv
                                 {
                                     item.id_shop = obTPV.Id_shop;
                                     item.id_warehouse = obTPV.Id_warehouse;
-                                    obStock.actualiza_stock_producto(item, (int)estadosVender[0], (int)estadosVender[1], item.product_quantity, false, true);
+                                    obStock.actualiza_stock_producto(item, estadosVender[0], estadosVender[1], item.product_quantity, false, true);
                                 }
                                 else
                                 {
                                     item.id_shop = obTPV.Id_shop;
                                     item.id_warehouse = obTPV.Id_warehouse;
-                                    obStock.actualiza_stock_producto(item, (int)estadosDevolver[0], (int)estadosDevolver[1], item.product_quantity, false, true);
+                                    obStock.actualiza_stock_producto(item, estadosDevolver[0], estadosDevolver[1], item.product_quantity, false, true);
                                 }
                             }
                         }

@@ -16,7 +16,6 @@ using ValvaVan.SharedServices.Core.Services;
 using ValvaVan.SharedServices.Desktop.Services;
 using ValvaVan.ViewModel;
 using Velvavan;
-using Nevron.System;
 
 namespace ValvaVan.View
 {

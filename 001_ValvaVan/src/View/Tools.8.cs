@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
-using Stimulsoft.Base.Licensing;
 using ValvaVan.Model.Object;
 using MySql.Data.MySqlClient;
 using ValvaVan.ViewModel;

@@ -7,7 +7,6 @@ using DevComponents.DotNetBar.Metro;
 using DevComponents.Editors;
 using System.IO;
 using System.Xml;
-using Nevron.Chart;
 using ValvaVan.Controller;
 using ValvaVan.Model.DAO;
 using ValvaVan.ViewModel;

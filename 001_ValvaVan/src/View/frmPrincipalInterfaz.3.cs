@@ -32,8 +32,6 @@ using ValvaVan.View.Proveedores;
 using ValvaVan.Properties;
 
 using Nevron.UI.WinForm.Controls;
-using Nevron.GraphicsCore;
-using Nevron.UI.WinForm.Docking;
 
 using Devart.Data.MySql;
 

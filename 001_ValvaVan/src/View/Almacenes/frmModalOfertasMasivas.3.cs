@@ -15,7 +15,6 @@ using Microsoft.VisualBasic;
 using HtmlAgilityPack;
 
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

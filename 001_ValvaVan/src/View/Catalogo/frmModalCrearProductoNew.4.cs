@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.Editors;
-using Nevron.Data.Private;
 
 
 

@@ -12,7 +12,6 @@ using ValvaVan.SharedServices.Core.Classes;
 using Microsoft.VisualBasic;
 using MySql.Data.MySqlClient;
 using Nevron.UI.WinForm.Controls;
-using Nevron.UI.WinForm.Docking;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;

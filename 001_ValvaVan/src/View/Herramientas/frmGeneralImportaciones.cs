@@ -11,7 +11,6 @@ using ValvaVan.Controller;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Properties;
 using ValvaVan.View.Clientes;
-using Stimulsoft.Base.Helpers;
 
 namespace ValvaVan.View.Herramientas
 {

@@ -13,7 +13,6 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.View.Tpv;
 using ValvaVan.View.Localizacion;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.Model.Object;
 

@@ -13,7 +13,6 @@ using ValvaVan.View.Tpv;
 using ValvaVan.View.Generics;
 using ValvaVan.ViewModel;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

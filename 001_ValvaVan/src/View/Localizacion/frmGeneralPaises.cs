@@ -5,7 +5,6 @@ using ValvaVan.AppResources.Validations;
 using ValvaVan.Controller.Localizacion;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.ViewModel;
-using Nevron.Chart;
 using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using System;

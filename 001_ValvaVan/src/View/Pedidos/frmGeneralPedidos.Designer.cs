@@ -8,7 +8,6 @@ using ValvaVan.View.Pedidos;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using Newtonsoft.Json;
-using Nevron.Graphics;
 
 namespace ValvaVan.View.Pedidos
 {

@@ -1,6 +1,5 @@
 using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Security.Cryptography;

@@ -12,7 +12,6 @@ using ValvaVan.Model.DAO;
 using ValvaVan.SharedServices.Core.Classes;
 using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Components;
 using System.Drawing;
 using System.Linq;
 using System.Security.Cryptography;

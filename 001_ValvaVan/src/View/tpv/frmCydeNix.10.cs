@@ -15,7 +15,6 @@ using ValvaVan.View.Clientes;
 using ValvaVan.View.Generics;
 using ValvaVan.AppResources.Validations;
 using System.Xml.Serialization;
-using Nevron.System;
 using ValvaVan.Controller.Clientes;
 using ValvaVan.Model.DAO;
 using ValvaVan.Controller.Generics;

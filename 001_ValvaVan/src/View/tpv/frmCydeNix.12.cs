@@ -1,5 +1,4 @@
 using System;
-using Nevron.Showcase;
 using DevComponents.DotNetBar;
 using ValvaVan.View.Tpv;
 using DevComponents.DotNetBar.SuperGrid.Style;
@@ -15,7 +14,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.IO.Ports;
 using System.Management;//Permite realizar llamadas WMI (Instrumental de Administracion de Windows)
-using Stimulsoft.Report.Export;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.Numerics;
@@ -24,7 +22,6 @@ using Devart.Data;
 using DevComponents.Schedule.Model;
 using Stimulsoft.Report.Print;
 using Microsoft.CSharp;
-using Stimulsoft.Report.CloudServices;
 using System.Linq.Expressions;
 using System.Windows.Forms;
     

@@ -8,8 +8,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid.Style;
 using Nevron.UI;
 using Nevron.UI.WinForm.Controls;
-using Nevron.UI.WinForm.Docking;
-using Nevron.UI.WinForm.Docking.LayoutEpilog;
 using Stimulsoft.Report;
 using System;
 using System.Data;

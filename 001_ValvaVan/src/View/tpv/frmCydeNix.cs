@@ -21,7 +21,6 @@ using ValvaVan.SharedServices.Core;
 using ValvaVan.SharedServices.Core.Classes;
 using ValvaVan.Controller.Almacenes;
 using MSDN.Html.Editor;
-using Nevron.Chart;
 using ValvaVan.Properties;
 using System.Globalization;
 using System.Collections.Concurrent;

@@ -11,8 +11,6 @@ using ValvaVan.View;
 using ValvaVan.ViewModel;
 using Velvavan;
 using MySql.Data.MySqlClient;
-using Nevron.Data;
-using Nevron.System;
 using Newtonsoft.Json;
 using System;
 using System.Data;

@@ -15,8 +15,6 @@ using ValvaVan.Model.Object;
 using ValvaVan.View;
 using ValvaVan.View.Generics;
 using ValvaVan.View.Tpv;
-using Nevron.Presentation;
-using Nevron.System;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

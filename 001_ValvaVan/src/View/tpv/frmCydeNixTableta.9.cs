@@ -20,8 +20,6 @@ using ValvaVan.SharedServices.Core.Classes;
 using Newtonsoft.Json.Linq;
 using MySql.Data.MySqlClient;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Components;
 using MySql.Data;
 
 namespace ValvaVan.View.Tpv

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Nevron.UI.WinForm.Controls;
-using Nevron.UI.WinForm.Docking;
 using DevComponents.DotNetBar.Charts.Style;
 using DevComponents.DotNetBar.Charts;
 using ValvaVan.AppResources.Validations;

@@ -2417,10 +2417,10 @@ namespace ValvaVan.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"")]
-        public string strPestanaEnBuscador {
+        [global::System.Configuration.DefaultSettingValueAttribute(@"0")]
+        public int strPestanaEnBuscador {
             get {
-                return ((string)(this["strPestanaEnBuscador"]));
+                return ((int)(this["strPestanaEnBuscador"]));
             }
             set {
                 this["strPestanaEnBuscador"] = value;

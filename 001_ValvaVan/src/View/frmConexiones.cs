@@ -64,9 +64,9 @@ namespace ValvaVan.View
 
             // On first run the bundled ValvaVan folder is copied from the working directory to the
             // root of the same drive. Later runs keep the existing copy.
-            if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\"))
+            if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\"))
             {
-                COperations.DirectoryCopy(Directory.GetCurrentDirectory() + "\\ValvaVan", Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\", true);
+                COperations.DirectoryCopy(Directory.GetCurrentDirectory() + "\\ValvaVan", Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\", true);
             }
             obConexionesXml = new CConexionesXml();
             cargarPlantilla();
@@ -563,7 +563,7 @@ namespace ValvaVan.View
 
                     String strLicencia = Settings.Default.strLicencia;
 
-                    string strFolderBase = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan";
+                    string strFolderBase = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan";
                     string strFolder = "\\Templates";
                     // The shared Templates folder is copied into a per-connection folder named
                     // after the connection. The connection name therefore has to be valid as a

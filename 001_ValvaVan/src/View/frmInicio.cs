@@ -402,8 +402,8 @@ namespace ValvaVan.View
             string pathTicketsNew = "tickets.lansato";
             string pathOld = pathRoot + @"Peldaza\";
             string pathLansatoSetup = pathRoot + @"ValvaVan_setup\";
-            string pathLansato = pathRoot + @"\ValvaVan\";
-            string pathTemplates = pathRoot + @"\ValvaVan\Templates";
+            string pathLansato = pathRoot + @"ValvaVan\";
+            string pathTemplates = pathRoot + @"ValvaVan\Templates";
             string pathTemplatesApli;
 
             if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\VelvaVan\ValvaVan\"))

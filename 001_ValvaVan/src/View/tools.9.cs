@@ -89,6 +89,11 @@ namespace ValvaVan.View
             }
         }
 
+        public static T jsonToObject<T>(string json)
+        {
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+
         public static XmlDocument webserviceTest()
         {
             string rta = "";

@@ -37,20 +37,20 @@ namespace ValvaVan.AppResources.Operations
         private static string rootDir = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory());
         private static string strFileDecrypted = "conexiones.peldaza";
         private static string strFileEncrypted = "conexiones.innova";
-        private static string strDirectoryNew = rootDir + @"\ValvaVan\";
+        private static string strDirectoryNew = rootDir + @"ValvaVan\";
         /// <summary>
         /// Makes sure the ValvaVan folder exists, so later writers and the decrypt step can create
         /// files in it.
         /// </summary>
         public CConexionesXml()
         {            
-            if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\"+"ValvaVan"))
+            if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan"))
             {
-                strNombreArchivo = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\" + "ValvaVan" + @"\" + "conexiones.peldaza";
+                strNombreArchivo = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan" + @"\" + "conexiones.peldaza";
             }
             else {
-                Directory.CreateDirectory(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\" + "ValvaVan");
-                strNombreArchivo = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\" + "ValvaVan" + @"\" + "conexiones.peldaza";
+                Directory.CreateDirectory(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan");
+                strNombreArchivo = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan" + @"\" + "conexiones.peldaza";
             }           
 
         }

@@ -27,8 +27,7 @@ namespace ValvaVan.AppResources.Operations
             cFactura.cargarFacturaOnlineToDTO(strIdInvoiceOrder);
 
             CClientes customer = new CClientes(true);
-            // The explicit cast throws if the order has no customer id.
-            customer.obCustomerDTO.Id_customer = (int)cFactura.obPedido.obOrdersDTO.Id_customer;
+            customer.obCustomerDTO.Id_customer = cFactura.obPedido.obOrdersDTO.Id_customer;
             customer.cargarIdToDTO("");
             //Preparar los datos
             List<ValvaVan.Controller.TPV.LineaIva> lstIva = new List<ValvaVan.Controller.TPV.LineaIva>();
@@ -342,7 +341,7 @@ namespace ValvaVan.AppResources.Operations
             cFactura.cargarFacturaOnlineFromOrderToDTO(strIdOrder);
             CClientes customer = new CClientes(true);
             List<ValvaVan.Controller.TPV.LineaIva> lstIva = new List<ValvaVan.Controller.TPV.LineaIva>();
-            customer.obCustomerDTO.Id_customer = (int)cFactura.obPedido.obOrdersDTO.Id_customer;
+            customer.obCustomerDTO.Id_customer = cFactura.obPedido.obOrdersDTO.Id_customer;
             customer.cargarIdToDTO("");
 
             //Preparar los datos

@@ -13,7 +13,7 @@ namespace ValvaVan.Controller.Generics
     static class CAppLogAndDebug
     {
 
-        static String strLogFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\" + "error.log";
+        static String strLogFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\" + "error.log";
 
         public static void writeLine(String strLinea, bool encript = true, bool save = true)
         {

@@ -713,7 +713,7 @@ namespace ValvaVan.Controller.Pedidos
                             if(decImporte != 0)
                             {
                                 //Borramos el precio del delivery
-                                string strDelivery = obSurchargeDeliveryDAO.delete(obOrdersDTO.Id_order);
+                                obSurchargeDeliveryDAO.delete(obOrdersDTO.Id_order);
 
                                 //Installamos los nuevos valores
                                 string strDelivery2 = obSurchargeDeliveryDAO.insert(obOrdersDTO.Id_order, decImporte);

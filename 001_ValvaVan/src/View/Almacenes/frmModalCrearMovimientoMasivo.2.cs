@@ -659,7 +659,7 @@ namespace ValvaVan.View.Almacenes
 
                     for (int i = 0; i < table.Rows.Count; i++)
                     {
-                        LineaTicket lineaTicket = null;
+                        LineaTicket lineaTicket = new LineaTicket { StrIdProducto = table.Rows[i]["id_product"].ToString(), StrIdCombinacion = table.Rows[i]["id_product_attribute"].ToString() };
                         nuevaLineaCarga(lineaTicket, table.Rows[i]["stock_minimo"].ToString(), table.Rows[i]["stock_maximo"].ToString(), "cantidad", canti);
                     }
 
@@ -713,7 +713,7 @@ namespace ValvaVan.View.Almacenes
 
                 for (int i = 0; i < table.Rows.Count; i++)
                 {
-                    LineaTicket lineaTicket = null;
+                    LineaTicket lineaTicket = new LineaTicket { StrIdProducto = table.Rows[i]["id_product"].ToString(), StrIdCombinacion = table.Rows[i]["id_product_attribute"].ToString() };
                     nuevaLineaCarga(lineaTicket, table.Rows[i]["stock_minimo"].ToString(), table.Rows[i]["stock_maximo"].ToString(), "", 0);
                 }
 

@@ -59,7 +59,7 @@ namespace ValvaVan.View.Catalogo
             obAtributos = new CAtributos();
             obValoresAtributos = new CValoresAtributos(); 
             cargarPlantilla();
-            this.TranslateForm(TranslationType.CATALOGO);
+            this.TranslateForm(this, TranslationType.CATALOGO);
             generarAtributosYValores();
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace ValvaVan.View.Catalogo
             // The template must be applied before TranslateForm runs. Both happen before the tree
             // is filled, so the nodes are created after the tree font is set.
             cargarPlantilla();
-            this.TranslateForm(TranslationType.CATALOGO);
+            this.TranslateForm(this, TranslationType.CATALOGO);
             this.blUpdate = true;       
             // The id is loaded before the tree is built, and blUpdate marks this instance as
             // working on an existing record.

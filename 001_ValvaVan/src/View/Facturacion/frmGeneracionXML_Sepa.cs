@@ -2,6 +2,7 @@ using ValvaVan.AppResources.Operations;
 using Velvavan;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Objects;
+using ValvaVan.SharedServices.Core.Classes;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

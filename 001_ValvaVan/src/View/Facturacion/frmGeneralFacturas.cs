@@ -1261,7 +1261,7 @@ namespace ValvaVan.View.Facturacion
                     if (Tools.abrirModal(new ValvaVan.View.Pedidos.frmCrearPedido(obPedido.obOrdersDTO.Id_customer, obPedido.oldIdOrder) { strIdStateFromRectificativa = nuevaLineaRectificativaFromSimplificada}) == DialogResult.OK)
                     {
                         //siempre estara pagado pedido simplificado
-                        resultado = obPedido.guardarPedido(productos, estadosVender[0], estadosVender[1], 0, false, true, strIdLineaFacturacion, true, isActStck: false, entity: null, newcart: null, blBillParsigned: true);
+                        resultado = obPedido.guardarPedido(productos, estadosVender[0], estadosVender[1], 0, false, true, strIdLineaFacturacion, true);
                     }
                     else
                     {
@@ -1277,7 +1277,7 @@ namespace ValvaVan.View.Facturacion
             else
             {
                 obPedido.hacer_simplificada(this._simplificada);
-                resultado = obPedido.guardarPedido(productos, estadosVender[0], estadosVender[1], 0, false, true, strIdLineaFacturacion, true,isActStck:false, entity:null, newcart:null, blBillParsigned:true); 
+                resultado = obPedido.guardarPedido(productos, estadosVender[0], estadosVender[1], 0, false, true, strIdLineaFacturacion, true); 
             }
             
             // Return records are inserted only after the order is saved, because rect_order needs

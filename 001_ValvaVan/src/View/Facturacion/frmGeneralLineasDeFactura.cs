@@ -24,7 +24,7 @@ namespace ValvaVan.View.Facturacion
             // The template is applied before translation, which then replaces the key texts on the
             // labels and title.
             cargarPlantilla();
-            TranslateForm(this, ValvaVan.SharedServices.Core.Container.language);
+            TranslateForm(this, ValvaVan.SharedServices.Core.Classes.TranslationType.Common);
         }
         private void buttons_MouseEnter(object sender, EventArgs e)
         {

@@ -588,7 +588,7 @@ namespace ValvaVan.View.Facturacion
 
                     // The file record is written only after the transfer succeeds, so a failed
                     // upload leaves no record pointing at a missing file.
-                    if (Tools.subirDocumentoFTP(remoteFolder, file.FileName, file.SafeFileName))
+                    if (Tools.subirDocumentoFTP(remoteFolder, file.FileName, file.SafeFileName, true))
                     {
                         obFileDAO.Update(obFileDTO);
                         MessageBox.Show(PerformTranslate("FILE_UPLOADED",TranslationType.Forms), 

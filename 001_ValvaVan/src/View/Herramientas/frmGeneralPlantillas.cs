@@ -56,7 +56,7 @@ namespace ValvaVan.View.Herramientas
         {
             Cursor.Current = Cursors.WaitCursor;
             // The list is reloaded after the modal closes so renamed or new files show up.
-            Tools.abrirModal(new frmModalEditarPlantillas(strDirectory + "\\" + lstPlantillas.SelectedItem.ToString()));
+            Tools.abrirModal(new frmEditarPlantilla(strDirectory + "\\" + lstPlantillas.SelectedItem.ToString()));
             cargarPlantillas();
         }
 

@@ -168,7 +168,7 @@ namespace ValvaVan.View.Herramientas {
 
         private void btnEditarPlantilla_Click(object sender, EventArgs e) {
             Cursor.Current = Cursors.WaitCursor;
-            Tools.abrirModal(new ValvaVan.View.Herramientas.frmModalEditarPlantillas(strDirectory + "\\" + lstPlantillas.SelectedItem.ToString()));
+            Tools.abrirModal(new ValvaVan.View.Herramientas.frmEditarPlantilla(strDirectory + "\\" + lstPlantillas.SelectedItem.ToString()));
         }
 
         private void btnDuplicarPlantilla_Click(object sender, EventArgs e) {

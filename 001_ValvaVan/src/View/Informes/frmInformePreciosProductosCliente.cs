@@ -888,7 +888,7 @@ namespace ValvaVan.View.Informes
 			try
 			{
 				string text = "";
-				frmModalUsuarios frmModalUsuarios = new frmModalUsuarios();
+				frmModalUsuarios frmModalUsuarios = new frmModalUsuarios(false);
 				frmModalUsuarios.StartPosition = FormStartPosition.CenterScreen;
 				Cursor.Current = Cursors.WaitCursor;
 				if (Tools.abrirModal(frmModalUsuarios) == DialogResult.OK)

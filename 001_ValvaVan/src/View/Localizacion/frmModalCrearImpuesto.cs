@@ -38,7 +38,7 @@ namespace ValvaVan.View.Localizacion
             this.obReglasImpuestos.lstTaxLangDTO = this.obLang.getListLang();
 
             this.cargarPlantilla();
-            this.TranslateForm(this, Classes.TranslationType.Spring);
+            this.TranslateForm(this, ValvaVan.SharedServices.Core.Classes.TranslationType.Spring);
 
             this.strLenguajeActual = Properties.Settings.Default.strIdLang;
             this.swcActivo.Value = true;
@@ -54,7 +54,7 @@ namespace ValvaVan.View.Localizacion
             obReglasImpuestos = new CReglasImpuestos();
 
             this.cargarPlantilla();
-            this.TranslateForm(this, Classes.TranslationType.Spring);
+            this.TranslateForm(this, ValvaVan.SharedServices.Core.Classes.TranslationType.Spring);
 
             this.strLenguajeActual = Properties.Settings.Default.strIdLang;
 

@@ -33,7 +33,7 @@ namespace ValvaVan.View.Localizacion
             // Id_lang has a list to search.
             obCountry.lstCountryLangDTO = obLang.getListLang();
             cargarPlantilla();
-            this.TranslateForm();
+            this.TranslateForm(this);
 
             // This is set before Load runs, because the handler and the Load code look up the
             // entry by this id. It is also the starting language in the combo.

@@ -119,7 +119,7 @@ namespace ValvaVan.View.Pedidos
             else
                 blProblemaRefundsState = false;
 
-            cmbEstados.DataSource = obPedido.obEstadoPedido.cargar(blProblemaRefundsState);
+            cmbEstados.DataSource = obPedido.obEstadoPedido.cargar(blProblemaRefundsState, false);
             cmbEstados.DisplayMember = "name";
             cmbEstados.ValueMember = "id_order_state";
             cmbEstados.SelectedIndex = 0;

@@ -303,7 +303,7 @@ namespace ValvaVan.View.Pedidos
                 {
                     // The coupon is computed from the current paid totals and lines, so these
                     // totals must be up to date before a coupon is added.
-                    ps_order_detailDTONew nuevaLineaCupon = obDiscounts.AnadeCupon(strCodigoCupon , total_paid_tax_incl,total_paid_tax_excl, (dgvPedido.DataSource as BindingList<ps_order_detailDTONew>).ToList(),strIdCliente);
+                    ps_order_detailDTONew nuevaLineaCupon = obDiscounts.AnadeCupon(strCodigoCupon , total_paid_tax_incl,total_paid_tax_excl, (dgvPedido.DataSource as BindingList<ps_order_detailDTONew>).ToList(),strIdCliente, "", false);
 
                     (dgvPedido.DataSource as BindingList<ps_order_detailDTONew>).Add(nuevaLineaCupon);
 

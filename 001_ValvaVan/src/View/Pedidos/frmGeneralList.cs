@@ -31,7 +31,7 @@ namespace ValvaVan.View.Pedidos
             tspMenu.Renderer = new View.Tpv.img.stripRendered();
 
             cargarPlantilla();
-            TranslateForm(this, Classes.TranslationType.FormMenu);
+            TranslateForm(this, ValvaVan.SharedServices.Core.Classes.TranslationType.FormMenu);
         }
 
         #region "Funciones Básicas"
@@ -152,7 +152,7 @@ namespace ValvaVan.View.Pedidos
             }
             catch (Exception)
             {
-                MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", Classes.TranslationType.FormMenu, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", ValvaVan.SharedServices.Core.Classes.TranslationType.FormMenu, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         private void dgvPedidos_CellClick(object sender, GridCellClickEventArgs e)
@@ -233,7 +233,7 @@ namespace ValvaVan.View.Pedidos
                             // This recomputed value is not used after the warning, since the
                             // update runs only in the else branch.
                             dife = (acum- e1);
-                            MessageBox.Show(PerformTranslate("La cantidad que resultaría al corregir es menor a la cantidad mínima de éste artículo en pedidos pendientes, debe agregar mas líneas del producto para poder corregir este producto: \n\n" + fila.Cells[3].Value.ToString(), Classes.TranslationType.FormMenu, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(PerformTranslate("La cantidad que resultaría al corregir es menor a la cantidad mínima de éste artículo en pedidos pendientes, debe agregar mas líneas del producto para poder corregir este producto: \n\n" + fila.Cells[3].Value.ToString(), ValvaVan.SharedServices.Core.Classes.TranslationType.FormMenu, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         else
                         {
@@ -251,7 +251,7 @@ namespace ValvaVan.View.Pedidos
             }
             catch (Exception)
             {
-                MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", Classes.TranslationType.FormMenu, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", ValvaVan.SharedServices.Core.Classes.TranslationType.FormMenu, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }     
         private void tsbEliminar_Click(object sender, EventArgs e)

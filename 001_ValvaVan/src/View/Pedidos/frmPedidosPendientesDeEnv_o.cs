@@ -139,7 +139,7 @@ namespace ValvaVan.View.Pedidos
                                     lines),
 
                         Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\pedido.pdf",
-                        ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeaderFactura),
+                        ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeaderFactura, ""),
                         ValvaVan.AppResources.Validations.CParser.ProcessFooterTemplate(Plantillas.Default.strFooterFactura, new CMensaje().MensajePedido(row.Cells[0].Value.ToString()))
                         , true
                         );
@@ -406,8 +406,8 @@ namespace ValvaVan.View.Pedidos
                     new CGeneratePDF().Generate(
                         ValvaVan.AppResources.Validations.CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", dtEstados),
                     Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe.pdf",
-                    ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader),
-                    ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter), true);
+                    ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
+                    ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                 }
             }
             else
@@ -430,8 +430,8 @@ namespace ValvaVan.View.Pedidos
                         new CGeneratePDF().Generate(
                             ValvaVan.AppResources.Validations.CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", value2),
                             Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\informe.pdf",
-                            ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader),
-                            ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter), true);
+                            ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
+                            ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                     }
                 }
             }

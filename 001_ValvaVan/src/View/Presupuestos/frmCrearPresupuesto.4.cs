@@ -293,7 +293,7 @@ namespace ValvaVan.View.Presupuestos
 
         private void btnSeleccionarCliente_Click(object sender, EventArgs e)
         {
-            frmModalUsuarios obfrmModalUsuarios = new frmModalUsuarios();
+            frmModalUsuarios obfrmModalUsuarios = new frmModalUsuarios(false);
 
             Cursor.Current = Cursors.WaitCursor;
 

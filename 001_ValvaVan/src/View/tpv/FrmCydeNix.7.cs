@@ -15,7 +15,7 @@ namespace ValvaVan.View.Tpv{
                 lstProductos =
                     Tools.ejecutaConsultaGenericoTabla<baseDTO>(
                      Tools.buscarProducto(true, this.txtBuscador.Text, obTPV.Id_shop,
-                         obTPV.Id_warehouse))
+                         obTPV.Id_warehouse, true, true))
                     .ToList<baseDTO>();
                 // An exact-name search is tried first; anything other than exactly one hit falls
                 // back to the broader contains search, so "2000" still finds "2000w" and
@@ -25,7 +25,7 @@ namespace ValvaVan.View.Tpv{
                     lstProductos =
                     Tools.ejecutaConsultaGenericoTabla<baseDTO>(
                      Tools.buscarProducto(false, this.txtBuscador.Text, obTPV.Id_shop,
-                         obTPV.Id_warehouse))
+                         obTPV.Id_warehouse, true, true))
                     .ToList<baseDTO>();
                 }
             }

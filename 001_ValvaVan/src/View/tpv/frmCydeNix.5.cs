@@ -221,7 +221,7 @@ namespace ValvaVan.View.Tpv
                                         if (productoAux.product_name !="$$$")
                                     {
 
-                                            Tools.CopyProperties<ps_order_detailDTONew>(temp1, productoAux, "product_quantity");
+                                            Tools.CopyProperties(temp1, productoAux, "product_quantity");
                                             // Only the difference moves stock. For example, going
                                             // from 2 to 5 units sells 3 more, and going from 5 to
                                             // 2 passes -3. A difference of zero moves nothing.

@@ -38,7 +38,7 @@ namespace ValvaVan.View.Tpv
             InitializeComponent();
             this.DoubleBuffered = true;
             cargarPlantilla();
-            this.TranslateForm(TranslationType.App);
+            this.TranslateForm(this, TranslationType.App);
 
             // In TPV mode the shop and group come from the saved TPV object and must parse as
             // integers, or Int32.Parse throws.
@@ -167,7 +167,7 @@ namespace ValvaVan.View.Tpv
             // Header translation runs outside the try block, so it still happens when the
             // templates fail to load.
             foreach (DataGridViewColumn dgvc in dgvClientes.Columns)
-                dgvc.HeaderText = dgvc.HeaderText.PerformTranslate(TranslationType.App);
+                dgvc.HeaderText = PerformTranslate(dgvc.HeaderText, TranslationType.App);
         }
 
         private void frmModalUsuarios_Load(object sender, EventArgs e)

@@ -1,0 +1,148 @@
+namespace ValvaVan.View.Facturacion
+{
+    partial class frmModalCrearCuentaContable
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnlPrincipal = new System.Windows.Forms.Panel();
+            this.mshFormulario = new Velvavan.MetroBar();
+            this.btnGuardar = new System.Windows.Forms.Button();
+            this.lblReferencia = new System.Windows.Forms.Label();
+            this.txtReferencia = new System.Windows.Forms.TextBox();
+            this.lblNombre = new System.Windows.Forms.Label();
+            this.txtNombre = new System.Windows.Forms.TextBox();
+            this.lblDescripcion = new System.Windows.Forms.Label();
+            this.txtDescripcion = new System.Windows.Forms.TextBox();
+            this.pnlPrincipal.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlPrincipal
+            // 
+            this.pnlPrincipal.BackColor = System.Drawing.Color.White;
+            this.pnlPrincipal.Controls.Add(this.lblReferencia);
+            this.pnlPrincipal.Controls.Add(this.txtReferencia);
+            this.pnlPrincipal.Controls.Add(this.lblNombre);
+            this.pnlPrincipal.Controls.Add(this.txtNombre);
+            this.pnlPrincipal.Controls.Add(this.lblDescripcion);
+            this.pnlPrincipal.Controls.Add(this.txtDescripcion);
+            this.pnlPrincipal.Controls.Add(this.btnGuardar);
+            this.pnlPrincipal.Controls.Add(this.mshFormulario);
+            this.pnlPrincipal.Location = new System.Drawing.Point(5, 5);
+            this.pnlPrincipal.Margin = new System.Windows.Forms.Padding(0);
+            this.pnlPrincipal.Name = "pnlPrincipal";
+            this.pnlPrincipal.Size = new System.Drawing.Size(430, 180);
+            this.pnlPrincipal.TabIndex = 0;
+            // 
+            // mshFormulario
+            // 
+            this.mshFormulario.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.mshFormulario.ColorFondoCierre = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.mshFormulario.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mshFormulario.Draggable = true;
+            this.mshFormulario.Location = new System.Drawing.Point(0, 0);
+            this.mshFormulario.MaximizeVisible = false;
+            this.mshFormulario.MinimizeVisible = false;
+            this.mshFormulario.Name = "mshFormulario";
+            this.mshFormulario.Size = new System.Drawing.Size(430, 24);
+            this.mshFormulario.TabIndex = 0;
+            // 
+            // lblReferencia
+            // 
+            this.lblReferencia.Location = new System.Drawing.Point(12, 43);
+            this.lblReferencia.Name = "lblReferencia";
+            this.lblReferencia.Size = new System.Drawing.Size(200, 20);
+            this.lblReferencia.TabIndex = 1;
+            this.lblReferencia.Text = "FAC_REFERENCE";
+            // 
+            // txtReferencia
+            // 
+            this.txtReferencia.Location = new System.Drawing.Point(218, 40);
+            this.txtReferencia.Name = "txtReferencia";
+            this.txtReferencia.Size = new System.Drawing.Size(200, 20);
+            this.txtReferencia.TabIndex = 2;
+            // 
+            // lblNombre
+            // 
+            this.lblNombre.Location = new System.Drawing.Point(12, 73);
+            this.lblNombre.Name = "lblNombre";
+            this.lblNombre.Size = new System.Drawing.Size(200, 20);
+            this.lblNombre.TabIndex = 3;
+            this.lblNombre.Text = "FAC_NOMBRE";
+            // 
+            // txtNombre
+            // 
+            this.txtNombre.Location = new System.Drawing.Point(218, 70);
+            this.txtNombre.Name = "txtNombre";
+            this.txtNombre.Size = new System.Drawing.Size(200, 20);
+            this.txtNombre.TabIndex = 4;
+            // 
+            // lblDescripcion
+            // 
+            this.lblDescripcion.Location = new System.Drawing.Point(12, 103);
+            this.lblDescripcion.Name = "lblDescripcion";
+            this.lblDescripcion.Size = new System.Drawing.Size(200, 20);
+            this.lblDescripcion.TabIndex = 5;
+            this.lblDescripcion.Text = "FAC_DESCRIPCION";
+            // 
+            // txtDescripcion
+            // 
+            this.txtDescripcion.Location = new System.Drawing.Point(218, 100);
+            this.txtDescripcion.Name = "txtDescripcion";
+            this.txtDescripcion.Size = new System.Drawing.Size(200, 20);
+            this.txtDescripcion.TabIndex = 6;
+            // 
+            // btnGuardar
+            // 
+            this.btnGuardar.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnGuardar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnGuardar.Location = new System.Drawing.Point(298, 140);
+            this.btnGuardar.Name = "btnGuardar";
+            this.btnGuardar.Size = new System.Drawing.Size(120, 30);
+            this.btnGuardar.TabIndex = 90;
+            this.btnGuardar.Text = "FAC_GUARDAR";
+            this.btnGuardar.UseVisualStyleBackColor = false;
+            this.btnGuardar.Click += new System.EventHandler(this.btnGuardar_Click);
+            // 
+            // frmModalCrearCuentaContable
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.ClientSize = new System.Drawing.Size(440, 190);
+            this.Controls.Add(this.pnlPrincipal);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "frmModalCrearCuentaContable";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "FAC_NUEVA_CUENTA";
+            this.pnlPrincipal.ResumeLayout(false);
+            this.pnlPrincipal.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel pnlPrincipal;
+        private Velvavan.MetroBar mshFormulario;
+        private System.Windows.Forms.Button btnGuardar;
+        private System.Windows.Forms.Label lblReferencia;
+        private System.Windows.Forms.TextBox txtReferencia;
+        private System.Windows.Forms.Label lblNombre;
+        private System.Windows.Forms.TextBox txtNombre;
+        private System.Windows.Forms.Label lblDescripcion;
+        private System.Windows.Forms.TextBox txtDescripcion;
+    }
+}

@@ -14,7 +14,7 @@ namespace ValvaVan.View
     /// </summary>
     public partial class frmModalAcceso : FormBase
     {
-        public CAcceso obAcceso;
+        private CAcceso obAcceso;
         private CXml obXml;
         private bool blCierraPrograma;
         private bool blBloqueado;

@@ -62,7 +62,7 @@ namespace ValvaVan.View.Almacenes
             this.lblMensaje.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblMensaje.Location = new System.Drawing.Point(15, 340);
             this.lblMensaje.Name = "lblMensaje";
-            this.lblMensaje.Text = "HER_MENSAJE";
+            this.lblMensaje.Text = "PED_MENSAJE";
             this.pnlPrincipal.Controls.Add(this.lblMensaje);
             this.txtMensaje.Location = new System.Drawing.Point(15, 358);
             this.txtMensaje.Size = new System.Drawing.Size(660, 140);
@@ -87,7 +87,7 @@ namespace ValvaVan.View.Almacenes
             this.btnCancelar.Location = new System.Drawing.Point(560, 505);
             this.btnCancelar.Size = new System.Drawing.Size(115, 36);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Text = "COM_CANCELAR";
+            this.btnCancelar.Text = "CAT_CANCELAR";
             this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnCancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);

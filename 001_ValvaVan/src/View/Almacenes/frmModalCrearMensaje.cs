@@ -35,7 +35,7 @@ namespace ValvaVan.View.Almacenes
             if (hilo.Rows.Count > 0)
             {
                 strEmail = hilo.Rows[0]["email"].ToString();
-                lblCliente.Text = strEmail + (hilo.Rows[0]["id_order"].ToString() != "0" ? "  -  " + PerformTranslate("PED_PEDIDO") + " " + hilo.Rows[0]["id_order"] : "");
+                lblCliente.Text = strEmail + (hilo.Rows[0]["id_order"].ToString() != "0" ? "  -  " + PerformTranslate("CLI_PEDIDO") + " " + hilo.Rows[0]["id_order"] : "");
             }
             dgvMensajes.DataSource = obMensajes.cargarMensajes(strIdHilo);
             obMensajes.actualizarLectura(strIdHilo);

@@ -48,10 +48,12 @@ namespace ValvaVan.View.Almacenes
             dgvProductos.DataSource = new BindingList<ps_movimiento_masivoDTO>();
         }
 
-        private int intTiendaOrigen() { return cmbMultitiendaOrigen.SelectedValue == null ? 0 : Tools.ConvertToInt32(cmbMultitiendaOrigen.SelectedValue.ToString()); }
-        private int intTiendaDestino() { return cmbMultitiendaDestino.SelectedValue == null ? 0 : Tools.ConvertToInt32(cmbMultitiendaDestino.SelectedValue.ToString()); }
-        private int intAlmacenOrigen() { return cmbAlmacenOrigen.SelectedValue == null ? 0 : Tools.ConvertToInt32(cmbAlmacenOrigen.SelectedValue.ToString()); }
-        private int intAlmacenDestino() { return cmbAlmacenDestino.SelectedValue == null ? 0 : Tools.ConvertToInt32(cmbAlmacenDestino.SelectedValue.ToString()); }
+        /// <summary>Shop or warehouse taking part on each side; 0 when that side is not ticked.</summary>
+        private int intTiendaOrigen() { return chkAlmacenOrigen.Checked ? valor(cmbMultitiendaOrigen) : 0; }
+        private int intTiendaDestino() { return chkAlmacenDestino.Checked ? valor(cmbMultitiendaDestino) : 0; }
+        private int intAlmacenOrigen() { return chkAlmacenOrigen.Checked ? valor(cmbAlmacenOrigen) : 0; }
+        private int intAlmacenDestino() { return chkAlmacenDestino.Checked ? valor(cmbAlmacenDestino) : 0; }
+        private static int valor(ComboBox cmb) { return cmb.SelectedValue == null ? 0 : Tools.ConvertToInt32(cmb.SelectedValue.ToString()); }
 
         private BindingList<ps_movimiento_masivoDTO> lineas { get { return dgvProductos.DataSource as BindingList<ps_movimiento_masivoDTO>; } }
 

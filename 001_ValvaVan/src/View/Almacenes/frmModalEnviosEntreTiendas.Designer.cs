@@ -175,7 +175,7 @@ namespace ValvaVan.View.Almacenes
             this.btnRechazar.Location = new System.Drawing.Point(340, 505);
             this.btnRechazar.Size = new System.Drawing.Size(115, 36);
             this.btnRechazar.Name = "btnRechazar";
-            this.btnRechazar.Text = "ALM_RECHAZAR";
+            this.btnRechazar.Text = "ALM_RECHAZADO";
             this.btnRechazar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnRechazar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRechazar.Click += new System.EventHandler(this.btnRechazar_Click);
@@ -197,7 +197,7 @@ namespace ValvaVan.View.Almacenes
             this.btnCancelar.Location = new System.Drawing.Point(615, 505);
             this.btnCancelar.Size = new System.Drawing.Size(115, 36);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Text = "COM_CANCELAR";
+            this.btnCancelar.Text = "CAT_CANCELAR";
             this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnCancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);

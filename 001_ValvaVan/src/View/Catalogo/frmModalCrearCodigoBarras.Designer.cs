@@ -92,7 +92,7 @@ namespace ValvaVan.View.Catalogo
             this.btnAceptar.Location = new System.Drawing.Point(150, 240);
             this.btnAceptar.Size = new System.Drawing.Size(115, 36);
             this.btnAceptar.Name = "btnAceptar";
-            this.btnAceptar.Text = "COM_ACEPTAR";
+            this.btnAceptar.Text = "CAT_GUARDAR";
             this.btnAceptar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnAceptar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnAceptar.Click += new System.EventHandler(this.btnAceptar_Click);
@@ -103,7 +103,7 @@ namespace ValvaVan.View.Catalogo
             this.btnCancelar.Location = new System.Drawing.Point(275, 240);
             this.btnCancelar.Size = new System.Drawing.Size(115, 36);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Text = "COM_CANCELAR";
+            this.btnCancelar.Text = "CAT_CANCELAR";
             this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnCancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);

@@ -229,7 +229,7 @@ namespace ValvaVan.View.Catalogo
             this.btnCancelar.Location = new System.Drawing.Point(415, 345);
             this.btnCancelar.Size = new System.Drawing.Size(115, 36);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Text = "COM_CANCELAR";
+            this.btnCancelar.Text = "CAT_CANCELAR";
             this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnCancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);

@@ -161,7 +161,7 @@ namespace ValvaVan.View.Catalogo
             this.lblReduccion.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblReduccion.Location = new System.Drawing.Point(20, 200);
             this.lblReduccion.Name = "lblReduccion";
-            this.lblReduccion.Text = "CAT_REDUCCION";
+            this.lblReduccion.Text = "CLI_REDUCCION";
             this.pnlPrincipal.Controls.Add(this.lblReduccion);
             this.nudReduccion.Location = new System.Drawing.Point(20, 218);
             this.nudReduccion.Size = new System.Drawing.Size(240, 22);
@@ -192,7 +192,7 @@ namespace ValvaVan.View.Catalogo
             this.lblDesde.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblDesde.Location = new System.Drawing.Point(20, 255);
             this.lblDesde.Name = "lblDesde";
-            this.lblDesde.Text = "CAT_DESDE";
+            this.lblDesde.Text = "CLI_DESDE";
             this.pnlPrincipal.Controls.Add(this.lblDesde);
             this.dtpDesde.Location = new System.Drawing.Point(20, 273);
             this.dtpDesde.Size = new System.Drawing.Size(240, 22);
@@ -208,7 +208,7 @@ namespace ValvaVan.View.Catalogo
             this.lblHasta.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblHasta.Location = new System.Drawing.Point(290, 255);
             this.lblHasta.Name = "lblHasta";
-            this.lblHasta.Text = "CAT_HASTA";
+            this.lblHasta.Text = "CLI_HASTA";
             this.pnlPrincipal.Controls.Add(this.lblHasta);
             this.dtpHasta.Location = new System.Drawing.Point(290, 273);
             this.dtpHasta.Size = new System.Drawing.Size(240, 22);
@@ -233,7 +233,7 @@ namespace ValvaVan.View.Catalogo
             this.btnCancelar.Location = new System.Drawing.Point(415, 375);
             this.btnCancelar.Size = new System.Drawing.Size(115, 36);
             this.btnCancelar.Name = "btnCancelar";
-            this.btnCancelar.Text = "COM_CANCELAR";
+            this.btnCancelar.Text = "CAT_CANCELAR";
             this.btnCancelar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnCancelar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);

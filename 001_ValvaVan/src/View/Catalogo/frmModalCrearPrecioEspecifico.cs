@@ -37,7 +37,7 @@ namespace ValvaVan.View.Catalogo
             DataTable r = new DataTable();
             r.Columns.Add(id);
             r.Columns.Add(nombre);
-            r.Rows.Add("0", PerformTranslate("COM_TODOS"));
+            r.Rows.Add("0", PerformTranslate("CAT_TODOS"));
             if (dt != null) foreach (DataRow dr in dt.Rows) r.Rows.Add(dr[id].ToString(), dr[nombre].ToString());
             return r;
         }
@@ -60,8 +60,8 @@ namespace ValvaVan.View.Catalogo
             DataTable tipos = new DataTable();
             tipos.Columns.Add("id");
             tipos.Columns.Add("name");
-            tipos.Rows.Add("amount", PerformTranslate("CAT_IMPORTE"));
-            tipos.Rows.Add("percentage", PerformTranslate("CAT_PORCENTAJE"));
+            tipos.Rows.Add("amount", PerformTranslate("PED_IMPORTE"));
+            tipos.Rows.Add("percentage", PerformTranslate("CLI_PORCENTAJE"));
             enlazar(cmbTipoReduccion, tipos, "id", "name");
             nudPrecio.Value = Math.Min(nudPrecio.Maximum, Math.Max(0, dblPrecio));
 

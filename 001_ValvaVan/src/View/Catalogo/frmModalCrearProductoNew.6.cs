@@ -98,7 +98,7 @@ namespace ValvaVan.View.Catalogo
             }
             else
             {
-                obProducto.cargarIdToDTONew(strIdProducto, tiendas_seleccionadas);
+                obProducto.cargarIdToDTONew(strIdProducto, tienda);
                 obProducto.obImagen.lstImageLangDTO = obImageLang.getListLang();
                 ps_productDTO p = obProducto.obProductDTO;
                 txtReferencia.Text = p.Reference;
@@ -144,10 +144,10 @@ namespace ValvaVan.View.Catalogo
                     dgvCombinaciones.Rows.Add(c.obProductAttributeDTO.Id_product_attribute, c.strDescripcion, c.obProductAttributeDTO.Price, c.obProductAttributeDTO.Weight,
                         c.obProductAttributeDTO.Reference, c.obProductAttributeDTO.Ean13, c.obProductAttributeDTO.Upc, c.obProductAttributeDTO.Default_on == "1", false, false, false);
 
-                DataTable control = obBD.ejecutar("SELECT * FROM `" + ps_ + "innova_stock_control` WHERE `id_product` = :p0 AND `id_product_attribute` = 0 LIMIT 1", strIdProducto);
-                string minimo = control.Rows.Count > 0 ? control.Rows[0]["stock_minimo"].ToString() : "0";
-                string maximo = control.Rows.Count > 0 ? control.Rows[0]["stock_maximo"].ToString() : "0";
-                string ubicacion = control.Columns.Contains("ubicacion") && control.Rows.Count > 0 ? control.Rows[0]["ubicacion"].ToString() : "";
+                List<string> control = obStockControl.getControlStock(strIdProducto, "0");
+                string minimo = control[0] == "" ? "0" : control[0];
+                string maximo = control[1] == "" ? "0" : control[1];
+                string ubicacion = control[2];
                 dgvCantidades.Rows.Add(txtNombreProducto.Text, obStock.getStockProductoCrearProducto(strIdProducto, "0", "0", "0", "0", null, null, false, false), minimo, maximo, ubicacion);
 
                 if (obProducto.lstImagenes != null)
@@ -209,8 +209,10 @@ namespace ValvaVan.View.Catalogo
             }
         }
 
+        /// <summary>Saving ends with Dispose, which skips FormClosing; the result is set when the window goes away.</summary>
         private void frmModalCrearProducto_Shown(object sender, EventArgs e)
         {
+            HandleDestroyed += (s, a) => { if (!cancelado) DialogResult = DialogResult.OK; };
             txtNombreProducto.Focus();
         }
 

@@ -66,7 +66,7 @@ namespace ValvaVan.View.Catalogo
             this.btnCerrar.Location = new System.Drawing.Point(720, 505);
             this.btnCerrar.Size = new System.Drawing.Size(115, 36);
             this.btnCerrar.Name = "btnCerrar";
-            this.btnCerrar.Text = "COM_CANCELAR";
+            this.btnCerrar.Text = "CAT_CANCELAR";
             this.btnCerrar.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnCerrar.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnCerrar.Click += new System.EventHandler(this.btnCerrar_Click);

@@ -47,7 +47,7 @@ namespace ValvaVan.View.Clientes
             this.lblAsunto.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblAsunto.Location = new System.Drawing.Point(20, 45);
             this.lblAsunto.Name = "lblAsunto";
-            this.lblAsunto.Text = "CLI_ASUNTO";
+            this.lblAsunto.Text = "PRES_ASUNTO";
             this.pnlPrincipal.Controls.Add(this.lblAsunto);
             this.txtAsunto.Location = new System.Drawing.Point(20, 63);
             this.txtAsunto.Size = new System.Drawing.Size(510, 22);

@@ -171,6 +171,7 @@ namespace ValvaVan.View.Clientes
                     c.Deleted = "0";
                     c.Date_add = ahora;
                     c.Points = "0";
+                    c.Ean13 = "";
                 }
                 obClientes.lstCustomerGroup.Clear();
                 obClientes.lstCustomerGroup.Add(new ps_customer_groupDTO { Id_group = c.Id_default_group });

@@ -64,7 +64,7 @@ namespace ValvaVan.View.Clientes
             this.lblCreditoMaximo.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblCreditoMaximo.Location = new System.Drawing.Point(20, 95);
             this.lblCreditoMaximo.Name = "lblCreditoMaximo";
-            this.lblCreditoMaximo.Text = "CLI_CREDITO_MAXIMO";
+            this.lblCreditoMaximo.Text = "CLI_MAXIMO_CREDITO";
             this.pnlPrincipal.Controls.Add(this.lblCreditoMaximo);
             this.nudCreditoMaximo.Location = new System.Drawing.Point(20, 113);
             this.nudCreditoMaximo.Size = new System.Drawing.Size(240, 22);
@@ -102,7 +102,7 @@ namespace ValvaVan.View.Clientes
             this.lblImporte.ForeColor = System.Drawing.Color.FromArgb(68, 110, 235);
             this.lblImporte.Location = new System.Drawing.Point(20, 200);
             this.lblImporte.Name = "lblImporte";
-            this.lblImporte.Text = "CLI_IMPORTE";
+            this.lblImporte.Text = "PED_IMPORTE";
             this.pnlPrincipal.Controls.Add(this.lblImporte);
             this.nudImporte.Location = new System.Drawing.Point(20, 218);
             this.nudImporte.Size = new System.Drawing.Size(240, 22);
@@ -171,7 +171,7 @@ namespace ValvaVan.View.Clientes
             this.Name = "frmModalCrearCredito";
             this.Padding = new System.Windows.Forms.Padding(5);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "CLI_CREDITO";
+            this.Text = "CLI_NUEVO_CREDITO";
             this.Load += new System.EventHandler(this.frmModalCrearCredito_Load);
             this.pnlPrincipal.ResumeLayout(false);
             this.pnlPrincipal.PerformLayout();

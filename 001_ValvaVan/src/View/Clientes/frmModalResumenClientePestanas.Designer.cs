@@ -62,13 +62,13 @@ namespace ValvaVan.View.Clientes
             // tbpFacturas
             // 
             this.tbpFacturas.Name = "tbpFacturas";
-            this.tbpFacturas.Text = "CLI_FACTURAS";
+            this.tbpFacturas.Text = "FAC_FACTURAS";
             this.tbcPestanas.Controls.Add(this.tbpFacturas);
             // 
             // tbpCredito
             // 
             this.tbpCredito.Name = "tbpCredito";
-            this.tbpCredito.Text = "CLI_CREDITO";
+            this.tbpCredito.Text = "CLI_NUEVO_CREDITO";
             this.tbcPestanas.Controls.Add(this.tbpCredito);
             // 
             // dgvPedidos

@@ -33,6 +33,7 @@ namespace ValvaVan.View.Pedidos
         }
 
         private ConsultaBD obBD = new ConsultaBD();
+        private bool blIniciando = true;
         private Dictionary<Label, string> dicEtiquetas = new Dictionary<Label, string>();
 
         private void initializeConfig()
@@ -46,7 +47,7 @@ namespace ValvaVan.View.Pedidos
         /// <summary>Reloads the order list with the quick date filter (or the dates when none), states, products and row limit.</summary>
         private void cargar()
         {
-            if (objPedido == null || cmbVisualizar.SelectedIndex < 0) return;
+            if (blIniciando || objPedido == null || cmbVisualizar.SelectedIndex < 0) return;
             Cursor.Current = Cursors.WaitCursor;
             int tipoFiltro = cmbFiltroRapido.SelectedIndex < 0 ? 6 : cmbFiltroRapido.SelectedIndex;
             dtbPedidos = objPedido.cargar(cmbVisualizar.Text, tipoFiltro, dtDesde.Value, dtHasta.Value, true, filtroEstados, filtroProductos);
@@ -159,9 +160,10 @@ namespace ValvaVan.View.Pedidos
             lstEstados.ValueMember = "id_order_state";
             foreach (Label lbl in new[] { lblCliente, lblTransportista, lblFechaPedido, lblDireccionEnvio, lblDireccionFacturacion, lblnotaCliente, lblMensajePedido })
                 dicEtiquetas[lbl] = lbl.Text;
-            if (cmbFiltroRapido.SelectedIndex < 0) cmbFiltroRapido.SelectedIndex = 2;
             int selector = Settings.Default.intSelectorPedidos;
             cmbVisualizar.SelectedIndex = selector >= 0 && selector < cmbVisualizar.Items.Count ? selector : 0;
+            if (cmbFiltroRapido.SelectedIndex < 0) cmbFiltroRapido.SelectedIndex = 2;
+            blIniciando = false;
             cargar();
         }
 

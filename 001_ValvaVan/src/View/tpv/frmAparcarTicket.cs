@@ -16,9 +16,6 @@ namespace ValvaVan.View.Tpv
         public string strNombreTicket = "";
         private CXml obXml;
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmAparcarTicket()
         {
             InitializeComponent();
@@ -93,7 +90,7 @@ namespace ValvaVan.View.Tpv
         private void frmAparcarTicket_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
             txtNombreTicket.Focus();
         }
     }

@@ -16,9 +16,6 @@ namespace ValvaVan.View.Tpv
         public bool blImprimible;
         private CXml obXml;
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmEdicionTicketEImpresion(bool blEditarLinea, bool blImprimirTicket)
         {
             InitializeComponent();
@@ -75,7 +72,7 @@ namespace ValvaVan.View.Tpv
         private void frmEdicionTicketEImpresion_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

@@ -26,9 +26,6 @@ namespace ValvaVan.View.Tpv
         private ps_tpv_loyalty_settingDTO obSettings;
         private ps_tpv_loyalty_customerDAO obLoyaltyCustomerDAO = new ps_tpv_loyalty_customerDAO();
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalCanjearPuntos(int intIdTicket, string idCustomer, decimal total)
         {
             InitializeComponent();
@@ -58,7 +55,7 @@ namespace ValvaVan.View.Tpv
             int decimales = obSettings != null && obSettings.decimal_points == 1 ? 2 : 0;
             // Never more points than the customer has, nor more than it takes to pay the ticket.
             decimal maximo = Math.Max(0, puntos);
-            if (dblValorPunto > 0) maximo = Math.Min(maximo, Math.Floor(dblTotal / dblValorPunto * (decimal)Math.Pow(10, decimales)) / (decimal)Math.Pow(10, decimales));
+            if (dblValorPunto > 0) maximo = Math.Max(0, Math.Min(maximo, Math.Floor(dblTotal / dblValorPunto * (decimal)Math.Pow(10, decimales)) / (decimal)Math.Pow(10, decimales)));
             nudPuntos.DecimalPlaces = decimales;
             nudPuntos.Maximum = maximo;
             nudPuntos.Value = maximo;
@@ -161,7 +158,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalCanjearPuntos_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

@@ -19,20 +19,17 @@ namespace ValvaVan.View.Tpv
         private static readonly decimal[] monedas = { 2m, 1m, 0.50m, 0.20m, 0.10m, 0.05m, 0.02m, 0.01m };
         private readonly System.Collections.Generic.Dictionary<Velvavan.NumericUpDownButtons, decimal> contadores = new System.Collections.Generic.Dictionary<Velvavan.NumericUpDownButtons, decimal>();
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalCierreAyudaArqueo()
         {
             InitializeComponent();
             obXml = new CXml();
+            TranslateForm(this, TranslationType.TPVModalNotifications);
             for (int i = 0; i < monedas.Length; i++)
             {
                 if (i < billetes.Length) anadirContador(billetes[i], 0, i);
                 anadirContador(monedas[i], 2, i);
             }
             cargarPlantilla();
-            TranslateForm(this, TranslationType.TPVModalNotifications);
             calcularTotal(null, EventArgs.Empty);
         }
 
@@ -102,7 +99,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalCierreAyudaArqueo_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

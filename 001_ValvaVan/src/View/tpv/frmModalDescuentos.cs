@@ -22,9 +22,6 @@ namespace ValvaVan.View.Tpv
         private decimal dblIva;
         private CXml obXml;
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalDescuentos(decimal dblIva)
         {
             InitializeComponent();
@@ -109,7 +106,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalDescuentos_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
+using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Model.BD;
 using ValvaVan.Model.DAO;
@@ -31,9 +32,7 @@ namespace ValvaVan.View.Tpv
         public bool soloDevolucion;
         public string lineaNuevaFacturaciónParaSimplificada = "0";
 
-        private bool blTpv;
         private CXml obXml;
-        private List<ps_order_detailDTONew> lstLineas = new List<ps_order_detailDTONew>();
 
         private class Consulta : Accesobd
         {
@@ -43,9 +42,6 @@ namespace ValvaVan.View.Tpv
                 return ejecutarConsulta(conexion, strSql, valores);
             }
         }
-
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
 
         public frmModalDevolucionPedido() : this(false, "")
         {
@@ -57,7 +53,6 @@ namespace ValvaVan.View.Tpv
             obXml = new CXml();
             cargarPlantilla();
             TranslateForm(this, TranslationType.TPVModalNotifications);
-            this.blTpv = blTpv;
             // From the till a return is a ticket with negative lines, never a credit note.
             chkRectificativa.Visible = !blTpv;
             txtBuscador.Text = strIdPedido ?? "";
@@ -80,7 +75,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalDevolucionPedido_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
             pnlSimplificada.Visible = simplificada && chkRectificativa.Checked;
             if (txtBuscador.Text.Trim() != "") buscar();
             txtBuscador.Focus();
@@ -88,7 +83,6 @@ namespace ValvaVan.View.Tpv
 
         private void buscar()
         {
-            lstLineas = new List<ps_order_detailDTONew>();
             dgvProductos.Rows.Clear();
             strPedido = "";
             lblPedido.Text = "";
@@ -113,7 +107,6 @@ namespace ValvaVan.View.Tpv
                 {
                     decimal pendiente = linea.product_quantity - Tools.ConvertToDecimal(linea.product_quantity_refunded, false);
                     if (pendiente <= 0) continue;
-                    lstLineas.Add(linea);
                     int i = dgvProductos.Rows.Add(linea.product_name, linea.product_quantity, pendiente, Tools.decimalFormatToString(linea.unit_price_tax_incl), 0m, true);
                     dgvProductos.Rows[i].Tag = linea;
                 }
@@ -188,16 +181,15 @@ namespace ValvaVan.View.Tpv
             foreach (DataGridViewRow fila in dgvProductos.Rows)
             {
                 decimal cantidad = aDevolver(fila);
-                ps_order_detailDTONew original = fila.Tag as ps_order_detailDTONew;
-                if (cantidad <= 0 || original == null) continue;
-                ps_order_detailDTONew linea = Tools.clon<ps_order_detailDTONew>(original);
-                decimal proporcion = original.product_quantity == 0 ? 0 : cantidad / original.product_quantity;
+                // The lines were read for this dialog only, so they are handed back changed in place.
+                ps_order_detailDTONew linea = fila.Tag as ps_order_detailDTONew;
+                if (cantidad <= 0 || linea == null) continue;
+                decimal proporcion = linea.product_quantity == 0 ? 0 : cantidad / linea.product_quantity;
                 linea.product_quantity = cantidad;
-                linea.total_price_tax_excl = Math.Round(original.total_price_tax_excl * proporcion, 6);
-                linea.total_price_tax_incl = Math.Round(original.total_price_tax_incl * proporcion, 6);
-                linea.total_tax_amount = Math.Round(original.total_tax_amount * proporcion, 6);
-                linea.total_req_amount = Math.Round(original.total_req_amount * proporcion, 6);
-                linea.blLineaDevolucion = true;
+                linea.total_price_tax_excl = Math.Round(linea.total_price_tax_excl * proporcion, 6);
+                linea.total_price_tax_incl = Math.Round(linea.total_price_tax_incl * proporcion, 6);
+                linea.total_tax_amount = Math.Round(linea.total_tax_amount * proporcion, 6);
+                linea.total_req_amount = Math.Round(linea.total_req_amount * proporcion, 6);
                 linea.devuelve_stock_recificativa = Convert.ToBoolean(fila.Cells[dgcStock.Index].Value);
                 lstDevolucion.Add(linea);
             }

@@ -20,9 +20,6 @@ namespace ValvaVan.View.Tpv
         public string strNombre = "";
         private CXml obXml;
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalListaReferencia(List<baseDTO> lstProductos, bool blPrecios = true)
         {
             InitializeComponent();
@@ -76,7 +73,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalListaReferencia_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
             dgvProductos.ClearSelection();
         }
     }

@@ -21,9 +21,6 @@ namespace ValvaVan.View.Tpv
         private CXml obXml;
         private CTerminales obTerminales;
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalMovimientosEfectivo()
         {
             InitializeComponent();
@@ -116,7 +113,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalMovimientosEfectivo_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

@@ -23,9 +23,6 @@ namespace ValvaVan.View.Tpv
             { "blAlternativeKeyboard", "TPV_OPC_TECLADO_ALTERNATIVO" },
             { "blActivarSincronizacion", "TPV_OPC_ACTIVAR_SINCRONIZACION" } };
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalOpcionesTPV()
         {
             InitializeComponent();
@@ -100,7 +97,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalOpcionesTPV_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

@@ -18,9 +18,6 @@ namespace ValvaVan.View.Tpv
         public decimal quantity = 1;
         private CXml obXml;
 
-        [System.Runtime.InteropServices.DllImport("user32")]
-        public static extern int SetForegroundWindow(IntPtr hwnd);
-
         public frmModalSeleccionaBolsa()
         {
             InitializeComponent();
@@ -94,7 +91,7 @@ namespace ValvaVan.View.Tpv
         private void frmModalSeleccionaBolsa_Shown(object sender, EventArgs e)
         {
             TopMost = false;
-            SetForegroundWindow(Handle);
+            Activate();
         }
     }
 }

@@ -1,11 +1,17 @@
 #!/usr/bin/env bash
-# Builds every project of ValvaVan.sln and runs all tests (net48 under Mono).
-# The database tests need the local MariaDB: Database/start-db.sh starts it and loads the schema.
+# Builds every project of ValvaVan.sln and runs all tests (net48 under Mono, under Xvfb).
+# The database tests need the local MariaDB: 001_ValvaVan/Database/start-db.sh starts it and loads the schema.
 set -euo pipefail
 cd "$(dirname "$0")"
-if [ -x 001_ValvaVan/Database/start-db.sh ]; then bash 001_ValvaVan/Database/start-db.sh; fi
+bash 001_ValvaVan/Database/start-db.sh
 dotnet build ValvaVan.sln -nologo -v q
-tests=$(grep -o '"[^"]*Test[^"]*\.csproj"' ValvaVan.sln | tr -d '"' | tr '\\' '/' || true)
-for t in $tests; do
-  xvfb-run -a dotnet test "$t" --no-build -nologo
+log=$(mktemp)
+status=0
+for t in $(grep -o '"[^"]*Test[^"]*\.csproj"' ValvaVan.sln | tr -d '"' | tr '\\' '/'); do
+  xvfb-run -a dotnet test "$t" --no-build -nologo 2>&1 | tee -a "$log" || status=1
 done
+passed=$(grep -oE 'Passed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+failed=$(grep -oE 'Failed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
+rm -f "$log"
+echo "$passed passed, $failed failed"
+exit $status

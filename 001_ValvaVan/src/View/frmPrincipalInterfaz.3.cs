@@ -283,7 +283,7 @@ namespace ValvaVan.View
             NTabStrip tab = (NTabStrip)sender;
             // Reopening the already active form is skipped so switching to its own tab does not
             // reload it.
-            if(frmAbierto != (System.Windows.Forms.Form)(tab.SelectedTab.Param))
+            if(tab.SelectedTab != null && frmAbierto != (System.Windows.Forms.Form)(tab.SelectedTab.Param))
                 this.abrirFormularioHijo((System.Windows.Forms.Form)(tab.SelectedTab.Param));
         }
 

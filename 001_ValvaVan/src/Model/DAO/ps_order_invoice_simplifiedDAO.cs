@@ -225,7 +225,7 @@ namespace ValvaVan.Model.DAO
             {
                 // Column order is id_order, id_invoice, date_add; any failure, including a
                 // duplicate key, returns false instead of throwing.
-                Tools.EjecutaConsulta(String.Format("INSERT INTO {0}IDX_ORDER_INVOICE_SIMPLIFIED VALUES ({1}, {2}, now());", ps_, id_order, id_invoice));
+                Tools.EjecutaConsulta(String.Format("INSERT INTO {0}idx_order_invoice_simplified VALUES ({1}, {2}, now());", ps_, id_order, id_invoice));
                 return true;
             }
             catch 

@@ -150,7 +150,7 @@ namespace ValvaVan.View.Facturacion
             factura.Tota_con_impuestos = totales[1].ToString(CultureInfo.InvariantCulture);
             factura.Nota_superior = txtNotaSuperior.Text;
             factura.Nota_inferior = txtNotaInferior.Text;
-            factura.Nota_privada = factura.Nota_privada ?? "";
+            factura.Nota_privada = string.IsNullOrEmpty(factura.Nota_privada) ? "0" : factura.Nota_privada;
             factura.Fecha_valor = CTime.toMysqlDateTime(dtpFechaValor.Value.Date);
             factura.Esta_pagada = chkPagada.Checked ? "1" : "0";
             factura.Fecha_creacion = blUpdate ? CTime.toMysqlDateTime(factura.Fecha_creacion) : CTime.toMysqlDateTime(DateTime.Now);

@@ -8,47 +8,48 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.Model.BD;
 using ValvaVan.Properties;
 using ValvaVan.Model.DAO;
-    
-    namespace ValvaVan.View.Herramientas
+
+namespace ValvaVan.View.Herramientas
+{
+    /// <summary>
+    /// Lists the orders of a date range with neither invoice nor simplified invoice and gives the
+    /// selected ones the next simplified invoice number.
+    /// </summary>
+    public partial class frmModalGenerarFacturasSimplificadas : FormBase
     {
-        /// <summary>
-        /// Lists the orders of a date range with neither invoice nor simplified invoice and gives the
-        /// selected ones (all when none is selected) the next simplified invoice number.
-        /// </summary>
-        public partial class frmModalGenerarFacturasSimplificadas : FormBase
+        private CXml obXml = new CXml();
+        private string ps_ = Settings.Default.strBDPrefix;
+
+        public frmModalGenerarFacturasSimplificadas()
         {
-            private CXml obXml = new CXml();
-            private string ps_ = Settings.Default.strBDPrefix;
-    
-            public frmModalGenerarFacturasSimplificadas()
-            {
-                InitializeComponent();
-                this.DoubleBuffered = true;
-                cargarPlantilla();
-                TranslateForm(this);
-                dtpDesde.Value = DateTime.Today.AddMonths(-1);
-                dtpHasta.Value = DateTime.Today;
-            }
-    
-            private DataTable cargarPedidos()
-            {
-                return consultar("SELECT o.id_order, o.reference, CONCAT(c.firstname, ' ', c.lastname) AS cliente, o.total_paid_tax_incl, o.date_add FROM "
-                    + ps_ + "orders AS o INNER JOIN " + ps_ + "customer AS c ON c.id_customer = o.id_customer WHERE o.invoice_number = 0 AND o.id_order NOT IN (SELECT id_order FROM "
-                    + ps_ + "idx_order_invoice_simplified) AND o.date_add >= :p0 AND o.date_add < :p1 ORDER BY o.id_order;", dtpDesde.Value.Date, dtpHasta.Value.Date.AddDays(1));
-            }
-    
-            private void btnGenerar_Click(object sender, EventArgs e)
-            {
-                Cursor.Current = Cursors.WaitCursor;
-                List<DataGridViewRow> filas = new List<DataGridViewRow>();
-                foreach (DataGridViewRow fila in dgvPedidos.SelectedRows.Count > 0 ? (System.Collections.IEnumerable)dgvPedidos.SelectedRows : dgvPedidos.Rows) filas.Add(fila);
-                filas.Sort((a, b) => a.Index.CompareTo(b.Index));
-                ps_order_invoice_simplifiedDAO obSimplificadaDAO = new ps_order_invoice_simplifiedDAO();
-                foreach (DataGridViewRow fila in filas)
-                    obSimplificadaDAO.Insert(Convert.ToInt32(fila.Cells["id_order"].Value), obSimplificadaDAO.SelectLastSimplified());
-                dgvPedidos.DataSource = cargarPedidos();
-            }
-    
+            InitializeComponent();
+            this.DoubleBuffered = true;
+            cargarPlantilla();
+            TranslateForm(this);
+            dtpDesde.Value = DateTime.Today.AddMonths(-1);
+            dtpHasta.Value = DateTime.Today;
+        }
+
+        private DataTable cargarPedidos()
+        {
+            return consultar("SELECT o.id_order, o.reference, CONCAT(c.firstname, ' ', c.lastname) AS cliente, o.total_paid_tax_incl, o.date_add FROM "
+                + ps_ + "orders AS o INNER JOIN " + ps_ + "customer AS c ON c.id_customer = o.id_customer WHERE o.invoice_number = 0 AND o.id_order NOT IN (SELECT id_order FROM "
+                + ps_ + "idx_order_invoice_simplified) AND o.date_add >= :p0 AND o.date_add < :p1 ORDER BY o.id_order;", dtpDesde.Value.Date, dtpHasta.Value.Date.AddDays(1));
+        }
+
+        private void btnGenerar_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            List<DataGridViewRow> filas = new List<DataGridViewRow>();
+            foreach (DataGridViewRow fila in dgvPedidos.SelectedRows) filas.Add(fila);
+            filas.Sort((a, b) => a.Index.CompareTo(b.Index));
+            ps_order_invoice_simplifiedDAO obSimplificadaDAO = new ps_order_invoice_simplifiedDAO();
+            Tools.AbrirConexion();
+            foreach (DataGridViewRow fila in filas)
+                obSimplificadaDAO.InsertInTransaction(Convert.ToInt32(fila.Cells["id_order"].Value), obSimplificadaDAO.SelectLastSimplified());
+            dgvPedidos.DataSource = cargarPedidos();
+        }
+
         private void btnBuscar_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
@@ -92,5 +93,4 @@ using ValvaVan.Model.DAO;
             }
         }
     }
-    }
-    
+}

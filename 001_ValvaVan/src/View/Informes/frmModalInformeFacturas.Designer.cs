@@ -77,7 +77,7 @@ namespace ValvaVan.View.Informes
             // 
             this.lblDesde.Location = new System.Drawing.Point(150, 35);
             this.lblDesde.Size = new System.Drawing.Size(110, 20);
-            this.lblDesde.Text = "INF_DESDE";
+            this.lblDesde.Text = "TRA_DESDE";
             this.lblDesde.Name = "lblDesde";
             this.lblDesde.TabIndex = 2;
             // 
@@ -85,7 +85,7 @@ namespace ValvaVan.View.Informes
             // 
             this.lblHasta.Location = new System.Drawing.Point(290, 35);
             this.lblHasta.Size = new System.Drawing.Size(110, 20);
-            this.lblHasta.Text = "INF_HASTA";
+            this.lblHasta.Text = "TRA_HASTA";
             this.lblHasta.Name = "lblHasta";
             this.lblHasta.TabIndex = 3;
             // 

@@ -150,7 +150,7 @@ namespace ValvaVan.View.Tpv
             foreach (Control c in controles)
             {
                 c.BackColor = obXml.getColor("BackColor");
-                c.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize") + 3, FontStyle.Bold);
+                c.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize") + (c == mshFormulario.lblForm ? 0 : 3), FontStyle.Bold);
                 c.ForeColor = obXml.getColor("ForeColor");
             }
         }

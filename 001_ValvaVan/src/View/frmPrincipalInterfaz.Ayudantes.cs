@@ -121,27 +121,32 @@ namespace ValvaVan.View
         /// </summary>
         public void abrirFormularioHijo(Form frmHijo)
         {
-            if (!lstFormularios.Contains(frmHijo))
+            bool blNuevo = !lstFormularios.Contains(frmHijo);
+            if (blNuevo)
             {
                 foreach (Form frmPrevio in lstFormularios.FindAll(X => X.GetType() == frmHijo.GetType()))
                     frmPrevio.Close();
 
-                frmAbierto = frmHijo;
                 lstFormularios.Add(frmHijo);
                 frmHijo.MdiParent = this;
                 frmHijo.FormBorderStyle = FormBorderStyle.None;
                 frmHijo.WindowState = FormWindowState.Maximized;
                 frmHijo.FormClosed += new FormClosedEventHandler(this.frmAbierto_FormClosed);
                 formTabStrip.Tabs.Add(new NTab { Text = frmHijo.Text, Param = frmHijo });
-                frmHijo.Show();
             }
+            // Set before the tab is selected, so the tab change does not open the form again.
             frmAbierto = frmHijo;
-            frmHijo.BringToFront();
-            frmHijo.Activate();
-
             foreach (NTab tab in formTabStrip.Tabs)
                 if (tab.Param == frmHijo && formTabStrip.SelectedTab != tab)
                     formTabStrip.SelectedTab = tab;
+
+            if (blNuevo)
+                frmHijo.Show();
+            else
+            {
+                frmHijo.BringToFront();
+                frmHijo.Activate();
+            }
         }
 
         /// <summary>

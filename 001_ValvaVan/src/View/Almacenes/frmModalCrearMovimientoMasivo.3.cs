@@ -172,7 +172,7 @@ namespace ValvaVan.View.Almacenes
 
         private void cargarTiendas(ComboBox cmb)
         {
-            DataTable dt = new CMultitienda().cargarResumen();
+            DataTable dt = comoTexto(new CMultitienda().cargarResumen());
             if (chkListTiendas.Items.Count > 0)
             {
                 foreach (DataRow dr in dt.Select().Where(r => !chkListTiendas.CheckedItems.Cast<object>().Any(i => i.ToString() == r["name"].ToString())))
@@ -185,8 +185,8 @@ namespace ValvaVan.View.Almacenes
 
         private void cargarAlmacenes(ComboBox cmb, ComboBox cmbTienda)
         {
-            DataTable dt = cmbTienda.SelectedValue == null ? null : obAlmacenes.cargarResumen(cmbTienda.SelectedValue.ToString());
-            if (dt == null) { dt = new DataTable(); dt.Columns.Add("id_warehouse"); dt.Columns.Add("name"); }
+            DataTable dt = comoTexto(cmbTienda.SelectedValue == null ? null : obAlmacenes.cargarResumen(cmbTienda.SelectedValue.ToString()));
+            if (dt.Columns.Count == 0) { dt.Columns.Add("id_warehouse"); dt.Columns.Add("name"); }
             DataRow dr = dt.NewRow();
             dr["id_warehouse"] = "0";
             dr["name"] = "--";
@@ -197,6 +197,16 @@ namespace ValvaVan.View.Almacenes
             if (dt.Rows.Count > 1) cmb.SelectedIndex = 1;
         }
 
+
+        /// <summary>Copy of a table with text columns, so the combos can be set by id as text whatever the column type.</summary>
+        private static DataTable comoTexto(DataTable dt)
+        {
+            DataTable t = new DataTable();
+            if (dt == null) return t;
+            foreach (DataColumn c in dt.Columns) t.Columns.Add(c.ColumnName, typeof(string));
+            foreach (DataRow r in dt.Rows) t.Rows.Add(Array.ConvertAll(r.ItemArray, v => v == DBNull.Value ? null : Convert.ToString(v)));
+            return t;
+        }
         private void frmCrearPresupuesto_Load(object sender, EventArgs e)
         {
             DataTable dtTiendas = new CMultitienda().cargarResumen();
@@ -208,7 +218,7 @@ namespace ValvaVan.View.Almacenes
             cargarAlmacenes(cmbAlmacenOrigen, cmbMultitiendaOrigen);
             cargarAlmacenes(cmbAlmacenDestino, cmbMultitiendaDestino);
 
-            DataTable dtProveedores = new CProveedores().cargar() ?? new DataTable();
+            DataTable dtProveedores = comoTexto(new CProveedores().cargar());
             if (dtProveedores.Columns.Count == 0) { dtProveedores.Columns.Add("id_supplier"); dtProveedores.Columns.Add("name"); }
             DataRow sinProveedor = dtProveedores.NewRow();
             sinProveedor["id_supplier"] = "0";

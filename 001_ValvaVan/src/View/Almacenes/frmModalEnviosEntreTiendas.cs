@@ -39,8 +39,8 @@ namespace ValvaVan.View.Almacenes
 
         private void cargarAlmacenes(ComboBox cmb, ComboBox cmbTienda)
         {
-            DataTable dt = cmbTienda.SelectedValue == null ? null : obAlmacenes.cargarResumen(cmbTienda.SelectedValue.ToString());
-            if (dt == null) { dt = new DataTable(); dt.Columns.Add("id_warehouse"); dt.Columns.Add("name"); }
+            DataTable dt = comoTexto(cmbTienda.SelectedValue == null ? null : obAlmacenes.cargarResumen(cmbTienda.SelectedValue.ToString()));
+            if (dt.Columns.Count == 0) { dt = new DataTable(); dt.Columns.Add("id_warehouse"); dt.Columns.Add("name"); }
             DataRow dr = dt.NewRow();
             dr["id_warehouse"] = "0";
             dr["name"] = "--";
@@ -52,11 +52,21 @@ namespace ValvaVan.View.Almacenes
 
         private void enlazarTiendas(ComboBox cmb)
         {
-            cmb.DataSource = new CMultitienda().cargarResumen();
+            cmb.DataSource = comoTexto(new CMultitienda().cargarResumen());
             cmb.DisplayMember = "name";
             cmb.ValueMember = "id_shop";
         }
 
+
+        /// <summary>Copy of a table with text columns, so the combos can be set by id as text whatever the column type.</summary>
+        private static DataTable comoTexto(DataTable dt)
+        {
+            DataTable t = new DataTable();
+            if (dt == null) return t;
+            foreach (DataColumn c in dt.Columns) t.Columns.Add(c.ColumnName, typeof(string));
+            foreach (DataRow r in dt.Rows) t.Rows.Add(Array.ConvertAll(r.ItemArray, v => v == DBNull.Value ? null : Convert.ToString(v)));
+            return t;
+        }
         private void frmModalEnviosEntreTiendas_Load(object sender, EventArgs e)
         {
             enlazarTiendas(cmbTiendaOrigen);

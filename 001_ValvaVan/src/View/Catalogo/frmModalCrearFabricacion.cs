@@ -44,12 +44,22 @@ namespace ValvaVan.View.Catalogo
 
         private void enlazarTiendas(ComboBox cmb)
         {
-            cmb.DataSource = new CMultitienda().cargarResumen();
+            cmb.DataSource = comoTexto(new CMultitienda().cargarResumen());
             cmb.DisplayMember = "name";
             cmb.ValueMember = "id_shop";
             cmb.SelectedValue = Settings.Default.intIdShop.ToString();
         }
 
+
+        /// <summary>Copy of a table with text columns, so the combos can be set by id as text whatever the column type.</summary>
+        private static DataTable comoTexto(DataTable dt)
+        {
+            DataTable t = new DataTable();
+            if (dt == null) return t;
+            foreach (DataColumn c in dt.Columns) t.Columns.Add(c.ColumnName, typeof(string));
+            foreach (DataRow r in dt.Rows) t.Rows.Add(Array.ConvertAll(r.ItemArray, v => v == DBNull.Value ? null : Convert.ToString(v)));
+            return t;
+        }
         private void frmModalCrearFabricacion_Load(object sender, EventArgs e)
         {
             enlazarTiendas(cmbTiendaOrigen);

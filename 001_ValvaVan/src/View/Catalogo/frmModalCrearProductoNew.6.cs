@@ -57,14 +57,24 @@ namespace ValvaVan.View.Catalogo
             cmb.ValueMember = valor;
         }
 
+
+        /// <summary>Copy of a table with text columns, so the combos can be set by id as text whatever the column type.</summary>
+        private static DataTable comoTexto(DataTable dt)
+        {
+            DataTable t = new DataTable();
+            if (dt == null) return t;
+            foreach (DataColumn c in dt.Columns) t.Columns.Add(c.ColumnName, typeof(string));
+            foreach (DataRow r in dt.Rows) t.Rows.Add(Array.ConvertAll(r.ItemArray, v => v == DBNull.Value ? null : Convert.ToString(v)));
+            return t;
+        }
         /// <summary>Fills the lists and trees, and on edit shows the stored product.</summary>
         private void frmModalCrearProducto_Load(object sender, EventArgs e)
         {
             string ps_ = Settings.Default.strBDPrefix;
             string tienda = tiendas[0];
             if (string.IsNullOrEmpty(strLenguajeActual)) strLenguajeActual = Settings.Default.strIdLang;
-            enlazar(cmbLang, obLang.getLangsDataTable(), "name", "id_lang");
-            enlazar(cmbIdiomaInscripcion, obLang.getLangsDataTable(), "name", "id_lang");
+            enlazar(cmbLang, comoTexto(obLang.getLangsDataTable()), "name", "id_lang");
+            enlazar(cmbIdiomaInscripcion, comoTexto(obLang.getLangsDataTable()), "name", "id_lang");
             enlazar(cmbEstadoProducto, tablaValores("new", PerformTranslate("CAT_NUEVO"), "used", PerformTranslate("CAT_USADO"), "refurbished", PerformTranslate("CAT_REACONDICIONADO")), "name", "id");
             enlazar(cmbVisibleEn, tablaValores("both", PerformTranslate("CAT_EN_TODAS_PARTES"), "catalog", PerformTranslate("CAT_SOLO_CATALOGO"), "search", PerformTranslate("CAT_SOLO_BUSQUEDA"), "none", PerformTranslate("CAT_EN_NINGUNA_PARTE")), "name", "id");
             enlazar(cmbImpuesto, Tools.ejecutaConsultaGenericoTabla<ps_tax_rules_groupDTO>("SELECT * FROM `" + ps_ + "tax_rules_group` WHERE `active` = 1 AND `deleted` = 0 ORDER BY `name`"), "Name", "Id_tax_rules_group");

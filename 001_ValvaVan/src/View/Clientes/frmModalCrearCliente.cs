@@ -22,6 +22,11 @@ namespace ValvaVan.View.Clientes
         public string nombreCliente;
         public string id_default_group;
 
+        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
+        {
+            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
+        }
+
         private CClientes obClientes = new CClientes(true);
         private CDirecciones obDirecciones = new CDirecciones();
         private CCountry obCountry = new CCountry();
@@ -54,12 +59,25 @@ namespace ValvaVan.View.Clientes
             TopMost = tpv;
         }
 
+
+        /// <summary>Copy of a table with text columns, so the combos can be set by id as text whatever the column type.</summary>
+        private static DataTable comoTexto(DataTable dt)
+        {
+            DataTable t = new DataTable();
+            if (dt == null) return t;
+            foreach (DataColumn c in dt.Columns) t.Columns.Add(c.ColumnName, typeof(string));
+            foreach (DataRow r in dt.Rows) t.Rows.Add(Array.ConvertAll(r.ItemArray, v => v == DBNull.Value ? null : Convert.ToString(v)));
+            return t;
+        }
         private void frmModalCrearCliente_Load(object sender, EventArgs e)
         {
             cmbSexo.Items.AddRange(new object[] { "-", PerformTranslate("CLI_MASCULINO"), PerformTranslate("CLI_FEMENINO") });
             cmbSexo.SelectedIndex = 0;
-            new CGrupos().cargarGroupsToCombo(cmbGrupo);
-            cmbPais.DataSource = obCountry.cargarResumen(true);
+            cmbGrupo.DataSource = comoTexto(new ConsultaBD().ejecutar("SELECT g.`id_group`, l.`name` FROM `" + Settings.Default.strBDPrefix + "group` g INNER JOIN `" + Settings.Default.strBDPrefix
+                + "group_lang` l ON l.`id_group` = g.`id_group` AND l.`id_lang` = :p0 ORDER BY g.`id_group`", Settings.Default.strIdLang));
+            cmbGrupo.DisplayMember = "name";
+            cmbGrupo.ValueMember = "id_group";
+            cmbPais.DataSource = comoTexto(obCountry.cargarResumen(true));
             cmbPais.DisplayMember = "name";
             cmbPais.ValueMember = "id_country";
             cmbPais.SelectedValue = Settings.Default.strIdCountry;
@@ -97,7 +115,8 @@ namespace ValvaVan.View.Clientes
             {
                 chkActivo.Checked = true;
                 string grupo = blTPV ? Settings.Default.strIdGrupoClienteTpv : new CConfiguration().getValue("PS_CUSTOMER_GROUP");
-                if (!string.IsNullOrEmpty(grupo)) cmbGrupo.SelectedValue = grupo;
+                cmbGrupo.SelectedValue = string.IsNullOrEmpty(grupo) || grupo == "-1" ? "3" : grupo;
+                if (cmbGrupo.SelectedIndex == -1 && cmbGrupo.Items.Count > 0) cmbGrupo.SelectedIndex = 0;
             }
         }
 
@@ -111,7 +130,7 @@ namespace ValvaVan.View.Clientes
                 conEstados = dtbEstados != null && dtbEstados.Rows.Count > 0;
                 if (conEstados)
                 {
-                    cmbEstado.DataSource = dtbEstados;
+                    cmbEstado.DataSource = comoTexto(dtbEstados);
                     cmbEstado.DisplayMember = "name";
                     cmbEstado.ValueMember = "id_state";
                 }

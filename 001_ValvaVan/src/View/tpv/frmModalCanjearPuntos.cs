@@ -44,9 +44,9 @@ namespace ValvaVan.View.Tpv
             try
             {
                 obSettings = new ps_tpv_loyalty_settingDAO().loadLoyaltySettings(Settings.Default.intIdShopGroup.ToString(), Settings.Default.intIdShop.ToString());
+                dblValorPunto = obSettings == null ? 0 : obSettings.one_point;
                 ps_tpv_loyalty_CustomerDTO obCliente = Tools.ejecutaConsultaGenericoObjeto<ps_tpv_loyalty_CustomerDTO>(obLoyaltyCustomerDAO.select(strIdCustomer, obSettings != null && obSettings.compatibility == 1));
                 if (obCliente != null) puntos = obCliente.points;
-                dblValorPunto = obSettings == null ? 0 : obSettings.one_point;
             }
             catch (Exception ex)
             {

@@ -55,6 +55,7 @@ namespace ValvaVan.View.Tpv
             TranslateForm(this, TranslationType.TPVModalNotifications);
             // From the till a return is a ticket with negative lines, never a credit note.
             chkRectificativa.Visible = !blTpv;
+            cmbSerieRectificativa.Enabled = !chkMismaSerie.Checked;
             txtBuscador.Text = strIdPedido ?? "";
             try
             {

@@ -42,8 +42,8 @@ namespace Devart.Data.MySql
                 throw new NotSupportedException("The HTTP tunnel (Protocol=Http, tunnel.php) is not supported by this MySQL connector; connect to the server directly.");
             if (Embedded)
                 throw new NotSupportedException("The embedded MySQL server (Embedded=true) is not supported by this MySQL connector; use a MySQL/MariaDB server.");
-            // Devart passes '@name' user variables through to the server and reads zero dates; MySql.Data does so only with these two options.
-            var m = new My.MySqlConnectionStringBuilder { AllowUserVariables = true, ConvertZeroDateTime = true };
+            // Devart passes '@name' user variables through to the server, reads zero dates and gives TINYINT(1) as a number; MySql.Data does so only with these options.
+            var m = new My.MySqlConnectionStringBuilder { AllowUserVariables = true, ConvertZeroDateTime = true, TreatTinyAsBoolean = false };
             foreach (string key in Keys)
             {
                 string value = Convert.ToString(this[key]);

@@ -42,17 +42,17 @@ namespace ValvaVan.AppResources.Operations
         /// </summary>
         public CTicketsXml()
         {
-            if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+            if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
             {
-                strNombreArchivo = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\tickets.lansato";
-                strNombreArchivoTEMP = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\ticketsTEMP.lansato";
+                strNombreArchivo = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\tickets.lansato";
+                strNombreArchivoTEMP = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\ticketsTEMP.lansato";
             }
             else
             {
                 // CreateDirectory also succeeds if the folder already exists.
-                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan");
-                strNombreArchivo = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\tickets.lansato";
-                strNombreArchivoTEMP = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\ticketsTEMP.lansato";
+                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan");
+                strNombreArchivo = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\tickets.lansato";
+                strNombreArchivoTEMP = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\ticketsTEMP.lansato";
             }
         }
 

@@ -545,11 +545,12 @@ namespace ValvaVan.Controller.Clientes
                 // comma-decimal system.
                 if (data.compatibility == 1)
                 {
+                    // Committed first: the module points run in their own transaction.
+                    this.aceptarTransaccion();
                     new ps_tpv_loyalty_customerDAO().ActualizapuntosModulo(obCustomerDTO.Id_customer, decimal.Parse(obCustomerDTO.Points));
                 }
                 else
                 {
-                    // Only this branch commits the transaction opened above.
                     this.ejecutarComando(new ps_tpv_loyalty_customerDAO().ModificarPuntos(obCustomerDTO), true);
                     this.aceptarTransaccion();
                 }
@@ -728,6 +729,8 @@ namespace ValvaVan.Controller.Clientes
         private void rellenarDTO(DataTable dtbDatosDTO)
         {
             //Rellenamos el DTO con los datos obtenidos en Datatable.
+            // Dates go back to the update as MySQL text, not in the culture's format.
+            Func<object, string> fecha = v => v is DateTime d ? AppResources.Operations.CTime.toMysqlDateTime(d) : v.ToString();
 
             this.obCustomerDTO.Id_shop_group = dtbDatosDTO.Rows[0]["id_shop_group"].ToString();
             this.obCustomerDTO.Id_shop = dtbDatosDTO.Rows[0]["id_shop"].ToString();
@@ -742,11 +745,11 @@ namespace ValvaVan.Controller.Clientes
             this.obCustomerDTO.Lastname = dtbDatosDTO.Rows[0]["lastname"].ToString();
             this.obCustomerDTO.Email = dtbDatosDTO.Rows[0]["email"].ToString();
             this.obCustomerDTO.Passwd = dtbDatosDTO.Rows[0]["passwd"].ToString();
-            this.obCustomerDTO.Last_passwd_gen = dtbDatosDTO.Rows[0]["last_passwd_gen"].ToString();
-            this.obCustomerDTO.Birthday = dtbDatosDTO.Rows[0]["birthday"].ToString();
+            this.obCustomerDTO.Last_passwd_gen = fecha(dtbDatosDTO.Rows[0]["last_passwd_gen"]);
+            this.obCustomerDTO.Birthday = fecha(dtbDatosDTO.Rows[0]["birthday"]);
             this.obCustomerDTO.Newsletter = dtbDatosDTO.Rows[0]["newsletter"].ToString();
             this.obCustomerDTO.Ip_registration_newsletter = dtbDatosDTO.Rows[0]["ip_registration_newsletter"].ToString();
-            this.obCustomerDTO.Newsletter_date_add = dtbDatosDTO.Rows[0]["newsletter_date_add"].ToString();
+            this.obCustomerDTO.Newsletter_date_add = fecha(dtbDatosDTO.Rows[0]["newsletter_date_add"]);
             this.obCustomerDTO.Optin = dtbDatosDTO.Rows[0]["optin"].ToString();
             this.obCustomerDTO.Website = dtbDatosDTO.Rows[0]["website"].ToString();
             this.obCustomerDTO.Outstanding_allow_amount = dtbDatosDTO.Rows[0]["outstanding_allow_amount"].ToString();

@@ -425,6 +425,7 @@ namespace ValvaVan.Controller.Productos
                                     {
                                             obProductDAO.ejecutarMainSQL("UPDATE " + strconsultaprefijo + "stock SET physical_quantity = 0 , usable_quantity = 0 WHERE id_stock = " + intStockOP.ToString());
                                         intMarcador -= intCantidadStock;
+                                        operador -= intCantidadStock;
                                         i++;
                                     }
                                 }
@@ -605,6 +606,7 @@ namespace ValvaVan.Controller.Productos
                                 {
                                     obProductDAO.ejecutarMainSQL("UPDATE " + strconsultaprefijo + "stock SET physical_quantity = 0 , usable_quantity = 0 WHERE id_stock = " + intStockOP.ToString());
                                     intMarcador -= intCantidadStock;
+                                    operador -= intCantidadStock;
                                     i++;
                                 }
                             }

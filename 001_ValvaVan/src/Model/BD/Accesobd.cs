@@ -635,8 +635,7 @@ namespace ValvaVan.Model.BD
             return lstcmbItemDTO;
         }
         /// <summary>
-        /// The reader is created without a using block. It stays open on the connection until it is
-        /// collected or the connection closes.
+        /// The reader is closed at once, so the shared connection is free for the next query.
         /// </summary>
         public static void ejecutaConsultaVoid(string command)
         {
@@ -645,7 +644,7 @@ namespace ValvaVan.Model.BD
                 try
                 {
                     com.CommandText = command;
-                    com.ExecuteReader();
+                    com.ExecuteReader().Close();
                 }
                 catch (Exception ex)
                 {

@@ -65,6 +65,9 @@ namespace ValvaVan.Model.DAO
 
 
 
+        // Quantity and depends_on_stock of the product itself in the current shop.
+        public DataTable selectStock(string strId) { return selectStock(strId, "0", Properties.Settings.Default.intIdShop.ToString()); }
+
         public DataTable selectStock(string strId, string StrIdCombination = "0", string iShop = "0", string iShopGroup = "0",DataView cacheStock=null)
         {
             if(iShop=="0"&&iShopGroup=="0")

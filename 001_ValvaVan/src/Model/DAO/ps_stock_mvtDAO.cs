@@ -30,12 +30,12 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
-        /// Stock lots (id_stock) of the product in the warehouse that still hold units: oldest
+        /// Stock lots (id_stock, price_te) of the product in the warehouse that still hold units: oldest
         /// entry first for FIFO (blFifo true), newest entry first for LIFO.
         /// </summary>
         private static string lotes(bool blFifo)
         {
-            return "SELECT s.`id_stock` FROM `" + ps_ + "stock` s LEFT JOIN `" + ps_ + "stock_mvt` sm ON sm.`id_stock` = s.`id_stock` AND sm.`sign` = 1 "
+            return "SELECT s.`id_stock`, s.`price_te` FROM `" + ps_ + "stock` s LEFT JOIN `" + ps_ + "stock_mvt` sm ON sm.`id_stock` = s.`id_stock` AND sm.`sign` = 1 "
                 + "WHERE s.`id_product` = :p0 AND s.`id_product_attribute` = :p1 AND s.`id_warehouse` = :p2 AND s.`physical_quantity` > 0 GROUP BY s.`id_stock` "
                 + (blFifo ? "ORDER BY MIN(sm.`date_add`) ASC, s.`id_stock` ASC" : "ORDER BY MAX(sm.`date_add`) DESC, s.`id_stock` DESC");
         }

@@ -132,7 +132,7 @@ namespace ValvaVan.View.Pedidos
 
                 if (blPres)
                 {
-                    cmbEstados.SelectedValue = Properties.Settings.Default.strIdEstadoPresupuesto;
+                    cmbEstados.SelectedValue = int.Parse(Properties.Settings.Default.strIdEstadoPresupuesto);
                     cmbEstados.Enabled = false;
                 }
 
@@ -184,8 +184,8 @@ namespace ValvaVan.View.Pedidos
                 }
                 else
                 {
-                    cmbDireccionEnvio.SelectedValue = obPedido.obOrdersDTO.Id_address_delivery;
-                    cmbDireccionFacturacion.SelectedValue = obPedido.obOrdersDTO.Id_address_invoice;
+                    cmbDireccionEnvio.SelectedValue = int.Parse(obPedido.obOrdersDTO.Id_address_delivery);
+                    cmbDireccionFacturacion.SelectedValue = int.Parse(obPedido.obOrdersDTO.Id_address_invoice);
                 }
 
             }
@@ -246,7 +246,7 @@ namespace ValvaVan.View.Pedidos
                     dateTimePicker1.Value = Convert.ToDateTime(obPedido.obOrdersDTO.Invoice_date);
                 }
                 oldState = obPedido.obEstadoPedido.cargar(obPedido.obOrdersDTO.Current_state);
-                cmbEstados.SelectedValue = oldState.Id_order_state;
+                cmbEstados.SelectedValue = int.Parse(oldState.Id_order_state);
                 // An order in the external-billing state keeps that state, and the billing panel
                 // is hidden.
                 if (cmbEstados.SelectedValue.ToString() == Properties.Settings.Default.strIdEstadoFacturacionExterna)

@@ -121,7 +121,7 @@ namespace ValvaVan.View
 
         public static string getDirectorioConexion(string subCarpeta)
         {
-            string root = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan";
+            string root = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan";
             return root + '\\' + Settings.Default.strIdNombreConexion + '\\' + subCarpeta;
         }
 

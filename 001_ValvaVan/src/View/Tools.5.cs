@@ -97,7 +97,7 @@ namespace ValvaVan.View
         public static OpenFileDialog loadFileDialog( bool checkFileExist = false)
         {
             OpenFileDialog dlgsave = new OpenFileDialog();
-            dlgsave.InitialDirectory = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory())+ @"\ValvaVan\settings";
+            dlgsave.InitialDirectory = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory())+ @"ValvaVan\settings";
             dlgsave.Filter = "png files (*.png)|*.png|jpg files (*.jpg)|*.jpg|all files (*.*)|*.*";
             dlgsave.FilterIndex = 1;
             dlgsave.RestoreDirectory = true;
@@ -269,7 +269,7 @@ namespace ValvaVan.View
 
         public static void sincroniza()
         {
-            if (!Properties.Settings.Default.blEjecutandoSincronizacion && Properties.Settings.Default.blIsEmbedded && Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\basedir"))
+            if (!Properties.Settings.Default.blEjecutandoSincronizacion && Properties.Settings.Default.blIsEmbedded && Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\basedir"))
             {
                 ThreadStart threadStart = delegate
                 {

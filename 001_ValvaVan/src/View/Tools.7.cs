@@ -838,7 +838,7 @@ namespace ValvaVan.View
             string asuntoimagen = "asunto" + DateTime.Now;
             string path = "";
             //Documentos/" sustituido por C:/ValvaVan/ 
-            path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "\\" + (!obFrmCobrar.simplificada ? factura : simplificada) + ".pdf";
+            path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + "\\" + (!obFrmCobrar.simplificada ? factura : simplificada) + ".pdf";
             if (!obFrmCobrar.simplificada)
             {
                 string id_invoice = ejecutaConsultaGenericoCampo<string>("Select id_invoice_line from " + ps_ + "invoice as i where nota_privada=" + id_order);

@@ -428,7 +428,7 @@ namespace ValvaVan.View
         {
             string nombre_fichero;
             T obj = default(T);
-            nombre_fichero = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\temp.innova";
+            nombre_fichero = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\temp.innova";
             SerializeObject<T>(orderDetail, nombre_fichero);
             return DeSerializeObject<T>(obj, nombre_fichero);
         }

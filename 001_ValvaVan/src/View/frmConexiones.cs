@@ -53,7 +53,7 @@ namespace ValvaVan.View
         private System.Windows.Forms.DataGridViewTextBoxColumn dgcVersion;
 
         String strFileDecrypted = "conexiones.peldaza";
-        String strDirectoryNew = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\";
+        String strDirectoryNew = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\";
 
 
         public frmConexiones()

@@ -473,7 +473,7 @@ namespace ValvaVan.View
                     // The app restarts if the connections file exists in the ValvaVan folder at the
                     // root of the current drive, or if any saved code contains "SAGE". Otherwise
                     // the first-time configuration window opens.
-                    if (File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan" + @"\conexiones.lansato") || LicenciaLocal())
+                    if (File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan" + @"\conexiones.lansato") || LicenciaLocal())
                     {
                         Application.Restart();
                     }

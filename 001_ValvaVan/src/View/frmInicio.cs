@@ -118,10 +118,10 @@ namespace ValvaVan.View
             {
                 bool blEjecutandoSincronizacion = Properties.Settings.Default.blEjecutandoSincronizacion;
                 bool blIsEmbedded = Properties.Settings.Default.blIsEmbedded;
-                bool existeFicheroBDLocal = Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir");
+                bool existeFicheroBDLocal = Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir");
                 blEjecutandoSincronizacion = Properties.Settings.Default.blEjecutandoSincronizacion;
                 blIsEmbedded = Properties.Settings.Default.blIsEmbedded;
-                if (!Properties.Settings.Default.blEjecutandoSincronizacion && Properties.Settings.Default.blIsEmbedded && Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+                if (!Properties.Settings.Default.blEjecutandoSincronizacion && Properties.Settings.Default.blIsEmbedded && Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
                 {
                     Properties.Settings.Default.blEjecutandoSincronizacion = true;
                     Properties.Settings.Default.Save();
@@ -464,7 +464,7 @@ namespace ValvaVan.View
             {
                 if (validarTodasLicencias() || Properties.Settings.Default.blDemo)
                 {
-                    if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+                    if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
                     {
                         Properties.Settings.Default.blIsEmbedded = false;
                     }

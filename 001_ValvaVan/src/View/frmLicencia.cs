@@ -159,7 +159,7 @@ namespace ValvaVan.View
             this.Cursor = Cursors.Default;
             // The connections file is looked for in an ValvaVan folder at the root of the current
             // drive, for example C:\ValvaVan\conexiones.lansato.
-            if (System.IO.File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan" + @"\conexiones.lansato"))
+            if (System.IO.File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan" + @"\conexiones.lansato"))
             {
                 Properties.Settings.Default.Save();
                 // Restart starts a new process that reads the saved settings, which is why Save

@@ -183,7 +183,7 @@ namespace ValvaVan.View
 
                 // The marker path is built from the root of the current directory. For example,
                 // with a current directory of C:\apps\x the root is C:\.
-                string strNewAppFolder = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan";
+                string strNewAppFolder = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan";
                 // If a saved-connections file already exists, settings are persisted before the
                 // restart so the new instance sees the licence just entered.
                 if (File.Exists(strNewAppFolder + "\\" + "conexiones.lansato"))

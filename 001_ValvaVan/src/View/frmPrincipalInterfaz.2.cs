@@ -1011,7 +1011,7 @@ namespace ValvaVan.View
 				// under the application folder. For example, a current directory of D:\Shop\bin
 				// gives D:\ as the root, so the test is for D:\ValvaVan\basedir. Changing the
 				// working directory at launch changes which drive is checked.
-				if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+				if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
 				{
 					// Hides the indicators on top of any visibility set above. Nothing here shows
 					// them again.

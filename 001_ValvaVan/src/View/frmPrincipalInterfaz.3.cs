@@ -350,7 +350,7 @@ namespace ValvaVan.View
             }
 
 
-            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\basedir"))
+            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\basedir"))
             {
                 tsbEstadoConexion.Visible = false;
                 tsbSincronizar.Visible = false;
@@ -363,7 +363,7 @@ namespace ValvaVan.View
         private void frmPrincipalInterfaz_FormClosed(object sender, FormClosedEventArgs e)
         {      
             // Guardamos en config la posicion del combo de tiendas para la proxima vez
-            string strPathFileIni = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\accesos.cfg";
+            string strPathFileIni = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\accesos.cfg";
             cIniArray ini = new cIniArray();
             if (cmbMultitienda.ComboBox.SelectedValue != null)
                 ini.IniWrite(strPathFileIni, Properties.Settings.Default.strIdNombreConexion, "defaultMultiStoreComboId", cmbMultitienda.ComboBox.SelectedIndex.ToString());
@@ -419,14 +419,14 @@ namespace ValvaVan.View
         private void LoadForm()
         {
             // 1.1 - Creamos la carpeta donde guardamos las etiquetas si no existiera.
-            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\labels"))
-                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\labels");
+            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\labels"))
+                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\labels");
 
             // 1.2 - Creamos la carpeta donde guardamos plantillas de informes
-            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\reports"))
-                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\reports");
-            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\reports\estandar"))
-                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\reports\estandar");
+            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\reports"))
+                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\reports");
+            if (!System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\reports\estandar"))
+                System.IO.Directory.CreateDirectory(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\reports\estandar");
 
             // The currency button is hidden on PrestaShop 1.7 and later.
             if (Tools.Prestashop17oSuperior())
@@ -509,7 +509,7 @@ namespace ValvaVan.View
         private void frmPrincipalInterfaz_Shown(object sender, EventArgs e)
         {
             // Any value other than exactly "false" skips every table check below.
-            string strSkipCheck = new cIniArray().IniGet(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\advancedConfiguration.ini", "global_options", "skip_table_comprobations", "false");
+            string strSkipCheck = new cIniArray().IniGet(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\advancedConfiguration.ini", "global_options", "skip_table_comprobations", "false");
             if (strSkipCheck == "false")
             {
                 ps_customer_extra_info objMainObjectExtra = new ps_customer_extra_info();  
@@ -564,7 +564,7 @@ namespace ValvaVan.View
                 Settings.Default.blMultiShop = true;
                 Settings.Default.Save();
 
-                string strPathFileIni = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\accesos.cfg";
+                string strPathFileIni = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\accesos.cfg";
                 cIniArray ini = new cIniArray();
 
                 // Restores the position saved on close; setting SelectedIndex fires the change

@@ -103,7 +103,7 @@ namespace ValvaVan.View
         /// </summary>
         private void Conexion()
         {
-            if (System.IO.File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan" + @"\conexiones.lansato"))
+            if (System.IO.File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan" + @"\conexiones.lansato"))
             {
                 Properties.Settings.Default.Save();
                 Application.Restart();

@@ -193,7 +193,7 @@ namespace ValvaVan.AppResources.Operations
                                            | SecurityProtocolType.Tls
                                            | SecurityProtocolType.Tls11
                                            | SecurityProtocolType.Tls12;
-            strRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_CATEGORY;
+            strRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_CATEGORY;
             strWWW = Properties.Settings.Default.strUrlShop + RUTA_CATEGORY_WEB;
             strId += "-medium_default";
             if (System.IO.File.Exists(strRuta + strId + EXTENSION) && blForce == false)
@@ -263,8 +263,8 @@ namespace ValvaVan.AppResources.Operations
             try
             {
                 char[] charId = strId.ToCharArray();
-                String strRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS + String.Join("\\", charId);
-                String strLegacyRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS; 
+                String strRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS + String.Join("\\", charId);
+                String strLegacyRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS; 
                 var strDefaultPresta = "\\" + strId + "-" + imageBaseName + EXTENSION; 
                 var strNamePrestaLegacy = strProduct + "-" + strId + "-" + imageBaseName + EXTENSION;
 
@@ -315,8 +315,8 @@ namespace ValvaVan.AppResources.Operations
                 return img;
             }
             char[] charId = strId.ToCharArray();
-            String strRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS + String.Join("\\", charId);
-            String strLegacyRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS; 
+            String strRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS + String.Join("\\", charId);
+            String strLegacyRuta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_PRODUCTS; 
             var strDefaultPresta = "\\" + strId + "-" + imageBaseName + EXTENSION; 
             var strNamePrestaLegacy = strProduct + "-" + strId + "-" + imageBaseName + EXTENSION;
 

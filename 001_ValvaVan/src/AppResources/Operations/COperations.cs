@@ -42,9 +42,9 @@ namespace ValvaVan.AppResources.Operations
 
                 // Backups go under ValvaVan\backups on the root of the current directory's drive,
                 // which is created if it is missing.
-                if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\backups"))
+                if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\backups"))
                 {
-                    Directory.CreateDirectory(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\backups");
+                    Directory.CreateDirectory(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\backups");
                 }
 
                 // The file name contains today's date with "/" and ":" replaced, so two backups on
@@ -62,7 +62,7 @@ namespace ValvaVan.AppResources.Operations
                 mb.ExportInfo.TablesToBeExportedList = tablas;
                 mb.ExportInfo.ExportTableStructure = true;
                 mb.ExportInfo.ExportRows = true;
-                mb.ExportToFile(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\backups\" + strFichero);
+                mb.ExportToFile(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\backups\" + strFichero);
 
                 return strFichero;
             }

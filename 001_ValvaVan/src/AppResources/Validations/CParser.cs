@@ -883,7 +883,7 @@ namespace ValvaVan.AppResources.Validations
         public static string ParsePedidoAProveedorToTemplateHTML(string strTemplateName, List<string> lstDatosProveedor, List<string> lstDatosAlmacen, string strNumero, string strTotal, string strFechaPedido, DataTable dtbElemento, string strNotaProveedor)
         {
             //Ruta de la plantilla
-            string strDataFilePath = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\" + strTemplateName + ".html";
+            string strDataFilePath = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\" + strTemplateName + ".html";
                
             string htmlLine;
             if (File.Exists(strDataFilePath))
@@ -1090,7 +1090,7 @@ namespace ValvaVan.AppResources.Validations
         public static string ProcessHeaderTemplate(string strHeaderName, string strNotaCabecera)
         {
             //Ruta de la plantilla
-            string strDataFilePath = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\" + strHeaderName + ".html";
+            string strDataFilePath = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\" + strHeaderName + ".html";
 
             string htmlLine;
             if (File.Exists(strDataFilePath))
@@ -1185,7 +1185,7 @@ namespace ValvaVan.AppResources.Validations
         public static string ProcessFooterTemplate(string strFooterName, string strNotaPie)
         {
             //Ruta de la plantilla
-            string strDataFilePath = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\" + strFooterName + ".html";
+            string strDataFilePath = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\" + strFooterName + ".html";
 
             string htmlLine;
             if (File.Exists(strDataFilePath))

@@ -1914,7 +1914,7 @@ namespace ValvaVan.Model.BD
                     var conn = new MySqlConnectionStringBuilder();
 
                     conn.UserId = "root";
-                    string parentDirName = Path.Combine(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan", "basedir");
+                    string parentDirName = Path.Combine(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan", "basedir");
                     conn.ServerParameters = @"--basedir=" + parentDirName + @"\;--datadir=" + Path.Combine(parentDirName, @"data\") + @";";
                     conn.Database = "bdLocal";
                     conn.Embedded = true;

@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 //Desde online a local
-                COperations.DirectoryCopy(Directory.GetCurrentDirectory() + "\\ValvaVan\\basedir", Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir", true);
+                COperations.DirectoryCopy(Directory.GetCurrentDirectory() + "\\ValvaVan\\basedir", Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir", true);
 
                 Conecta_MySQL_Local();
                 if (Accesobd.conexion.Embedded)

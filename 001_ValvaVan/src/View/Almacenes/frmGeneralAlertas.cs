@@ -443,7 +443,7 @@ namespace ValvaVan.View.Almacenes
             report.RegData("Detalle de pedido", DetailTable);
 
             //cargar el lenguage es
-            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
             
             // Synchronize must run before Compile so the compiled report sees the data sources
             // registered just above.
@@ -519,7 +519,7 @@ namespace ValvaVan.View.Almacenes
 
             dtDocumentos.TableName = "Facturas";
 
-            String sTemplateReport = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_alertas.mrt";
+            String sTemplateReport = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_alertas.mrt";
 
            informe.Load(sTemplateReport);
 

@@ -594,7 +594,7 @@ namespace ValvaVan.View.Almacenes
             report.RegData("Maestro de pedido", Documentos);
             report.RegData("Detalle de pedido", Movimientos);
             //Cargamos el idioma
-            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
 
             //syncs schema tables and dictionary data
             report.Dictionary.Synchronize();

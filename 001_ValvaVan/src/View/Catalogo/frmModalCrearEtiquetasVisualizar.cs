@@ -153,7 +153,7 @@ namespace ValvaVan.View.Catalogo
                 isql = strSQLOrden;
                 tb1 = controller.ejecutarMainSQL(strSQLOrden);
                 StiReport1.RegData("datos", tb1);
-                string path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\xml\es.xml";
+                string path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\xml\es.xml";
                 Stimulsoft.Base.Localization.StiLocalization.Load(path);
                 StiReport1.Compile();
                 Cursor.Current = Cursors.Default;

@@ -167,17 +167,17 @@ namespace ValvaVan.View.Clientes {
             StiReport informe = new StiReport();
             // Localization and templates are looked up under the root of the drive holding the
             // current directory, not relative to the executable.
-            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\xml\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\xml\es.xml");
             #region comprobaciones previas
             // The template's existence is checked before loading it, so a missing file gives a
             // translated message instead of a load error.
-            if (!File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_de_clientes.mrt")) {
+            if (!File.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_de_clientes.mrt")) {
                 MessageBox.Show(PerformTranslate("COM_NO_EXISTE_FICHERO_INFORME_CLIENTES",SharedServices.Core.Classes.TranslationType.Clients), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             #endregion
-            informe.ReportFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_de_clientes.mrt";
-            informe.Load((Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_de_clientes.mrt"));
+            informe.ReportFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_de_clientes.mrt";
+            informe.Load((Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_de_clientes.mrt"));
             // The report receives the grid data after the grid's filters are applied, so it prints
             // what the user currently sees.
             DataTable dtb = Tools.DataSource_con_filtros(dgvClientes);
@@ -764,7 +764,7 @@ namespace ValvaVan.View.Clientes {
                 // folder. A single customer or a send uses the per-customer template from the
                 // connection directory.
                 if (id_customers.Contains(",") && !enviar) {
-                    path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\modelo347.mrt";
+                    path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\modelo347.mrt";
                 } else {
                     path = Tools.getDirectorioConexion("Templates") + "\\" + @"modelo347PorCliente.mrt";
                 }

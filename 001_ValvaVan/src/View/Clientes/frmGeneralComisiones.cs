@@ -299,7 +299,7 @@ namespace ValvaVan.View.Clientes
             vendedor.TableName = "Vendedor";
 
             //Ruta del informe .mrt
-            String strDir = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\comisiones.mrt";
+            String strDir = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\comisiones.mrt";
             report.Load(strDir);
             report.RegData("Informe comisiones", comisiones);
             report.RegData("Vendedor", vendedor);

@@ -304,7 +304,7 @@ namespace ValvaVan.View.Facturacion
 
             // The path is built from the root of the current drive. For example, on drive C it
             // becomes C:\ValvaVan\Templates\listado_facturas.mrt.
-            string path_plantilla = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\listado_facturas.mrt";
+            string path_plantilla = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\listado_facturas.mrt";
             rpt.Load(path_plantilla);
             rpt.RegData("Facturas", dtFacturas);
             rpt.RegData("fechaTpv", dtFiltros);
@@ -734,7 +734,7 @@ namespace ValvaVan.View.Facturacion
             rpt.RegData("Recargo", dtRecargo);
             rpt.RegData("Tipo de factura", lineanumerica);
 
-            Stimulsoft.Base.Localization.StiLocalization.Load(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
             //Dictionary synchronize
             rpt.Dictionary.Synchronize();
 
@@ -1719,7 +1719,7 @@ namespace ValvaVan.View.Facturacion
                         CGeneratePDF obPDF = new CGeneratePDF();
                         obPDF.Generate(
                               htmlGenerado,
-                              System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\factura-simplificada.pdf",
+                              System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\factura-simplificada.pdf",
                               CParser.ProcessHeaderTemplate(ValvaVan.View.Herramientas.Plantillas.Default.strHeaderFactura , ""),
                               "<!DOCTYPE html PUBLIC '-//W3C//DTD HTML 4.01//EN' 'http://www.w3.org/TR/1999/REC-html401-19991224/strict.dtd'><html><head><meta http-equiv='Content-Type' content='text/html; charset=utf-8'></head><body></body></html>",
                               true);
@@ -1729,7 +1729,7 @@ namespace ValvaVan.View.Facturacion
                         CGeneratePDF obPDF = new CGeneratePDF();
                         obPDF.Generate(
                               htmlGenerado,
-                              System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\factura-simplificada.pdf",
+                              System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\factura-simplificada.pdf",
                               CParser.ProcessHeaderTemplate(ValvaVan.View.Herramientas.Plantillas.Default.strHeaderFactura, ""),
                               CParser.ProcessHeaderTemplate(ValvaVan.View.Herramientas.Plantillas.Default.strFooterFactura, ValvaVan.View.Herramientas.Plantillas.Default.strNotaGeneral),
                               true);
@@ -1988,7 +1988,7 @@ namespace ValvaVan.View.Facturacion
             rpt.RegData("Recargo", dtRecargo);
             rpt.RegData("Tipo de factura", lineanumerica);
 
-            Stimulsoft.Base.Localization.StiLocalization.Load(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
             //Dictionary synchronize
             rpt.Dictionary.Synchronize();
 

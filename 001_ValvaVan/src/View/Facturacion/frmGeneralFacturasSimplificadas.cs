@@ -532,7 +532,7 @@ namespace ValvaVan.View.Facturacion
                         
                             generador.Generate(
                             strPlantilla,
-                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "factura-simplificada.pdf",
+                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + "factura-simplificada.pdf",
                        CParser.ProcessHeaderTemplate(View.Herramientas.Plantillas.Default.strHeaderFactura, ""),
                       "<!DOCTYPE html PUBLIC '-//W3C//DTD HTML 4.01//EN' 'http://www.w3.org/TR/1999/REC-html401-19991224/strict.dtd'><html><head>"
                         + "<meta http-equiv='Content-Type' content='text/html; charset=utf-8'></head>"
@@ -544,7 +544,7 @@ namespace ValvaVan.View.Facturacion
                         CGeneratePDF generador = new CGeneratePDF();
                         generador.Generate(
                             strPlantilla,
-                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "factura-simplificada.pdf",
+                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + "factura-simplificada.pdf",
                         CParser.ProcessHeaderTemplate(View.Herramientas.Plantillas.Default.strHeaderFactura, ""),
                         CParser.ProcessHeaderTemplate(View.Herramientas.Plantillas.Default.strFooterFactura, View.Herramientas.Plantillas.Default.strNotaGeneral),true);
                     }
@@ -786,7 +786,7 @@ obTicket.ImprimirTicket(objPedido.obOrdersDTO.Payment, 0, 0,objPedido.obOrdersDT
             dtbDetalle.TableName = "Facturas";
             dtbFechasTpvYcliente.TableName = "fechaTpv";
 
-            string template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\" + "listado_facturas_simplificadas.mrt";
+            string template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\" + "listado_facturas_simplificadas.mrt";
             report.Load(template);
             report.RegData("Facturas", dtbDetalle);
             report.RegData("fechaTpv", dtbFechasTpvYcliente);
@@ -1124,7 +1124,7 @@ obTicket.ImprimirTicket(objPedido.obOrdersDTO.Payment, 0, 0,objPedido.obOrdersDT
             }
             report.RegData("Recargo", dtbRecargoEquivalencia);
             report.RegData("Tipo de factura", dtbFacturaSimplificada);
-            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\" + "es.xml");
+            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\" + "es.xml");
             report.Dictionary.Synchronize();
             report.Compile();
 
@@ -1409,7 +1409,7 @@ obTicket.ImprimirTicket(objPedido.obOrdersDTO.Payment, 0, 0,objPedido.obOrdersDT
             }
             report.RegData("Recargo", dtbRecargoEquivalencia);
             report.RegData("Tipo de factura", dtbFacturaSimplificada);
-            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\" + "es.xml");
+            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\" + "es.xml");
             report.Dictionary.Synchronize();
             report.Compile();
 

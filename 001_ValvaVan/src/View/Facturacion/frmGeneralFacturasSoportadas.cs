@@ -545,9 +545,9 @@ namespace ValvaVan.View.Facturacion
                     // For example, a working directory of D:\App\bin gives
                     // D:\ValvaVan\Templates\listado_facturas_soportadas.mrt. The Excel export
                     // (selected == 1) uses its own template.
-                    String ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_facturas_soportadas.mrt";
+                    String ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_facturas_soportadas.mrt";
                     if (selected == 1)
-                        ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_facturas_soportadasExcel.mrt";
+                        ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_facturas_soportadasExcel.mrt";
                     report.Load(ruta);
                     report.RegData("Facturas", origen);
                     report.RegData("fechaTpv", fechaTpv);

@@ -569,7 +569,7 @@ namespace ValvaVan.View.Facturacion
                     "valvavan", MessageBoxButtons.OK, MessageBoxIcon.None);
 
                 OpenFileDialog file = new OpenFileDialog();
-                file.InitialDirectory = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\settings";
+                file.InitialDirectory = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\settings";
                 file.Filter = "all files (*.*)|*.*";
                 file.FilterIndex = 1;
                 file.RestoreDirectory = true;

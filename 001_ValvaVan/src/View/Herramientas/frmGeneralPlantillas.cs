@@ -208,7 +208,7 @@ namespace ValvaVan.View.Herramientas
             // The folder sits at the root of the drive holding the current working directory, e.g.
             // "C:\ValvaVan\Templates" when running from "C:\Apps\Pos"; changing the working
             // directory changes which drive is listed.
-            strDirectory = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan" + @"\Templates";
+            strDirectory = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan" + @"\Templates";
             //VERIFICAMOS SI EXISTE EL DIRECTORIO
             if (Directory.Exists(strDirectory))
             {

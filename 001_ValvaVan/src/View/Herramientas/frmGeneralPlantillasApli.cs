@@ -111,7 +111,7 @@ namespace ValvaVan.View.Herramientas {
             // The folder hangs off the root of the drive holding the current working directory, so
             // it moves with that drive. For example, a working directory of C:\Shop\bin gives
             // C:\ValvaVan\Templates\apli.
-            strDirectory = @Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\apli";
+            strDirectory = @Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\apli";
             if (Directory.Exists(strDirectory)) {
                 String[] files = Directory.GetFiles(strDirectory);
 

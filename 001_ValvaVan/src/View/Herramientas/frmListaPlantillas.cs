@@ -20,7 +20,7 @@ namespace ValvaVan.View.Herramientas
             this.lstPlantillas.Items.Clear();
             // The folder sits at the root of the drive holding the current working directory, so
             // working in C:\Shop\Bin gives C:\ValvaVan\Templates.
-            this.strDirectory = Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates";
+            this.strDirectory = Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\Templates";
             if (Directory.Exists(this.strDirectory))
             {
                 string[] files = System.IO.Directory.GetFiles(this.strDirectory);

@@ -27,7 +27,7 @@ namespace ValvaVan.View.Herramientas
         {
             string strNombre = txtNombre.Text.Trim();
             if (strNombre == "" || strNombre.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0) return;
-            string strDirectorio = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\apli";
+            string strDirectorio = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\apli";
             string strFichero = Path.Combine(strDirectorio, strNombre.EndsWith(".html") ? strNombre : strNombre + ".html");
             if (File.Exists(strFichero))
             {

@@ -228,7 +228,7 @@ namespace ValvaVan.View.Herramientas
 
             // The template path is built from the drive root of the working directory. For
             // example, a working directory on C: gives C:\ValvaVan\Templates\modelo347.mrt.
-            nombreFichero = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\modelo347.mrt";
+            nombreFichero = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\modelo347.mrt";
             informe.ReportFile = nombreFichero;
             // A missing template throws here, outside the try block below.
             informe.Load(nombreFichero);

@@ -22,7 +22,7 @@ namespace ValvaVan.View.Herramientas
             this.DoubleBuffered = true;
             cargarPlantilla();
             TranslateForm(this);
-            string strDirectorio = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates";
+            string strDirectorio = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates";
             string[] plantillas = Directory.Exists(strDirectorio) ? Directory.GetFiles(strDirectorio, "*.html").Select(Path.GetFileNameWithoutExtension).OrderBy(x => x).ToArray() : new string[0];
             foreach (ComboBox cmb in new[] { cmbNombrePlantillaFacturas, cmbNombrePlantillaFacturaSimplificada, cmbNombrePlantillaPedidos, cmbNombrePlantillaPedidoProveedor, cmbNombrePlantillaInformes, cmbHeader, cmbFooter, cmbHeaderFactura, cmbFooterFactura, cmbHeaderPedidoProveedor, cmbFooterPedidoProveedor })
                 cmb.Items.AddRange(plantillas);

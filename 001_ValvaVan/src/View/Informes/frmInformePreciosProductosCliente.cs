@@ -580,7 +580,7 @@ namespace ValvaVan.View.Informes
 			Stimulsoft.Report.StiReport stiReport = new Stimulsoft.Report.StiReport();
 			// The template is looked up under the root of the drive that holds the current working
 			// directory, not under the application folder.
-			empty = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_de_precios.mrt";
+			empty = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_de_precios.mrt";
 			stiReport.ReportFile = empty;
 			stiReport.Load(empty);
 			// Only the steps from here on are caught; a failure in the price query or in loading

@@ -685,11 +685,11 @@ namespace ValvaVan.View.Informes {
             if (rdFormasPago.Checked) {
                 // The template path starts at the root of the current directory's drive. For
                 // example, a current directory of D:\x\y gives D:\ValvaVan\Templates\....
-                templateFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_diario_metodos_pago_Weltaren.mrt";
+                templateFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_metodos_pago_Weltaren.mrt";
             } else if (rdCategoria.Checked) {
-                templateFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_diario_categorias_Weltaren.mrt";
+                templateFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_categorias_Weltaren.mrt";
             } else {
-                templateFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_diario_Weltaren.mrt";
+                templateFile = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_Weltaren.mrt";
             }
             report.ReportFile = templateFile;
             // Load runs before the try, so a missing or unreadable template throws out of this

@@ -872,15 +872,15 @@ namespace ValvaVan.View.Informes
             {
                 // Templates are looked up under \ValvaVan\Templates on the root of the drive holding
                 // the current directory, not relative to the executable.
-                template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\informe_diario_metodos_pago_Weltaren.mrt";
+                template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\informe_diario_metodos_pago_Weltaren.mrt";
             }
             else if (rdCategoria.Checked)
             {
-                template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\informe_diario_categorias_Weltaren.mrt";
+                template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\informe_diario_categorias_Weltaren.mrt";
             }
             else
             {
-                template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\informe_diario_Weltaren.mrt";
+                template = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\informe_diario_Weltaren.mrt";
             }
             informe.ReportFile = template;
             // Load sits outside the try, so a missing template throws past the error dialog.

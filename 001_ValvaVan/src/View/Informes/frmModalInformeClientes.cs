@@ -611,7 +611,7 @@ namespace ValvaVan.View.Informes {
             }
             // The localization file is looked up under the root of the drive that holds the
             // current directory, not next to the executable.
-            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
             this.psCustomers.TableName = "Clientes";
             this.pGroupedCustomers.TableName = "Clientes Agrupados";
             this.pCustomerDebt.TableName = "Deudas facturacion online";

@@ -275,7 +275,7 @@ namespace ValvaVan.View.Informes
                 // that directory is C:\app\bin, the path is
                 // C:\ValvaVan\Templates\informe_codigo_postal.mrt, so the result depends on where
                 // the process was started.
-                informe_plant = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\" + "informe_codigo_postal.mrt";
+                informe_plant = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\" + "informe_codigo_postal.mrt";
 
    
             StiReport informe_ = new StiReport();

@@ -39,7 +39,7 @@ namespace ValvaVan.View.Informes
             dtFacturas.TableName = "Facturas";
             dtFiltros.TableName = "fechaTpv";
             StiReport oReport = new StiReport();
-            oReport.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\listado_facturas.mrt");
+            oReport.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\listado_facturas.mrt");
             oReport.RegData("Facturas", dtFacturas);
             oReport.RegData("fechaTpv", dtFiltros);
             return oReport;

@@ -73,7 +73,7 @@ namespace ValvaVan.View.Informes
                 // The file goes under the root of the drive that holds the current directory. A
                 // current directory of C:\Apps\Shop gives C:\ValvaVan\informe-productos.pdf.
                 new CGeneratePDF().Generate(
-                    CParser.ParseInformeToTemplateHTML(Plantillas.Default.strNombrePlantillaInformes, "Productos", obInformeProductos, obCombinaciones, "id_product"), System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe-productos.pdf",
+                    CParser.ParseInformeToTemplateHTML(Plantillas.Default.strNombrePlantillaInformes, "Productos", obInformeProductos, obCombinaciones, "id_product"), System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\informe-productos.pdf",
                         CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
                         CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                     // Returning here keeps the report without the breakdown from also being
@@ -84,7 +84,7 @@ namespace ValvaVan.View.Informes
                 // This is the same output path, header and footer as the breakdown branch, but
                 // without the combinations table.
                 new CGeneratePDF().Generate(
-                    CParser.ParseInformeToTemplateHTML(Plantillas.Default.strNombrePlantillaInformes, "Productos", obInformeProductos), System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe-productos.pdf",
+                    CParser.ParseInformeToTemplateHTML(Plantillas.Default.strNombrePlantillaInformes, "Productos", obInformeProductos), System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\informe-productos.pdf",
                         CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
                         CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
             }

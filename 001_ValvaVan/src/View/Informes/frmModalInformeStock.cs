@@ -692,7 +692,7 @@ namespace ValvaVan.View.Informes
                 // The localisation file is looked up at the drive root of the current directory.
                 // For example, a current directory of C:\App\bin gives
                 // C:\ValvaVan\xml\es.xml.
-                Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+                Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
 
                 String strNombreReport = "";
 

@@ -886,15 +886,15 @@ namespace ValvaVan.View.Informes
 					 // Templates are looked up under the root of the drive that holds the current
 					 // directory, not next to the executable. A working directory on C:\anything
 					 // resolves to C:\ValvaVan\Templates.
-					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_diario_metodos_pago.mrt";
+					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_metodos_pago.mrt";
 				}
 				else if (rdCategoria.Checked)
 				{
-					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_diario_categorias.mrt";
+					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_categorias.mrt";
 				}
 				else
 				{
-					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_diario.mrt";
+					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario.mrt";
 				}
 				stiReport.ReportFile = text;
 				// Load sits outside the try block, so a missing or unreadable template throws to

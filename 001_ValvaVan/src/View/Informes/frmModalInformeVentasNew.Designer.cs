@@ -392,7 +392,7 @@ namespace ValvaVan.View.Informes
                 }
             }
 
-            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
 
             psCustomers.TableName = "Clientes";
             pGroupedCustomers.TableName = "Clientes Agrupados";

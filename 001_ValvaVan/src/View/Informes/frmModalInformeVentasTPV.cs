@@ -1126,7 +1126,7 @@ namespace ValvaVan.View.Informes
             StiReport report = new StiReport();
             // The template path is built from the root of the drive holding the current directory,
             // not from the folder of the executable.
-            ruta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\informe_de_ventas_stock.mrt";
+            ruta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_de_ventas_stock.mrt";
             report.ReportFile = ruta;
             report.Load(ruta);
             try

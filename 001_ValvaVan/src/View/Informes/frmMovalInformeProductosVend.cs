@@ -1270,10 +1270,10 @@ namespace ValvaVan.View.Informes
             switch (d)
             {
                 case 0:
-                    archivo = (Directory.GetDirectoryRoot(Directory.GetCurrentDirectory())) + @"\ValvaVan\Templates\informe_de_ventas.mrt";
+                    archivo = (Directory.GetDirectoryRoot(Directory.GetCurrentDirectory())) + @"ValvaVan\Templates\informe_de_ventas.mrt";
                     break;
                 case 1:
-                    archivo = (Directory.GetDirectoryRoot(Directory.GetCurrentDirectory())) + @"\ValvaVan\Templates\informe_de_ventas_ecotasa.mrt";
+                    archivo = (Directory.GetDirectoryRoot(Directory.GetCurrentDirectory())) + @"ValvaVan\Templates\informe_de_ventas_ecotasa.mrt";
                     break;
             }
 

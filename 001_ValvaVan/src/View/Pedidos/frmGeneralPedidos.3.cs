@@ -417,7 +417,7 @@ namespace ValvaVan.View.Pedidos
             string id = idPedidoActivo();
             if (id == null) return;
             Cursor.Current = Cursors.WaitCursor;
-            albaran(id, Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\albaran.pdf", true);
+            albaran(id, Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\albaran.pdf", true);
         }
 
         private void btnGenerarPdfAlbaran_Click(object sender, EventArgs e)
@@ -432,7 +432,7 @@ namespace ValvaVan.View.Pedidos
 
         private void btnDisenioAlbaran_Click(object sender, EventArgs e)
         {
-            new frmEditarPlantilla(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\" + Plantillas.Default.strNombrePlantillaPedidos + ".html").Show();
+            new frmEditarPlantilla(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\" + Plantillas.Default.strNombrePlantillaPedidos + ".html").Show();
         }
 
         /// <summary>Prints the shipping sticker (pegatina_envio.mrt) of each selected order.</summary>

@@ -324,7 +324,7 @@ namespace ValvaVan.View.Pedidos {
                             pedido.obOrdersDTO.Date_add, tblLineasPedido,lstDesgloseIva);
                     /*Guardamos el documento html en un pdf */
                     var objGeneratePDF = new CGeneratePDF();
-                    objGeneratePDF.Generate(cadenaParseada, Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\factura-simplificada.pdf", CParser.ProcessHeaderTemplate(Plantillas.Default.strHeaderFactura, ""), CParser.ProcessHeaderTemplate(Plantillas.Default.strFooterFactura, Plantillas.Default.strNotaGeneral), true);
+                    objGeneratePDF.Generate(cadenaParseada, Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\factura-simplificada.pdf", CParser.ProcessHeaderTemplate(Plantillas.Default.strHeaderFactura, ""), CParser.ProcessHeaderTemplate(Plantillas.Default.strFooterFactura, Plantillas.Default.strNotaGeneral), true);
                 }
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
@@ -442,7 +442,7 @@ namespace ValvaVan.View.Pedidos {
             tblClientes.TableName = "Pedidos";
             tblFecha.TableName = "fecha";
 
-            string rutaPlantilla = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\listado_pedidos.mrt";
+            string rutaPlantilla = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\listado_pedidos.mrt";
 
             // The template is loaded from a fixed folder on the drive root of the current
             // directory.

@@ -331,7 +331,7 @@ namespace ValvaVan.View.Pedidos
                             "listado-default",
                             "Pedidos pendientes de envío",
                             dt),
-                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\informe.pdf",
+                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\informe.pdf",
                         CParser.ProcessHeaderTemplate(Default.strHeader, ""),
                         CParser.ProcessHeaderTemplate(Default.strFooter, ""),
                         true);
@@ -353,7 +353,7 @@ namespace ValvaVan.View.Pedidos
                         //generamos informe
                         new CGeneratePDF().Generate(
                             CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", dt),
-                            Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\informe.pdf",
+                            Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\informe.pdf",
                             CParser.ProcessHeaderTemplate(Default.strHeader, ""),
                             CParser.ProcessHeaderTemplate(Default.strFooter, ""),
                             true);
@@ -527,7 +527,7 @@ namespace ValvaVan.View.Pedidos
                 // The report UI language is loaded from an es.xml file. Its path is built from the
                 // root of the current working directory, so it does not depend on where the
                 // executable lives.
-                StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\xml\es.xml");
+                StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\xml\es.xml");
                 //sincronizamos los parametros y los conectamos con la funcion
                 //con la informacion
                 osrReport.Dictionary.Synchronize();

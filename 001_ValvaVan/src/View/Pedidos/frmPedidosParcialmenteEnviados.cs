@@ -241,7 +241,7 @@ namespace ValvaVan.View.Pedidos
 					// Every run writes to the same informe.pdf at the root of the current drive's
 					// ValvaVan folder, replacing the previous report.
 					objPdf.Generate(CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", tabla),
-										Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe.pdf",
+										Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\informe.pdf",
 										CParser.ProcessHeaderTemplate(Default.strHeader, ""),
 										CParser.ProcessHeaderTemplate(Default.strFooter, ""),
 										true);
@@ -263,7 +263,7 @@ namespace ValvaVan.View.Pedidos
 					{
 						CGeneratePDF objPdf = new CGeneratePDF();
 						objPdf.Generate(CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", tabla),
-											Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe.pdf",
+											Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\informe.pdf",
 											CParser.ProcessHeaderTemplate(Default.strHeader, ""),
 											CParser.ProcessHeaderTemplate(Default.strFooter, ""),
 											true);
@@ -382,7 +382,7 @@ namespace ValvaVan.View.Pedidos
 										Math.Round(Tools.ConvertToDecimal(objPedido.obOrdersDTO.Total_paid_tax_incl, false), Settings.Default.intCantidadDecimalesPrestashop).ToString(Settings.Default.strDecimalPattern) + " " + Settings.Default.strCurrencySymbol,
 										objPedido.obOrdersDTO.Date_add,
 										tabla),
-										Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\pedido.pdf",
+										Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\pedido.pdf",
 										CParser.ProcessHeaderTemplate(Default.strHeaderFactura, ""),
 										CParser.ProcessFooterTemplate(Default.strFooterFactura, new CMensaje().MensajePedido(rowItem.Cells[0].Value.ToString())),
 										true);
@@ -500,7 +500,7 @@ namespace ValvaVan.View.Pedidos
 										Math.Round(Tools.ConvertToDecimal(objPedido.obOrdersDTO.Total_paid_tax_incl, false), Settings.Default.intCantidadDecimalesPrestashop).ToString(Settings.Default.strDecimalPattern) + " " + Settings.Default.strCurrencySymbol,
 										objPedido.obOrdersDTO.Date_add,
 										tabla),
-										Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\pedido.pdf",
+										Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\pedido.pdf",
 										CParser.ProcessHeaderTemplate(Default.strHeaderFactura, ""),
 										CParser.ProcessFooterTemplate(Default.strFooterFactura, new CMensaje().MensajePedido(rowItem.Cells[0].Value.ToString())),
 										true);

@@ -231,7 +231,7 @@ namespace ValvaVan.View.Pedidos
                     // Each run writes informe.pdf under an ValvaVan folder on the root of the
                     // current drive, replacing the previous file.
                     generatePDF.Generate(CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", dtt),
-                                Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe.pdf",
+                                Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\informe.pdf",
                                 CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
                                 CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                 }
@@ -251,7 +251,7 @@ namespace ValvaVan.View.Pedidos
                         CGeneratePDF generatePDF = new CGeneratePDF();
 
                         generatePDF.Generate(CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", dtt),
-                                    Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe.pdf",
+                                    Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\informe.pdf",
                                     CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
                                     CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                     }
@@ -378,7 +378,7 @@ namespace ValvaVan.View.Pedidos
                                                 total,
                                                 this.objPedido.obOrdersDTO.Date_add,
                                                 dtArticulos),
-                                                Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\pedido.pdf",
+                                                Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\pedido.pdf",
                                                 CParser.ProcessHeaderTemplate(Plantillas.Default.strHeaderFactura, ""),
                                                 CParser.ProcessFooterTemplate(Plantillas.Default.strFooterFactura,
                                                                         new CMensaje().MensajePedido(gridRow.Cells[0].Value.ToString())), true);

@@ -138,7 +138,7 @@ namespace ValvaVan.View.Pedidos
                                     objPedido.obOrdersDTO.Date_add,
                                     lines),
 
-                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\pedido.pdf",
+                        Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\pedido.pdf",
                         ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeaderFactura, ""),
                         ValvaVan.AppResources.Validations.CParser.ProcessFooterTemplate(Plantillas.Default.strFooterFactura, new CMensaje().MensajePedido(row.Cells[0].Value.ToString()))
                         , true
@@ -405,7 +405,7 @@ namespace ValvaVan.View.Pedidos
                 {
                     new CGeneratePDF().Generate(
                         ValvaVan.AppResources.Validations.CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", dtEstados),
-                    Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\informe.pdf",
+                    Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\informe.pdf",
                     ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
                     ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                 }
@@ -429,7 +429,7 @@ namespace ValvaVan.View.Pedidos
                     {
                         new CGeneratePDF().Generate(
                             ValvaVan.AppResources.Validations.CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes de envío", value2),
-                            Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\informe.pdf",
+                            Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\informe.pdf",
                             ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strHeader, ""),
                             ValvaVan.AppResources.Validations.CParser.ProcessHeaderTemplate(Plantillas.Default.strFooter, ""), true);
                     }
@@ -574,7 +574,7 @@ namespace ValvaVan.View.Pedidos
             // "Datos" must match the data source name used inside the template.
             repote.RegData("Datos", datos);
             // The localization file is loaded before Compile so the report picks it up.
-            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\xml\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\xml\es.xml");
             repote.Dictionary.Synchronize();
             repote.Compile();
             // A dedicated label printer, when configured, takes precedence over the general

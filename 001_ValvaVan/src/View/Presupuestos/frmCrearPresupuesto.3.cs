@@ -764,7 +764,7 @@ namespace ValvaVan.View.Presupuestos
             }
 
             // The template path starts at the root of the current directory's drive.
-            strRutaPdf = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\Templates\\presupuesto_default.mrt";
+            strRutaPdf = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\presupuesto_default.mrt";
 
             # region Registrar Datos
 
@@ -783,7 +783,7 @@ namespace ValvaVan.View.Presupuestos
             obReport.RegData("Desgloses", dtbDesgloses);
 
             // The designer and viewer use the Spanish localisation file from the same root folder.
-            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\xml\\es.xml");
+            StiLocalization.Load(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\xml\\es.xml");
 
             #endregion
 

@@ -388,7 +388,7 @@ namespace ValvaVan.View.Presupuestos
                 // The template is looked up under the root of the drive holding the current
                 // directory, for example C:\ValvaVan\Templates\presupuesto_default.mrt, not under
                 // the program folder.
-                strReport = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\presupuesto_default.mrt";
+                strReport = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\presupuesto_default.mrt";
 
                 // The table names must match the names registered below and the data sources
                 // defined in the template file.

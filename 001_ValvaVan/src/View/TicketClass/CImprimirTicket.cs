@@ -304,12 +304,12 @@ namespace ValvaVan.View.TicketClass
                 // The logo is looked for in an ValvaVan folder at the root of the drive holding the
                 // working directory. The configured image is tried first, then ticketLogo.bmp. Any
                 // error just leaves the ticket without a logo.
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -473,12 +473,12 @@ namespace ValvaVan.View.TicketClass
 
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -669,12 +669,12 @@ namespace ValvaVan.View.TicketClass
             Ticket ticket = new Ticket();
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -785,12 +785,12 @@ namespace ValvaVan.View.TicketClass
             int idDecimals = Convert.ToInt32(Settings.Default.obTPV.Uds_decimales);
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -1279,12 +1279,12 @@ namespace ValvaVan.View.TicketClass
             strIdPedido = strPedido;
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -1487,12 +1487,12 @@ namespace ValvaVan.View.TicketClass
             strIdPedido = strPedido;
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -1609,12 +1609,12 @@ namespace ValvaVan.View.TicketClass
 
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -1679,12 +1679,12 @@ namespace ValvaVan.View.TicketClass
 
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -1884,12 +1884,12 @@ namespace ValvaVan.View.TicketClass
             Ticket ticket = new Ticket();
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }
@@ -2174,12 +2174,12 @@ namespace ValvaVan.View.TicketClass
 
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+                    ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
                     if (ticket.HeaderImage == null)
                     {
-                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + "ticketLogo.bmp");
+                        ticket.HeaderImage = CImage.OpenImage(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan\\" + "ticketLogo.bmp");
                     }
                 }
             }

@@ -240,6 +240,23 @@ namespace ValvaVan.View.Transporte
 
         private void ImagenesThread()
         {
+            try
+            {
+                foreach (GridRow obFila in dgvTransportistas.PrimaryGrid.Rows)
+                {
+                    // Column 0 holds id_carrier; the logo goes into the image column (2).
+                    Image obImagen = CImage.GetImage(obFila.Cells[0].Value.ToString(), CImagesType.CARRIER, blForce);
+                    if (obImagen != null)
+                    {
+                        obFila.Cells[2].Value = CImage.FixedSize(obImagen, 60, 60);
+                    }
+                }
+                blForce = false;
+                dgvTransportistas.Refresh();
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>

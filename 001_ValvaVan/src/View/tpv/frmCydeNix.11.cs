@@ -58,7 +58,7 @@ namespace ValvaVan.View.Tpv
 
                             // Offline mode needs a local database folder under the root of the
                             // current drive.
-                            if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+                            if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
                             {
                                 // Embedded means offline right now. The sync runs first, so local
                                 // data is uploaded before switching to online, and the reverse
@@ -139,7 +139,7 @@ namespace ValvaVan.View.Tpv
                 }
             }
 
-            if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+            if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
             {
                 swcCambiarModo.Visible = false;
                 btnSincronizar.Visible = false;

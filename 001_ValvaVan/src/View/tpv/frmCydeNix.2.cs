@@ -675,7 +675,7 @@ namespace ValvaVan.View.Tpv
                 // missing, both controls are hidden whatever the settings say. The folder is
                 // looked up at the root of the current directory's drive, for example
                 // C:\ValvaVan\basedir when running from C:\Program Files\App.
-                if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+                if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
                 {
                     swcCambiarModo.Visible = false;
                     btnSincronizar.Visible = false;

@@ -384,11 +384,11 @@ namespace ValvaVan.View.Tpv
                 // Images are looked for in an ValvaVan folder at the root of the drive the process
                 // runs from. The configured image comes first, with ticketLogo.bmp as the fallback
                 // when it cannot be opened.
-                if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan"))
+                if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan"))
                 {
-                    cupon.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\" + Properties.Settings.Default.strImagenTicket);
+                    cupon.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\" + Properties.Settings.Default.strImagenTicket);
                     if (cupon.HeaderImage == null)
-                        cupon.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\ticketLogo.bmp");
+                        cupon.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\ticketLogo.bmp");
                 }
             }
             catch (Exception)

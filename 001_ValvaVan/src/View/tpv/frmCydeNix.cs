@@ -73,7 +73,7 @@ namespace ValvaVan.View.Tpv
 
             cIniArray obIniArray = new cIniArray();
             //Leemos la configuración del INI
-            string strConfigIni = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\advancedConfiguration.ini";
+            string strConfigIni = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\advancedConfiguration.ini";
             // A missing INI file or key returns "false", which runs the table checks. Any other
             // value, including "true", skips them.
             if (obIniArray.IniGet(strConfigIni, "global_options", "skip_table_comprobations", "false") == "false")

@@ -641,7 +641,7 @@ namespace ValvaVan.View.Tpv
                 // of the current working directory, not the executable's path. For example, with
                 // D:\Apps\Tpv as the working directory, the path checked is built from "D:\" plus
                 // "\ValvaVan\basedir".
-                if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\basedir"))
+                if (!Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\basedir"))
                 {
                     swcCambiarModo.Visible = false;
                     btnSincronizar.Visible = false;

@@ -337,12 +337,12 @@ namespace ValvaVan.View.Tpv
             TicketClass.Ticket obTicket = new TicketClass.Ticket();
             try
             {
-                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "\\ValvaVan"))
+                if (System.IO.Directory.Exists(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + "ValvaVan"))
                 {
-                    obTicket.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Properties.Settings.Default.strImagenTicket);
+                    obTicket.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + Properties.Settings.Default.strImagenTicket);
                     if (obTicket.HeaderImage == null)
                     {
-                        obTicket.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\ticketLogo.bmp");
+                        obTicket.HeaderImage = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\ticketLogo.bmp");
                     }
                 }
             }

@@ -520,7 +520,7 @@ namespace ValvaVan.View.Tpv
                         {
                             Settings.Default.blEjecutandoSincronizacion = true;
                             Settings.Default.Save();
-                            if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir"))
+                            if (Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir"))
                             {
                                 // Embedded (offline) now: sync up first, then go online; the reverse when going offline.
                                 bool blOffline = Settings.Default.blIsEmbedded;
@@ -560,7 +560,7 @@ namespace ValvaVan.View.Tpv
         {
             // The switch shows the saved mode; without sync enabled or the local database folder both controls stay hidden.
             bool blLocal = Settings.Default.blActivarSincronizacion
-                && Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\basedir");
+                && Directory.Exists(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir");
             if (Settings.Default.blActivarSincronizacion) swcCambiarModo.Value = Settings.Default.blIsEmbedded;
             swcCambiarModo.Visible = blLocal;
             btnSincronizar.Visible = blLocal && Settings.Default.blIsEmbedded;

@@ -108,7 +108,7 @@ namespace ValvaVan.View.Tpv
             // The ini file is read from the root of the drive holding the working directory. Table
             // checks run unless the option is exactly "false"-different; any value other than the
             // literal "false", such as "False", skips them.
-            String comprobarTablas = operationsIni.IniGet(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\advancedConfiguration.ini", "global_options", "skip_table_comprobations", "false");
+            String comprobarTablas = operationsIni.IniGet(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\advancedConfiguration.ini", "global_options", "skip_table_comprobations", "false");
             if (comprobarTablas == "false")
             {
                 crearTablas();

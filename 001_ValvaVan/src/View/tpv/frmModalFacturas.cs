@@ -177,7 +177,7 @@ namespace ValvaVan.View.tpv
 
             dt.TableName = "Facturas";
             dtFechaTpv.TableName = "fechaTpv";
-            string ruta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\" + "listado_facturas.mrt";
+            string ruta = System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\" + "listado_facturas.mrt";
             report.Load(ruta);
             report.RegData("Facturas", dt);
             report.RegData("fechaTpv", dtFechaTpv);
@@ -339,7 +339,7 @@ namespace ValvaVan.View.tpv
             if (dtTrackingEco != null)
                 report.RegData("Tracking Ecológico", dtTrackingEco);
             report.RegData("Recargo", dtRecargo);
-            Stimulsoft.Base.Localization.StiLocalization.Load(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"\ValvaVan\xml\es.xml");
+            Stimulsoft.Base.Localization.StiLocalization.Load(System.IO.Directory.GetDirectoryRoot(System.IO.Directory.GetCurrentDirectory()) + @"ValvaVan\xml\es.xml");
 
             if (modificarDiseno)
             {

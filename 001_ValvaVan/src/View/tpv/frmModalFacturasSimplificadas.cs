@@ -230,7 +230,7 @@ namespace ValvaVan.View.Tpv
             // The template is resolved against the root of the drive that holds the current
             // directory. For example, with a current directory of C:\x\y, the path becomes
             // C:\ValvaVan\Templates\listado_facturas_simplificadas.mrt.
-            string path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\Templates\listado_facturas_simplificadas.mrt";
+            string path = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\Templates\listado_facturas_simplificadas.mrt";
 
             report.Load(path);
             report.RegData("Facturas", dtFacturas);

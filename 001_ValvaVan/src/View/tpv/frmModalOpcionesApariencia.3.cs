@@ -406,7 +406,7 @@ namespace ValvaVan.View.Tpv
         {
             // The image folder is built from the drive root of the current directory plus the
             // connection name. One folder is kept per connection.
-            var ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strIdNombreConexion + "\\img";
+            var ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strIdNombreConexion + "\\img";
             try
             {
                 if (Directory.Exists(ruta))
@@ -487,10 +487,10 @@ namespace ValvaVan.View.Tpv
 
             // If the configured logo cannot be opened, the default ticketLogo.bmp is tried
             // instead.
-            pbxImagen.Image = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Settings.Default.strImagenTicket);
+            pbxImagen.Image = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + Settings.Default.strImagenTicket);
             if (pbxImagen.Image == null)
             {
-                pbxImagen.Image = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\ticketLogo.bmp");
+                pbxImagen.Image = CImage.OpenImage(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\ticketLogo.bmp");
             }
 
             nudAnchoTicket.Value = Tools.ConvertToDecimal(Settings.Default.strTamanoTicket, false);
@@ -539,7 +539,7 @@ namespace ValvaVan.View.Tpv
                 // The logo is saved as a 72 dpi bitmap under the ValvaVan folder at the drive root,
                 // named after the source file with a .bmp extension. A file with the same base
                 // name is overwritten.
-                bitmap.Save(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\" + Path.GetFileNameWithoutExtension(directorio) + ".bmp");
+                bitmap.Save(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\" + Path.GetFileNameWithoutExtension(directorio) + ".bmp");
                 // Only the file name is stored. Loading and printing rebuild the path from the
                 // drive root of the current directory.
                 Settings.Default.strImagenTicket = Path.GetFileNameWithoutExtension(directorio) + ".bmp";

@@ -833,7 +833,7 @@ namespace ValvaVan.View.Tpv
                 btnShowImage.BackgroundImage.Dispose();
                 // The copy goes to the root of the current drive, named after the bag id. A second
                 // image for the same bag and extension overwrites the first.
-                imagen = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"\ValvaVan\bag" + mybag.id_bolsa + System.IO.Path.GetExtension(fileName);
+                imagen = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\bag" + mybag.id_bolsa + System.IO.Path.GetExtension(fileName);
                 File.Copy(fileLocation, imagen, true);
                 btnShowImage.BackgroundImage = Image.FromFile(imagen); ;
                 mybag.imagen = imagen;

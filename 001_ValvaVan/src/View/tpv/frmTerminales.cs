@@ -95,10 +95,24 @@ namespace ValvaVan.View.Tpv
 
         private void btnDeleteCampaing_Click(object sender, EventArgs e)
         {
+            if (this.spgCampaingList.PrimaryGrid.ActiveRow == null || MessageBox.Show("¿Seguro de eliminar la campaña?", "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                return;
+            string id = this.spgCampaingList.PrimaryGrid.GetCell(this.spgCampaingList.PrimaryGrid.ActiveRow.RowIndex, 0).Value.ToString();
+            frmModalLoyaltyCreateCamp.Consulta obConsulta = new frmModalLoyaltyCreateCamp.Consulta();
+            obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_campaings` WHERE `id_loyalty_campaing` = :p0", id);
+            obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offer_relation` WHERE `id_loyalty_campaing` = :p0", id);
+            this.CargarCampaings();
         }
 
         private void btnDeleteOffer_Click(object sender, EventArgs e)
         {
+            if (this.spgOffersList.PrimaryGrid.ActiveRow == null || MessageBox.Show("¿Seguro de eliminar la oferta?", "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+                return;
+            string id = this.spgOffersList.PrimaryGrid.GetCell(this.spgOffersList.PrimaryGrid.ActiveRow.RowIndex, 0).Value.ToString();
+            frmModalLoyaltyCreateCamp.Consulta obConsulta = new frmModalLoyaltyCreateCamp.Consulta();
+            obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offers` WHERE `id_loyalty_offer` = :p0", id);
+            obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offer_relation` WHERE `id_loyalty_offer` = :p0", id);
+            this.CargarOffers();
         }
 
         private void btnDeleteTerminal_Click(object sender, EventArgs e)
@@ -258,10 +272,14 @@ namespace ValvaVan.View.Tpv
 
         private void CargarCampaings()
         {
+            this.spgCampaingList.PrimaryGrid.AutoGenerateColumns = false;
+            this.spgCampaingList.PrimaryGrid.DataSource = new ps_productDAO().ejecutarMainSQL("SELECT `id_loyalty_campaing`, `description`, `campaing_code` FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_campaings`");
         }
 
         private void CargarOffers()
         {
+            this.spgOffersList.PrimaryGrid.AutoGenerateColumns = false;
+            this.spgOffersList.PrimaryGrid.DataSource = new ps_productDAO().ejecutarMainSQL("SELECT `id_loyalty_offer`, `description` FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offers`");
         }
 
         /// <summary>
@@ -567,7 +585,7 @@ namespace ValvaVan.View.Tpv
             cIniArray obIni = new cIniArray();
             // The ini file is looked up under the root of the drive that holds the current
             // directory.
-            String ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\ValvaVan\\advancedConfiguration.ini";
+            String ruta = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\advancedConfiguration.ini";
             string tablesSkip = obIni.IniGet(ruta, "global_options", "skip_table_comprobations", "false");
             // Only the exact text "false" runs the checks. It is also the default when the key is
             // missing, and any other value skips them.
@@ -575,6 +593,7 @@ namespace ValvaVan.View.Tpv
             {
 
                 this.obTerminales.crearTablas();
+                new ps_loyaltyDAO().crear_loyalty_velvavan();
             }
 
             // Tablet mode uses taller rows and a taller toolbar. The grid is moved and resized to
@@ -588,6 +607,8 @@ namespace ValvaVan.View.Tpv
                 this.tspMenu.Height = 43;
             }
             CargarTerminales();
+            CargarCampaings();
+            CargarOffers();
             // This hides the waiting indicator once the list has been loaded.
             frmWaiting.ocultar();
 

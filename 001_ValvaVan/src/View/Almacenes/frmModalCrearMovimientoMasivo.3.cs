@@ -161,7 +161,7 @@ namespace ValvaVan.View.Almacenes
                 {
                     id_product = mov.id_product,
                     id_product_attribute = mov.id_product_attribute,
-                    product_quantity = entrada ? mov.uds : -mov.uds,
+                    product_quantity = mov.uds,
                     price_te = mov.wholesale_price,
                     id_shop = id_shop,
                     id_warehouse = id_warehouse

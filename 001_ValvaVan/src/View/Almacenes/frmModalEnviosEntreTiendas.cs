@@ -146,7 +146,7 @@ namespace ValvaVan.View.Almacenes
                 {
                     id_product = r["id_product"].ToString(),
                     id_product_attribute = r["id_combination"].ToString(),
-                    product_quantity = entrada ? cantidad : -cantidad,
+                    product_quantity = cantidad,
                     price_te = 0,
                     id_shop = idTienda,
                     id_warehouse = idAlmacen

@@ -116,7 +116,7 @@ namespace ValvaVan.View.Catalogo
             {
                 foreach (ps_idx_fabricacionDTO c in obFabricacionDAO.GetComponents(new ps_productDTONew { id_product = l.id_product, id_product_attribute = l.id_product_attribute }))
                     salida.lstLineasMercancia.Add(new LineaMercancia { id_product = c.id_product_componente.ToString(), id_product_attribute = c.id_product_attribute_componente.ToString(),
-                        product_quantity = -(l.uds * c.cantidad_componente), price_te = 0, id_shop = cmbTiendaOrigen.SelectedValue.ToString(), id_warehouse = "0" });
+                        product_quantity = l.uds * c.cantidad_componente, price_te = 0, id_shop = cmbTiendaOrigen.SelectedValue.ToString(), id_warehouse = "0" });
                 entrada.lstLineasMercancia.Add(new LineaMercancia { id_product = l.id_product, id_product_attribute = l.id_product_attribute, product_quantity = l.uds,
                     price_te = 0, id_shop = cmbTiendaDestino.SelectedValue.ToString(), id_warehouse = "0" });
             }

@@ -1,0 +1,288 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ValvaVan.Controller.Proveedores;
+using ValvaVan.View.Almacenes;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.Controller.Almacenes;
+using ValvaVan.Controller.Productos;
+using ValvaVan.Controller.TPV;
+using ValvaVan.Core;
+using ValvaVan.Model.Object;
+using S = ValvaVan.Properties.Settings;
+
+namespace ValvaVan.Integration.Tests
+{
+    /// <summary>Warehouses, stock movements and suppliers through 001's controllers against MariaDB.</summary>
+    [TestClass]
+    public class AlmacenesTest
+    {
+        private class Bd : ValvaVan.Model.BD.Accesobd
+        {
+            public DataTable q(string sql) => ejecutarConsulta(sql);
+            public string v(string sql) { var t = q(sql); return t.Rows.Count == 0 ? null : Convert.ToString(t.Rows[0][0]); }
+        }
+        private static Bd bd;
+        private static string almacenA, almacenB;
+        private string producto;
+        private static readonly List<string> mensajes = new List<string>();
+        private static System.Threading.Timer vigia;
+        private static string Nombre() => "Prueba " + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [ClassInitialize]
+        public static void Iniciar(TestContext c)
+        {
+            var s = S.Default;
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
+            s.blIsEmbedded = s.blTunelHttp = false; s.strIdEmpleado = "1"; s.strNombreEmpleado = "admin";
+            // A MessageBox of the program would block the run: its text is kept and the box closed.
+            vigia = new System.Threading.Timer(_ =>
+            {
+                try
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        lock (mensajes) mensajes.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text));
+                        f.BeginInvoke((Action)f.Close);
+                    }
+                }
+                catch { }
+            }, null, 300, 300);
+            bd = new Bd();
+            almacenA = CrearAlmacen(); almacenB = CrearAlmacen();
+        }
+
+        [ClassCleanup]
+        public static void Terminar() => vigia.Dispose();
+
+        private static string CrearAlmacen()
+        {
+            var a = new CAlmacenes();
+            a.obWarehouseDTO = Initializer<ps_warehouseDTO>.Initilize(new ps_warehouseDTO { Name = Nombre(), Id_currency = "1", Id_employee = "1", Management_type = "FIFO", Deleted = "0" });
+            a.lstWarehouseShopDTO.Add(new ps_warehouse_shopDTO { Id_shop = "1" });
+            a.obAddressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Alias = "almacen", Lastname = "A", Firstname = "A", Address1 = "C/ 1", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
+            Assert.IsTrue(a.guardar(), Mensajes());
+            return a.obWarehouseDTO.Id_warehouse;
+        }
+
+        /// <summary>A product with advanced stock, created as the product form does with initial stock in warehouse A.</summary>
+        private static string CrearProducto(int unidades, decimal coste = 2)
+        {
+            var p = new CProducto();
+            p.obProductDTO = Initializer<ps_productDTO>.Initilize(new ps_productDTO { Available_date = DateTime.Today.ToString("yyyy-MM-dd"), Id_supplier = "0", Id_category_default = "2", Id_shop_default = "1", Id_tax_rules_group = "0", Quantity = unidades.ToString(), Minimal_quantity = "1", Price = 10, Wholesale_price = coste, Active = "1", Condition = "new", Visibility = "both", Out_of_stock = "2", Available_for_order = "1", Show_price = "1", Advanced_stock_management = "1", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime() });
+            p.obProductShopDTO = Initializer<ps_product_shopDTO>.Initilize(new ps_product_shopDTO { Available_date = DateTime.Today.ToString("yyyy-MM-dd"), Id_category_default = "2", Id_tax_rules_group = "0", Price = 10, Wholesale_price = coste, Active = "1", Visibility = "both", Condition = "new", Advanced_stock_management = "1", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime() });
+            p.lstProductLangDTO = new List<ps_product_langDTO> { Initializer<ps_product_langDTO>.Initilize(new ps_product_langDTO { Id_lang = "1", Name = Nombre(), Link_rewrite = "prueba" }) };
+            p.lstCategoryProduct = new List<ps_category_productDTO> { new ps_category_productDTO { Id_category = "2", Position = "0" } };
+            p.lstWarehouseProductLocation.Add(Initializer<ps_warehouse_product_locationDTO>.Initilize(new ps_warehouse_product_locationDTO { Id_warehouse = almacenA }));
+            Assert.IsTrue(p.guardarNew("1", false, almacenA), Mensajes());
+            return p.obProductDTO.Id_product;
+        }
+
+        private static CProveedores CrearProveedor()
+        {
+            var p = new CProveedores();
+            p.obSupplierDTO = Initializer<ps_supplierDTO>.Initilize(new ps_supplierDTO { Name = Nombre(), Active = "1", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime() });
+            p.lstSupplierLangDTO.Add(Initializer<ps_supplier_langDTO>.Initilize(new ps_supplier_langDTO { Id_lang = "1", Description = "desc" }));
+            p.lstSupplierShopDTO.Add(new ps_supplier_shopDTO { Id_shop = "1" });
+            p.obAdressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Alias = "proveedor", Lastname = "P", Firstname = "P", Address1 = "C/ 2", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
+            Assert.IsTrue(p.guardar(), Mensajes());
+            return p;
+        }
+
+        private static string Mensajes() { lock (mensajes) { var r = string.Join(" | ", mensajes); mensajes.Clear(); return r; } }
+
+        [TestInitialize]
+        public void Preparar() => producto = CrearProducto(10);
+
+        private decimal Stock(string almacen) => Convert.ToDecimal(bd.v("SELECT COALESCE(SUM(physical_quantity),0) FROM ps_stock WHERE id_product=" + producto + " AND id_warehouse=" + almacen));
+
+        private CMercancia Linea(bool aumentar, string almacen, int unidades, decimal precio = 2)
+        {
+            var m = new CMercancia { aumentar = aumentar };
+            m.lstMercancia.Add(new LineaTicket { StrIdProducto = producto, StrIdCombinacion = "0", StrProducto = almacen, StrUnidades = unidades.ToString(), DblPrecioSinIva = precio });
+            return m;
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void CrearAlmacen_GuardaTiendaYDireccion()
+        {
+            var w = bd.q("SELECT w.name, ws.id_shop, a.id_warehouse FROM ps_warehouse w JOIN ps_warehouse_shop ws ON ws.id_warehouse = w.id_warehouse JOIN ps_address a ON a.id_address = w.id_address WHERE w.id_warehouse = " + almacenA).Rows[0];
+            Assert.AreEqual("1", Convert.ToString(w[1]));
+            Assert.AreEqual(almacenA, Convert.ToString(w[2]));
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void StockAlmacen_ListaElProductoConSuCantidad()
+        {
+            Assert.AreEqual(10m, Stock(almacenA), Mensajes());
+            DataRow fila = new CAlmacenes().cargarResumenAlmacenNew(almacenA, "Todos").Select("id_product = " + producto)[0];
+            Assert.AreEqual(10m, Convert.ToDecimal(fila["pQuantity"]));
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void AumentarStock_SubeCantidadYAnotaMovimiento()
+        {
+            Assert.IsTrue(Linea(true, almacenA, 5).guardar("0", false, 0, "0", "0"), Mensajes());
+            Assert.AreEqual(15m, Stock(almacenA));
+            var mvt = bd.q("SELECT m.physical_quantity, m.sign, m.id_stock_mvt_reason FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " ORDER BY m.id_stock_mvt DESC LIMIT 1").Rows[0];
+            Assert.AreEqual("5", Convert.ToString(mvt[0])); Assert.AreEqual("1", Convert.ToString(mvt[1])); Assert.AreEqual("1", Convert.ToString(mvt[2]));
+            Assert.AreEqual("15", bd.v("SELECT quantity FROM ps_stock_available WHERE id_product=" + producto + " AND id_product_attribute=0 AND id_shop=1"));
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void AumentarStock_UnaLineaFallida_DeshaceElLote()
+        {
+            var m = Linea(true, almacenA, 5);
+            m.lstMercancia.Add(new LineaTicket { StrIdProducto = "x", StrIdCombinacion = "0", StrProducto = almacenA, StrUnidades = "1", DblPrecioSinIva = 2 });
+            Assert.IsFalse(m.guardar("0", false, 0, "0", "0"));
+            Assert.AreEqual(10m, Stock(almacenA), Mensajes());
+            Assert.AreEqual("1", bd.v("SELECT COUNT(*) FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto));
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void ReducirStock_FifoGastaPrimeroElLoteMasAntiguo()
+        {
+            Assert.IsTrue(Linea(true, almacenA, 5, 3).guardar("0", false, 0, "0", "0"), Mensajes());
+            var m = Linea(false, almacenA, 12);
+            m.strGestion = "FIFO";
+            Assert.IsTrue(m.guardar("0", false, 0, "0", "0"), Mensajes());
+            var salidas = bd.q("SELECT m.physical_quantity, m.price_te, m.id_stock_mvt_reason FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " AND m.sign='-1' ORDER BY m.id_stock_mvt");
+            Assert.AreEqual(2, salidas.Rows.Count);
+            Assert.AreEqual("10|2|2", salidas.Rows[0][0] + "|" + Convert.ToDecimal(salidas.Rows[0][1]).ToString("0") + "|" + salidas.Rows[0][2]);
+            Assert.AreEqual("2|3", salidas.Rows[1][0] + "|" + Convert.ToDecimal(salidas.Rows[1][1]).ToString("0"));
+            Assert.AreEqual(3m, Stock(almacenA));
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void MoverStock_PasaDeUnAlmacenAOtro()
+        {
+            var m = Linea(false, almacenA, 4);
+            Assert.IsTrue(m.guardar("0", true, 0, "0", "0"), Mensajes());
+            m.lstMercancia.Clear();
+            m.lstMercancia.Add(new LineaTicket { StrIdProducto = producto, StrIdCombinacion = "0", StrProducto = almacenB, StrUnidades = "4", DblPrecioSinIva = 2 });
+            m.aumentar = true;
+            Assert.IsTrue(m.guardar("0", true, 0, "0", "0"), Mensajes());
+            Assert.AreEqual(6m, Stock(almacenA));
+            Assert.AreEqual(4m, Stock(almacenB));
+            Assert.AreEqual("6,7", bd.v("SELECT GROUP_CONCAT(m.id_stock_mvt_reason ORDER BY m.id_stock_mvt) FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " AND m.id_stock_mvt_reason IN (6,7)"));
+        }
+
+        private static object Control(Form f, string nombre) => f.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+
+        [TestMethod, Timeout(90000)]
+        public void PedidoProveedorRecibido_SubeStockDelAlmacenDestino()
+        {
+            string proveedor = CrearProveedor().obSupplierDTO.Id_supplier;
+            var f = new frmModalCrearMovimientoMasivo("0", false);
+            try
+            {
+                f.Show(); Application.DoEvents();
+                ((dynamic)Control(f, "chkAlmacenDestino")).Checked = true;
+                ((ComboBox)Control(f, "cmbAlmacenDestino")).SelectedValue = almacenA;
+                ((ComboBox)Control(f, "cmbProveedor")).SelectedValue = proveedor;
+                ((dynamic)Control(f, "chkYaTraspasado")).Checked = true;
+                f.nuevaLinea(producto, "0", "linea", 5, 3);
+                f.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+            Assert.AreEqual(15m, Stock(almacenA), Mensajes());
+            var op = bd.q("SELECT Id, tipo, yaTraspasado, id_supplier FROM ps_in_warehouse_movement_master WHERE Id = (SELECT MAX(id_warehouse_master_movement) FROM ps_in_warehouse_movement_detail WHERE id_product = " + producto + ")").Rows[0];
+            Assert.AreEqual("Entrada|1|" + proveedor, op[1] + "|" + op[2] + "|" + op[3]);
+            Assert.AreEqual("1", bd.v("SELECT COUNT(*) FROM ps_in_warehouse_movement_associations a JOIN ps_stock_mvt m ON m.id_stock_mvt = a.id_stock_movement JOIN ps_stock s ON s.id_stock = m.id_stock WHERE s.id_product = " + producto + " AND a.id_warehouse_master_movement = " + op[0]));
+        }
+
+        [TestMethod, Timeout(90000)]
+        public void MovimientoMasivoTraspaso_SacaDelOrigenYEntraEnDestino()
+        {
+            var f = new frmModalCrearMovimientoMasivo("0", false);
+            try
+            {
+                f.Show(); Application.DoEvents();
+                ((dynamic)Control(f, "chkAlmacenOrigen")).Checked = true;
+                ((dynamic)Control(f, "chkAlmacenDestino")).Checked = true;
+                ((ComboBox)Control(f, "cmbAlmacenOrigen")).SelectedValue = almacenA;
+                ((ComboBox)Control(f, "cmbAlmacenDestino")).SelectedValue = almacenB;
+                ((dynamic)Control(f, "chkYaTraspasado")).Checked = true;
+                f.nuevaLinea(producto, "0", "linea", 4, 2);
+                f.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            }
+            finally { f.Dispose(); }
+            Assert.AreEqual("6|4", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Mensajes());
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void CrearProveedor_GuardaIdiomaTiendaYPlazo()
+        {
+            var p = CrearProveedor();
+            string id = p.obSupplierDTO.Id_supplier;
+            Assert.AreEqual("1|1|1", bd.v("SELECT CONCAT((SELECT COUNT(*) FROM ps_supplier_lang WHERE id_supplier=" + id + "),'|',(SELECT COUNT(*) FROM ps_supplier_shop WHERE id_supplier=" + id + "),'|',(SELECT COUNT(*) FROM ps_address WHERE id_supplier=" + id + "))"));
+            p.obInSupplierAlertDTO = new ps_in_supplier_alertDTO { Id_supplier = id, Tiempo_transito = "7" };
+            Assert.IsTrue(p.guardarSupplierAlert(), Mensajes());
+            var otro = new CProveedores();
+            otro.cargarSuplierAlertDTO(id);
+            Assert.AreEqual("7", otro.obInSupplierAlertDTO.Tiempo_transito);
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void AlertaStock_SeAbreSinStockYSeCierraAlRecibir()
+        {
+            Assert.IsTrue(Linea(false, almacenA, 10).guardar("0", false, 0, "0", "0"), Mensajes());
+            bd.q("INSERT INTO ps_idx_product_extra_info (id_product, alert) VALUES (" + producto + ", 1)");
+            var alertas = new ValvaVan.Model.DAO.ps_in_supplier_alertDAO();
+            alertas.checkAllAlerts();
+            Assert.AreEqual(1, alertas.selectProducts().Select("product_id = " + producto).Length);
+            alertas.setSupplierSent(int.Parse(producto), 0);
+            alertas.cleanAlertProduct(producto, "0", 1);
+            Assert.AreEqual(0, alertas.selectProducts().Select("product_id = " + producto).Length);
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void CrearFabricante_GuardaIdiomaYTienda()
+        {
+            var f = new CFabricantes();
+            f.obManufacturerDTO = Initializer<ps_manufacturerDTO>.Initilize(new ps_manufacturerDTO { Name = Nombre(), Active = "1", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime() });
+            f.lstManufacturerLangDTO.Add(Initializer<ps_manufacturer_langDTO>.Initilize(new ps_manufacturer_langDTO { Id_lang = "1" }));
+            f.lstManufacturerShopDTO.Add(new ps_manufacturer_shopDTO { Id_shop = "1" });
+            f.obAdressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Id_state = "0", Alias = "manufacturer", Lastname = "manufacturer", Firstname = "manufacturer", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
+            Assert.IsTrue(f.guardar(), Mensajes());
+            string id = f.obManufacturerDTO.Id_manufacturer;
+            Assert.AreEqual("1|1|1", bd.v("SELECT CONCAT((SELECT COUNT(*) FROM ps_manufacturer_lang WHERE id_manufacturer=" + id + "),'|',(SELECT COUNT(*) FROM ps_manufacturer_shop WHERE id_manufacturer=" + id + "),'|',(SELECT COUNT(*) FROM ps_address WHERE id_manufacturer=" + id + "))"));
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void UbicarProducto_PasilloEstanteriaYPosicion()
+        {
+            string r = Guid.NewGuid().ToString("N").Substring(0, 4);
+            var u = new CUbicaciones();
+            u.obInAisleDTO = new ps_in_aisleDTO { Id_warehouse = almacenA, Reference = "P" + r, Description = "pasillo" };
+            Assert.IsTrue(u.guardarPasillo(), Mensajes());
+            u.obInShelvesDTO = new ps_in_shelvesDTO { Id_aisle = u.obInAisleDTO.Id_aisle, Reference = "E", Description = "estanteria" };
+            Assert.IsTrue(u.guardarEstanteria(), Mensajes());
+            u.obInShelvesShelfDTO = new ps_in_shelves_shelfDTO { Id_shelves = u.obInShelvesDTO.Id_shelves, Reference = "B", Description = "balda" };
+            Assert.IsTrue(u.guardarPosicion(), Mensajes());
+            var up = new CUbicacionProducto();
+            up.obInProductUbicationDTO = new ps_in_product_ubicationDTO { Id_product = producto, Id_product_combination = "0", Id_warehouse = almacenA, Id_aisle = u.obInAisleDTO.Id_aisle, Id_shelves = u.obInShelvesDTO.Id_shelves, Id_shelf = u.obInShelvesShelfDTO.Id_shelf, Quantity = "10", Default_ubication = "1" };
+            Assert.IsFalse(up.Existe());
+            Assert.IsTrue(up.guardar(), Mensajes());
+            Assert.IsTrue(up.Existe());
+            Assert.AreEqual("P" + r + "EB", up.getUbicaciones(producto, "0", almacenA).Rows[0]["referencia"]);
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void Lote_AgotadoSaleDelListado()
+        {
+            var l = new CLotes();
+            l.obBatchControlDTO = new ps_batch_controlDTO { Product_description = "lote", Id_product = producto, Id_combination = "0", Quantity = "10", Batch_description = "", Reference = Nombre(), Expiration_date = DateTime.Today.AddDays(30).ToMySQLDateTime(), Agotado = "0" };
+            Assert.IsTrue(l.guardar(), Mensajes());
+            string id = l.obBatchControlDTO.Id_batch_control;
+            Assert.AreEqual(1, l.cargarResumen().Select("id_batch_control = " + id).Length);
+            Assert.IsTrue(l.agotado(id), Mensajes());
+            Assert.AreEqual(0, new CLotes().cargarResumen().Select("id_batch_control = " + id).Length);
+        }
+
+    }
+}

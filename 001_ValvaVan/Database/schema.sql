@@ -37,8 +37,8 @@ CREATE TABLE IF NOT EXISTS `ps_address` (
   `phone_mobile` VARCHAR(255) NOT NULL DEFAULT '',
   `vat_number` VARCHAR(255) NOT NULL DEFAULT '',
   `dni` VARCHAR(255) NOT NULL DEFAULT '',
-  `date_add` DATETIME NULL DEFAULT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL,
+  `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_address`)
@@ -706,11 +706,11 @@ CREATE TABLE IF NOT EXISTS `ps_customer` (
   `lastname` VARCHAR(255) NOT NULL DEFAULT '',
   `email` VARCHAR(255) NOT NULL DEFAULT '',
   `passwd` VARCHAR(255) NOT NULL DEFAULT '',
-  `last_passwd_gen` DATETIME NULL DEFAULT NULL,
-  `birthday` DATETIME NULL DEFAULT NULL,
+  `last_passwd_gen` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `birthday` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `newsletter` TINYINT(1) NOT NULL DEFAULT 0,
   `ip_registration_newsletter` VARCHAR(255) NOT NULL DEFAULT '',
-  `newsletter_date_add` DATETIME NULL DEFAULT NULL,
+  `newsletter_date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `optin` TINYINT(1) NOT NULL DEFAULT 0,
   `website` VARCHAR(255) NOT NULL DEFAULT '',
   `outstanding_allow_amount` DECIMAL(20,6) NOT NULL DEFAULT 0,
@@ -721,8 +721,8 @@ CREATE TABLE IF NOT EXISTS `ps_customer` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `is_guest` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
-  `date_add` DATETIME NULL DEFAULT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL,
+  `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   PRIMARY KEY (`id_customer`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
@@ -842,11 +842,11 @@ CREATE TABLE IF NOT EXISTS `ps_dateofdelivery_carrier_rule` (
 
 CREATE TABLE IF NOT EXISTS `ps_delivery` (
   `id_delivery` INT(11) NOT NULL AUTO_INCREMENT,
-  `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `id_shop_group` INT(11) NOT NULL DEFAULT 0,
+  `id_shop` INT(11) NULL DEFAULT NULL,
+  `id_shop_group` INT(11) NULL DEFAULT NULL,
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
-  `id_range_price` INT(11) NOT NULL DEFAULT 0,
-  `id_range_weight` INT(11) NOT NULL DEFAULT 0,
+  `id_range_price` INT(11) NULL DEFAULT NULL,
+  `id_range_weight` INT(11) NULL DEFAULT NULL,
   `id_zone` INT(11) NOT NULL DEFAULT 0,
   `price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_delivery`)
@@ -2259,6 +2259,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_master` (
   `yaTraspasado` int(2) DEFAULT '0',
   `tipo` VARCHAR(255) DEFAULT NULL,
   `almacen_origen` VARCHAR(255) DEFAULT NULL,
+  `almacen_destino` VARCHAR(255) DEFAULT NULL,
   `id_supplier` INT(11) DEFAULT '0',
   `num_factura` VARCHAR(50) DEFAULT NULL,
   `total_factura` DECIMAL(10,6) DEFAULT NULL,
@@ -2681,7 +2682,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_detail` (
   `discount_quantity_applied` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `download_hash` VARCHAR(255) NOT NULL DEFAULT '',
   `download_nb` INT(11) NOT NULL DEFAULT 0,
-  `download_deadline` DATETIME NULL DEFAULT NULL,
+  `download_deadline` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `total_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `total_price_tax_excl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `unit_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0,
@@ -2899,11 +2900,11 @@ CREATE TABLE IF NOT EXISTS `ps_orders` (
   `total_wrapping_tax_excl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `invoice_number` INT(11) NOT NULL DEFAULT 0,
   `delivery_number` INT(11) NOT NULL DEFAULT 0,
-  `invoice_date` DATETIME NULL DEFAULT NULL,
-  `delivery_date` DATETIME NULL DEFAULT NULL,
+  `invoice_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `delivery_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `valid` TINYINT(1) NOT NULL DEFAULT 0,
-  `date_add` DATETIME NULL DEFAULT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL,
+  `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `round_mode` TINYINT(1) NOT NULL DEFAULT 2,
   `round_type` TINYINT(1) NOT NULL DEFAULT 1,
   PRIMARY KEY (`id_order`)
@@ -3024,12 +3025,12 @@ CREATE TABLE IF NOT EXISTS `ps_product` (
   `quantity_discount` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `customizable` TINYINT(1) NOT NULL DEFAULT 0,
   `uploadable_files` INT(11) NOT NULL DEFAULT 0,
-  `text_fields` TEXT NULL,
+  `text_fields` TINYINT(4) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `redirect_type` VARCHAR(255) NOT NULL DEFAULT '',
   `id_product_redirected` INT(11) NOT NULL DEFAULT 0,
   `available_for_order` TINYINT(1) NOT NULL DEFAULT 0,
-  `available_date` DATETIME NULL DEFAULT NULL,
+  `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `condition` VARCHAR(255) NOT NULL DEFAULT '',
   `show_price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `indexed` TINYINT(1) NOT NULL DEFAULT 0,
@@ -3038,8 +3039,8 @@ CREATE TABLE IF NOT EXISTS `ps_product` (
   `cache_has_attachments` TINYINT(1) NOT NULL DEFAULT 0,
   `is_virtual` TINYINT(1) NOT NULL DEFAULT 0,
   `cache_default_attribute` INT(11) NOT NULL DEFAULT 0,
-  `date_add` DATETIME NULL DEFAULT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL,
+  `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `advanced_stock_management` TINYINT(1) NOT NULL DEFAULT 0,
   `pack_stock_type` INT(11) NOT NULL DEFAULT 3,
   `id_type_redirected` INT(11) NOT NULL DEFAULT 0,
@@ -3067,7 +3068,7 @@ CREATE TABLE IF NOT EXISTS `ps_product_attribute` (
   `unit_price_impact` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `default_on` TINYINT(1) NOT NULL DEFAULT 0,
   `minimal_quantity` INT(11) NOT NULL DEFAULT 0,
-  `available_date` DATETIME NULL DEFAULT NULL,
+  `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   PRIMARY KEY (`id_product_attribute`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
@@ -3091,7 +3092,7 @@ CREATE TABLE IF NOT EXISTS `ps_product_attribute_shop` (
   `unit_price_impact` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `default_on` TINYINT(1) NOT NULL DEFAULT 0,
   `minimal_quantity` INT(11) NOT NULL DEFAULT 0,
-  `available_date` DATETIME NULL DEFAULT NULL,
+  `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `id_product` INT(11) NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
@@ -3222,20 +3223,20 @@ CREATE TABLE IF NOT EXISTS `ps_product_shop` (
   `additional_shipping_cost` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `customizable` TINYINT(1) NOT NULL DEFAULT 0,
   `uploadable_files` INT(11) NOT NULL DEFAULT 0,
-  `text_fields` TEXT NULL,
+  `text_fields` TINYINT(4) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `redirect_type` VARCHAR(255) NOT NULL DEFAULT '',
   `id_product_redirected` INT(11) NOT NULL DEFAULT 0,
   `available_for_order` TINYINT(1) NOT NULL DEFAULT 0,
-  `available_date` DATETIME NULL DEFAULT NULL,
+  `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `condition` VARCHAR(255) NOT NULL DEFAULT '',
   `show_price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `indexed` TINYINT(1) NOT NULL DEFAULT 0,
   `visibility` VARCHAR(255) NOT NULL DEFAULT '',
   `cache_default_attribute` INT(11) NOT NULL DEFAULT 0,
   `advanced_stock_management` TINYINT(1) NOT NULL DEFAULT 0,
-  `date_add` DATETIME NULL DEFAULT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL,
+  `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
+  `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `id_type_redirected` INT(11) NOT NULL DEFAULT 0,
   `pack_stock_type` VARCHAR(255) NOT NULL DEFAULT ''
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
@@ -3644,7 +3645,7 @@ CREATE TABLE IF NOT EXISTS `ps_stock` (
 
 CREATE TABLE IF NOT EXISTS `ps_stock_available` (
   `id_product` INT(11) NOT NULL,
-  `id_stock_available` INT(11) NOT NULL DEFAULT 0,
+  `id_stock_available` INT(11) NOT NULL AUTO_INCREMENT,
   `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_shop_group` INT(11) NOT NULL DEFAULT 0,
@@ -3842,11 +3843,12 @@ CREATE TABLE IF NOT EXISTS `ps_supported_invoice` (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
 CREATE TABLE IF NOT EXISTS `ps_surchage_eq` (
-  `id_surchage` INT(11) NOT NULL DEFAULT 0,
+  `id_surchage` INT(11) NOT NULL AUTO_INCREMENT,
   `id_tax` INT(11) NOT NULL DEFAULT 0,
   `id_tax_rule` INT(11) NOT NULL DEFAULT 0,
   `rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `active` TINYINT(1) NOT NULL DEFAULT 0
+  `active` TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_surchage`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
 CREATE TABLE IF NOT EXISTS `ps_surchage_eq_customers` (

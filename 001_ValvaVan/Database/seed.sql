@@ -39,7 +39,7 @@ INSERT INTO ps_configuration (id_shop_group,id_shop,name,value,date_add,date_upd
  (NULL,NULL,'PS_SHOP_NAME','Tienda demo',@now,@now),(NULL,NULL,'PS_SHOP_EMAIL','shop@example.com',@now,@now),
  (NULL,NULL,'PS_WEIGHT_UNIT','kg',@now,@now),(NULL,NULL,'PS_DIMENSION_UNIT','cm',@now,@now),(NULL,NULL,'PS_VOLUME_UNIT','cl',@now,@now),(NULL,NULL,'PS_DISTANCE_UNIT','km',@now,@now),
  (NULL,NULL,'PS_TIMEZONE','Europe/Madrid',@now,@now),(NULL,NULL,'PS_SPECIFIC_PRICE_PRIORITIES','id_shop;id_currency;id_country;id_group',@now,@now),
- (NULL,NULL,'PS_PACK_STOCK_TYPE','0',@now,@now),(NULL,NULL,'PS_COMBINATION_FEATURE_ACTIVE','1',@now,@now);
+ (NULL,NULL,'PS_PACK_STOCK_TYPE','0',@now,@now),(NULL,NULL,'PS_COMBINATION_FEATURE_ACTIVE','1',@now,@now),(NULL,NULL,'PS_CUSTOMER_GROUP','3',@now,@now);
 INSERT INTO ps_idx_ic_configuration (config_name,config_value) VALUES ('hook_wait_timeout','8000');
 INSERT INTO ps_in_payment_method (id_payment_method,account_id,name,description,is_paid,is_cash,is_factured,is_payment_due,due_number,days_between_due,tpv_disponibility,first_day_on_creation) VALUES
  (1,1,'Efectivo','Cobro en metálico',1,1,1,0,0,0,1,0),(2,2,'Tarjeta','Cobro mediante tarjeta de crédito o débito',1,0,1,0,0,0,1,0),(3,3,'A Cuenta','Cobro sobre el crédito del cliente',0,0,0,0,0,0,1,0);

@@ -222,7 +222,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             {
                 if (cells == null) cells = new GridCellCollection(this);
                 int n = GridPanel?.Columns.Count ?? 0;
-                if (cells.Count < n) { var c = cells.Changed; cells.Changed = null; while (cells.Count < n) cells.Add(new GridCell()); cells.Changed = c; }
+                if (cells.Count < n && DataItem != null) { var c = cells.Changed; cells.Changed = null; while (cells.Count < n) cells.Add(new GridCell()); cells.Changed = c; }
                 return cells;
             }
         }

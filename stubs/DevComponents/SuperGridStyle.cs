@@ -45,19 +45,19 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
 
     public class BaseVisualStyle
     {
-        public Background Background { get; set; }
+        public Background Background { get; set; } = new Background();
     }
 
     public class VisualStyle : BaseVisualStyle
     {
         public Alignment Alignment { get; set; }
         public Tbool AllowWrap { get; set; }
-        public BorderColor BorderColor { get; set; }
+        public BorderColor BorderColor { get; set; } = new BorderColor();
         public Font Font { get; set; }
         public Image Image { get; set; }
         public Alignment ImageAlignment { get; set; }
-        public Padding Margin { get; set; }
-        public Padding Padding { get; set; }
+        public Padding Margin { get; set; } = new Padding();
+        public Padding Padding { get; set; } = new Padding();
         public Color TextColor { get; set; }
     }
 
@@ -69,14 +69,14 @@ namespace DevComponents.DotNetBar.SuperGrid.Style
     public class ColumnHeaderVisualStyle : CellVisualStyle
     {
         public Tbool AllowMultiLine { get; set; }
-        public Padding ImagePadding { get; set; }
+        public Padding ImagePadding { get; set; } = new Padding();
     }
 
     public class ColumnHeaderRowVisualStyle : BaseVisualStyle
     {
-        public Background FilterBackground { get; set; }
+        public Background FilterBackground { get; set; } = new Background();
         public RowHeaderVisualStyle RowHeader { get; } = new RowHeaderVisualStyle();
-        public Background WhiteSpaceBackground { get; set; }
+        public Background WhiteSpaceBackground { get; set; } = new Background();
     }
 
     public class RowVisualStyle : BaseVisualStyle

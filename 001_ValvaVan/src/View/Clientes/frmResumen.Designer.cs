@@ -208,7 +208,7 @@ namespace ValvaVan.View.Clientes
 			this.panel2.SuspendLayout();
 			this.ExpandablePanel2.SuspendLayout();
 			this.panel3.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.C1Chart2)).BeginInit();
+			if (global::System.Type.GetType("Mono.Runtime") == null) ((System.ComponentModel.ISupportInitialize)(this.C1Chart2)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// gridColumn21
@@ -988,6 +988,9 @@ namespace ValvaVan.View.Clientes
 			customLabel7.FromPosition = 7D;
 			customLabel7.Text = "1-Feb";
 			customLabel7.ToPosition = 8D;
+			// Mono's charting lacks CustomLabelsCollection and cannot add chart areas, legends or series: that part runs only elsewhere, from a separate method.
+			if (global::System.Type.GetType("Mono.Runtime") == null) areaGrafico();
+			void areaGrafico() {
 			chartArea1.AxisX.CustomLabels.Add(customLabel1);
 			chartArea1.AxisX.CustomLabels.Add(customLabel2);
 			chartArea1.AxisX.CustomLabels.Add(customLabel3);
@@ -1001,9 +1004,10 @@ namespace ValvaVan.View.Clientes
 			chartArea1.IsSameFontSizeForAllAxes = true;
 			chartArea1.Name = "ChartArea1";
 			this.C1Chart2.ChartAreas.Add(chartArea1);
+			}
 			this.C1Chart2.Dock = System.Windows.Forms.DockStyle.Fill;
 			legend1.Name = "Legend1";
-			this.C1Chart2.Legends.Add(legend1);
+			if (global::System.Type.GetType("Mono.Runtime") == null) this.C1Chart2.Legends.Add(legend1);
 			this.C1Chart2.Location = new System.Drawing.Point(0, 23);
 			this.C1Chart2.Name = "C1Chart2";
 			series3.BorderWidth = 0;
@@ -1031,8 +1035,8 @@ namespace ValvaVan.View.Clientes
 			series4.XValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Double;
 			series4.YValuesPerPoint = 6;
 			series4.YValueType = System.Windows.Forms.DataVisualization.Charting.ChartValueType.Double;
-			this.C1Chart2.Series.Add(series3);
-			this.C1Chart2.Series.Add(series4);
+			if (global::System.Type.GetType("Mono.Runtime") == null) this.C1Chart2.Series.Add(series3);
+			if (global::System.Type.GetType("Mono.Runtime") == null) this.C1Chart2.Series.Add(series4);
 			this.C1Chart2.Size = new System.Drawing.Size(631, 280);
 			this.C1Chart2.TabIndex = 77;
 			this.C1Chart2.Text = "chart1";
@@ -1083,7 +1087,7 @@ namespace ValvaVan.View.Clientes
 			this.panel2.PerformLayout();
 			this.ExpandablePanel2.ResumeLayout(false);
 			this.panel3.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.C1Chart2)).EndInit();
+			if (global::System.Type.GetType("Mono.Runtime") == null) ((System.ComponentModel.ISupportInitialize)(this.C1Chart2)).EndInit();
 			this.ResumeLayout(false);
 
         }

@@ -64,7 +64,7 @@ namespace ValvaVan.View.Clientes
 				obXml.getElemento("formulario");
 				this.BackColor = obXml.getColor("BackColor");
 				Icon = Properties.Resources.logo_form;
-				C1Chart2.Series[1].Color = obXml.getColor("BackColor");
+				if (global::System.Type.GetType("Mono.Runtime") == null) C1Chart2.Series[1].Color = obXml.getColor("BackColor");
 				obXml.getElemento("panelPrincipal");
 				pnlPrincipal.BackColor = obXml.getColor("BackColor");
 				btnRecargar.BackColor = obXml.getColor("BackColor");
@@ -76,7 +76,7 @@ namespace ValvaVan.View.Clientes
 				lblUltimaSemana.BackColor = obXml.getColor("BackColor");
 				lblUltimaSemana.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
 				lblUltimaSemana.ForeColor = obXml.getColor("ForeColor");
-				C1Chart2.Series[0].Color = obXml.getColor("ForeColor");
+				if (global::System.Type.GetType("Mono.Runtime") == null) C1Chart2.Series[0].Color = obXml.getColor("ForeColor");
 				obXml.getElemento("btnEditar");
 				obXml.getElemento("btnRecargar");
 				btnRecargar.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
@@ -183,10 +183,13 @@ namespace ValvaVan.View.Clientes
 
 		private void cargar_estadisticas()
 		{
+			// Mono's charting holds no chart areas or series (see InitializeComponent): the chart is filled only elsewhere.
+			if (global::System.Type.GetType("Mono.Runtime") == null) {
 			C1Chart2.ChartAreas[0].Axes[0].Title = PerformTranslate("PRI_FECHAS", TranslationType.Principal, 0);
 			C1Chart2.ChartAreas[0].Axes[1].Title = PerformTranslate("PRI_IMPORTE_100", TranslationType.Principal, 0) + " (* 100 " + Properties.Settings.Default.strCurrencySymbol + ")";
 			C1Chart2.Series[0].LegendText = PerformTranslate("PRI_ANYO", TranslationType.Principal, 0) + (DateTime.Now.Year - 1);
 			C1Chart2.Series[1].LegendText = PerformTranslate("PRI_ANYO", TranslationType.Principal, 0) + DateTime.Now.Year;
+			}
 
 			DateTime hoy = DateTime.Today;
 			int mes = hoy.Month;
@@ -255,6 +258,7 @@ namespace ValvaVan.View.Clientes
 				pendient = Convert.ToInt32(pendientes.Rows[0][0]);
 			}
 			SuperGridControl2.PrimaryGrid.GetCell(2, 1).Value = totaltema - (encurso + pendient);
+			if (global::System.Type.GetType("Mono.Runtime") != null) return;
 
 			DateTime inicioSemana = DateTime.Today.AddDays(-6d);
 			DateTime finSemana = DateTime.Today;
@@ -268,7 +272,8 @@ namespace ValvaVan.View.Clientes
 			ventas_semana = producto.ejecutarMainSQL("SELECT sum(cast(total_paid / conversion_rate AS decimal))/100 as total_converted, DATE_FORMAT(invoice_date,'%Y-%m-%d') as invoice_date FROM " + prefijo + "orders o WHERE valid = 1 AND invoice_date BETWEEN '" + desde + "' AND '" + hasta + "'" + condicionTiendas() + "GROUP BY DATE_FORMAT(invoice_date,'%Y-%m-%d')");
 			ventas_semana_aa = producto.ejecutarMainSQL("SELECT sum(cast(total_paid / conversion_rate AS decimal))/100 as total_converted, DATE_FORMAT(invoice_date,'%Y-%m-%d') as invoice_date FROM " + prefijo + "orders o WHERE valid = 1 AND invoice_date BETWEEN '" + desdeAA + "' AND '" + hastaAA + "'" + condicionTiendas() + "GROUP BY DATE_FORMAT(invoice_date,'%Y-%m-%d')");
 
-			C1Chart2.ChartAreas[0].AxisX.CustomLabels.Clear();
+			quitarEtiquetasEjeX();
+			void quitarEtiquetasEjeX() => C1Chart2.ChartAreas[0].AxisX.CustomLabels.Clear(); // a method of its own: Mono cannot even compile this line
 			C1Chart2.Series[0].Points.Clear();
 			C1Chart2.Series[1].Points.Clear();
 

@@ -83,7 +83,6 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
-        [Ignore("Under Mono the main window's Shown fails: frmPrincipalInterfaz.3.cs LoadForm paths, TINYINT(1) read as True by the MySQL stand-in, and frmResumen's Chart (not implemented in Mono)")]
         public void Conectar_LicenciaERP_AbreLaVentanaPrincipal()
         {
             var abiertas = Conectar("ERP.");

@@ -1470,8 +1470,15 @@ CREATE TABLE IF NOT EXISTS `ps_idx_currency_specific` (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_customer_extra_info` (
+  `id` INT(11) NOT NULL AUTO_INCREMENT,
+  `id_customer` INT(11) NOT NULL DEFAULT 0,
+  `recargo` INT(1) NOT NULL DEFAULT 0,
+  `id_conexion` VARCHAR(255) NOT NULL DEFAULT '',
   `fecha_firma_sepa` DATETIME NULL DEFAULT NULL,
-  `id_customer` INT(11) NOT NULL DEFAULT 0
+  `fecha_envio_347` DATETIME NULL DEFAULT NULL,
+  `anio_347_enviado` INT(4) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id`),
+  KEY `id_customer` (`id_customer`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_deluxetracking_movement` (

@@ -7,16 +7,17 @@ using ValvaVan.Properties;
 namespace ValvaVan.Model.DAO
 {
     /// <summary>
-    /// Extra data per customer in customer_extra_info: the equivalence surcharge flag (recargo),
+    /// Extra data per customer in idx_customer_extra_info (the table the customer list, SEPA and budgets read): the equivalence surcharge flag (recargo),
     /// the till connection that created the row and the date and year of the last 347 mailing.
     /// These methods run their SQL themselves.
     /// </summary>
     public class ps_customer_extra_info : Accesobd
     {
-        private static string tabla { get { return Settings.Default.strBDPrefix + "customer_extra_info"; } }
+        private static string tabla { get { return Settings.Default.strBDPrefix + "idx_customer_extra_info"; } }
 
         private static readonly Dictionary<string, string> columnasNuevas = new Dictionary<string, string>
         {
+            { "recargo", "INT(1) NOT NULL DEFAULT 0" }, { "id_conexion", "VARCHAR(255) NOT NULL DEFAULT ''" }, { "fecha_firma_sepa", "DATETIME NULL DEFAULT NULL" },
             { "fecha_envio_347", "DATETIME NULL DEFAULT NULL" }, { "anio_347_enviado", "INT(4) NOT NULL DEFAULT 0" }
         };
 
@@ -34,10 +35,10 @@ namespace ValvaVan.Model.DAO
         public void create()
         {
             consultar("CREATE TABLE IF NOT EXISTS `" + tabla + "` (`id` INT(11) NOT NULL AUTO_INCREMENT, `id_customer` INT(11) NOT NULL DEFAULT 0, `recargo` INT(1) NOT NULL DEFAULT 0, "
-                + "`id_conexion` VARCHAR(255) NOT NULL DEFAULT '', `fecha_envio_347` DATETIME NULL DEFAULT NULL, `anio_347_enviado` INT(4) NOT NULL DEFAULT 0, PRIMARY KEY (`id`), KEY `id_customer` (`id_customer`)) ENGINE=InnoDB DEFAULT CHARSET=utf8;");
+                + "`id_conexion` VARCHAR(255) NOT NULL DEFAULT '', `fecha_firma_sepa` DATETIME NULL DEFAULT NULL, `fecha_envio_347` DATETIME NULL DEFAULT NULL, `anio_347_enviado` INT(4) NOT NULL DEFAULT 0, PRIMARY KEY (`id`), KEY `id_customer` (`id_customer`)) ENGINE=InnoDB DEFAULT CHARSET=utf8;");
         }
 
-        /// <summary>Adds the 347 columns to a table made before them.</summary>
+        /// <summary>Adds the columns this class and the 347 mailing use to a table made before them.</summary>
         public void AlterTable()
         {
             List<string> existentes = consultar("select COLUMN_NAME from information_schema.COLUMNS where TABLE_NAME = :p0 and TABLE_SCHEMA = :p1", tabla, Settings.Default.strBD)

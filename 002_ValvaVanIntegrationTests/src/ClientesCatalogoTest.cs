@@ -1,0 +1,488 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.AppResources.Operations;
+using ValvaVan.Controller.Clientes;
+using ValvaVan.Controller.Generics;
+using ValvaVan.Controller.Productos;
+using ValvaVan.Model.DAO;
+using ValvaVan.View;
+using ValvaVan.View.Catalogo;
+using ValvaVan.View.Clientes;
+using ValvaVan.View.Localizacion;
+using S = ValvaVan.Properties.Settings;
+
+namespace ValvaVan.Integration.Tests
+{
+    /// <summary>Customers and catalog jobs through 001's forms and controllers against MariaDB.</summary>
+    [TestClass]
+    public class ClientesCatalogoTest
+    {
+        const string Cookie = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT";
+        static string impuesto;
+        static string Nombre() => "Prueba" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static DataTable Sql(string q) => new ps_productDAO().ejecutarMainSQL(q);
+        static string Valor(string q) { var t = Sql(q); return t.Rows.Count == 0 ? null : Convert.ToString(t.Rows[0][0]); }
+        static T Campo<T>(object o, string n) => (T)o.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        static void Llamar(object o, string m) => o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        static readonly System.Collections.Generic.List<string> avisos = new System.Collections.Generic.List<string>();
+        static string cerrarTambien;
+        // Dialogs the code under test opens modally, answered as the user would (by form type name).
+        static readonly System.Collections.Generic.Dictionary<string, Action<Form>> modales = new System.Collections.Generic.Dictionary<string, Action<Form>>();
+        static readonly Timer cierraAvisos = new Timer { Interval = 300 };
+
+        // Message boxes of the code under test are recorded and closed, so a test fails with their text instead of hanging.
+        static void Cerrar(object o, EventArgs e)
+        {
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+            {
+                Action<Form> responder;
+                if (modales.TryGetValue(f.GetType().Name, out responder) && f.Visible) { modales.Remove(f.GetType().Name); responder(f); }
+                if (f.GetType().Name.Contains("MessageBox") || f.GetType().Name == cerrarTambien) { avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); f.Close(); }
+            }
+        }
+
+        [TestInitialize]
+        public void Antes() { avisos.Clear(); cerrarTambien = null; modales.Clear(); cierraAvisos.Tick -= Cerrar; cierraAvisos.Tick += Cerrar; cierraAvisos.Start(); }
+
+        [TestCleanup]
+        public void Despues() { cierraAvisos.Stop(); foreach (var a in avisos) Console.WriteLine("Aviso: " + a); }
+
+        [ClassInitialize]
+        public static void Iniciar(TestContext c)
+        {
+            var s = S.Default;
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
+            s.blIsEmbedded = s.blTunelHttp = false; s.strIdEmpleado = "1"; s.strCookieId = Cookie; s.strIdCountry = "6"; s.strDefaultCurrency = "1";
+            ValvaVan.View.Tools.DataBaseCheck();
+            // Loyalty module states a shop with the module has (the loyalty settings read 2 and 3).
+            Sql("INSERT IGNORE INTO ps_loyalty_state (id_loyalty_state, id_order_state) VALUES (2, 5), (3, 6)");
+            // A 21 % tax rules group for the shop's country, as the shop's tax pages make it.
+            string iva = Nombre();
+            Sql("INSERT INTO ps_tax (rate, active, deleted) VALUES (21, 1, 0)");
+            string tax = Valor("SELECT MAX(id_tax) FROM ps_tax");
+            Sql("INSERT INTO ps_tax_lang (id_tax, id_lang, name) VALUES (" + tax + ", 1, '" + iva + "')");
+            Sql("INSERT INTO ps_tax_rules_group (name, active, deleted) VALUES ('" + iva + "', 1, 0)");
+            impuesto = Valor("SELECT id_tax_rules_group FROM ps_tax_rules_group WHERE name = '" + iva + "'");
+            Sql("INSERT INTO ps_tax_rules_group_shop (id_tax_rules_group, id_shop) VALUES (" + impuesto + ", 1)");
+            Sql("INSERT INTO ps_tax_rule (id_tax_rules_group, id_country, id_state, zipcode_from, zipcode_to, id_tax, behavior, description) VALUES (" + impuesto + ", 6, 0, '', '', " + tax + ", 0, '')");
+        }
+
+        // frmModalCrearCliente as the user fills it: name, password, group, address; OK pressed.
+        static frmModalCrearCliente GuardarCliente(frmModalCrearCliente f, string nombre, string grupo, bool guardado = true)
+        {
+            f.Show();
+            Campo<TextBox>(f, "txtNombre").Text = nombre;
+            Campo<TextBox>(f, "txtApellidos").Text = "Apellido";
+            Campo<TextBox>(f, "txtEmail").Text = nombre + "@example.com";
+            Campo<TextBox>(f, "txtContrasena").Text = "secreto1";
+            Campo<ComboBox>(f, "cmbGrupo").SelectedValue = grupo;
+            Campo<TextBox>(f, "txtDireccion").Text = "C/ Mayor 1";
+            Campo<TextBox>(f, "txtCiudad").Text = nombre;
+            Campo<TextBox>(f, "txtCodigoPostal").Text = "28001";
+            var fecha = Campo<DateTimePicker>(f, "dtpFechaNacimiento");
+            fecha.Value = new DateTime(1990, 5, 5); fecha.Checked = true;
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual(guardado, f.DialogResult == DialogResult.OK, string.Join(" | ", avisos));
+            return f;
+        }
+        static void Marcar(TreeNodeCollection nodos) { foreach (TreeNode n in nodos) { n.Checked = true; Marcar(n.Nodes); } }
+        const string Clientes = "3", Invitados = "2"; // seeded groups
+        // frmGeneralClientes.cargar's query, "all groups" and "Todos" chosen.
+        static bool Listado(string id)
+        {
+            DataTable t = new ps_customerDAO().selectShort(1, 1, "Todos", false);
+            Assert.IsNotNull(t, string.Join(" | ", avisos));
+            return t.Select("id_customer = " + id).Length == 1;
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void CrearCliente_ConDireccionYGrupo_GuardadoYListado()
+        {
+            string nombre = Nombre(), grupo = Clientes;
+            string id = GuardarCliente(new frmModalCrearCliente(), nombre, grupo).id_customer;
+
+            var c = Sql("SELECT * FROM ps_customer WHERE id_customer = " + id).Rows[0];
+            Assert.AreEqual(nombre + "@example.com", c["email"]);
+            Assert.AreEqual(CCrypto.MD5(Cookie + "secreto1"), c["passwd"]);
+            Assert.AreEqual(grupo, c["id_default_group"].ToString());
+            Assert.AreEqual(grupo, Valor("SELECT GROUP_CONCAT(id_group) FROM ps_customer_group WHERE id_customer = " + id));
+            Assert.AreEqual(nombre, Valor("SELECT city FROM ps_address WHERE id_customer = " + id));
+            Assert.IsTrue(Listado(id), string.Join(" | ", avisos));
+        }
+
+        /// <summary>frmGeneralClientes: edit opens frmModalCrearCliente(id); delete runs CClientes.borrar on the row's id.</summary>
+        [TestMethod, Timeout(60000)]
+        public void EditarYBorrarCliente_CambiaDatosYSaleDelListado()
+        {
+            string nombre = Nombre(), otro = Nombre(), grupo = Invitados;
+            string id = GuardarCliente(new frmModalCrearCliente(), nombre, Clientes).id_customer;
+
+            GuardarCliente(new frmModalCrearCliente(id), otro, grupo);
+            Assert.AreEqual(otro + "|" + grupo, Valor("SELECT CONCAT(firstname, '|', id_default_group) FROM ps_customer WHERE id_customer = " + id));
+            Assert.AreEqual(grupo, Valor("SELECT GROUP_CONCAT(id_group) FROM ps_customer_group WHERE id_customer = " + id));
+            Assert.AreEqual(otro, Valor("SELECT GROUP_CONCAT(city) FROM ps_address WHERE id_customer = " + id));
+
+            var clientes = new CClientes(false);
+            clientes.obCustomerDTO.Id_customer = id;
+            Assert.IsTrue(clientes.borrar());
+            Assert.AreEqual("1", Valor("SELECT deleted FROM ps_customer WHERE id_customer = " + id));
+            Assert.IsFalse(Listado(id), string.Join(" | ", avisos));
+        }
+
+        // frmModalCrearProductoNew as the user fills it: name, price without tax, tax group, category "Inicio"; OK pressed.
+        static string GuardarProducto(string nombre, decimal precio, string ean = "", Action<Form> antes = null, bool categoria = true)
+        {
+            var f = new frmModalCrearProductoNew(false, "1");
+            f.Show();
+            Campo<TextBox>(f, "txtNombreProducto").Text = nombre;
+            Campo<TextBox>(f, "txtEan13").Text = ean;
+            Campo<ComboBox>(f, "cmbImpuesto").SelectedValue = impuesto;
+            Campo<NumericUpDown>(f, "nudPrecio").Value = precio;
+            foreach (TreeNode n in Campo<TreeView>(f, "trvCategorias").Nodes) n.Checked = categoria;
+            antes?.Invoke(f);
+            Llamar(f, "btnGuardar_Click");
+            return Valor("SELECT id_product FROM ps_product_lang WHERE name = '" + nombre + "'");
+        }
+
+        /// <summary>Saved with its shop/lang/stock rows, then found by the TPV's barcode lookup (frmCydeNix.buscador → CProducto.barcodeFiltro).</summary>
+        [TestMethod, Timeout(120000)]
+        public void CrearProducto_ConPrecioEImpuesto_GuardadoYEncontradoPorElBuscador()
+        {
+            string nombre = Nombre(), ean = "84" + DateTime.Now.Ticks.ToString().Substring(7);
+            string id = GuardarProducto(nombre, 10m, ean);
+            Assert.IsNotNull(id, string.Join(" | ", avisos));
+
+            Assert.AreEqual("10.00|" + impuesto, Valor("SELECT CONCAT(ROUND(price, 2), '|', id_tax_rules_group) FROM ps_product_shop WHERE id_shop = 1 AND id_product = " + id));
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_product_lang WHERE id_shop = 1 AND id_lang = 1 AND id_product = " + id));
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_stock_available WHERE id_product_attribute = 0 AND id_product = " + id));
+            var encontrado = new CProducto().barcodeFiltro(ean, 1);
+            Assert.AreEqual(id + "|" + nombre, encontrado.Rows[0]["id_product"] + "|" + encontrado.Rows[0]["name"]);
+        }
+
+        /// <summary>frmModalCrearPrecioEspecifico opened from a product not yet saved (id 999999999): 10 % off the base price, attached to the product when it is saved.</summary>
+        [TestMethod, Timeout(120000)]
+        public void PrecioEspecifico_AntesDeGuardarElProducto_QuedaEnElProducto()
+        {
+            // The specific price is saved from the product form right before OK, as the user does.
+            string id = GuardarProducto(Nombre(), 10m, "", producto =>
+            {
+                var f = new frmModalCrearPrecioEspecifico("10", "999999999", "0");
+                f.Show();
+                Campo<TextBox>(f, "txtCliente").Text = "0";
+                Campo<ComboBox>(f, "cmbTipoReduccion").SelectedValue = "percentage";
+                Campo<NumericUpDown>(f, "nudReduccion").Value = 10;
+                Llamar(f, "btnGuardar_Click");
+                Assert.AreEqual(DialogResult.OK, f.DialogResult, string.Join(" | ", avisos));
+            });
+            Assert.AreEqual("0.100000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id));
+        }
+
+        /// <summary>frmModalCrearCategoria: name and parent "Inicio" → category with its lang/shop/group rows, in the shop's category tree.</summary>
+        [TestMethod, Timeout(60000)]
+        public void CrearCategoria_BajoInicio_EnElArbolDeLaTienda()
+        {
+            string nombre = Nombre();
+            var f = new frmModalCrearCategoria();
+            f.Show();
+            Campo<TextBox>(f, "txtNombre").Text = nombre;
+            Campo<TextBox>(f, "txtEnlaceAmigable").Text = nombre;
+            foreach (TreeNode n in Campo<TreeView>(f, "trvCategoriaPadre").Nodes) n.Checked = n.Tag.ToString() == "2";
+            foreach (string arbol in new[] { "trvGrupos", "trvMultitienda" }) foreach (TreeNode n in Campo<TreeView>(f, arbol).Nodes) n.Checked = true;
+            Llamar(f, "btnGuardar_Click");
+
+            string id = Valor("SELECT id_category FROM ps_category_lang WHERE id_shop = 1 AND id_lang = 1 AND name = '" + nombre + "'");
+            Assert.IsNotNull(id, string.Join(" | ", avisos));
+            Assert.AreEqual("2", Valor("SELECT id_parent FROM ps_category WHERE id_category = " + id));
+            Assert.IsNotNull(Valor("SELECT 1 FROM ps_category_group WHERE id_category = " + id));
+            Assert.IsTrue(new CCategorias().CategoryTreeNodeListbyShop("1").Exists(n => n.Text == nombre || Contiene(n, nombre)));
+        }
+        static bool Contiene(TreeNode n, string texto) { foreach (TreeNode h in n.Nodes) if (h.Text == texto || Contiene(h, texto)) return true; return false; }
+
+        /// <summary>frmModalCrearGrupo saves the group; deleting it (frmGeneralGrupos → CGrupos.borrar) moves its customers to group 1.</summary>
+        [TestMethod, Timeout(60000)]
+        public void CrearYBorrarGrupo_SusClientesPasanAlGrupo1()
+        {
+            string nombre = Nombre();
+            var f = new frmModalCrearGrupo();
+            f.Show();
+            Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
+            Llamar(f, "btnGuardar_Click");
+            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            Assert.IsNotNull(grupo, string.Join(" | ", avisos));
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_group_shop WHERE id_shop = 1 AND id_group = " + grupo));
+            string cliente = GuardarCliente(new frmModalCrearCliente(), Nombre(), grupo).id_customer;
+
+            var g = new CGrupos();
+            g.cargarIdToDTO(grupo);
+            Assert.IsTrue(g.borrar());
+            Assert.IsNull(Valor("SELECT id_group FROM ps_group WHERE id_group = " + grupo));
+            Assert.AreEqual("1", Valor("SELECT id_default_group FROM ps_customer WHERE id_customer = " + cliente));
+        }
+
+        /// <summary>frmModalCrearDireccion(customer id) adds a second address; frmModalCrearDireccion(address id) edits it; the customer lists both.</summary>
+        [TestMethod, Timeout(60000)]
+        public void DireccionNuevaYEditada_SeListaConElCliente()
+        {
+            string id = GuardarCliente(new frmModalCrearCliente(), Nombre(), Clientes).id_customer;
+            var f = new frmModalCrearDireccion(int.Parse(id));
+            f.Show();
+            f.txtAlias.Text = "Trabajo"; f.txtNombre.Text = "Ana"; f.txtApellidos.Text = "Ruiz"; f.txtDireccion.Text = "C/ Sol 2"; f.txtCodPos.Text = "41001"; f.txtCiudad.Text = "Sevilla";
+            Campo<ComboBox>(f, "cmbPais").SelectedIndex = 0; // Mono does not select by an int id given as text
+            Llamar(f, "btnGuardar_Click");
+            string direccion = Valor("SELECT id_address FROM ps_address WHERE alias = 'Trabajo' AND id_customer = " + id);
+            Assert.IsNotNull(direccion, string.Join(" | ", avisos));
+
+            var e = new frmModalCrearDireccion(direccion);
+            e.Show();
+            e.txtCiudad.Text = "Cádiz";
+            Campo<ComboBox>(e, "cmbPais").SelectedIndex = 0;
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual("Cádiz", Valor("SELECT city FROM ps_address WHERE id_address = " + direccion), string.Join(" | ", avisos));
+            Assert.AreEqual(2, new CDirecciones().cargarIdCliente(id).Rows.Count);
+        }
+
+        /// <summary>frmModalCrearGrupoAtributo then frmModalCrearValorAtributo for it: both saved with lang/shop rows, the value listed under its group.</summary>
+        [TestMethod, Timeout(60000)]
+        public void AtributoYValor_GuardadosYListados() => CrearAtributoYValor(Nombre(), Nombre());
+
+        static string CrearAtributoYValor(string nombre, string valor)
+        {
+            var f = new frmModalCrearGrupoAtributo();
+            f.Show();
+            Campo<TextBox>(f, "txtNombre").Text = nombre;
+            Campo<TextBox>(f, "txtNombrePublico").Text = "Talla";
+            Marcar(Campo<TreeView>(f, "trvMultitienda").Nodes);
+            Llamar(f, "btnGuardar_Click");
+            string grupo = Valor("SELECT id_attribute_group FROM ps_attribute_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            Assert.IsNotNull(grupo, string.Join(" | ", avisos));
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_attribute_group_shop WHERE id_shop = 1 AND id_attribute_group = " + grupo));
+
+            var v = new frmModalCrearValorAtributo(false, grupo);
+            v.Show();
+            Campo<TextBox>(v, "txtNombre").Text = valor;
+            Marcar(Campo<TreeView>(v, "trvMultitienda").Nodes);
+            Llamar(v, "btnGuardar_Click");
+            var valores = new CValoresAtributos().cargarResumen(grupo);
+            Assert.AreEqual(1, valores.Rows.Count, string.Join(" | ", avisos));
+            string id = Valor("SELECT s.id_attribute FROM ps_attribute_shop s JOIN ps_attribute_lang l USING (id_attribute) WHERE s.id_shop = 1 AND l.name = '" + valor + "'");
+            Assert.IsNotNull(id);
+            return id;
+        }
+
+        /// <summary>frmCrearTarifa: a new price table at -10 % over all products stores 9 for a product of 10.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Tarifa_MenosDiezPorCiento_GuardaElPrecioDelProducto()
+        {
+            string producto = GuardarProducto(Nombre(), 10m), nombre = Nombre();
+            var f = new frmCrearTarifa();
+            f.Show();
+            Campo<TextBox>(f, "txtNombreTarifa").Text = nombre;
+            Campo<TextBox>(f, "txtCantidad").Text = "-10";
+            Campo<CheckBox>(f, "ckbPorcentaje").Checked = true;
+            Llamar(f, "btnAplicar_Click");
+            Llamar(f, "btnGuardar_Click");
+
+            string tarifa = Valor("SELECT id_rate FROM ps_innova_rates_description WHERE description = '" + nombre + "'");
+            Assert.IsNotNull(tarifa, string.Join(" | ", avisos));
+            Assert.AreEqual("9.00", Valor("SELECT ROUND(price, 2) FROM ps_innova_rates_price WHERE id_shop = 1 AND id_rate = " + tarifa + " AND id_product = " + producto), string.Join(" | ", avisos));
+        }
+
+        /// <summary>frmModalCrearCredito (frmGeneralCredito's "create"): credit limit and a 30 debit entry → account and balance stored for the customer.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Credito_ConApunte_GuardaLimiteYSaldo()
+        {
+            string id = GuardarCliente(new frmModalCrearCliente(), Nombre(), Clientes).id_customer;
+            var f = new frmModalCrearCredito(false, null);
+            f.Show();
+            var clientes = Campo<ComboBox>(f, "cmbCliente");
+            clientes.SelectedIndex = ((DataTable)clientes.DataSource).Rows.IndexOf(((DataTable)clientes.DataSource).Select("id_customer = " + id)[0]);
+            Campo<NumericUpDown>(f, "nudCreditoMaximo").Value = 100;
+            Campo<NumericUpDown>(f, "nudImporte").Value = 30;
+            Campo<TextBox>(f, "txtConcepto").Text = "Venta a cuenta";
+            Campo<RadioButton>(f, "rdbDebe").Checked = true;
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual(DialogResult.OK, f.DialogResult, string.Join(" | ", avisos));
+
+            var cobros = new CCobrosACuenta();
+            cobros.cargarIdToDTO(id);
+            Assert.AreEqual(100m, ValvaVan.View.Tools.ConvertToDecimal(cobros.obCustomerCreditDTO.Credit_max, false));
+            Assert.AreEqual(30m, Math.Abs(ValvaVan.View.Tools.ConvertToDecimal(cobros.obCustomerCreditDTO.Balance_actual, false)));
+        }
+
+        /// <summary>frmModalCita opened from frmAgenda on an appointment: loads it, saves the new subject and end time; an end before the start is refused.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Cita_EditadaYValidada()
+        {
+            string id = new Random().Next(100000000, 999999999).ToString(), asunto = Nombre();
+            Sql("INSERT INTO ps_in_appointments (id, subject, description, start_time, end_time, visible) VALUES (" + id + ", 'Cita', 'Revisión', '2030-01-02 10:00:00', '2030-01-02 11:00:00', 1)");
+            var f = new frmModalCita(id);
+            f.Show();
+            Assert.AreEqual("Revisión", Campo<TextBox>(f, "txtDescripcion").Text);
+            Campo<TextBox>(f, "txtAsunto").Text = asunto;
+            Campo<DateTimePicker>(f, "dtpFin").Value = new DateTime(2030, 1, 2, 9, 0, 0);
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreNotEqual(DialogResult.OK, f.DialogResult);
+            Campo<DateTimePicker>(f, "dtpFin").Value = new DateTime(2030, 1, 2, 12, 0, 0);
+            Llamar(f, "btnGuardar_Click");
+
+            Assert.AreEqual(asunto + "|2030-01-02 10:00:00|2030-01-02 12:00:00", Valor("SELECT CONCAT(subject, '|', start_time, '|', end_time) FROM ps_in_appointments WHERE id = " + id));
+        }
+
+        /// <summary>frmModalCrearProductoNew(id) changes name and price; frmGeneralProductos' delete (one shop selected) removes the product.</summary>
+        [TestMethod, Timeout(120000)]
+        public void EditarYBorrarProducto()
+        {
+            string nombre = Nombre(), ean = "85" + DateTime.Now.Ticks.ToString().Substring(7);
+            string id = GuardarProducto(Nombre(), 10m, ean);
+            var f = new frmModalCrearProductoNew(id, false, "1");
+            f.Show();
+            Campo<TextBox>(f, "txtNombreProducto").Text = nombre;
+            Campo<NumericUpDown>(f, "nudPrecio").Value = 12m;
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual(nombre + "|12.00", Valor("SELECT CONCAT(l.name, '|', ROUND(s.price, 2)) FROM ps_product_shop s JOIN ps_product_lang l ON l.id_product = s.id_product AND l.id_shop = 1 AND l.id_lang = 1 WHERE s.id_shop = 1 AND s.id_product = " + id), string.Join(" | ", avisos));
+
+            Assert.IsTrue(new ps_productDAO().deletePorTienda(id, "1"));
+            Assert.IsNull(Valor("SELECT id_product FROM ps_product WHERE id_product = " + id));
+            Assert.AreEqual(0, new CProducto().barcodeFiltro(ean, 1).Rows.Count);
+        }
+
+        /// <summary>frmModalOfertasMasivas: search a product, add it to the list, 15 % for everyone → one specific price of 0.15 on it.</summary>
+        [TestMethod, Timeout(180000)]
+        public void OfertaMasiva_QuinceporCiento_EnElProductoElegido()
+        {
+            string nombre = Nombre(), id = GuardarProducto(nombre, 10m);
+            var f = new ValvaVan.View.Almacenes.frmModalOfertasMasivas();
+            f.Show();
+            Campo<TextBox>(f, "TextBoxX1").Text = nombre;
+            Llamar(f, "ButtonX2_Click");
+            var busqueda = Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "SuperGridControl6").PrimaryGrid;
+            Assert.AreEqual(1, busqueda.Rows.Count, string.Join(" | ", avisos));
+            ((DevComponents.DotNetBar.SuperGrid.GridRow)busqueda.Rows[0]).IsSelected = true;
+            Llamar(f, "toolStripButton2_Click");
+            Campo<ComboBox>(f, "ComboBoxEx4").SelectedIndex = 1;
+            Campo<TextBox>(f, "textBox3").Text = "15";
+            Campo<TextBox>(f, "textBox1").Text = "1";
+            Llamar(f, "button1_Click_1");
+
+            Assert.AreEqual("0.150000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id), string.Join(" | ", avisos));
+        }
+
+        /// <summary>frmModalCrearEtiquetasNew with "whole catalogue": the label list gets the product with its price including tax, then the label list form opens.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Etiquetas_CatalogoCompleto_ConPrecioConImpuesto()
+        {
+            string nombre = Nombre(), ean = "86" + DateTime.Now.Ticks.ToString().Substring(7);
+            GuardarProducto(nombre, 10m, ean);
+            string plantillas = Tools.getDirectorioConexion("Templates");
+            System.IO.Directory.CreateDirectory(plantillas);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(plantillas, "etiqueta_prueba.mrt"), "");
+            var f = new frmModalCrearEtiquetasNew(false);
+            f.Show();
+            Campo<CheckBox>(f, "chkVaciar").Checked = false;
+            Campo<CheckBox>(f, "chkCatalogoCompleto").Checked = true;
+            cerrarTambien = "frmModalCrearEtiquetasVisualizar";
+            Llamar(f, "btnContinuar_Click");
+
+            Assert.AreEqual(ean + "|12.10", Valor("SELECT CONCAT(product_ean13, '|', ROUND(product_price, 2)) FROM ps_innova_labels WHERE product_name = '" + nombre + "'"), string.Join(" | ", avisos));
+        }
+
+        /// <summary>frmModalCrearFabricacion executed for 1 unit of a product made of 2 units of another: components out, made product in, run stored as done.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Fabricacion_Ejecutada_MueveComponentesYFabricado()
+        {
+            string componente = GuardarProducto(Nombre(), 2m), fabricado = GuardarProducto(Nombre(), 10m), referencia = Nombre();
+            Sql("INSERT INTO ps_idx_fabricacion (id_product, id_product_attribute, id_product_componente, id_product_attribute_componente, cantidad_componente) VALUES (" + fabricado + ", 0, " + componente + ", 0, 2)");
+            Func<string, string> stock = id => Valor("SELECT SUM(quantity) FROM ps_stock_available WHERE id_product_attribute = 0 AND id_product = " + id);
+            string antesComponente = stock(componente), antesFabricado = stock(fabricado);
+            var f = new frmModalCrearFabricacion("0", false);
+            f.Show();
+            // The line frmBuscadorProductosNuevo returns through btnAnadir.
+            Campo<System.ComponentModel.BindingList<ValvaVan.Model.Object.ps_movimiento_masivoDTO>>(f, "lstLineas").Add(new ValvaVan.Model.Object.ps_movimiento_masivoDTO { id_product = fabricado, id_product_attribute = "0", product_name = "x", uds = 1 });
+            Campo<TextBox>(f, "txtReferencia").Text = referencia;
+            Campo<CheckBox>(f, "chkEjecutar").Checked = true;
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual(DialogResult.OK, f.DialogResult, string.Join(" | ", avisos));
+
+            Assert.AreEqual(decimal.Parse(antesComponente) - 2, decimal.Parse(stock(componente)));
+            Assert.AreEqual(decimal.Parse(antesFabricado) + 1, decimal.Parse(stock(fabricado)));
+            Assert.AreEqual("1", Valor("SELECT ya_traspasado FROM ps_idx_fabrication_master_movement WHERE reference = '" + referencia + "'"));
+        }
+
+        /// <summary>frmModalNumerosSerie: a serial typed for the product is inserted on "validate", and a later change to it updates the same row.</summary>
+        [TestMethod, Timeout(120000)]
+        public void NumerosSerie_AltaYCambio()
+        {
+            string id = GuardarProducto(Nombre(), 10m), serie = Nombre(), otra = Nombre();
+            var f = new frmModalNumerosSerie(id);
+            f.Show();
+            var tabla = (DataTable)Campo<DataGridView>(f, "dgvSeries").DataSource;
+            DataRow fila = tabla.NewRow();
+            fila["id_product"] = id; fila["id_product_attribute"] = "0"; fila["serial_number"] = serie;
+            tabla.Rows.Add(fila);
+            Llamar(f, "tsbValidarCambios_Click");
+            string idSerie = Valor("SELECT id_serial FROM ps_in_serials WHERE serial_number = '" + serie + "' AND id_product = " + id);
+            Assert.IsNotNull(idSerie, string.Join(" | ", avisos));
+
+            tabla = (DataTable)Campo<DataGridView>(f, "dgvSeries").DataSource;
+            tabla.Select("id_serial = " + idSerie)[0]["serial_number"] = otra;
+            Llamar(f, "tsbValidarCambios_Click");
+            Assert.AreEqual(otra, Valor("SELECT GROUP_CONCAT(serial_number) FROM ps_in_serials WHERE id_product = " + id));
+        }
+
+        /// <summary>Product form: a generated combination edited in frmModalCrearCombinacion (reference, 2.42 with tax = 2 without) is saved with the product.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Combinacion_EditadaYGuardadaConElProducto()
+        {
+            string valor = CrearAtributoYValor(Nombre(), Nombre()), referencia = Nombre();
+            string id = GuardarProducto(Nombre(), 10m, "", producto =>
+            {
+                modales["frmModalGeneradorDeCombinaciones"] = g =>
+                {
+                    var c = new CCombinacion { strDescripcion = "Talla: M" };
+                    c.obProductAttributeDTO.Default_on = "1";
+                    c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
+                    ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
+                    g.DialogResult = DialogResult.OK;
+                };
+                modales["frmModalCrearCombinacion"] = c =>
+                {
+                    Campo<TextBox>(c, "txtReferencia").Text = referencia;
+                    Campo<NumericUpDown>(c, "nudImpactoPrecioIva").Value = 2.42m;
+                    Llamar(c, "btnGuardar_Click");
+                };
+                Llamar(producto, "btnGenerarCombinaciones_Click");
+                Campo<DataGridView>(producto, "dgvCombinaciones").Rows[0].Selected = true;
+                Llamar(producto, "btnEditarCombinaciones_Click");
+            });
+
+            Assert.AreEqual(referencia + "|2.00|1", Valor("SELECT CONCAT(reference, '|', ROUND(price, 2), '|', default_on) FROM ps_product_attribute WHERE id_product = " + id), string.Join(" | ", avisos));
+            Assert.AreEqual(valor, Valor("SELECT c.id_attribute FROM ps_product_attribute_combination c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id));
+        }
+
+        /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop.</summary>
+        [TestMethod, Timeout(60000)]
+        public void CrearCliente_EmailRepetido_NoSeGuarda()
+        {
+            string nombre = Nombre();
+            GuardarCliente(new frmModalCrearCliente(), nombre, Clientes);
+            GuardarCliente(new frmModalCrearCliente(), nombre, Clientes, false);
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer WHERE email = '" + nombre + "@example.com'"));
+        }
+
+        /// <summary>frmModalCrearProductoNew refuses a barcode another product has, and a product without category.</summary>
+        [TestMethod, Timeout(120000)]
+        public void CrearProducto_CodigoRepetidoOSinCategoria_NoSeGuarda()
+        {
+            string ean = "87" + DateTime.Now.Ticks.ToString().Substring(7);
+            S.Default.blDuplicadosCodigosBarras = false;
+            Assert.IsNotNull(GuardarProducto(Nombre(), 10m, ean));
+            Assert.IsNull(GuardarProducto(Nombre(), 10m, ean));
+            Assert.IsNull(GuardarProducto(Nombre(), 10m, "", null, false));
+        }
+    }
+}

@@ -1,0 +1,450 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.Controller.Generics;
+using ValvaVan.Controller.Pedidos;
+using ValvaVan.Controller.TPV;
+using ValvaVan.Model.DAO;
+using ValvaVan.Model.Object;
+using ValvaVan.View;
+using ValvaVan.View.Tpv;
+using S = ValvaVan.Properties.Settings;
+
+namespace ValvaVan.Integration.Tests
+{
+    /// <summary>TPV jobs (open, sell, invoice, debt, park, return, coupon, drawer, cash out, close) through 001's controllers and forms, as frmTerminales and frmCydeNix join them.</summary>
+    [TestClass]
+    public class TpvTest
+    {
+        static string idTpv, idEquipo;
+        const string Impresora = "tpv_test";
+
+        [ClassInitialize]
+        public static void Preparar(TestContext c)
+        {
+            CopiarDatos();
+            var s = S.Default;
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strDefaultCurrency = "1";
+            s.strIdEmpleado = "1"; s.strVendedor = "0"; s.intIdCurrencyTPV = 1; s.intIdCountryTPV = 6;
+            // New terminal as frmTerminalNuevo saves it, with this machine's configuration row.
+            var t = new CTerminales();
+            t.obTpvDTO.Tpv_name = "TPV test " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            t.obTpvDTO.Next_ticket = "1";
+            idTpv = t.GuardarTerminal().ToString();
+            idEquipo = t.getEquipo();
+            t.getConfiguracionEquipoTpv(idTpv, idEquipo);
+            s.strIdEquipo = idEquipo; s.strNombreImpresora = Impresora;
+            t.settingsToBd(idTpv, null);
+            Tools.cargarClienteTPV();
+        }
+
+        // The program reads View/... relative to the working directory; the files ship with 001.
+        static void CopiarDatos([CallerFilePath] string fuente = "")
+        {
+            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "001_ValvaVan", "View");
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            if (Directory.Exists("View")) return;
+            foreach (string f in Directory.GetFiles(origen, "*", SearchOption.AllDirectories))
+            {
+                string destino = Path.Combine("View", f.Substring(origen.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(destino));
+                File.Copy(f, destino, true);
+            }
+        }
+
+        static DataTable Sql(string q) { return new ps_productDAO().ejecutarMainSQL(q); }
+
+        // frmTerminales.tsmConectar_Click with a new connection and the amount typed in frmModalEfectivoInicial.
+        static string AbrirCaja(string efectivoInicial)
+        {
+            var t = new CTerminales();
+            Assert.AreEqual("0", t.getConexion(idEquipo, idTpv), "the till was already open");
+            string idConexion = t.crearConexion(idEquipo, idTpv, false);
+            t.terminarApertura(idConexion);
+            t.obTpvConnectionClosuresDTO = new ps_tpv_connection_closuresDTO
+            {
+                Id_tpv_connection = idConexion, Ingresos = "0", Retiradas = "0", Saldo_inicial = efectivoInicial, Tickets_generados = "0",
+                Total_efectivo = "0", Total_otros_pagos = "0", Total_tarjetas = "0", Total_ventas = "0", cambio = "0"
+            };
+            Assert.IsTrue(t.CrearCierre(idConexion));
+            S.Default.strIdConexion = idConexion; S.Default.strIdTPV = idTpv;
+            t.getConfiguracionEquipoTpv(idTpv, idEquipo);
+            S.Default.obTPV = new ps_tpv_specific_configDAO().GetConfigByTPVId(idTpv, idEquipo);
+            S.Default.obTPV.Id_shop_group = "1";
+            return idConexion;
+        }
+
+        [TestMethod, Timeout(45000)]
+        public void AbrirCaja_RegistraConexionYEfectivoInicial()
+        {
+            string id = AbrirCaja("50");
+            try
+            {
+                Assert.AreEqual(id, new CTerminales().getConexion(idEquipo, idTpv));
+                DataTable c = new CTerminales().GetClosuresById(id);
+                Assert.AreEqual(50m, Convert.ToDecimal(c.Rows[0]["saldo_inicial"]));
+                Assert.AreEqual("0", Sql("select abriendo from ps_tpv_connections where id_tpv_connection=" + id).Rows[0][0].ToString());
+            }
+            finally { CerrarSinInforme(id); }
+        }
+
+        // Manual line as frmNuevaLineaManual.btnGuardar_Click builds it (21 % tax).
+        static ps_order_detailDTONew LineaManual(string nombre, decimal unidades, decimal precio)
+        {
+            var l = new ps_order_detailDTONew { product_quantity = unidades, product_name = nombre, unit_price_tax_excl = precio, id_tax = "1", id_surchage = "0", tax_rate = 21, req_rate = 0 };
+            l.unit_tax_amount = l.unit_price_tax_excl * (l.tax_rate / 100);
+            l.unit_price_tax_incl = l.unit_price_tax_excl + l.unit_price_tax_excl * ((l.tax_rate + l.req_rate) / 100);
+            Tools.redondea_por_linea(l);
+            l.id_shop = S.Default.intIdShop.ToString();
+            l.product_id = new ps_productDAO().incrementId(S.Default.intIdShop).ToString();
+            l.product_attribute_id = ValvaVan.AppResources.Operations.CCrypto.generateNumericSeed(8);
+            return l;
+        }
+
+        // frmCydeNix.crearPedido for the default customer, after frmModalCobro returned OK.
+        static CPedido Vender(List<ps_order_detailDTONew> lineas, frmModalCobro cobro, bool blFactura = false)
+        {
+            var tpv = S.Default.obTPV; var cli = Campo<ps_sellerDTO>(cobro, "vendedor");
+            var p = new CPedido();
+            var vendido = p.obEstadoPedido.cargar(tpv.Id_default_order_state);
+            vendido.Delivery = vendido.Invoice = vendido.Shipped = vendido.Logable = "1";
+            var cancelado = p.obEstadoPedido.cargar(new CConfiguration().getValueNew("PS_OS_CANCELED"));
+            var o = p.obOrdersDTO;
+            o.Id_address_invoice = o.Id_address_delivery = cli.idAddressCustomer;
+            o.Id_carrier = "0"; o.Id_customer = cli.idCustomer; o.Conversion_rate = "1";
+            o.Total_shipping = o.Total_shipping_tax_excl = o.Total_shipping_tax_incl = o.Total_wrapping = o.Total_wrapping_tax_excl = o.Total_wrapping_tax_incl = "0";
+            o.Payment = cobro.lstPagos.Count == 1 ? cobro.lstPagos[0].StrFormaDePago : "varios pagos";
+            o.Module = "ValvaVanTPV";
+            o.Total_paid = o.Total_paid_real = o.Total_paid_tax_incl = lineas.Sum(l => l.total_price_tax_incl).ToString();
+            o.Total_paid_tax_excl = o.Total_products = lineas.Sum(l => l.total_price_tax_excl).ToString();
+            o.Total_products_wt = o.Total_paid;
+            o.Valid = "1"; o.Date_add = o.Date_upd = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(DateTime.Now);
+            decimal dtoIva = 0, dtoSin = 0;
+            foreach (var l in lineas.Where(l => Tools.ConvertToDecimal(l.product_id) < 0))
+            {
+                dtoSin += -l.total_price_tax_excl; dtoIva += -l.total_price_tax_incl;
+                p.lstCartCartRuleDTOs.Add(new ps_cart_cart_ruleDTO { Id_cart_rule = l.product_attribute_id });
+                p.lstOrderCartRuleDTOs.Add(new ps_order_cart_ruleDTO { Id_cart_rule = l.product_attribute_id, Id_order_invoice = "0", Name = l.product_name, Value = (-l.total_price_tax_incl).ToString(), Value_tax_excl = (-l.total_price_tax_excl).ToString(), Free_shipping = "0" });
+            }
+            o.Total_discounts_tax_excl = dtoSin.ToString(); o.Total_discounts = o.Total_discounts_tax_incl = dtoIva.ToString();
+            o.Current_state = tpv.Id_default_order_state; o.Id_carrier = tpv.selected_transportista.ToString();
+            p.lstPagos = cobro.lstPagos; p.obFrmModalCobro = cobro;
+            Assert.IsTrue(p.guardarPedido(lineas, cancelado, vendido, 0, false, true, "0", false, blFactura && !cobro.simplificada, null, cobro));
+            foreach (LineaPago pago in p.lstPagos.Where(x => !x.BlPagado))
+            {
+                var cuenta = new CCobrosACuenta();
+                cuenta.obCustomerCreditHistoryDTO.D_amount = pago.DblCantidadPago.ToString();
+                cuenta.obCustomerCreditHistoryDTO.H_amount = "0";
+                cuenta.obCustomerCreditHistoryDTO.Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(DateTime.Now);
+                cuenta.obCustomerCreditHistoryDTO.Id_customer = cli.idCustomer;
+                cuenta.obCustomerCreditHistoryDTO.Name = "Pedido nº" + p.obOrdersDTO.Id_order;
+                Assert.IsTrue(cuenta.apunteCliente());
+            }
+            return p;
+        }
+
+        static frmModalCobro Cobro(decimal total, string formaPago, ps_sellerDTO vendedor = null, bool pagado = true)
+        {
+            var cli = S.Default.obClienteDefectoTPV;
+            vendedor = vendedor ?? new ps_sellerDTO { id_seller = "0", idCustomer = cli.id_customer, idAddressCustomer = cli.id_address, nombreCliente = cli.nombre };
+            var cobro = new frmModalCobro(total, false, new DataTable(), vendedor, cli, S.Default.obTPV) { simplificada = S.Default.obTPV.simplificada_siempre == 1 };
+            cobro.lstPagos = new List<LineaPago> { new LineaPago { StrIdPago = "1", StrFormaDePago = formaPago, DblCantidadPago = total, BlPagado = pagado } };
+            cobro.dblEntregado = total; cobro.strFormaPago = formaPago;
+            return cobro;
+        }
+
+        [TestMethod, Timeout(45000)]
+        public void Venta_GuardaPedidoConLineasTotalesYPago()
+        {
+            string idConexion = AbrirCaja("20");
+            try
+            {
+                CPedido p = Vender(new List<ps_order_detailDTONew> { LineaManual("Cafe test", 2, 10m) }, Cobro(24.2m, "Efectivo"));
+                string id = p.obOrdersDTO.Id_order;
+                DataRow o = Sql("select * from ps_orders where id_order=" + id).Rows[0];
+                Assert.AreEqual(24.2m, Convert.ToDecimal(o["total_paid_tax_incl"]));
+                Assert.AreEqual(20m, Convert.ToDecimal(o["total_paid_tax_excl"]));
+                DataRow d = Sql("select * from ps_order_detail where id_order=" + id).Rows[0];
+                Assert.AreEqual("Cafe test", d["product_name"]);
+                Assert.AreEqual(2m, Convert.ToDecimal(d["product_quantity"]));
+                Assert.AreEqual(24.2m, Convert.ToDecimal(Sql("select amount from ps_order_payment where order_reference='" + o["reference"] + "'").Rows[0][0]));
+                Assert.AreEqual(idConexion, Sql("select id_tpv_connection from ps_tpv_connection_orders where id_order=" + id).Rows[0][0].ToString());
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
+        // frmModalEfectivoInicial.btnAbrirCajonMonedero_Click: the event is logged and the drawer pulse goes to the printer.
+        [TestMethod, Timeout(45000)]
+        public void AbrirCajon_RegistraEventoYEnviaPulso()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                File.Delete(Impresora + ".prn");
+                using (var f = new frmModalEfectivoInicial(idTpv, idEquipo, false))
+                    Pulsar(f, "btnAbrirCajonMonedero_Click");
+                Assert.AreEqual("1", Sql("select count(*) from ps_tpv_connection_events where event_type=3 and id_tpv_connection=" + idConexion).Rows[0][0].ToString());
+                StringAssert.Contains(File.ReadAllText(Impresora + ".prn", System.Text.Encoding.GetEncoding(1252)), "\x1Bp\0");
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
+        // frmModalCierre (Z): loads the session totals by payment method and cash events, saves the closure and closes the session.
+        [TestMethod, Timeout(60000)]
+        public void CerrarCaja_GuardaCierreConTotalesYCierraSesion()
+        {
+            FormaPago("Efectivo", "1", "1"); FormaPago("Tarjeta", "1", "0");
+            string idConexion = AbrirCaja("30");
+            try
+            {
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 1, 5m) }, Cobro(6.05m, "Efectivo"));
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 2, 5m) }, Cobro(12.1m, "Tarjeta"));
+                var cierre = new frmModalCierre();
+                Pulsar(cierre, "frmCierre_Load");
+                Assert.AreEqual(6.05m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtTotalVentasEfectivo").Text, false));
+                Assert.AreEqual(12.1m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtTotalOtrasFormasPago").Text, false));
+                Assert.AreEqual(30m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtEfectivoInicial").Text, false));
+                cierre.txtTotalEnCaja.Text = "36,05";
+                cierre.txtCambio2.Text = "30";
+                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cierre, "swcImpirmirTicket").Value = false;
+                Pulsar(cierre, "btnCerrarSesion_Click");
+
+                Assert.AreEqual("0", new CTerminales().getConexion(idEquipo, idTpv));
+                Assert.IsTrue(new ps_tpv_connectionsDAO().CheckConexionAbierta(idConexion), "frmCydeNix.btnFinalizarVenta must refuse to sell on a closed session");
+                DataRow c = new CTerminales().GetClosuresById(idConexion).Rows[0];
+                Assert.AreEqual(36.05m, Convert.ToDecimal(c["total_ventas"]));
+                Assert.AreEqual(6.05m, Convert.ToDecimal(c["total_efectivo"]));
+                Assert.AreEqual(12.1m, Convert.ToDecimal(c["total_tarjetas"]));
+                // The next opening offers the change left in the till.
+                var siguiente = new CTerminales();
+                siguiente.cargarUltimoCierreToDTO(idTpv, idEquipo);
+                Assert.AreEqual(30m, Convert.ToDecimal(siguiente.obTpvConnectionClosuresDTO.cambio));
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
+        static void Pulsar(object form, string boton)
+        {
+            form.GetType().GetMethod(boton, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        static T Campo<T>(object form, string nombre)
+        {
+            return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // frmCydeNix.10.cs: the name comes from frmAparcarTicket, the lines go to CTicketsXml; recall loads them and deletes the parked ticket.
+        [TestMethod, Timeout(45000)]
+        public void AparcarYRecuperarTicket()
+        {
+            var aparcar = new frmAparcarTicket();
+            Campo<System.Windows.Forms.TextBox>(aparcar, "txtNombreTicket").Text = " Mesa" + Guid.NewGuid().ToString("N").Substring(0, 6) + " ";
+            Pulsar(aparcar, "btnGuardar_Click");
+            string nombre = aparcar.strNombreTicket;
+            var xml = new ValvaVan.AppResources.Operations.CTicketsXml();
+            ps_order_detailDTONew linea = LineaManual("Agua test", 3, 1.5m);
+            Assert.IsTrue(xml.nuevoTicket(nombre, new List<ps_order_detailDTONew> { linea }));
+            Assert.IsTrue(xml.cargarTickets().Any(n => n.Name == nombre));
+            List<ps_order_detailDTONew> recuperadas = new ValvaVan.AppResources.Operations.CTicketsXml().CargarLineasTicketNew(nombre);
+            Assert.AreEqual("Agua test", recuperadas.Single().product_name);
+            Assert.AreEqual(3m, recuperadas[0].product_quantity);
+            Assert.AreEqual(linea.total_price_tax_incl, recuperadas[0].total_price_tax_incl);
+            Assert.AreEqual(linea.product_id, recuperadas[0].product_id);
+            xml.BorrarTicket(nombre);
+            Assert.IsFalse(new ValvaVan.AppResources.Operations.CTicketsXml().cargarTickets().Any(n => n.Name == nombre));
+        }
+
+        // frmModalMovimientosEfectivo: a withdrawal is a session event that frmModalCierre shows, and the drawer opens.
+        [TestMethod, Timeout(45000)]
+        public void RetiradaDeEfectivo_RegistraEventoDeLaSesion()
+        {
+            string idConexion = AbrirCaja("100");
+            try
+            {
+                File.Delete(Impresora + ".prn");
+                var f = new frmModalMovimientosEfectivo { blImprimirTicketEstaVenta = false };
+                Campo<Velvavan.NumericUpDownButtons>(f, "nudImporte").Value = 15;
+                Campo<System.Windows.Forms.RadioButton>(f, "rbtRetirada").Checked = true;
+                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(f, "swcImprimir").Value = false;
+                Pulsar(f, "btnGuardar_Click");
+                var cierre = new frmModalCierre();
+                Pulsar(cierre, "frmCierre_Load");
+                Assert.AreEqual(15m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtTotalRetirada").Text, false));
+                StringAssert.Contains(File.ReadAllText(Impresora + ".prn", System.Text.Encoding.GetEncoding(1252)), "\x1Bp\0");
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
+        static ps_sellerDTO ClienteRegistrado()
+        {
+            string email = "tpv" + Guid.NewGuid().ToString("N").Substring(0, 8) + "@example.com";
+            Sql("insert into ps_customer (id_shop_group,id_shop,id_gender,id_default_group,id_lang,id_risk,firstname,lastname,email,passwd,last_passwd_gen,newsletter_date_add,secure_key,active,date_add,date_upd) values (1,1,0,3,1,0,'Cliente','Tpv','" + email + "','x',now(),now(),'k',1,now(),now())");
+            string id = Sql("select id_customer from ps_customer where email='" + email + "'").Rows[0][0].ToString();
+            Sql("insert into ps_address (id_country,id_customer,alias,lastname,firstname,address1,postcode,city,dni,date_add,date_upd) values (6," + id + ",'Fiscal','Tpv','Cliente','C/ Mayor 1','28001','Madrid','12345678Z',now(),now())");
+            string dir = Sql("select id_address from ps_address where id_customer=" + id).Rows[0][0].ToString();
+            return new ps_sellerDTO { id_seller = "0", idCustomer = id, idAddressCustomer = dir, nombreCliente = "Cliente Tpv" };
+        }
+
+        static string FormaPago(string nombre, string pagado, string efectivo)
+        {
+            string id = Sql("select id_payment_method from ps_in_payment_method where name='" + nombre + "'").Rows.Cast<DataRow>().Select(r => r[0].ToString()).FirstOrDefault();
+            if (id != null) return id;
+            var f = new ValvaVan.Controller.Facturacion.CFormasDePago();
+            f.obInPaymentMethodDTO = new ps_in_payment_methodDTO { Name = nombre, Description = nombre, Is_paid = pagado, Is_cash = efectivo, Is_factured = "1", Is_payment_due = "0", Due_number = "0", Days_between_due = "0", Tpv_disponibility = "1", erp_disponibility = "1", First_day_on_creation = "0" };
+            Assert.IsTrue(f.guardar());
+            return f.obInPaymentMethodDTO.Id_payment_method;
+        }
+
+        // Invoiced sale to a registered customer paid on account (crearPedido with blFactura), then the debt collected in frmModalCobrarDeuda.
+        [TestMethod, Timeout(60000)]
+        public void VentaFacturadaACuenta_YCobroDeLaDeuda()
+        {
+            string idConexion = AbrirCaja("0");
+            bool factura = S.Default.blGenerarFacturaTPV;
+            try
+            {
+                S.Default.blGenerarFacturaTPV = true;
+                FormaPago("Efectivo", "1", "1");
+                string aCuenta = Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows.Cast<DataRow>().Select(r => r[0].ToString()).FirstOrDefault() ?? "A cuenta";
+                ps_sellerDTO cliente = ClienteRegistrado();
+                var cobro = Cobro(12.1m, aCuenta, cliente, false);
+                cobro.simplificada = false;
+                CPedido p = Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
+                DataRow o = Sql("select * from ps_orders where id_order=" + p.obOrdersDTO.Id_order).Rows[0];
+                Assert.AreNotEqual("0", o["invoice_number"].ToString());
+                Assert.AreEqual(12.1m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_order_invoice where id_order=" + p.obOrdersDTO.Id_order).Rows[0][0]));
+                var cuenta = new CCobrosACuenta();
+                Assert.AreEqual(12.1m, cuenta.deudaCliente(cliente.idCustomer));
+
+                var deuda = new frmModalCobrarDeuda(false, cliente);
+                Pulsar(deuda, "frmCobrar_Load");
+                Assert.AreEqual(12.1m, Convert.ToDecimal(Campo<DataTable>(deuda, "deudas").Rows.Cast<DataRow>().Single()["deuda"]));
+                Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "12,10";
+                Pulsar(deuda, "btnCobrar_Click");
+                Pulsar(deuda, "btnGuardar_Click");
+                Assert.AreEqual(0m, cuenta.deudaCliente(cliente.idCustomer));
+                Assert.AreEqual(0, new ps_ordersDAO().dameDeudasCliente(cliente.idCustomer).Rows.Count);
+                DataRow ev = new CTerminales().CargarEventos(idConexion, true, false).Rows.Cast<DataRow>().Single();
+                Assert.AreEqual("5", ev[0].ToString());
+                Assert.AreEqual(12.1m, Convert.ToDecimal(ev[1]));
+            }
+            finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
+        }
+
+        static frmModalDevolucionPedido Devolucion(string idPedido)
+        {
+            var f = new frmModalDevolucionPedido(true, idPedido);
+            Pulsar(f, "btnBuscar_Click");
+            return f;
+        }
+
+        // Return of one of two units: frmModalDevolucionPedido picks it, frmCydeNixEvents negates it and the return ticket is saved.
+        [TestMethod, Timeout(60000)]
+        public void Devolucion_ParcialQuedaPendienteElResto()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                CPedido venta = Vender(new List<ps_order_detailDTONew> { LineaManual("Camisa test", 2, 10m) }, Cobro(24.2m, "Efectivo"));
+                var f = Devolucion(venta.obOrdersDTO.Id_order);
+                var filas = Campo<System.Windows.Forms.DataGridView>(f, "dgvProductos").Rows;
+                Assert.AreEqual(1, filas.Count);
+                filas[0].Cells[Campo<System.Windows.Forms.DataGridViewColumn>(f, "dgcDevolver").Index].Value = 1m;
+                Pulsar(f, "btnGuardar_Click");
+                ps_order_detailDTONew item = f.lstDevolucion.Single();
+                Assert.AreEqual(1m, item.product_quantity);
+                Assert.AreEqual(12.1m, item.total_price_tax_incl);
+
+                item.product_quantity = -item.product_quantity;
+                item.unit_price_tax_excl = -item.unit_price_tax_excl;
+                item.unit_price_tax_incl = -item.unit_price_tax_incl - item.unit_req_amount;
+                item.total_price_tax_excl = -item.total_price_tax_excl;
+                item.total_price_tax_incl = -item.total_price_tax_incl - item.total_req_amount;
+                item.unit_tax_amount = -item.unit_tax_amount; item.unit_req_amount = -item.unit_req_amount;
+                item.total_tax_amount = -item.total_tax_amount; item.total_req_amount = -item.total_req_amount;
+                item.returned_order_detail = int.Parse(item.id_order_detail);
+                CPedido abono = Vender(new List<ps_order_detailDTONew> { item }, Cobro(-12.1m, "Efectivo"));
+                Assert.AreEqual(-12.1m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + abono.obOrdersDTO.Id_order).Rows[0][0]));
+                Assert.AreEqual(venta.obOrdersDTO.Id_order, Sql("select id_rectificado from ps_tpv_connection_orders where id_order=" + abono.obOrdersDTO.Id_order).Rows[0][0].ToString());
+
+                var otra = Devolucion(venta.obOrdersDTO.Id_order);
+                var fila = Campo<System.Windows.Forms.DataGridView>(otra, "dgvProductos").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single();
+                Assert.AreEqual(1m, Convert.ToDecimal(fila.Cells[Campo<System.Windows.Forms.DataGridViewColumn>(otra, "dgcPendiente").Index].Value));
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
+        static string Vale(string condiciones, string valores)
+        {
+            string codigo = "TPV" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            Sql("insert into ps_cart_rule (id_customer,description,priority,partial_use,reduction_currency,active,date_add,date_upd,code," + condiciones + ") values (0,'','1',0,1,1,now(),now(),'" + codigo + "'," + valores + ")");
+            Sql("insert into ps_cart_rule_lang (id_cart_rule,id_lang,name) select id_cart_rule,1,'Vale test' from ps_cart_rule where code='" + codigo + "'");
+            return codigo;
+        }
+
+        // A 10 % code typed as "#CODE" (FrmCydeNix.7.cs cuponDescuento: availability, CDiscounts.AnadeCupon, one use taken), then sold with the ticket.
+        [TestMethod, Timeout(60000)]
+        public void CuponPorcentaje_DescuentaYQuedaEnElPedido()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                string codigo = Vale("date_from,date_to,quantity,quantity_per_user,reduction_percent", "now() - interval 1 day,now() + interval 1 day,10,10,10");
+                var lineas = new List<ps_order_detailDTONew> { LineaManual("Zapato test", 2, 10m) };
+                Assert.IsTrue(new ps_cart_ruleDAO().getAvailavility(codigo));
+                var descuentos = new CDiscounts();
+                ps_order_detailDTONew cupon = descuentos.AnadeCupon(codigo, 24.2m, 20m, lineas, S.Default.obClienteDefectoTPV.id_customer, "", false, false, true, false, -1);
+                descuentos.RestaCantidadCupon(codigo);
+                Assert.AreEqual(-2.42m, Math.Round(cupon.total_price_tax_incl, 2));
+                Assert.AreEqual(-2m, Math.Round(cupon.total_price_tax_excl, 2));
+                Assert.AreEqual("9", Sql("select quantity from ps_cart_rule where code='" + codigo + "'").Rows[0][0].ToString());
+                lineas.Add(cupon);
+                CPedido p = Vender(lineas, Cobro(21.78m, "Efectivo"));
+                DataRow o = Sql("select * from ps_orders where id_order=" + p.obOrdersDTO.Id_order).Rows[0];
+                Assert.AreEqual(2.42m, Math.Round(Convert.ToDecimal(o["total_discounts_tax_incl"]), 2));
+                Assert.AreEqual(2.42m, Math.Round(Convert.ToDecimal(Sql("select value from ps_order_cart_rule where id_order=" + p.obOrdersDTO.Id_order).Rows[0][0]), 2));
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
+        // The till refuses a code whose uses are gone or whose end date has passed, before AnadeCupon.
+        [TestMethod, Timeout(45000)]
+        public void ValeAgotadoOCaducado_NoSeAdmite()
+        {
+            var dao = new ps_cart_ruleDAO();
+            string agotado = Vale("date_from,date_to,quantity,quantity_per_user,reduction_amount", "now() - interval 1 day,now() + interval 1 day,1,1,5");
+            Assert.IsTrue(dao.getAvailavility(agotado));
+            new CDiscounts().RestaCantidadCupon(agotado);
+            Assert.IsFalse(dao.getAvailavility(agotado));
+            Assert.IsFalse(dao.getAvailavility(Vale("date_from,date_to,quantity,quantity_per_user,reduction_amount", "now() - interval 10 day,now() - interval 1 day,5,5,5")));
+            Assert.IsFalse(dao.getAvailavility("NOEXISTE" + Guid.NewGuid().ToString("N")));
+        }
+
+        // frmTerminales.tsmConectar_Click when frmModalEfectivoInicial is cancelled: the half-open connection of this machine is removed.
+        [TestMethod, Timeout(45000)]
+        public void AbrirCaja_CanceladaBorraLaConexion()
+        {
+            var t = new CTerminales();
+            string id = t.crearConexion(idEquipo, idTpv, false);
+            Assert.AreEqual(id, t.getConexion(idEquipo, idTpv));
+            ps_tpv_connectionsDTO datos = t.getConexionData(id);
+            Assert.AreEqual(1, datos.abriendo);
+            Assert.AreEqual(S.Default.strIdEquipo, datos.equipo_apertura.ToString());
+            Assert.IsTrue(t.borrarConexion(id, idEquipo, idTpv));
+            Assert.AreEqual("0", new CTerminales().getConexion(idEquipo, idTpv));
+        }
+
+        static void CerrarSinInforme(string id)
+        {
+            var t = new CTerminales();
+            t.obTpvConnectionsDTO.Id_tpv_connection = id; t.obTpvConnectionsDTO.Cerrado = "1";
+            t.actualizarSesion();
+        }
+    }
+}

@@ -525,7 +525,7 @@ left join ps_cart_customer_reference as cr on(cr.id_cart = o.id_cart) ";
 			// current directory, e.g. C:\ValvaVan\xml\es.xml.
 			String directorioActualFile = Directory.GetCurrentDirectory();
 			String unidadDisco = Directory.GetDirectoryRoot(directorioActualFile);
-			String directorioXML = unidadDisco + "\\ValvaVan\\xml\\es.xml";
+			String directorioXML = unidadDisco + "ValvaVan\\xml\\es.xml";
 			StiLocalization.Load(directorioXML);
 
 			// Synchronize before Compile so the dictionary knows the registered tables; Render
@@ -950,7 +950,7 @@ left join ps_cart_customer_reference as cr on(cr.id_cart = o.id_cart) ";
 
 				String directorioActualFile = Directory.GetCurrentDirectory();
 				String unidadDisco = Directory.GetDirectoryRoot(directorioActualFile);
-				String plantilla = unidadDisco + "\\ValvaVan\\Templates\\listado_facturas_bloque.mrt";
+				String plantilla = unidadDisco + "ValvaVan\\Templates\\listado_facturas_bloque.mrt";
 
 				oStiReport.Load(plantilla);
 				oStiReport.RegData("Facturas", facturas);

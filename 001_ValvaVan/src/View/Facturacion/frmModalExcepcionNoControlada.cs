@@ -160,7 +160,7 @@ namespace ValvaVan.View.Facturacion
         private void btnReportar_Click(object sender, EventArgs e)
         {
             var DriveC = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory());
-            var initPath = DriveC + "\\ValvaVan\\";
+            var initPath = DriveC + "ValvaVan\\";
             // Nothing is captured or sent unless the data-protection consent box is ticked.
             if (chkLOPD.Checked)
             {

@@ -38,7 +38,8 @@ namespace Devart.Data.MySql
         public override long GetInt64(int ordinal) => r.GetInt64(ordinal);
         public override string GetName(int ordinal) => r.GetName(ordinal);
         public override int GetOrdinal(string name) => r.GetOrdinal(name);
-        public override string GetString(int ordinal) => r.GetFieldType(ordinal) == typeof(DateTime) && !r.IsDBNull(ordinal) && !r.GetMySqlDateTime(ordinal).IsValidDateTime ? ZeroDate(r.GetMySqlDateTime(ordinal), r.GetDataTypeName(ordinal) == "DATE") : r.GetString(ordinal);
+        // The program reads every column as text and never checks for NULL first: NULL reads as "".
+        public override string GetString(int ordinal) => r.IsDBNull(ordinal) ? "" : r.GetFieldType(ordinal) == typeof(DateTime) && !r.GetMySqlDateTime(ordinal).IsValidDateTime ? ZeroDate(r.GetMySqlDateTime(ordinal), r.GetDataTypeName(ordinal) == "DATE") : r.GetString(ordinal);
         public string GetString(string column) => GetString(r.GetOrdinal(column));
         // Zero dates ('0000-00-00…') come back as text, which the callers expect (MySql.Data would throw).
         private static string ZeroDate(global::MySql.Data.Types.MySqlDateTime d, bool date) => $"{d.Year:0000}-{d.Month:00}-{d.Day:00}" + (date ? "" : $" {d.Hour:00}:{d.Minute:00}:{d.Second:00}");

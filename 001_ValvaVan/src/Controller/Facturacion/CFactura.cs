@@ -392,11 +392,10 @@ namespace ValvaVan.Controller.Facturacion
                     lTicket.StrUnidades = obInvoceDetailDTO.Unidades;
                     lTicket.StrIdProducto = obInvoceDetailDTO.Id_product;
                     lTicket.StrIdCombinacion = obInvoceDetailDTO.Id_product_attribute;
-                    // Each line is added to obMercancia.lstMercancia and guardar runs after every
-                    // add. The list is never cleared here, so what guardar does with earlier
-                    // entries decides how much stock moves.
+                    // The list holds only this line, so guardar moves its stock once.
                     lTicket.StrProducto = idWarehouse;
                     lTicket.DblPrecioSinIva = Tools.ConvertToDecimal(new CProducto().precioCoste(lTicket.StrIdProducto));
+                    obMercancia.lstMercancia.Clear();
                     obMercancia.lstMercancia.Add(lTicket);
                     // false means stock is subtracted for the invoiced units.
                     obMercancia.aumentar = false;
@@ -441,6 +440,7 @@ namespace ValvaVan.Controller.Facturacion
                     lTicket.StrIdCombinacion = dt.Rows[z]["id_product_attribute"].ToString();
                     lTicket.StrProducto = idWarehouse;
                     lTicket.DblPrecioSinIva = Tools.ConvertToDecimal(new CProducto().precioCoste(dt.Rows[z]["id_product"].ToString()));
+                    obMercancia.lstMercancia.Clear();
                     obMercancia.lstMercancia.Add(lTicket);
                     // true adds stock back. The warehouse used is the one passed now, which may
                     // differ from the one first debited.
@@ -465,6 +465,7 @@ namespace ValvaVan.Controller.Facturacion
                     lTicket.StrIdCombinacion = obInvoiceDetailDTO.Id_product_attribute;
                     lTicket.StrProducto = idWarehouse;
                     lTicket.DblPrecioSinIva = Tools.ConvertToDecimal(new CProducto().precioCoste(lTicket.StrIdProducto));
+                    obMercancia.lstMercancia.Clear();
                     obMercancia.lstMercancia.Add(lTicket);
                     obMercancia.aumentar = false;
                     obMercancia.guardar();

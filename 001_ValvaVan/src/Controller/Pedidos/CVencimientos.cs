@@ -161,9 +161,8 @@ namespace ValvaVan.Controller.Pedidos
                     obPago.obOrderPaymentDTO.Conversion_rate = "1";
                     obPago.obOrderPaymentDTO.Payment_method = ob.obOrdersDTO.Payment;
                     obPago.obOrderPaymentDTO.Transaction_id = "";
-                    obPago.guardar();
-
                     aceptarTransaccion();
+                    obPago.guardar();
                     return true;
                 }
                 catch (Exception exc)

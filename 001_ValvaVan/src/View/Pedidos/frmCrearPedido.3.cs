@@ -376,6 +376,7 @@ namespace ValvaVan.View.Pedidos
             if (this.chkPagoPorVencimientos.Checked)
             {
                 this.obPedido.obOrdersDTO.Current_state = this.obPedido.obEstadoPedido.cargarEstadoVencimientos();
+                this.newState = this.obPedido.obEstadoPedido.cargar(this.obPedido.obOrdersDTO.Current_state);
                 // Manual mode creates no due dates here; preset schedules and custom values
                 // rebuild the list.
                 if (!this.rbtManual.Checked)

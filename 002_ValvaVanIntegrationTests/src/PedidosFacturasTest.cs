@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.Controller.Pedidos;
+using ValvaVan.Model.Object;
+using ValvaVan.Properties;
+
+namespace ValvaVan.Integration.Tests
+{
+    /// <summary>Orders, budgets, invoices and accounting through 001's controllers and forms against the local MariaDB.</summary>
+    [TestClass]
+    public class PedidosFacturasTest
+    {
+        static readonly List<string> mensajes = new List<string>();
+        static Timer cierraMensajes;
+        static string estadoPendiente, estadoFacturado, idAlmacen, idCliente, idDireccion, idProducto, idTransportista;
+        static readonly string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        [ClassInitialize]
+        public static void Preparar(TestContext c)
+        {
+            var s = Settings.Default;
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strCookieId = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT"; s.strVersionPrestashop = "1.6.1.25";
+            s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strIdEmpleado = "1"; s.strTiendasSeleccionadas = "1"; s.blIsEmbedded = false; s.blTunelHttp = false;
+            // Message boxes are closed as they open (their text is kept), so a failing path cannot block the run.
+            cierraMensajes = new Timer { Interval = 200 };
+            cierraMensajes.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.GetType().Name.Contains("MessageBox")) { mensajes.Add(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string ?? f.Text); f.Close(); } };
+            cierraMensajes.Start();
+            // The order states the connection window loads or creates before the program opens.
+            var estados = new CEstadosPedidos();
+            if (!estados.cargarEstadoPresupuesto()) { estados.crearEstadoPresupuesto(); estados.cargarEstadoPresupuesto(); }
+            if (!estados.cargarEstadoFacturacionExterna()) { estados.crearEstadoFacturacionExterna(); estados.cargarEstadoFacturacionExterna(); }
+            idCliente = Sql($"INSERT INTO ps_customer (id_shop_group,id_shop,id_gender,id_default_group,id_lang,id_risk,firstname,lastname,email,passwd,birthday,last_passwd_gen,newsletter_date_add,secure_key,active,date_add,date_upd) VALUES (1,1,1,3,1,0,'Pedido','{marca}','pf{marca}@example.com','x','1980-01-01',NOW(),NOW(),'k',1,NOW(),NOW()); SELECT LAST_INSERT_ID()");
+            idDireccion = Sql($"INSERT INTO ps_address (id_country,id_state,id_customer,alias,lastname,firstname,address1,other,postcode,city,dni,active,deleted,date_add,date_upd) VALUES (6,0,{idCliente},'Casa','{marca}','Pedido','Calle 1','','28001','Madrid','12345678Z',1,0,NOW(),NOW()); SELECT LAST_INSERT_ID()");
+            estadoPendiente = Estado("Pendiente", 0);
+            estadoFacturado = Estado("Facturado", 1);
+            // A shop always has its cancelled state configured (the credit note path reads it).
+            if (Sql("SELECT COUNT(*) FROM ps_configuration WHERE name='PS_OS_CANCELED'") == "0")
+                Sql($"INSERT INTO ps_configuration (id_shop_group,id_shop,name,value,date_add,date_upd) VALUES (0,0,'PS_OS_CANCELED','{Estado("Cancelado", 0)}',NOW(),NOW())");
+            idAlmacen = Sql($"INSERT INTO ps_warehouse (id_currency,id_address,id_employee,reference,name,management_type,deleted) VALUES (1,0,1,'PF{marca}','Almacen {marca}','WA',0); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_warehouse_shop (id_warehouse,id_shop) VALUES ({idAlmacen},1)");
+            idTransportista = Sql($"INSERT INTO ps_carrier (id_reference,name,active,deleted,is_free,shipping_method,url) VALUES (0,'Envio {marca}',1,0,0,2,''); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_carrier_lang (id_carrier,id_shop,id_lang,delay) VALUES ({idTransportista},1,1,'24h'); INSERT INTO ps_carrier_zone VALUES ({idTransportista},1); INSERT INTO ps_carrier_group VALUES ({idTransportista},3); INSERT INTO ps_carrier_shop VALUES ({idTransportista},1); INSERT INTO ps_range_price (id_carrier,delimiter1,delimiter2) VALUES ({idTransportista},0,100000); INSERT INTO ps_delivery (id_shop,id_shop_group,id_carrier,id_range_price,id_range_weight,id_zone,price) VALUES (0,0,{idTransportista},LAST_INSERT_ID(),0,1,5)");
+            idProducto = Sql($"INSERT INTO ps_product (id_category_default,id_tax_rules_group,id_shop_default,price,wholesale_price,active,text_fields,available_date,date_add,date_upd,reference) VALUES (2,0,1,10,5,1,0,'2000-01-01',NOW(),NOW(),'PF{marca}'); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_product_shop (id_product,id_shop,id_category_default,id_tax_rules_group,price,wholesale_price,active,date_add,date_upd) VALUES ({idProducto},1,2,0,10,5,1,NOW(),NOW()); INSERT INTO ps_product_lang (id_product,id_shop,id_lang,name,link_rewrite) VALUES ({idProducto},1,1,'Producto {marca}','p{marca}'); INSERT INTO ps_stock_available (id_stock_available,id_product,id_product_attribute,id_shop,id_shop_group,quantity) SELECT IFNULL(MAX(id_stock_available),0)+1,{idProducto},0,1,0,100 FROM ps_stock_available");
+        }
+
+        [ClassCleanup]
+        public static void Terminar() { cierraMensajes?.Stop(); }
+
+        static string Estado(string nombre, int factura)
+        {
+            string id = Sql($"INSERT INTO ps_order_state (invoice,send_email,module_name,color,unremovable,hidden,logable,delivery,shipped,paid,deleted) VALUES ({factura},0,'pf','#000000',0,0,1,0,0,0,0); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_order_state_lang (id_order_state,id_lang,name,template) VALUES ({id},1,'{nombre} {marca}','')");
+            return id;
+        }
+
+        static string Sql(string sql)
+        {
+            using (var con = BaseDatos.Abrir())
+            using (var cmd = con.CreateCommand()) { cmd.CommandText = sql; return Convert.ToString(cmd.ExecuteScalar()); }
+        }
+
+        static object Privado(object o, string metodo, params object[] args) => o.GetType().GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, args);
+
+        /// <summary>Fills frmCrearPedido as a user does (customer, warehouse, one line, payment text) and saves through its Guardar button.</summary>
+        static string NuevoPedido(bool presupuesto = false, string estado = null, Action<Form> antesDeGuardar = null)
+        {
+            mensajes.Clear();
+            var frm = new ValvaVan.View.Pedidos.frmCrearPedido(int.Parse(idCliente), presupuesto);
+            frm.Show();
+            var clientes = (DataGridView)frm.Controls.Find("dgvClientes", true)[0];
+            clientes.ClearSelection();
+            clientes.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == idCliente).Selected = true;
+            ((ComboBox)frm.Controls.Find("cmbAlmacenDestino", true)[0]).SelectedValue = idAlmacen;
+            frm.addProduct(idProducto, "0", "Producto " + marca, 2);
+            if (!presupuesto) frm.setEstado(int.Parse(estado ?? estadoPendiente));
+            Privado(frm, "calcularTotal");
+            frm.Controls.Find("txtFormaDePago", true)[0].Text = "Transferencia";
+            frm.btnGuardar_Click(null, EventArgs.Empty);
+            frm.btnGuardar_Click(null, EventArgs.Empty);
+            ((ComboBox)frm.Controls.Find("cmbTransportistas", true)[0]).SelectedValue = int.Parse(idTransportista);
+            antesDeGuardar?.Invoke(frm);
+            frm.btnGuardar_Click(null, EventArgs.Empty);
+            frm.Dispose();
+            return Sql(presupuesto ? $"SELECT MAX(id_budget_order) FROM ps_idx_budget_order WHERE id_customer={idCliente}" : $"SELECT MAX(id_order) FROM ps_orders WHERE id_customer={idCliente}");
+        }
+
+        [TestMethod]
+        public void CrearPedido_ConUnaLinea_GuardaPedidoConTotales()
+        {
+            string idPedido = NuevoPedido();
+            Assert.AreEqual("", string.Join("|", mensajes));
+            Assert.AreEqual("20.000000|25.000000|5.000000", Sql($"SELECT CONCAT_WS('|',total_products,total_paid_tax_incl,total_shipping_tax_incl) FROM ps_orders WHERE id_order={idPedido} AND id_carrier>0 AND id_address_delivery={idDireccion}"));
+            Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
+        }
+
+        [TestMethod]
+        public void CrearPedido_ConTransporteGratuito_DescuentaElEnvio()
+        {
+            string idPedido = NuevoPedido(antesDeGuardar: f => ((CheckBox)f.Controls.Find("chkTransporteGratuito", true)[0]).Checked = true);
+            Assert.AreEqual("20.000000|5.000000", Sql($"SELECT CONCAT_WS('|',total_paid_tax_incl,total_discounts_tax_incl) FROM ps_orders WHERE id_order={idPedido}"));
+            Assert.AreEqual("5.00", Sql($"SELECT CAST(value AS DECIMAL(10,2)) FROM ps_order_cart_rule WHERE id_order={idPedido} AND free_shipping=1"));
+        }
+
+        [TestMethod]
+        public void CrearPedido_PagoPorVencimientos_TresPlazosYEstadoDeVencimientos()
+        {
+            string idPedido = NuevoPedido(antesDeGuardar: f =>
+            {
+                ((CheckBox)f.Controls.Find("chkPagoPorVencimientos", true)[0]).Checked = true;
+                ((RadioButton)f.Controls.Find("rbtPredefinidos", true)[0]).Checked = true;
+            });
+            Assert.AreEqual("3|24.990000|" + DateTime.Today.ToString("yyyy-MM-dd"), Sql($"SELECT CONCAT_WS('|',COUNT(*),SUM(amount),DATE(MIN(date_expiry))) FROM ps_in_order_payment_due WHERE id_order={idPedido}"));
+            Assert.AreEqual(Sql("SELECT id_order_state FROM ps_order_state WHERE module_name='pendienteVencimientos'"), Sql($"SELECT current_state FROM ps_orders WHERE id_order={idPedido}"));
+        }
+
+        [TestMethod]
+        public void CambiarEstado_AEstadoConFactura_NumeraFacturaYGuardaHistorial()
+        {
+            string idPedido = NuevoPedido();
+            var pedido = new CPedido();
+            var estados = new ValvaVan.Model.DAO.ps_order_stateDAO();
+            pedido.obOrdersDTO = pedido.obOrdersDAO.damePedidoDTO(idPedido);
+            Assert.IsTrue(pedido.actualizarEstadoPedido(estados.select_by_id(pedido.obOrdersDTO.Current_state), estados.select_by_id(estadoFacturado)));
+            string numero = Sql($"SELECT invoice_number FROM ps_orders WHERE id_order={idPedido} AND current_state={estadoFacturado}");
+            Assert.AreNotEqual("0", numero, string.Join("|", mensajes));
+            Assert.AreEqual(numero, Sql($"SELECT number FROM ps_order_invoice WHERE id_order={idPedido}"));
+            Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_order_history WHERE id_order={idPedido} AND id_order_state={estadoFacturado}"));
+        }
+
+        [TestMethod]
+        public void Pago_DesdeModalPago_ReducePendiente()
+        {
+            string idPedido = NuevoPedido();
+            string referencia = Sql($"SELECT reference FROM ps_orders WHERE id_order={idPedido}");
+            using var frm = new ValvaVan.View.Pedidos.frmModalPago(referencia, new CPagos().cantidadPendientePedido(idPedido).ToString());
+            frm.Controls.Find("nudImporte", true).OfType<NumericUpDown>().First().Value = 10;
+            frm.Controls.Find("txtMetodoPago", true)[0].Text = "Efectivo";
+            Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
+            Assert.AreEqual(15m, new CPagos().cantidadPendientePedido(idPedido));
+            Assert.AreEqual("Efectivo", Sql($"SELECT payment_method FROM ps_order_payment WHERE order_reference='{referencia}'"));
+        }
+
+        [TestMethod]
+        public void Vencimiento_MarcadoPagado_RegistraPagoUnaSolaVez()
+        {
+            string idPedido = NuevoPedido();
+            using var frm = new ValvaVan.View.Pedidos.frmModalVencimiento(idPedido, "25");
+            frm.Controls.Find("nudImporte", true).OfType<NumericUpDown>().First().Value = 25;
+            Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
+            var v = new CVencimientos();
+            v.cargarIdToDto(Sql($"SELECT id_order_payment_due FROM ps_in_order_payment_due WHERE id_order={idPedido}"));
+            Assert.IsTrue(v.actualizarAPagado(), string.Join("|", mensajes));
+            Assert.AreEqual(0m, new CPagos().cantidadPendientePedido(idPedido));
+            v.cargarIdToDto(v.obOrderPaymentDueDTO.Id_order_payment_due);
+            Assert.IsFalse(v.actualizarAPagado());
+        }
+
+        [TestMethod]
+        public void Presupuesto_PasadoAPedido_CreaPedidoYEnlazaPresupuesto()
+        {
+            string idPresupuesto = NuevoPedido(presupuesto: true);
+            Assert.AreEqual("20.000000", Sql($"SELECT total_products FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}"));
+            using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(idPresupuesto, true);
+            frm.orderLoad();
+            frm.setEstado(int.Parse(estadoPendiente));
+            frm.crearPedido(null, true);
+            string idPedido = Sql($"SELECT id_prestashop_order FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}");
+            Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
+        }
+
+        [TestMethod]
+        public void PresupuestoSimple_Guardado_ConservaSusLineas()
+        {
+            var p = new ValvaVan.Controller.Presupuestos.CPresupuesto();
+            p.obBudgetDTO.Asunto = "Presupuesto " + marca; p.obBudgetDTO.Id_customer = idCliente; p.obBudgetDTO.Fecha_creacion = p.obBudgetDTO.Fecha_fin_validez = "2026-12-01 00:00:00";
+            var b = p.obBudgetDTO; b.Total_paid_tax_excl = b.Total_paid_tax_incl = b.Total_paid_real = b.Total_products_tax_excl = b.Total_products_tax_incl = "30"; b.Total_discounts_tax_excl = b.Total_discounts_tax_incl = b.Total_shipping_tax_excl = b.Total_shipping_tax_incl = "0";
+            p.lstBudgetProductDTO.Add(new ps_budget_productDTO { Id_product = idProducto, Id_product_attribute = "0", Product_name_and_description = "Producto " + marca, Quantity = "3", Product_price = "10", Reduction_percent = "0", Reduction_amount = "0", Tax_rate = "0", Unit_price_tax_excl = "10", Unit_price_tax_incl = "10", Total_price_tax_excl = "30", Total_price_tax_incl = "30", Date_add = "2026-12-01 00:00:00" });
+            Assert.IsTrue(p.guardar(), string.Join("|", mensajes));
+            var leido = new ValvaVan.Controller.Presupuestos.CPresupuesto();
+            leido.cargarIdToDTO(p.obBudgetDTO.Id_budget);
+            Assert.AreEqual("Presupuesto " + marca + "|1|3", leido.obBudgetDTO.Asunto + "|" + leido.lstBudgetProductDTO.Count + "|" + leido.lstBudgetProductDTO[0].Quantity);
+        }
+
+        [TestMethod]
+        public void Factura_Pdf_DePedidoFacturado()
+        {
+            string idPedido = NuevoPedido(estado: estadoFacturado);
+            string numero = Sql($"SELECT invoice_number FROM ps_orders WHERE id_order={idPedido}");
+            string carpeta = System.IO.Path.GetTempPath();
+            using (var frm = new ValvaVan.View.Pedidos.frmGeneralPedidos()) Privado(frm, "factura", idPedido, carpeta);
+            string pdf = System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "factura-" + numero + ".pdf"));
+            StringAssert.Contains(pdf, "Producto " + marca);
+        }
+
+        [TestMethod]
+        public void Albaran_Pdf_LlevaLineasDelPedido()
+        {
+            string idPedido = NuevoPedido();
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "albaran-" + marca + ".pdf");
+            using (var frm = new ValvaVan.View.Pedidos.frmGeneralPedidos()) Privado(frm, "albaran", idPedido, ruta, false);
+            string pdf = System.IO.File.ReadAllText(ruta);
+            StringAssert.StartsWith(pdf, "%PDF");
+            StringAssert.Contains(pdf, "Producto " + marca);
+        }
+
+        [TestMethod]
+        public void FacturaSoportada_Guardada_SeLeeIgual()
+        {
+            var f = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
+            var d = f.obSupportedInvoiceDTO;
+            d.Numero_factura = "FS-" + marca; d.Descripcion = "Material"; d.Empresa = "Proveedor " + marca; d.Base_imponible = "100"; d.Total_con_impuestos = "121";
+            d.Forma_de_pago = "Transferencia"; d.Fecha_valor = d.Fecha_creacion = d.Expiration_date = "2026-01-15 00:00:00"; d.DNI = "B12345678"; d.Postcode = "28001"; d.City = "Madrid";
+            d.Id_tax_rules_group = "0"; d.Withholding_percentage = "0"; d.Withholding_fee = "0"; d.Esta_pagada = "0"; d.unidadesb = d.unidadesc = d.kg = "0";
+            Assert.IsTrue(f.guardar(), string.Join("|", mensajes));
+            var leida = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
+            leida.cargarIdToDTO(d.Id_supported_invoice);
+            Assert.AreEqual("FS-" + marca + "|121.000000", leida.obSupportedInvoiceDTO.Numero_factura + "|" + leida.obSupportedInvoiceDTO.Total_con_impuestos);
+        }
+
+        [TestMethod]
+        public void FormaDePago_Guardada_ApareceEnLaLista()
+        {
+            var f = new ValvaVan.Controller.Facturacion.CFormasDePago();
+            var d = f.obInPaymentMethodDTO;
+            d.Name = "Pago " + marca; d.Description = "Recibo"; d.Account_id = "0"; d.Is_paid = "0"; d.Is_cash = "0"; d.Is_factured = "1"; d.Is_payment_due = "1";
+            d.Due_number = "2"; d.Days_between_due = "30"; d.Tpv_disponibility = "1"; d.erp_disponibility = "1"; d.First_day_on_creation = "0";
+            Assert.IsTrue(f.guardar(), string.Join("|", mensajes));
+            Assert.AreEqual(1, new ValvaVan.Controller.Facturacion.CFormasDePago().cargarResumen().Select("name = 'Pago " + marca + "'").Length);
+        }
+
+        [TestMethod]
+        public void CuentaContable_Guardada_SeLeeIgual()
+        {
+            var c = new ValvaVan.Controller.Facturacion.CCuentaAsientoContable();
+            c.obAccountingAccountDTO.Reference = "43" + marca.Substring(0, 5); c.obAccountingAccountDTO.Name = "Cliente " + marca; c.obAccountingAccountDTO.Description = "Cuenta de cliente";
+            Assert.IsTrue(c.guardar(), string.Join("|", mensajes));
+            var leida = new ValvaVan.Controller.Facturacion.CCuentaAsientoContable();
+            leida.cargarIdToDTO(c.obAccountingAccountDTO.Id_accounting_account);
+            Assert.AreEqual("Cliente " + marca, leida.obAccountingAccountDTO.Name);
+        }
+
+        [TestMethod]
+        public void AsientoConIvaRepercutido_EntraEnElModelo303()
+        {
+            var fecha = new DateTime(2090, 1, 1).AddMinutes(new Random().Next(5000000));
+            var asiento = new ValvaVan.Controller.Facturacion.CAsientoContable();
+            int numero = asiento.siguienteNumero("1");
+            asiento.obAccountingEntryDTO.Id_accounting_tab = "1"; asiento.obAccountingEntryDTO.Is_automatic = "0"; asiento.obAccountingEntryDTO.Number = numero.ToString();
+            asiento.obAccountingEntryDTO.Concepto = "Venta " + marca; asiento.obAccountingEntryDTO.Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(fecha);
+            foreach (var (cuenta, debe, haber) in new[] { ("4300001", "121", "0"), ("7000001", "0", "100"), ("4770003", "0", "21") })
+                asiento.lstAccountingEntryLineDTO.Add(new ps_accounting_entry_lineDTO { Id_accounting_account = "0", Accounting_account_reference = cuenta, Concepto = "Venta " + marca, Debe = debe, Haber = haber, Date_add = asiento.obAccountingEntryDTO.Date_add, Id_order = "0", Id_customer = idCliente });
+            Assert.IsTrue(asiento.guardar(), string.Join("|", mensajes));
+            Assert.AreEqual(numero + 1, new ValvaVan.Controller.Facturacion.CAsientoContable().siguienteNumero("1"));
+            var modelos = new ValvaVan.Controller.Generics.CModelosIva();
+            Assert.AreEqual(21m, modelos.ivaRepercutido21(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
+            Assert.AreEqual(100m, modelos.totalCuentaVentas(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
+        }
+
+        [TestMethod]
+        public void Sepa_DesdeFormulario_GuardaMandatoDelPedido()
+        {
+            string idPedido = NuevoPedido();
+            using var frm = new ValvaVan.View.Facturacion.frmGeneracionXML_Sepa();
+            var pedidos = (ComboBox)frm.Controls.Find("cbox_Dbtr_Request", true)[0];
+            pedidos.SelectedIndex = pedidos.Items.Cast<object>().ToList().FindIndex(x => x.ToString() == idPedido);
+            foreach (var (nombre, texto) in new[] { ("txt_Cdtr_Nm", "Tienda " + marca), ("txt_Cdtr_Ctry", "ES"), ("txt_CdtrAcct_Id_IBAN", "ES9121000418450200051332"), ("txt_CdtrAcct_Ccy", "EUR"), ("txt_CdtrAgt_FinInstnId_BIC", "CAIXESBBXXX"), ("txt_Cod_Com_Cdtr", "000"), ("txt_NIF_NIE_Cdtr", "B12345678"), ("txt_Dbtr_Nm", "Cliente " + marca), ("txt_Dbtr_Ctry", "ES"), ("txt_DbtrAcct_Id_IBAN", "ES7921000813610123456789"), ("txt_NIF_NIE_Dbtr", "12345678Z"), ("txt_Monto_Importe_Adeudo", "25") })
+                frm.Controls.Find(nombre, true)[0].Text = texto;
+            ((ComboBox)frm.Controls.Find("cbox_PmtTpInf_CtgyPurp_Cd", true)[0]).SelectedIndex = 0;
+            Privado(frm, "Generate_XML_Click", null, EventArgs.Empty);
+            Assert.AreEqual("", string.Join("|", mensajes));
+            string idDeudor = Sql($"SELECT MAX(Id) FROM ps_idx_adeudo_directo_deudor WHERE Name='Cliente {marca}'");
+            Assert.AreEqual("25.00", Sql($"SELECT ROUND(Monto_Importe_Adeudo,2) FROM ps_idx_adeudo_directo_sepa WHERE Order_ID={idPedido} AND Deudor_ID={idDeudor}"));
+        }
+
+        [TestMethod]
+        public void GenerarFacturas_DePedidoSinFactura_LoNumeraConUnaSolaFactura()
+        {
+            string idPedido = NuevoPedido();
+            using var frm = new ValvaVan.View.Herramientas.frmModalGenerarFacturas();
+            frm.Show();
+            Privado(frm, "btnBuscar_Click", null, EventArgs.Empty);
+            var grid = (DataGridView)frm.Controls.Find("dgvPedidos", true)[0];
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["id_order"].Value.ToString() == idPedido).Selected = true;
+            Privado(frm, "btnGenerar_Click", null, EventArgs.Empty);
+            string numero = Sql($"SELECT invoice_number FROM ps_orders WHERE id_order={idPedido}");
+            Assert.AreNotEqual("0", numero);
+            Assert.AreEqual(numero, Sql($"SELECT GROUP_CONCAT(number) FROM ps_order_invoice WHERE id_order={idPedido}"));
+        }
+
+        [TestMethod]
+        public void FacturaManual_EnSerie_TomaSuNumeroYDescuentaCadaLineaUnaVez()
+        {
+            var serie = new ValvaVan.Controller.Facturacion.CLineaFactura();
+            var l = serie.obInvoiceLineDTO;
+            l.Nombre = "Serie " + marca; l.Descripcion = "Pruebas"; l.Prefijo = "S" + marca.Substring(0, 3); l.Siguiente_numero = "7"; l.Deleted = "0"; l.Active = "1"; l.simplified = "0";
+            Assert.IsTrue(serie.guardar(), string.Join("|", mensajes));
+            string stock = $"SELECT SUM(quantity) FROM ps_stock_available WHERE id_product={idProducto}";
+            int antes = int.Parse(Sql(stock));
+            using var frm = new ValvaVan.View.Facturacion.frmModalCrearFactura(l.Id_invoice_line, int.Parse(idCliente));
+            var lineas = (DataGridView)frm.Controls.Find("dgvLineas", true)[0];
+            lineas.Rows.Add(idProducto, "", "Producto " + marca, "1", "10", "0", "21", "");
+            lineas.Rows.Add(idProducto, "", "Producto " + marca, "2", "10", "0", "21", "");
+            Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
+            Assert.AreEqual("7|30.00|36.30", Sql($"SELECT CONCAT_WS('|',numero_factura,ROUND(base_imponible,2),ROUND(tota_con_impuestos,2)) FROM ps_invoice WHERE id_invoice_line={l.Id_invoice_line}"), string.Join("|", mensajes));
+            Assert.AreEqual("8", new ValvaVan.Controller.Facturacion.CLineaFactura().siguienteNumeroFactura(l.Id_invoice_line));
+            Assert.AreEqual(antes - 3, int.Parse(Sql(stock)));
+        }
+
+        [TestMethod]
+        public void FacturaRectificativa_DePedido_CreaAbonoEnNegativoEnlazado()
+        {
+            string idPedido = NuevoPedido(estado: estadoFacturado);
+            using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas("0");
+            facturas.cargarEstadosPedidos();
+            var lineas = new ValvaVan.Model.DAO.ps_order_detailDAO().Orders_detail_ByIdOrder(idPedido);
+            Assert.IsTrue(facturas.crearFacturaRectificativa(lineas, DateTime.Now, idPedido, false), string.Join("|", mensajes));
+            string idAbono = Sql($"SELECT MAX(id_order) FROM ps_tpv_connection_orders WHERE id_rectificado={idPedido}");
+            Assert.AreEqual("-20.000000", Sql($"SELECT total_paid_tax_incl FROM ps_orders WHERE id_order={idAbono}"));
+            Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_idx_devoluciones WHERE id_order={idPedido} AND rect_order={idAbono}"));
+        }
+
+        [TestMethod]
+        public void GenerarSimplificadas_DePedido_LeDaElSiguienteNumero()
+        {
+            string idPedido = NuevoPedido();
+            int anterior = int.Parse("0" + Sql("SELECT MAX(id_invoice) FROM ps_idx_order_invoice_simplified"));
+            using var frm = new ValvaVan.View.Herramientas.frmModalGenerarFacturasSimplificadas();
+            frm.Show();
+            Privado(frm, "btnBuscar_Click", null, EventArgs.Empty);
+            var grid = (DataGridView)frm.Controls.Find("dgvPedidos", true)[0];
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["id_order"].Value.ToString() == idPedido).Selected = true;
+            Privado(frm, "btnGenerar_Click", null, EventArgs.Empty);
+            Assert.IsTrue(int.Parse(Sql($"SELECT id_invoice FROM ps_idx_order_invoice_simplified WHERE id_order={idPedido}")) > anterior);
+        }
+    }
+}

@@ -1643,7 +1643,7 @@ namespace ValvaVan.Controller.Productos
                 {
                     obLine.DblIva = Tools.ConvertToDecimal(tx.Rows[0].ItemArray[0].ToString().Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator).Replace(",", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator), false);
                     // Recargo de equivalencia
-                    obLine.DblRecargoEq = Tools.ConvertToDecimal(recEq.porcentajeRecargoPorPorcentaje(obLine.DblIva, strIdCustomer, tx.Rows[0].ItemArray[1].ToString()));
+                    obLine.DblRecargoEq = Tools.ConvertToDecimal(recEq.porcentajeRecargoPorPorcentaje(obLine.DblIva, strIdCustomer, tx.Rows[0].ItemArray[1].ToString()).Rate, false);
                 }
                 else
                 {

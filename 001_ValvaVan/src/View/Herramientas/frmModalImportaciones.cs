@@ -249,6 +249,7 @@ namespace ValvaVan.View.Herramientas
                         if (!existeCampoReferencia(myDataToImport, cmbCampoReferencia.SelectedIndex, cmbEntidades.SelectedIndex)) { return; }
 
                         query += sqlStringInsertBuilderProducts(myDataToImport, true);
+                        mainController.ejecutarMainSQL(query);
                     }
 
                     break;
@@ -338,8 +339,8 @@ namespace ValvaVan.View.Herramientas
                         if (existeName(dataToImport, "id_warehouse", false))
                         {
                             query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES ('" + escaparSql(r.GetCell("id_warehouse").Value.ToString()) + "',@last_id,0,0,0);\n";
-                            query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                            query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                            query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                            query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
                         }
                         else if(cmbAlmacenes.SelectedIndex == 1)
                         { 
@@ -348,8 +349,8 @@ namespace ValvaVan.View.Herramientas
                             for (int i = 0; i < availWarehouses.Rows.Count; i++)
                             {
                                 query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES (" + availWarehouses.Rows[i]["id_warehouse"].ToString() + ",@last_id,0,0,0);\n";
-                                query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                                query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                                query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                                query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
                             }
                         } 
                         else if(cmbAlmacenes.SelectedIndex != 2)
@@ -358,8 +359,8 @@ namespace ValvaVan.View.Herramientas
                             for (int i = 0; i < availWarehouses.Rows.Count; i++)
                             {
                                 query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES (" + availWarehouses.Rows[i]["id_warehouse"].ToString() + ",@last_id,0,0,0);\n";
-                                query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                                query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                                query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                                query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
 
                             }
                         }
@@ -385,8 +386,8 @@ namespace ValvaVan.View.Herramientas
                         if (existeName(dataToImport, "id_warehouse", false))
                         {
                             query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES ('" + escaparSql(r.GetCell("id_warehouse").Value.ToString()) + "',@last_id,0,0,0);\n";
-                            query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                            query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                            query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                            query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
                         }
                         else
                         {
@@ -396,8 +397,8 @@ namespace ValvaVan.View.Herramientas
                                 for (int i = 0; i < availWarehouses.Rows.Count; i++)
                                 {
                                     query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES (" + availWarehouses.Rows[i]["id_warehouse"].ToString() + ",@last_id,0,0,0);\n";
-                                    query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                                    query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                                    query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                                    query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
                                 }
                             }
                             else if (cmbAlmacenes.SelectedIndex != 2)
@@ -406,8 +407,8 @@ namespace ValvaVan.View.Herramientas
                                 for (int i = 0; i < availWarehouses.Rows.Count; i++)
                                 {
                                     query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES (" + availWarehouses.Rows[i]["id_warehouse"].ToString() + ",@last_id,0,0,0);\n";
-                                    query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                                    query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                                    query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                                    query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
 
                                 }
                             }
@@ -431,8 +432,8 @@ namespace ValvaVan.View.Herramientas
                         if (existeName(dataToImport, "id_warehouse", false))
                         {
                             query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES ('" + escaparSql(r.GetCell("id_warehouse").Value.ToString()) + "',@last_id,0,0,0);\n";
-                            query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                            query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                            query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                            query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
                         }
                         else
                         {
@@ -442,8 +443,8 @@ namespace ValvaVan.View.Herramientas
                                 for (int i = 0; i < availWarehouses.Rows.Count; i++)
                                 {
                                     query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES (" + availWarehouses.Rows[i]["id_warehouse"].ToString() + ",@last_id,0,0,0);\n";
-                                    query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                                    query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                                    query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                                    query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
                                 }
                             }
                             else if (cmbAlmacenes.SelectedIndex != 2)
@@ -452,8 +453,8 @@ namespace ValvaVan.View.Herramientas
                                 for (int i = 0; i < availWarehouses.Rows.Count; i++)
                                 {
                                     query += "INSERT INTO " + ps_ + "stock (`id_warehouse`,`id_product`, `id_product_attribute`,`physical_quantity`,`usable_quantity`) VALUES (" + availWarehouses.Rows[i]["id_warehouse"].ToString() + ",@last_id,0,0,0);\n";
-                                    query += "SELECT @last_id_stock: = id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
-                                    query += "INSERT INTO " + ps_ + "stock mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
+                                    query += "SELECT @last_id_stock:= id_stock FROM " + ps_ + "stock ORDER BY id_stock DESC LIMIT 1;";
+                                    query += "INSERT INTO " + ps_ + "stock_mvt (`id_stock`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`) VALUES (@last_id_stock,1," + Settings.Default.strIdEmpleado + ",'Importacion','ValvaVan',0,'" + CTime.toMysqlDateTime(DateTime.Today) + "',1);\n";
 
                                 }
                             }
@@ -488,7 +489,6 @@ namespace ValvaVan.View.Herramientas
                 }
             }
             // The log is written before COMMIT is appended, so the logged text ends without it.
-            // The statements are only built here, not run.
             new ps_idx_logDAO().insert(Settings.Default.strIdEmpleado, "0", query, "frmModalimportaciones stringbuilderproducts");
             query += "COMMIT;";
             return query;

@@ -273,8 +273,8 @@ namespace ValvaVan.View.Informes {
                 this.filtros = this.filtros + "and c.newsletter = '" + valorEstado + "' ";
                 filtrosGrupos = filtrosGrupos + "and c.newsletter = '" + valorEstado + "' ";
             }
-            this.filtros = this.filtros + "and c.date_add BETWEEN '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroDesde.Value) + "' and '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroHasta.Value) + "' ";
-            filtrosGrupos = filtrosGrupos + "and c.date_add BETWEEN '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroDesde.Value) + "' and '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroHasta.Value) + "' ";
+            this.filtros = this.filtros + "and c.date_add BETWEEN '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroDesde.Value) + "' and '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroHasta.Value) + " 23:59:59' ";
+            filtrosGrupos = filtrosGrupos + "and c.date_add BETWEEN '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroDesde.Value) + "' and '" + ValvaVan.AppResources.Operations.CTime.toMysqlDate(this.dtRegistroHasta.Value) + " 23:59:59' ";
             // Customers with no customer_credit row get a NULL credit_max from the left join, and
             // BETWEEN never matches NULL. The IS NULL branch keeps those customers when the box is
             // ticked.

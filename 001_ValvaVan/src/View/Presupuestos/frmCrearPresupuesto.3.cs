@@ -290,11 +290,9 @@ namespace ValvaVan.View.Presupuestos
                 decimal dblEquivalenceSurcharge;
                 dblEquivalenceSurcharge = 0;
 
-                // The surcharge lookup is read differently depending on whether the product id is
-                // "0". The id "0" path takes the Rate of the returned object.
                 if (dgrFila.Cells[7].Value.ToString() != "0")
                 {
-                    dblEquivalenceSurcharge = Tools.ConvertToDecimal(obPs_SurchargeEq.porcentajeRecargoPorPorcentaje(Tools.ConvertToDecimal(dgrFila.Cells[9].Value.ToString()), strIdCliente));
+                    dblEquivalenceSurcharge = Tools.ConvertToDecimal(obPs_SurchargeEq.porcentajeRecargoPorPorcentaje(Tools.ConvertToDecimal(dgrFila.Cells[9].Value.ToString()), strIdCliente).Rate, false);
                 }
                 else
                 {
@@ -354,7 +352,7 @@ namespace ValvaVan.View.Presupuestos
 
                 if (dgrFila.Cells[7].Value.ToString() != "0")
                 {
-                    decPorcentajeRecargo = Tools.ConvertToDecimal(obSurcharge.porcentajeRecargoPorPorcentaje(Tools.ConvertToDecimal(dgrFila.Cells[9].Value.ToString()), strIdCliente));
+                    decPorcentajeRecargo = Tools.ConvertToDecimal(obSurcharge.porcentajeRecargoPorPorcentaje(Tools.ConvertToDecimal(dgrFila.Cells[9].Value.ToString()), strIdCliente).Rate, false);
                 }
                 else
                 {

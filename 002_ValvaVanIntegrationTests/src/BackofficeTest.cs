@@ -1,0 +1,534 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.AppResources.Operations;
+using ValvaVan.Controller.Generics;
+using ValvaVan.Controller.Localizacion;
+using ValvaVan.Controller.Productos;
+using ValvaVan.Controller.Transporte;
+using ValvaVan.Controller.Vendendores;
+using ValvaVan.Model.DAO;
+using ValvaVan.Model.Object;
+using ValvaVan.View;
+using S = ValvaVan.Properties.Settings;
+
+namespace ValvaVan.Integration.Tests
+{
+    /// <summary>Back-office jobs (sellers, transport, localization and taxes, reports, tools, employees and permissions) through 001's controllers and forms.</summary>
+    [TestClass]
+    public class BackofficeTest
+    {
+        static string Nombre() => "Bo" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        static DataTable Sql(string q) => new ps_productDAO().ejecutarMainSQL(q);
+        static string Valor(string q) { var t = Sql(q); return t.Rows.Count == 0 ? null : Convert.ToString(t.Rows[0][0]); }
+        static object Campo(object o, string n) => o.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        static object Llamar(object o, string m, params object[] a) => o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, a);
+        static void Elegir(ComboBox c, string valor) { for (int i = 0; i < c.Items.Count; i++) { c.SelectedIndex = i; if (Convert.ToString(c.SelectedValue) == valor) return; } Assert.Fail(c.Name + " sin " + valor); }
+        static void Pulsar(Form f, string boton) => Llamar(f, boton + "_Click", null, EventArgs.Empty);
+
+        static readonly List<string> avisos = new List<string>();
+        static readonly Timer cierraAvisos = new Timer { Interval = 300 };
+
+        // Message boxes of the code under test are recorded and closed, so a test fails with their text instead of hanging.
+        static void Cerrar(object o, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                if (f.GetType().Name.Contains("MessageBox")) { avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); f.Close(); }
+        }
+
+        [TestInitialize]
+        public void Antes() { avisos.Clear(); cierraAvisos.Tick -= Cerrar; cierraAvisos.Tick += Cerrar; cierraAvisos.Start(); S.Default.strIdEmpleado = "1"; S.Default.blSuperUser = true; }
+
+        [TestCleanup]
+        public void Despues() { cierraAvisos.Stop(); foreach (var a in avisos) Console.WriteLine("Aviso: " + a); }
+
+        [ClassInitialize]
+        public static void Iniciar(TestContext c)
+        {
+            CopiarDatos();
+            var s = S.Default;
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
+            s.blIsEmbedded = s.blTunelHttp = s.blDebug = false; s.strCookieId = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT";
+            s.strIdCountry = "6"; s.strDefaultCurrency = "1"; s.strIdNombreConexion = "backoffice";
+        }
+
+        // The program reads View/... relative to the working directory; the files ship with 001.
+        static void CopiarDatos([CallerFilePath] string fuente = "")
+        {
+            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "001_ValvaVan", "View");
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+            if (Directory.Exists("View")) return;
+            foreach (string f in Directory.GetFiles(origen, "*", SearchOption.AllDirectories))
+            {
+                string destino = Path.Combine("View", f.Substring(origen.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(destino));
+                File.Copy(f, destino, true);
+            }
+        }
+
+        /// <summary>A rules group with one rule per "rate" or "rate@state" for country 6, each tax saved as frmModalCrearImpuesto and the group as frmModalCrearGrupoReglaImpuesto do.</summary>
+        static string CrearGrupoImpuesto(params string[] reglas)
+        {
+            var grupo = new CReglasImpuestos();
+            grupo.obTaxRulesGroupDTO.Name = Nombre(); grupo.obTaxRulesGroupDTO.Active = "1";
+            foreach (string regla in reglas)
+            {
+                var impuesto = new CReglasImpuestos();
+                impuesto.obTaxDTO.Rate = regla.Split('@')[0]; impuesto.obTaxDTO.Active = "1"; impuesto.obTaxDTO.Deleted = "0";
+                impuesto.lstTaxLangDTO.Add(new ps_tax_langDTO { Id_lang = "1", Name = Nombre() });
+                Assert.IsTrue(impuesto.guardarImpuesto());
+                grupo.lstTaxRuleDTO.Add(new ps_tax_ruleDTO { Id_country = "6", Id_state = regla.Contains("@") ? regla.Split('@')[1] : "0", Zipcode_from = "0", Zipcode_to = "0", Id_tax = impuesto.obTaxDTO.Id_tax, Behavior = "0", Description = "" });
+            }
+            Assert.IsTrue(grupo.guardarGrupoReglaImpuesto());
+            return grupo.obTaxRulesGroupDTO.Id_tax_rules_group;
+        }
+
+        static string CrearProducto(string grupoImpuesto, string precio)
+        {
+            Sql("INSERT INTO ps_product (id_tax_rules_group, price, active, date_add, date_upd) VALUES (" + grupoImpuesto + ", " + precio + ", 1, NOW(), NOW())");
+            string id = Valor("SELECT MAX(id_product) FROM ps_product");
+            Sql("INSERT INTO ps_product_shop (id_product, id_shop, id_tax_rules_group, price, active, date_add, date_upd) VALUES (" + id + ", 1, " + grupoImpuesto + ", " + precio + ", 1, NOW(), NOW())");
+            Sql("INSERT INTO ps_product_lang (id_product, id_shop, id_lang, name, link_rewrite) VALUES (" + id + ", 1, 1, '" + Nombre() + "', 'p')");
+            return id;
+        }
+
+        [TestMethod]
+        public void GrupoReglasImpuesto_CreadoYAsignado_DaElPrecioConImpuestoDelProducto()
+        {
+            string producto = CrearProducto(CrearGrupoImpuesto("7.5"), "100");
+
+            var linea = new CProducto().precioBrutoProducto(producto, "1", "6", "0", "1", "0", 1, 0, "1");
+
+            Assert.AreEqual(7.5m, linea.DblIva);
+            Assert.AreEqual(107.5m, Math.Round(linea.DblPrecioIva, 2));
+        }
+
+        /// <summary>A profile and an employee of it, saved as frmModalCrearPerfil and frmModalCrearEmpleado do; returns the employee id.</summary>
+        static string CrearEmpleadoConPerfil(out string perfil)
+        {
+            var acceso = new CAcceso();
+            acceso.lstProfileLangDTO.Add(new ps_profile_langDTO { Id_lang = "1", Name = Nombre() });
+            Assert.IsTrue(acceso.guardarPerfil());
+            perfil = acceso.obProfileDTO.Id_profile;
+            acceso.obEmployeeDTO = new ps_employeeDTO { Id_profile = perfil, Id_lang = "1", Firstname = "Ana", Lastname = Nombre(), Email = Nombre() + "@example.com", Passwd = CCrypto.MD5(S.Default.strCookieId + "clave1234"), Active = "1", Bo_width = "0", Id_last_order = "0", Id_last_customer_message = "0", Id_last_customer = "0" };
+            acceso.lstEmployeeShopDTO.Add(new ps_employee_shopDTO { Id_shop = "1" });
+            Assert.IsTrue(acceso.guardarEmpleado());
+            return acceso.obEmployeeDTO.Id_employee;
+        }
+
+        [TestMethod]
+        public void PerfilSinPermiso_EmpleadoNoSuper_NoPuedeVerYConPermisoSi()
+        {
+            string empleado = CrearEmpleadoConPerfil(out string perfil);
+            var permisos = new CAcceso();
+            permisos.lstPermissionsToSaveDTO.Add(new ps_in_permissionsDTO { Id_profile = perfil, Funcionalidad = "--Clientes", Ver = "0", Crear = "0", tpv = "0" });
+            permisos.lstPermissionsToSaveDTO.Add(new ps_in_permissionsDTO { Id_profile = perfil, Funcionalidad = "--Grupos", Ver = "1", Crear = "0", tpv = "0" });
+            Assert.IsTrue(permisos.GuardarPermisos());
+            S.Default.strIdEmpleado = empleado; S.Default.blSuperUser = false;
+
+            Assert.IsFalse(Tools.TienePermiso("--Clientes", false, true));
+            Assert.IsTrue(Tools.TienePermiso("--Grupos", false, true));
+            Assert.IsFalse(Tools.TienePermiso("--Grupos", true, true));
+            // The rows are for the back office: the till asks for its own (tpv = 1) and, having none, is not limited.
+            Assert.IsTrue(Tools.TienePermiso("--Clientes", false, true, true));
+            using (var principal = new frmPrincipalInterfaz())
+            {
+                Assert.IsFalse(principal.permisoParaVer("--Clientes"));
+                Assert.IsTrue(principal.permisoParaVer("--Grupos"));
+            }
+        }
+
+        [TestMethod]
+        public void CopiaSeguridad_VolcadaYRestaurada_DevuelveLosDatos()
+        {
+            string tabla = "ps_bo_copia_" + Nombre().ToLowerInvariant();
+            Sql("CREATE TABLE " + tabla + " (id INT PRIMARY KEY, nombre VARCHAR(20), fecha DATETIME NULL)");
+            try
+            {
+                Sql("INSERT INTO " + tabla + " VALUES (1, 'O''Neil', '2020-01-02 03:04:05'), (2, NULL, NULL)");
+                string fichero = COperations.copiaSeguridad(new List<string> { tabla });
+                Assert.AreNotEqual("fail", fichero);
+                Sql("DELETE FROM " + tabla + " WHERE id = 2"); Sql("UPDATE " + tabla + " SET nombre = 'x'");
+
+                Assert.IsTrue(COperations.restaurarCopiaSeguridad(Path.GetPathRoot(Directory.GetCurrentDirectory()) + "ValvaVan/backups/" + fichero, false));
+
+                Assert.AreEqual("O'Neil|2020-01-02 03:04:05", Valor("SELECT CONCAT(nombre, '|', fecha) FROM " + tabla + " WHERE id = 1"));
+                Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM " + tabla + " WHERE id = 2 AND nombre IS NULL"));
+            }
+            finally { Sql("DROP TABLE IF EXISTS " + tabla); }
+            Assert.AreEqual("fail", COperations.copiaSeguridad(new List<string> { tabla }));
+            Assert.IsFalse(COperations.restaurarCopiaSeguridad(Path.Combine(Path.GetTempPath(), Nombre() + ".sql"), false));
+        }
+
+        static string CrearCliente()
+        {
+            Sql("INSERT INTO ps_customer (id_shop, id_shop_group, id_default_group, id_lang, firstname, lastname, email, passwd, secure_key, active, date_add, date_upd) VALUES (1, 1, 3, 1, 'Cli', '" + Nombre() + "', '" + Nombre() + "@example.com', 'x', 'k', 1, NOW(), NOW())");
+            return Valor("SELECT MAX(id_customer) FROM ps_customer");
+        }
+
+        static void CrearPedido(string cliente, string total, string totalConIva)
+        {
+            Sql("INSERT INTO ps_orders (reference, id_shop, id_shop_group, id_customer, id_cart, id_currency, id_lang, id_carrier, id_address_delivery, id_address_invoice, current_state, secure_key, payment, module, total_paid, total_paid_tax_incl, total_paid_tax_excl, total_products, total_products_wt, conversion_rate, valid, date_add, date_upd) VALUES ('BO', 1, 1, " + cliente + ", 0, 1, 1, 0, 0, 0, 2, 'k', 'x', 'x', " + totalConIva + ", " + totalConIva + ", " + total + ", " + total + ", " + totalConIva + ", 1, 1, NOW(), NOW())");
+        }
+
+        static string CrearVendedor(string cliente, string porcentaje, string hijo = null, string porcentajeHijo = null)
+        {
+            var v = new CVendedores();
+            Assert.IsTrue(v.tablas());
+            v.obSellerDTO = new ps_sellerDTO { nombre = "Vend", apellidos = Nombre(), _CIF = "B1", email = "v@example.com", direccion1 = "", direccion2 = "", id_country = "6", id_state = "0", cp = "", ciudad = "", telefono = "", delete = "0" };
+            v.lstSellersCustomersDTO.Add(new ps_seller_customersDTO { Id_customer = cliente, Is_tax_include = "1", Percentage = porcentaje, Delete = "0" });
+            if (hijo != null) v.lstSellersChildSellersDTO.Add(new ps_seller_child_sellersDTO { Id_child_seller = hijo, Is_tax_include = "1", Percentage = porcentajeHijo, Delete = "0" });
+            Assert.IsTrue(v.guardar());
+            return v.obSellerDTO.id_seller;
+        }
+
+        [TestMethod]
+        public void Vendedor_ConClienteYSubvendedor_ComisionSumaLaParteDelSubvendedor()
+        {
+            string cliente = CrearCliente(), clienteHijo = CrearCliente();
+            CrearPedido(cliente, "100", "121"); CrearPedido(cliente, "100", "121"); CrearPedido(clienteHijo, "200", "200");
+            string hijo = CrearVendedor(clienteHijo, "10");
+            string vendedor = CrearVendedor(cliente, "10", hijo, "50");
+
+            // 10 % of 242 with tax, plus half of the sub-seller's 10 % of 200.
+            Assert.AreEqual(34.2m, new CVendedores().calcularComisiones(vendedor));
+        }
+
+        /// <summary>A carrier billed by order price with one range [0, 100) costing 5 in zone 1, saved as frmModalCrearTransportista does.</summary>
+        static string CrearTransportista(string gratuito = "0")
+        {
+            var t = new CTransportistas();
+            t.obCarrierDTO = new ps_carrierDTO { Name = Nombre(), Url = "", Active = "1", Deleted = "0", Shipping_handling = "0", Range_behavior = "0", Is_module = "0", Is_free = gratuito, Shipping_external = "0", Need_range = "1", External_module_name = "", Shipping_method = "2", Max_width = "0", Max_height = "0", Max_depth = "0", Max_weight = "0", Grade = "0", Id_tax_rules_group = "0" };
+            t.lstCarrierGroupDTO.Add(new ps_carrier_groupDTO { Id_group = "3" });
+            t.lstCarrierShopDTO.Add(new ps_carrier_shopDTO { Id_shop = "1" });
+            t.lstCarrierLangDTO.Add(new ps_carrier_langDTO { Id_lang = "1", Delay = "24h" });
+            t.lstCarrierZoneDTO.Add(new ps_carrier_zoneDTO { Id_zone = "1" });
+            var rango = new ps_range_priceDTO { Delimiter1 = "0", Delimiter2 = "100" };
+            rango.lstDeliveryDTO.Add(new ps_deliveryDTO { Id_zone = "1", Price = "5" });
+            t.lstRangePriceDTO.Add(rango);
+            Assert.IsTrue(t.guardar());
+            return t.obCarrierDTO.Id_carrier;
+        }
+
+        [TestMethod]
+        public void Transportista_PorPrecio_CobraSuRangoYFueraDelRangoSoloSeOfreceElGratuito()
+        {
+            string transportista = CrearTransportista(), gratuito = CrearTransportista("1");
+            var t = new CTransportistas();
+
+            Assert.AreEqual(5m, Tools.ConvertToDecimal(t.precioTransportistasPedido(transportista, "1", "50", "1"), false));
+            Assert.AreEqual("0", t.precioTransportistasPedido(transportista, "1", "150", "1"));
+            var ofrecidos = t.listaTransportistasPedido("3", "1", "150", "1").Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+            Assert.IsFalse(ofrecidos.Any(r => r[0].ToString() == transportista));
+            // A free carrier is offered outside its ranges and costs nothing.
+            Assert.IsTrue(ofrecidos.Any(r => r[0].ToString() == gratuito));
+            Assert.AreEqual("0", t.precioTransportistasPedido(gratuito, "1", "50", "1"));
+            Assert.IsTrue(t.listaTransportistasPedido("3", "1", "50", "1").Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && r[0].ToString() == transportista));
+        }
+
+        [TestMethod]
+        public void ZonaPaisYEstado_Guardados_ElPaisQuedaEnSuZonaConSuEstado()
+        {
+            string nombreZona = Nombre();
+            using (var f = new ValvaVan.View.Localizacion.frmModalCrearZona())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = nombreZona;
+                Pulsar(f, "btnGuardar");
+            }
+            string zona = Valor("SELECT id_zone FROM ps_zone WHERE active = 1 AND name = '" + nombreZona + "'");
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_zone_shop WHERE id_shop = 1 AND id_zone = " + zona));
+            var pais = new CCountry();
+            pais.obCountryDTO = new ps_countryDTO { Id_zone = zona, Id_currency = "1", Iso_code = "QZ", Call_prefix = "99", Active = "1", Contains_states = "1", Need_identification_number = "0", Need_zip_code = "1", Zip_code_format = "NNNNN", Display_tax_label = "1" };
+            string nombrePais = Nombre();
+            pais.lstCountryLangDTO.Add(new ps_country_langDTO { Id_lang = "1", Name = nombrePais });
+            Assert.IsTrue(pais.guardar());
+            var estado = new CStates();
+            estado.obStateDTO = new ps_stateDTO { Id_country = pais.obCountryDTO.Id_country, Id_zone = zona, Name = Nombre(), Iso_code = "QZ1", Tax_behavior = "0", Active = "1" };
+            Assert.IsTrue(estado.guardar());
+
+            var leido = new CCountry();
+            Assert.IsTrue(leido.cargarIdToDTO(pais.obCountryDTO.Id_country));
+            Assert.AreEqual(zona, leido.obCountryDTO.Id_zone);
+            Assert.AreEqual(nombrePais, leido.lstCountryLangDTO.Single().Name);
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_country_shop WHERE id_country = " + pais.obCountryDTO.Id_country));
+            var estados = new CStates();
+            estados.obStateDTO.Id_country = pais.obCountryDTO.Id_country;
+            Assert.AreEqual(estado.obStateDTO.Id_state, estados.cargarNombre().Rows.Cast<DataRow>().Single()["id_state"].ToString());
+        }
+
+        [TestMethod]
+        public void Moneda_GuardadaSeListaEnLaTiendaYEliminadaNo()
+        {
+            var moneda = new CCurrency();
+            moneda.obCurrencyDTO = new ps_currencyDTO { Name = Nombre(), Iso_code = "QQQ", Iso_code_num = "999", Sign = "Q", Blank = "1", Format = "2", Decimals = "1", Conversion_rate = "1.5", Deleted = "0", Active = "1" };
+            Assert.IsTrue(moneda.guardar());
+            string id = moneda.obCurrencyDTO.Id_currency;
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_currency_shop WHERE id_shop = 1 AND id_currency = " + id));
+            Assert.IsTrue(new CCurrency().cargarResumen().Rows.Cast<DataRow>().Any(r => r["id_currency"].ToString() == id));
+
+            Assert.IsTrue(new CCurrency().eliminar(id));
+            Assert.IsFalse(new CCurrency().cargarResumen().Rows.Cast<DataRow>().Any(r => r["id_currency"].ToString() == id));
+        }
+
+        [TestMethod]
+        public void ConfiguracionPorDefecto_GuardadaDesdeElFormulario_CambiaLaUnidadYConservaLoDemas()
+        {
+            var configuracion = new CConfiguration();
+            string peso = configuracion.getValue("PS_WEIGHT_UNIT");
+            // The time-zone list of the shop (the form saves the selected one).
+            if (Valor("SELECT COUNT(*) FROM ps_timezone WHERE name = 'Europe/Madrid'") == "0") Sql("INSERT INTO ps_timezone (name) VALUES ('Europe/Madrid')");
+            try
+            {
+                using (var f = new ValvaVan.View.Localizacion.frmModalConfiguracionPorDefecto())
+                {
+                    f.Show();
+                    ((TextBox)Campo(f, "txtPeso")).Text = "lb";
+                    // Mono's combo matches a stored id only by the same type (string against int): the stored values are chosen as a user would.
+                    foreach (var n in new[] { "cmbMonedaDef", "cmbPaisDef", "cmbIdiomaDef" }) Elegir((ComboBox)Campo(f, n), n == "cmbPaisDef" ? "6" : "1");
+                    Pulsar(f, "btnGuardar");
+                }
+                Assert.AreEqual("lb", configuracion.getValue("PS_WEIGHT_UNIT"));
+                Assert.AreEqual("6", configuracion.getValue("PS_COUNTRY_DEFAULT"));
+                Assert.AreEqual("1", configuracion.getValue("PS_CURRENCY_DEFAULT"));
+                Assert.AreEqual("Europe/Madrid", configuracion.getValue("PS_TIMEZONE"));
+            }
+            finally { configuracion.setValue("PS_WEIGHT_UNIT", peso); }
+        }
+
+        // The templates the program copies into X:\ValvaVan\<connection>\Templates when it connects.
+        static void CopiarPlantillas(string destino, [CallerFilePath] string fuente = "")
+        {
+            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "001_ValvaVan", "ValvaVan", "Templates");
+            Directory.CreateDirectory(destino);
+            foreach (string f in Directory.GetFiles(origen)) File.Copy(f, Path.Combine(destino, Path.GetFileName(f)), true);
+        }
+
+        [TestMethod]
+        public void InformeClientes_AArchivo_ExportaLosClientesDelFiltro()
+        {
+            CopiarPlantillas(Tools.getDirectorioConexion("Templates").Replace('\\', '/'));
+            string cliente = CrearCliente(), otro = CrearCliente(), apellido = Valor("SELECT lastname FROM ps_customer WHERE id_customer = " + cliente);
+            foreach (string c in new[] { cliente, otro })
+            {
+                Sql("INSERT INTO ps_customer_group (id_customer, id_group) VALUES (" + c + ", 3)");
+                Sql("INSERT INTO ps_address (id_country, id_customer, alias, lastname, firstname, address1, postcode, city, active, date_add, date_upd) VALUES (6, " + c + ", 'a', 'x', 'y', 'Calle 1', '28001', 'Madrid', 1, NOW(), NOW())");
+            }
+            string fichero = Path.Combine(Path.GetTempPath(), Nombre() + ".pdf");
+            using (var f = new ValvaVan.View.Informes.frmModalInformeClientes())
+            {
+                f.Show();
+                foreach (string n in new[] { "intCodDesde", "intCodHasta" }) { object c = Campo(f, n); c.GetType().GetProperty("Value", typeof(int)).SetValue(c, int.Parse(cliente)); }
+                ((RadioButton)Campo(f, "rdArchivo")).Checked = true;
+                ((TextBox)Campo(f, "txtNombreArchivo")).Text = fichero;
+                Pulsar(f, "btnImprimir");
+            }
+
+            string[] lineas = File.ReadAllLines(fichero);
+            StringAssert.EndsWith(lineas[0], "informe_clientes_datos_generales.mrt");
+            var clientes = lineas.SkipWhile(l => l != "[Clientes]").Skip(2).TakeWhile(l => l != "").ToList();
+            Assert.AreEqual(1, clientes.Count);
+            StringAssert.Contains(clientes[0], apellido);
+        }
+
+        [TestMethod]
+        public void PlantillaHtml_Listado_RellenaSusMarcasYPartePorPaginas()
+        {
+            CopiarPlantillas(Path.GetPathRoot(Directory.GetCurrentDirectory()) + "ValvaVan/Templates");
+            var tabla = new DataTable();
+            tabla.Columns.Add("Referencia");
+            foreach (string r in new[] { "R1", "R2", "R3" }) tabla.Rows.Add(r);
+            S.Default.strUrlShop = "http://tienda.test";
+            ValvaVan.View.Herramientas.Plantillas.Default.intQuantityBreak = 2;
+
+            string html = ValvaVan.AppResources.Validations.CParser.ParseInformeToTemplateHTML("listado-default", "Pedidos pendientes", tabla);
+
+            StringAssert.Contains(html, "<h2>Pedidos pendientes</h2>");
+            StringAssert.Contains(html, "<p>http://tienda.test</p>");
+            Assert.IsFalse(System.Text.RegularExpressions.Regex.IsMatch(html, "{[A-Za-z_]+}"), html);
+            // Two rows per page: R3 opens a second table with the header repeated.
+            Assert.AreEqual(1, html.Split(new[] { "pagebreak" }, StringSplitOptions.None).Length - 1);
+            Assert.AreEqual(2, html.Split(new[] { "<th>Referencia</th>" }, StringSplitOptions.None).Length - 1);
+            StringAssert.Contains(html, "<td>R3</td>");
+        }
+
+        [TestMethod]
+        public void EjecutarSQL_MuestraLasFilasYUnErrorSeAvisaSinFilas()
+        {
+            string zona = Nombre();
+            Sql("INSERT INTO ps_zone (name, active) VALUES ('" + zona + "', 1)");
+            using (var f = new ValvaVan.View.Herramientas.frmModalEjecutarSQL())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtSQL")).Text = "SELECT id_zone, name FROM ps_zone WHERE name = '" + zona + "'";
+                Pulsar(f, "btnEjecutar");
+                var rejilla = (DataGridView)Campo(f, "dgvResultado");
+                Assert.AreEqual("1", ((Label)Campo(f, "lblResultado")).Text);
+                Assert.AreEqual(zona, ((DataTable)rejilla.DataSource).Rows[0]["name"]);
+
+                ((TextBox)Campo(f, "txtSQL")).Text = "SELECT * FROM tabla_que_no_existe";
+                Pulsar(f, "btnEjecutar");
+                Assert.AreEqual("", ((Label)Campo(f, "lblResultado")).Text);
+                Assert.IsNull(rejilla.DataSource);
+            }
+            Application.DoEvents();
+            Assert.IsTrue(avisos.Any(a => a.Contains("tabla_que_no_existe")), string.Join("|", avisos));
+        }
+
+        [TestMethod]
+        public void TicketCliente_RespondidoCerradoYEliminado()
+        {
+            string cliente = CrearCliente();
+            Sql("INSERT INTO ps_customer_thread (id_shop, id_lang, id_contact, id_customer, id_order, id_product, status, email, token, date_add, date_upd) VALUES (1, 1, 0, " + cliente + ", 0, 0, 'open', 'c@example.com', 't', NOW(), NOW())");
+            string hilo = Valor("SELECT MAX(id_customer_thread) FROM ps_customer_thread");
+            var mensajes = new CMensajesClientes();
+            mensajes.obCustomerMessageDTO = new ps_customer_messageDTO { Id_customer_thread = hilo, Id_employee = "1", Message = "Le respondemos hoy", File_name = "", Ip_address = "", User_agent = "", Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(DateTime.Now), Isprivate = "0", Read = "0" };
+            Assert.IsTrue(mensajes.guardar());
+            Func<DataRow> fila = () => mensajes.cargarHilos("Todos").Rows.Cast<DataRow>().SingleOrDefault(r => r["id_customer_thread"].ToString() == hilo);
+
+            Assert.AreEqual("open", fila()["status"]);
+            StringAssert.EndsWith(fila()["employee"].ToString(), Valor("SELECT lastname FROM ps_employee WHERE id_employee = 1"));
+            Assert.IsTrue(mensajes.actualizarCierre(hilo));
+            Assert.AreEqual("closed", fila()["status"]);
+            Assert.IsTrue(mensajes.eliminarConversacion(hilo));
+            Assert.IsNull(fila());
+            Assert.AreEqual("0", Valor("SELECT COUNT(*) FROM ps_customer_message WHERE id_customer_thread = " + hilo));
+        }
+
+        [TestMethod]
+        public void ImportarCsvDeProductos_CreaCadaProductoConSuNombreEnLaTienda()
+        {
+            string a = Nombre(), b = Nombre(), fichero = Path.Combine(Path.GetTempPath(), a + ".csv");
+            File.WriteAllText(fichero, a + ";R-" + a + "\r\n" + b + ";R-" + b + "\r\n");
+            using (var f = new ValvaVan.View.Herramientas.frmModalImportaciones())
+            {
+                f.Show();
+                Llamar(f, "cargar_plantilla", fichero, true);
+                // What clicking a file column header with a field row active does: the field takes the column.
+                var campos = (DevComponents.DotNetBar.SuperGrid.SuperGridControl)Campo(f, "dgvCamposDisponibles");
+                foreach (DevComponents.DotNetBar.SuperGrid.GridRow fila in campos.PrimaryGrid.Rows)
+                {
+                    if (fila.GetCell(4).Value.ToString() == "name:1") fila.GetCell(1).Value = "0";
+                    if (fila.GetCell(4).Value.ToString() == "reference") fila.GetCell(1).Value = "1";
+                }
+                Pulsar(f, "btnEjecutarAhora");
+            }
+
+            foreach (string nombre in new[] { a, b })
+            {
+                string producto = Valor("SELECT id_product FROM ps_product_lang WHERE id_lang = 1 AND id_shop = 1 AND name = '" + nombre + "'");
+                Assert.IsNotNull(producto, nombre + " " + string.Join("|", avisos));
+                Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_product_shop WHERE id_shop = 1 AND id_product = " + producto));
+                Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_category_product WHERE id_category = 1 AND id_product = " + producto));
+            }
+        }
+
+        /// <summary>Answers the next open-file dialog with this file, as a user picking it.</summary>
+        static Timer ElegirFichero(string fichero)
+        {
+            var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (o, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().FullName.EndsWith("DialogForm")).ToList())
+                {
+                    var controles = new List<Control>();
+                    for (var pendientes = new Queue<Control>(new[] { (Control)d }); pendientes.Count > 0;) { var c = pendientes.Dequeue(); controles.Add(c); foreach (Control h in c.Controls) pendientes.Enqueue(h); }
+                    controles.Where(c => c.GetType() == typeof(ComboBox)).Last().Text = fichero;
+                    controles.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+                    reloj.Stop();
+                }
+            };
+            reloj.Start();
+            return reloj;
+        }
+
+        [TestMethod]
+        public void ImportadorClientes_Csv_CreaClientesConGrupoYDireccion()
+        {
+            string apellido = Nombre(), correo = apellido + "@example.com", fichero = Path.Combine(Path.GetTempPath(), apellido + ".csv");
+            File.WriteAllText(fichero, "nombre;apellidos;email;ciudad\r\nLuis;" + apellido + ";" + correo + ";Soria\r\n");
+            using (var f = new ValvaVan.View.Extras.frmModalImportadorClientes())
+            {
+                f.Show();
+                using (ElegirFichero(fichero)) Pulsar(f, "btnSeleccionarFichero");
+                ((CheckBox)Campo(f, "chkIgnorarPrimerItem")).Checked = true;
+                Elegir((ComboBox)Campo(f, "cmbNombre"), "0"); Elegir((ComboBox)Campo(f, "cmbApellidos"), "1"); Elegir((ComboBox)Campo(f, "cmbEmail"), "2");
+                Elegir((ComboBox)Campo(f, "cmbCiudad"), "3"); Elegir((ComboBox)Campo(f, "cmbGrupoDef"), "cus"); Elegir((ComboBox)Campo(f, "cmbActivo"), "act");
+                Pulsar(f, "btnGuardar");
+            }
+
+            string cliente = Valor("SELECT id_customer FROM ps_customer WHERE email = '" + correo + "' AND firstname = 'Luis' AND lastname = '" + apellido + "' AND active = 1 AND id_default_group = 3");
+            Assert.IsNotNull(cliente, string.Join("|", avisos));
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer_group WHERE id_group = 3 AND id_customer = " + cliente));
+            Assert.AreEqual("Soria", Valor("SELECT city FROM ps_address WHERE id_customer = " + cliente));
+        }
+
+        [TestMethod]
+        public void CrearEmpleado_DesdeElFormulario_EntraConSuClaveYSinClaveLargaNoSeGuarda()
+        {
+            CrearEmpleadoConPerfil(out string perfil);
+            Func<string, string, string> crear = (correo, clave) =>
+            {
+                using (var f = new ValvaVan.View.Avanzado.frmModalCrearEmpleado())
+                {
+                    f.Show();
+                    ((TextBox)Campo(f, "txtNombre")).Text = "Eva"; ((TextBox)Campo(f, "txtApellidos")).Text = "Prueba";
+                    ((TextBox)Campo(f, "txtEmail")).Text = correo; ((TextBox)Campo(f, "txtContrasena")).Text = clave;
+                    Elegir((ComboBox)Campo(f, "cmbPerfil"), perfil); Elegir((ComboBox)Campo(f, "cmbIdioma"), "1");
+                    foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
+                    Pulsar(f, "btnGuardar");
+                }
+                return Valor("SELECT id_employee FROM ps_employee WHERE email = '" + correo + "'");
+            };
+
+            Assert.IsNull(crear(Nombre() + "@example.com", "corta"));
+            string email = Nombre() + "@example.com", empleado = crear(email, "clave12345");
+            Assert.IsNotNull(empleado, string.Join("|", avisos));
+            Assert.AreEqual(perfil, Valor("SELECT id_profile FROM ps_employee WHERE id_employee = " + empleado));
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_employee_shop WHERE id_shop = 1 AND id_employee = " + empleado));
+            var acceso = new CAcceso();
+            Assert.IsFalse(acceso.Autenticar(email, "otra-clave"));
+            Assert.IsTrue(acceso.Autenticar(email, "clave12345"));
+            Assert.AreEqual(empleado, S.Default.strIdEmpleado);
+            Assert.IsFalse(acceso.isSuperAdmin(email));
+        }
+
+        [TestMethod]
+        public void ReglaDeProvincia_PrevaleceSobreLaDelPais()
+        {
+            string producto = CrearProducto(CrearGrupoImpuesto("10", "4@12345"), "100");
+            var catalogo = new CProducto();
+
+            Assert.AreEqual(4m, catalogo.precioBrutoProducto(producto, "1", "6", "12345", "1", "0", 1, 0, "1").DblIva);
+            Assert.AreEqual(10m, catalogo.precioBrutoProducto(producto, "1", "6", "999", "1", "0", 1, 0, "1").DblIva);
+        }
+
+        [TestMethod]
+        public void RecargoEquivalencia_AsignadoAlImpuesto_SeSumaSoloAlClienteConRecargo()
+        {
+            string grupo = CrearGrupoImpuesto("13.7"), producto = CrearProducto(grupo, "100");
+            string impuesto = Valor("SELECT id_tax FROM ps_tax_rule WHERE id_tax_rules_group = " + grupo);
+            using (var f = new ValvaVan.View.Localizacion.frmModalAsignarREQ(impuesto))
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtRate")).Text = "1,4";
+                Campo(f, "swcActivo").GetType().GetProperty("Value").SetValue(Campo(f, "swcActivo"), true);
+                Pulsar(f, "btnGuardar");
+            }
+            string conRecargo = CrearCliente(), sinRecargo = CrearCliente();
+            new ps_surchage_eq_customersDAO().insert(conRecargo, "1");
+
+            var linea = new CProducto().precioBrutoProducto(producto, "3", "6", "0", "1", conRecargo, 1, 0, "1");
+            Assert.AreEqual(1.4m, linea.DblRecargoEq);
+            Assert.AreEqual(115.1m, Math.Round(linea.DblPrecioIva, 2));
+            Assert.AreEqual(0m, new CProducto().precioBrutoProducto(producto, "3", "6", "0", "1", sinRecargo, 1, 0, "1").DblRecargoEq);
+        }
+    }
+}

@@ -190,7 +190,7 @@ namespace ValvaVan.View.Avanzado
         /// </summary>
         public Image imagenModulo(string directorio)
         {
-            Image myImage = Image.FromFile(Directory.GetCurrentDirectory() + @"\View\img\modulos\" + directorio);
+            Image myImage = Image.FromFile((Directory.GetCurrentDirectory() + @"\View\img\modulos\" + directorio).Replace('\\', Path.DirectorySeparatorChar));
             ImageList.Add(myImage);
             return myImage;
         }
@@ -611,7 +611,7 @@ namespace ValvaVan.View.Avanzado
             // restyle the dialog.
             c3.EditorParams = new object[] {stlGrid};
             //obtener imagen para el control
-            Image imagen = Image.FromFile(Directory.GetCurrentDirectory() + @"\View\img\modulos\ajustes.png");
+            Image imagen = Image.FromFile((Directory.GetCurrentDirectory() + @"\View\img\modulos\ajustes.png").Replace('\\', Path.DirectorySeparatorChar));
 
 
             var e3 = c3.EditControl as MyGridButtonAjustes;

@@ -290,13 +290,13 @@ namespace ValvaVan.View.Avanzado
             dgvPermisos.Rows.Add("--Movimiento de mercancia", 0, 0);
             // These texts are also listed in the TPV grid, so both grids share one stored record
             // for each of them.
-            dgvPermisos.Rows.Add("---Entrada de Mercancia", 0, 0, 1);
-            dgvPermisos.Rows.Add("---Salida de Mercancia", 0, 0, 1);
-            dgvPermisos.Rows.Add("---Traspaso de Mercancia", 0, 0, 1);
-            dgvPermisos.Rows.Add("---Ejecutar Movimiento", 0, 0, 1);
-            dgvPermisos.Rows.Add("---Nueva Operacion", 0, 0, 1);
-            dgvPermisos.Rows.Add("---Editar Operacion", 0, 0, 1);
-            dgvPermisos.Rows.Add("---Eliminar Operacion", 0, 0, 1);
+            dgvPermisos.Rows.Add("---Entrada de Mercancia", 0, 0);
+            dgvPermisos.Rows.Add("---Salida de Mercancia", 0, 0);
+            dgvPermisos.Rows.Add("---Traspaso de Mercancia", 0, 0);
+            dgvPermisos.Rows.Add("---Ejecutar Movimiento", 0, 0);
+            dgvPermisos.Rows.Add("---Nueva Operacion", 0, 0);
+            dgvPermisos.Rows.Add("---Editar Operacion", 0, 0);
+            dgvPermisos.Rows.Add("---Eliminar Operacion", 0, 0);
 
             dgvPermisos.Rows.Add("Facturacion", 0, 0);
             dgvPermisos.Rows.Add("--Facturas", 0, 0);
@@ -329,34 +329,34 @@ namespace ValvaVan.View.Avanzado
         /// </summary>
         private void RellenarPermisosTPV()
         {
-            dgvPermisosTPV.Rows.Add("-Borrar TPV", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Nuevo TPV", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Editar TPV", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Abrir TPV", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Descuento manual", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Producto manual", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Datos de clientes", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Crédito de clientes", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Vales de descuento", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Ticket presupuesto", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Movimiento de mercancia", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Entrada de Mercancia", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Salida de Mercancia", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Traspaso de Mercancia", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Ejecutar Movimiento", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Nueva Operacion", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Editar Operacion", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Eliminar Operacion", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("---Generar factura soportada", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Formas de pago", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Opciones generales", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Opciones de plantilla", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Gestión de vendedores", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("--Gestión de productos", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Configurar TPV", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Cierre de TPV", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Consultar Histórico", 0, 0, 1);
-            dgvPermisosTPV.Rows.Add("-Diseños", 0, 0, 1);
+            dgvPermisosTPV.Rows.Add("-Borrar TPV", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Nuevo TPV", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Editar TPV", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Abrir TPV", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Descuento manual", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Producto manual", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Datos de clientes", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Crédito de clientes", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Vales de descuento", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Ticket presupuesto", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Movimiento de mercancia", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Entrada de Mercancia", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Salida de Mercancia", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Traspaso de Mercancia", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Ejecutar Movimiento", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Nueva Operacion", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Editar Operacion", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Eliminar Operacion", 0, 0);
+            dgvPermisosTPV.Rows.Add("---Generar factura soportada", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Formas de pago", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Opciones generales", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Opciones de plantilla", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Gestión de vendedores", 0, 0);
+            dgvPermisosTPV.Rows.Add("--Gestión de productos", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Configurar TPV", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Cierre de TPV", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Consultar Histórico", 0, 0);
+            dgvPermisosTPV.Rows.Add("-Diseños", 0, 0);
         }
 
         #region "Componentes"

@@ -635,7 +635,7 @@ namespace ValvaVan.View.Tpv
                     id_tax_rules_group = ((DataRowView)cbxReglaImpuesto.SelectedItem)["id_tax_rules_group"].ToString();
                     // For addresses where this shop removes tax, the rule is forced to zero tax
                     // and group "0", whatever the clerk picked.
-                    if (ModulesDAO.addressShopTaxRemove(Properties.Settings.Default.intIdShop, Int32.Parse(current_address.Id_address)))
+                    if (ModulesDAO.addressShopTaxRemove(Properties.Settings.Default.intIdShop, Int32.Parse(current_address.Id_address ?? "0")))
                     {
                         dblTax = 0;
                         id_tax = "0";

@@ -31,7 +31,16 @@ namespace ValvaVan.Integration.Tests
             var s = S.Default;
             s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strDefaultCurrency = "1";
-            s.strIdEmpleado = "1"; s.strVendedor = "0"; s.intIdCurrencyTPV = 1; s.intIdCountryTPV = 6;
+            s.strVendedor = "0"; s.intIdCurrencyTPV = 1; s.intIdCountryTPV = 6;
+            // The cashier is an employee of a profile of its own with no rows in ps_in_permissions (unlimited, like the seeded admin), so rows other runs write for profile 1 don't matter.
+            var acceso = new CAcceso();
+            acceso.lstProfileLangDTO.Add(new ps_profile_langDTO { Id_lang = "1", Name = "Cajero test" });
+            Assert.IsTrue(acceso.guardarPerfil());
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+            acceso.obEmployeeDTO = new ps_employeeDTO { Id_profile = acceso.obProfileDTO.Id_profile, Id_lang = "1", Firstname = "Cajero", Lastname = "Tpv", Email = "tpv" + marca + "@example.com", Passwd = "x", Active = "1", Bo_width = "0", Id_last_order = "0", Id_last_customer_message = "0", Id_last_customer = "0" };
+            acceso.lstEmployeeShopDTO.Add(new ps_employee_shopDTO { Id_shop = "1" });
+            Assert.IsTrue(acceso.guardarEmpleado());
+            s.strIdEmpleado = acceso.obEmployeeDTO.Id_employee;
             // New terminal as frmTerminalNuevo saves it, with this machine's configuration row.
             var t = new CTerminales();
             t.obTpvDTO.Tpv_name = "TPV test " + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -57,6 +66,29 @@ namespace ValvaVan.Integration.Tests
                 File.Copy(f, destino, true);
             }
         }
+
+        static readonly List<string> avisos = new List<string>();
+        System.Windows.Forms.Timer cierraAvisos;
+
+        [TestInitialize]
+        public void Iniciar()
+        {
+            // A session left open by a test that timed out (its finally never ran) is closed here.
+            string abierta = new CTerminales().getConexion(idEquipo, idTpv);
+            if (abierta != "0") CerrarSinInforme(abierta);
+            // A message box of the program would block the test until its timeout: its text is kept and the box closed.
+            avisos.Clear();
+            cierraAvisos = new System.Windows.Forms.Timer { Interval = 300 };
+            cierraAvisos.Tick += (o, e) =>
+            {
+                foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                { avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f)); f.Close(); }
+            };
+            cierraAvisos.Start();
+        }
+
+        [TestCleanup]
+        public void Terminar() { cierraAvisos.Dispose(); }
 
         static DataTable Sql(string q) { return new ps_productDAO().ejecutarMainSQL(q); }
 
@@ -214,6 +246,7 @@ namespace ValvaVan.Integration.Tests
                 cierre.txtCambio2.Text = "30";
                 Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cierre, "swcImpirmirTicket").Value = false;
                 Pulsar(cierre, "btnCerrarSesion_Click");
+                Assert.AreEqual("", string.Join("; ", avisos));
 
                 Assert.AreEqual("0", new CTerminales().getConexion(idEquipo, idTpv));
                 Assert.IsTrue(new ps_tpv_connectionsDAO().CheckConexionAbierta(idConexion), "frmCydeNix.btnFinalizarVenta must refuse to sell on a closed session");

@@ -599,7 +599,7 @@ namespace ValvaVan.View.Proveedores
         {
             // Provinces are queried only when the selected value is a numeric country id. In any
             // other case the province combo and its label are hidden.
-            if (CValidations.isDecimal(cmbPais.SelectedValue.ToString()))
+            if (CValidations.isDecimal(Convert.ToString(cmbPais.SelectedValue)))
             {
                 obState.obStateDTO.Id_country = cmbPais.SelectedValue.ToString();
                 DataTable dtbEstados = obState.cargarNombre();

@@ -262,8 +262,8 @@ namespace ValvaVan.View.Vendedores
             else
                 obVendedores.guardar();
             
-            // The form is disposed right after saving. The caller sees it closed either way.
-            this.Dispose();
+            // The form closes with OK right after saving, so the caller reloads its list.
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

@@ -9,12 +9,12 @@ CREATE TABLE IF NOT EXISTS `ps_access` (
   `add` TINYINT(1) NOT NULL DEFAULT 0,
   `edit` TINYINT(1) NOT NULL DEFAULT 0,
   `delete` TINYINT(1) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_accessory` (
   `id_product_1` INT(11) NOT NULL DEFAULT 0,
   `id_product_2` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_address` (
   `id_address` INT(11) NOT NULL AUTO_INCREMENT,
@@ -42,12 +42,12 @@ CREATE TABLE IF NOT EXISTS `ps_address` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_address`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_address_format` (
   `id_country` INT(11) NOT NULL DEFAULT 0,
   `format` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_advice` (
   `id_advice` INT(11) NOT NULL AUTO_INCREMENT,
@@ -58,13 +58,13 @@ CREATE TABLE IF NOT EXISTS `ps_advice` (
   `location` VARCHAR(255) NOT NULL DEFAULT '',
   `selector` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_advice`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_advice_lang` (
   `id_advice` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `html` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_alias` (
   `id_alias` INT(11) NOT NULL AUTO_INCREMENT,
@@ -72,7 +72,7 @@ CREATE TABLE IF NOT EXISTS `ps_alias` (
   `search` VARCHAR(255) NOT NULL DEFAULT '',
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_alias`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attachment` (
   `id_attachment` INT(11) NOT NULL AUTO_INCREMENT,
@@ -80,14 +80,14 @@ CREATE TABLE IF NOT EXISTS `ps_attachment` (
   `file_name` VARCHAR(255) NOT NULL DEFAULT '',
   `mime` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_attachment`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attachment_lang` (
   `id_attachment` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute` (
   `id_attribute` INT(11) NOT NULL AUTO_INCREMENT,
@@ -95,7 +95,7 @@ CREATE TABLE IF NOT EXISTS `ps_attribute` (
   `color` VARCHAR(255) NOT NULL DEFAULT '',
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_attribute`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_group` (
   `id_attribute_group` INT(11) NOT NULL AUTO_INCREMENT,
@@ -103,19 +103,19 @@ CREATE TABLE IF NOT EXISTS `ps_attribute_group` (
   `group_type` VARCHAR(255) NOT NULL DEFAULT '',
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_attribute_group`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_group_lang` (
   `id_attribute_group` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `public_name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_group_shop` (
   `id_attribute_group` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_impact` (
   `id_attribute_impact` INT(11) NOT NULL AUTO_INCREMENT,
@@ -124,18 +124,18 @@ CREATE TABLE IF NOT EXISTS `ps_attribute_impact` (
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_attribute_impact`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_lang` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_shop` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_badge` (
   `id_badge` INT(11) NOT NULL AUTO_INCREMENT,
@@ -146,7 +146,7 @@ CREATE TABLE IF NOT EXISTS `ps_badge` (
   `scoring` VARCHAR(255) NOT NULL DEFAULT '',
   `validated` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_badge`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_badge_lang` (
   `id_badge` INT(11) NOT NULL DEFAULT 0,
@@ -154,7 +154,7 @@ CREATE TABLE IF NOT EXISTS `ps_badge_lang` (
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL,
   `group_name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_batch_control` (
   `id_batch_control` INT(11) NOT NULL AUTO_INCREMENT,
@@ -167,7 +167,7 @@ CREATE TABLE IF NOT EXISTS `ps_batch_control` (
   `expiration_date` DATETIME NULL DEFAULT NULL,
   `agotado` INT(1) NULL DEFAULT NULL,
   PRIMARY KEY (`id_batch_control`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_budget` (
   `id_budget` INT(10) UNSIGNED NOT NULL AUTO_INCREMENT,
@@ -208,7 +208,7 @@ CREATE TABLE IF NOT EXISTS `ps_budget` (
   `budget_state` INT(11) NOT NULL,
   `id_address` INT(11) NOT NULL,
   PRIMARY KEY (`id_budget`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_budget_product` (
   `id_budget_product` INT(11) NOT NULL AUTO_INCREMENT,
@@ -227,7 +227,7 @@ CREATE TABLE IF NOT EXISTS `ps_budget_product` (
   `total_price_tax_incl` DECIMAL(20,6) NOT NULL,
   `date_add` DATETIME NOT NULL,
   PRIMARY KEY (`id_budget_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier` (
   `id_carrier` INT(11) NOT NULL AUTO_INCREMENT,
@@ -252,35 +252,35 @@ CREATE TABLE IF NOT EXISTS `ps_carrier` (
   `max_weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `grade` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_carrier`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_group` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_lang` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `delay` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_shop` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_tax_rules_group_shop` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_tax_rules_group` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_zone` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_zone` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart` (
   `id_cart` INT(11) NOT NULL AUTO_INCREMENT,
@@ -303,17 +303,17 @@ CREATE TABLE IF NOT EXISTS `ps_cart` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_cart`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_cart_rule` (
   `id_cart` INT(11) NOT NULL DEFAULT 0,
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_customer_reference` (
   `customer_reference` VARCHAR(255) NOT NULL DEFAULT '',
   `id_cart` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_product` (
   `id_cart_product` INT(11) NOT NULL AUTO_INCREMENT,
@@ -325,7 +325,7 @@ CREATE TABLE IF NOT EXISTS `ps_cart_product` (
   `quantity` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_cart_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule` (
   `id_cart_rule` INT(11) NOT NULL AUTO_INCREMENT,
@@ -361,55 +361,55 @@ CREATE TABLE IF NOT EXISTS `ps_cart_rule` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_cart_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_carrier` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `id_carrier` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_combination` (
   `id_cart_rule_1` INT(11) NOT NULL DEFAULT 0,
   `id_cart_rule_2` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_country` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `id_country` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_group` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_lang` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_product_rule` (
   `id_product_rule` INT(11) NOT NULL DEFAULT 0,
   `id_product_rule_group` INT(11) NOT NULL DEFAULT 0,
   `type` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_product_rule_group` (
   `id_product_rule_group` INT(11) NOT NULL DEFAULT 0,
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `quantity` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_product_rule_value` (
   `id_product_rule` INT(11) NOT NULL DEFAULT 0,
   `id_item` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_shop` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category` (
   `id_category` INT(11) NOT NULL AUTO_INCREMENT,
@@ -424,12 +424,12 @@ CREATE TABLE IF NOT EXISTS `ps_category` (
   `position` INT(11) NOT NULL DEFAULT 0,
   `is_root_category` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_category`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category_group` (
   `id_category` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category_lang` (
   `id_category` INT(11) NOT NULL DEFAULT 0,
@@ -441,20 +441,20 @@ CREATE TABLE IF NOT EXISTS `ps_category_lang` (
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category_product` (
   `id_category` INT(11) NOT NULL,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_category`,`id_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category_shop` (
   `id_category` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `position` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms` (
   `id_cms` INT(11) NOT NULL AUTO_INCREMENT,
@@ -462,7 +462,7 @@ CREATE TABLE IF NOT EXISTS `ps_cms` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_cms`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_block` (
   `id_cms_block` INT(11) NOT NULL AUTO_INCREMENT,
@@ -471,13 +471,13 @@ CREATE TABLE IF NOT EXISTS `ps_cms_block` (
   `position` INT(11) NOT NULL DEFAULT 0,
   `display_store` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_cms_block`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_block_lang` (
   `id_cms_block` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_block_page` (
   `id_cms_block_page` INT(11) NOT NULL AUTO_INCREMENT,
@@ -485,12 +485,12 @@ CREATE TABLE IF NOT EXISTS `ps_cms_block_page` (
   `id_cms` INT(11) NOT NULL DEFAULT 0,
   `is_category` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_cms_block_page`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_block_shop` (
   `id_cms_block` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_category` (
   `id_cms_category` INT(11) NOT NULL AUTO_INCREMENT,
@@ -501,7 +501,7 @@ CREATE TABLE IF NOT EXISTS `ps_cms_category` (
   `date_upd` DATETIME NULL DEFAULT NULL,
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_cms_category`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_category_lang` (
   `id_cms_category` INT(11) NOT NULL DEFAULT 0,
@@ -512,7 +512,7 @@ CREATE TABLE IF NOT EXISTS `ps_cms_category_lang` (
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_lang` (
   `id_cms` INT(11) NOT NULL DEFAULT 0,
@@ -522,25 +522,25 @@ CREATE TABLE IF NOT EXISTS `ps_cms_lang` (
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `content` TEXT NULL,
   `link_rewrite` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_shop` (
   `id_cms` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_compare` (
   `id_compare` INT(11) NOT NULL AUTO_INCREMENT,
   `id_customer` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_compare`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_compare_product` (
   `id_compare` INT(11) NOT NULL DEFAULT 0,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_condition` (
   `id_condition` INT(11) NOT NULL AUTO_INCREMENT,
@@ -556,18 +556,18 @@ CREATE TABLE IF NOT EXISTS `ps_condition` (
   `date_upd` DATETIME NULL DEFAULT NULL,
   `operator` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_condition`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_condition_advice` (
   `id_condition` INT(11) NOT NULL DEFAULT 0,
   `id_advice` INT(11) NOT NULL DEFAULT 0,
   `display` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_condition_badge` (
   `id_condition` INT(11) NOT NULL DEFAULT 0,
   `id_badge` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_configuration` (
   `id_configuration` INT(11) NOT NULL AUTO_INCREMENT,
@@ -578,14 +578,14 @@ CREATE TABLE IF NOT EXISTS `ps_configuration` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_configuration`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_configuration_lang` (
   `id_configuration` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `value` TEXT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_connections` (
   `id_connections` INT(11) NOT NULL AUTO_INCREMENT,
@@ -597,14 +597,14 @@ CREATE TABLE IF NOT EXISTS `ps_connections` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `http_referer` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_connections`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_connections_page` (
   `id_connections` INT(11) NOT NULL DEFAULT 0,
   `id_page` INT(11) NOT NULL DEFAULT 0,
   `time_start` DATETIME NULL DEFAULT NULL,
   `time_end` DATETIME NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_connections_source` (
   `id_connections_source` INT(11) NOT NULL AUTO_INCREMENT,
@@ -614,7 +614,7 @@ CREATE TABLE IF NOT EXISTS `ps_connections_source` (
   `keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_connections_source`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_contact` (
   `id_contact` INT(11) NOT NULL AUTO_INCREMENT,
@@ -622,19 +622,19 @@ CREATE TABLE IF NOT EXISTS `ps_contact` (
   `customer_service` VARCHAR(255) NOT NULL DEFAULT '',
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_contact`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_contact_lang` (
   `id_contact` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_contact_shop` (
   `id_contact` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_country` (
   `id_country` INT(11) NOT NULL AUTO_INCREMENT,
@@ -649,18 +649,18 @@ CREATE TABLE IF NOT EXISTS `ps_country` (
   `zip_code_format` VARCHAR(255) NOT NULL DEFAULT '',
   `display_tax_label` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_country`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_country_lang` (
   `id_country` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_country_shop` (
   `id_country` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_currency` (
   `id_currency` INT(11) NOT NULL AUTO_INCREMENT,
@@ -675,7 +675,7 @@ CREATE TABLE IF NOT EXISTS `ps_currency` (
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_currency`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_currency_lang` (
   `id_currency` int(10) unsigned NOT NULL,
@@ -683,13 +683,13 @@ CREATE TABLE IF NOT EXISTS `ps_currency_lang` (
   `name` varchar(255) NOT NULL,
   `symbol` varchar(255) NOT NULL,
   PRIMARY KEY (`id_currency`,`id_lang`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_currency_shop` (
   `id_currency` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `conversion_rate` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer` (
   `id_customer` INT(11) NOT NULL AUTO_INCREMENT,
@@ -724,14 +724,14 @@ CREATE TABLE IF NOT EXISTS `ps_customer` (
   `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   PRIMARY KEY (`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_credit` (
   `id_customer` int(10) unsigned NOT NULL,
   `credit_max` decimal(10,2) DEFAULT '0.00',
   `balance_actual` decimal(10,2) DEFAULT '0.00',
   PRIMARY KEY (`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_credit_history` (
   `id_customer_credit` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -741,7 +741,7 @@ CREATE TABLE IF NOT EXISTS `ps_customer_credit_history` (
   `h_amount` decimal(10,2) DEFAULT '0.00',
   `date_add` datetime DEFAULT '1900-01-01 00:00:01',
   PRIMARY KEY (`id_customer_credit`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_extra_info` (
   `id` INT(11) NOT NULL AUTO_INCREMENT,
@@ -749,12 +749,12 @@ CREATE TABLE IF NOT EXISTS `ps_customer_extra_info` (
   `recargo` INT(1) NOT NULL DEFAULT 0,
   `id_conexion` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_group` (
   `id_customer` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_message` (
   `id_customer_message` INT(11) NOT NULL AUTO_INCREMENT,
@@ -768,11 +768,11 @@ CREATE TABLE IF NOT EXISTS `ps_customer_message` (
   `read` TINYINT(1) NOT NULL DEFAULT 0,
   `private` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_customer_message`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_message_sync_imap` (
   `md5_header` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_thread` (
   `id_customer_thread` INT(11) NOT NULL AUTO_INCREMENT,
@@ -788,7 +788,7 @@ CREATE TABLE IF NOT EXISTS `ps_customer_thread` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_customer_thread`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customization` (
   `id_customization` INT(11) NOT NULL AUTO_INCREMENT,
@@ -801,7 +801,7 @@ CREATE TABLE IF NOT EXISTS `ps_customization` (
   `quantity_returned` INT(11) NOT NULL DEFAULT 0,
   `in_cart` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_customization`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customization_field` (
   `id_customization_field` INT(11) NOT NULL AUTO_INCREMENT,
@@ -809,27 +809,27 @@ CREATE TABLE IF NOT EXISTS `ps_customization_field` (
   `type` VARCHAR(255) NOT NULL DEFAULT '',
   `required` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_customization_field`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customization_field_lang` (
   `id_customization_field` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customized_data` (
   `id_customization` INT(11) NOT NULL DEFAULT 0,
   `type` VARCHAR(255) NOT NULL DEFAULT '',
   `index` VARCHAR(255) NOT NULL DEFAULT '',
   `value` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_date_range` (
   `id_date_range` INT(11) NOT NULL AUTO_INCREMENT,
   `time_start` DATETIME NULL DEFAULT NULL,
   `time_end` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_date_range`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_dateofdelivery_carrier_rule` (
   `id_carrier_rule` INT(11) NOT NULL DEFAULT 0,
@@ -838,7 +838,7 @@ CREATE TABLE IF NOT EXISTS `ps_dateofdelivery_carrier_rule` (
   `maximal_time` VARCHAR(255) NOT NULL DEFAULT '',
   `delivery_saturday` VARCHAR(255) NOT NULL DEFAULT '',
   `delivery_sunday` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_delivery` (
   `id_delivery` INT(11) NOT NULL AUTO_INCREMENT,
@@ -850,13 +850,13 @@ CREATE TABLE IF NOT EXISTS `ps_delivery` (
   `id_zone` INT(11) NOT NULL DEFAULT 0,
   `price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_delivery`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxe_customer_extra_info` (
   `id_customer` int(10) unsigned NOT NULL DEFAULT '0',
   `delivery_time` varchar(255) DEFAULT NULL,
   PRIMARY KEY(id_customer)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxe_invoice_block` (
   `id_order` INT(11) NOT NULL DEFAULT 0,
@@ -871,31 +871,31 @@ CREATE TABLE IF NOT EXISTS `ps_deluxe_invoice_block` (
   `invoice_date` DATETIME NULL DEFAULT NULL,
   `expiration_date` DATETIME NULL DEFAULT NULL,
   `mail_sent` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxe_invoice_block_mail` (
   `id_customer` int(11) unsigned NOT NULL DEFAULT '0',
   `email` varchar(255) NOT NULL DEFAULT '',
   PRIMARY KEY(`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxe_invoice_block_order` (
   `id_invoice` INT(11) NOT NULL DEFAULT 0,
   `id_order` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxeecotax_conf` (
   `id_configuration` INT(11) NOT NULL DEFAULT 0,
   `id_feature_value` INT(11) NOT NULL DEFAULT 0,
   `id_ecotax` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxeecotax_ecotax` (
   `id_ecotax` INT(11) NOT NULL AUTO_INCREMENT,
   `value` TEXT NULL,
   `invoice_text` TEXT NULL,
   PRIMARY KEY (`id_ecotax`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxeecotax_order_detail` (
   `id_order_detail` int(11) NOT NULL AUTO_INCREMENT,
@@ -905,7 +905,7 @@ CREATE TABLE IF NOT EXISTS `ps_deluxeecotax_order_detail` (
   `ecotax_total_wt` decimal(17,6) NOT NULL,
   `ecotax_text_invoice` varchar(255) DEFAULT NULL,
   PRIMARY KEY (`id_order_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_deluxetracking` (
   `id_tracking` int(12) NOT NULL AUTO_INCREMENT,
@@ -930,7 +930,7 @@ CREATE TABLE IF NOT EXISTS `ps_deluxetracking` (
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_shop_group` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tracking`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_employee` (
   `id_employee` INT(11) NOT NULL AUTO_INCREMENT,
@@ -952,12 +952,12 @@ CREATE TABLE IF NOT EXISTS `ps_employee` (
   `id_last_customer_message` INT(11) NOT NULL DEFAULT 0,
   `id_last_customer` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_employee`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_employee_shop` (
   `id_employee` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_favorite_product` (
   `id_favorite_product` INT(11) NOT NULL AUTO_INCREMENT,
@@ -967,44 +967,44 @@ CREATE TABLE IF NOT EXISTS `ps_favorite_product` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_favorite_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature` (
   `id_feature` INT(11) NOT NULL AUTO_INCREMENT,
   `position` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_feature`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_lang` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_product` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_feature_value` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_feature`,`id_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_shop` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_value` (
   `id_feature_value` INT(11) NOT NULL AUTO_INCREMENT,
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `custom` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_feature_value`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_value_lang` (
   `id_feature_value` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `value` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_forma_de_pago` (
   `id_forma_de_pago` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1012,19 +1012,19 @@ CREATE TABLE IF NOT EXISTS `ps_forma_de_pago` (
   `descripcion` TEXT NULL,
   `deleted` INT(11) NULL DEFAULT NULL,
   PRIMARY KEY (`id_forma_de_pago`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_gender` (
   `id_gender` INT(11) NOT NULL AUTO_INCREMENT,
   `type` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_gender`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_gender_lang` (
   `id_gender` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group` (
   `id_group` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1034,13 +1034,13 @@ CREATE TABLE IF NOT EXISTS `ps_group` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_group`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group_lang` (
   `id_group` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group_reduction` (
   `id_group_reduction` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1048,12 +1048,12 @@ CREATE TABLE IF NOT EXISTS `ps_group_reduction` (
   `id_category` INT(11) NOT NULL DEFAULT 0,
   `reduction` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_group_reduction`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group_shop` (
   `id_group` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_guest` (
   `id_guest` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1073,26 +1073,26 @@ CREATE TABLE IF NOT EXISTS `ps_guest` (
   `accept_language` VARCHAR(255) NOT NULL DEFAULT '',
   `mobile_theme` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_guest`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_help_access` (
   `id_help_access` INT(11) NOT NULL AUTO_INCREMENT,
   `label` VARCHAR(255) NOT NULL DEFAULT '',
   `version` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_help_access`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_homeslider` (
   `id_homeslider_slides` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_homeslider_slides` (
   `id_homeslider_slides` INT(11) NOT NULL AUTO_INCREMENT,
   `position` INT(11) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_homeslider_slides`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_homeslider_slides_lang` (
   `id_homeslider_slides` INT(11) NOT NULL DEFAULT 0,
@@ -1102,7 +1102,7 @@ CREATE TABLE IF NOT EXISTS `ps_homeslider_slides_lang` (
   `legend` VARCHAR(255) NOT NULL DEFAULT '',
   `url` VARCHAR(255) NOT NULL DEFAULT '',
   `image` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook` (
   `id_hook` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1112,21 +1112,21 @@ CREATE TABLE IF NOT EXISTS `ps_hook` (
   `position` INT(11) NOT NULL DEFAULT 0,
   `live_edit` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_hook`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook_alias` (
   `id_hook_alias` INT(11) NOT NULL AUTO_INCREMENT,
   `alias` VARCHAR(255) NOT NULL DEFAULT '',
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_hook_alias`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook_module` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_hook` INT(11) NOT NULL DEFAULT 0,
   `position` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook_module_exceptions` (
   `id_hook_module_exceptions` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1135,7 +1135,7 @@ CREATE TABLE IF NOT EXISTS `ps_hook_module_exceptions` (
   `id_hook` INT(11) NOT NULL DEFAULT 0,
   `file_name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_hook_module_exceptions`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_adeudo_directo_acreedor` (
   `Id` INT(10) NOT NULL AUTO_INCREMENT,
@@ -1152,7 +1152,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_adeudo_directo_acreedor` (
   `Com_Cod` VARCHAR(3) NOT NULL,
   `NIF_NIE` VARCHAR(27) NOT NULL,
   PRIMARY KEY (`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_adeudo_directo_deudor` (
   `Id` INT(10) NOT NULL AUTO_INCREMENT,
@@ -1169,7 +1169,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_adeudo_directo_deudor` (
   `BIC` VARCHAR(11) NOT NULL,
   `NIF_NIE` VARCHAR(27) NOT NULL,
   PRIMARY KEY (`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_adeudo_directo_sepa` (
   `Id` INT(10) NOT NULL AUTO_INCREMENT,
@@ -1184,7 +1184,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_adeudo_directo_sepa` (
   `PmtTpInf_CtgyPurp_Cd` VARCHAR(4) NOT NULL DEFAULT '',
   `es_facturacion_bloque` INT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart` (
   `id_cart` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1208,13 +1208,13 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart` (
   `date_upd` datetime NOT NULL,
   `checkout_session_data` mediumtext DEFAULT NULL,
   PRIMARY KEY(`id_cart`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart_cart_rule` (
   `id_cart` int(10) unsigned NOT NULL,
   `id_cart_rule` int(10) unsigned NOT NULL,
   PRIMARY KEY(`id_cart`,`id_cart_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart_product` (
   `id_cart` int(10) unsigned NOT NULL,
@@ -1226,7 +1226,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart_product` (
   `quantity` int(10) unsigned NOT NULL DEFAULT 0,
   `date_add` datetime NOT NULL,
   PRIMARY KEY(`id_cart`,`id_product`,`id_product_attribute`,`id_customization`,`id_address_delivery`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart_rule` (
   `id_cart_rule` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1263,7 +1263,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_cart_rule` (
   `date_add` datetime NOT NULL,
   `date_upd` datetime NOT NULL,
   PRIMARY KEY(`id_cart_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order` (
   `id_budget_order` int (10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1315,7 +1315,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_order` (
   `note` text DEFAULT NULL,
   `id_prestashop_order` int (10) unsigned NOT NULL,
   PRIMARY KEY(`id_budget_order`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_carrier` (
   `id_order_carrier` int(11) NOT NULL AUTO_INCREMENT,
@@ -1328,7 +1328,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_carrier` (
   `tracking_number` varchar(64) DEFAULT NULL,
   `date_add` datetime NOT NULL,
   PRIMARY KEY(`id_order_carrier`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_cart_rule` (
   `id_order_cart_rule` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1341,7 +1341,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_cart_rule` (
   `free_shipping` tinyint(1) NOT NULL DEFAULT 0,
   `deleted` tinyint(1) unsigned NOT NULL DEFAULT 0,
   PRIMARY KEY(`id_order_cart_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_detail` (
   `id_order_detail` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1397,14 +1397,14 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_detail` (
   `total_surcharge` decimal(20, 6) NOT NULL DEFAULT 0.000000,
   `surcharge_rate` decimal(20, 6) NOT NULL DEFAULT 0.000000,
   PRIMARY KEY(`id_order_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_detail_tax` (
   `id_order_detail` int(11) NOT NULL,
   `id_tax` int(11) NOT NULL,
   `unit_amount` decimal(16, 6) NOT NULL DEFAULT 0.000000,
   `total_amount` decimal(16, 6) NOT NULL DEFAULT 0.000000
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_invoice` (
   `id_order_invoice` int(11) unsigned NOT NULL AUTO_INCREMENT,
@@ -1427,14 +1427,14 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_invoice` (
   `note` text DEFAULT NULL,
   `date_add` datetime NOT NULL,
   PRIMARY KEY(`id_order_invoice`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_invoice_payment` (
   `id_order_invoice` int(11) unsigned NOT NULL,
   `id_order_payment` int(11) unsigned NOT NULL,
   `id_order` int(11) unsigned NOT NULL,
   PRIMARY KEY(`id_order_invoice`,`id_order_payment`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_payment_method` (
   `id_order_payment` int(11) NOT NULL AUTO_INCREMENT,
@@ -1451,14 +1451,14 @@ CREATE TABLE IF NOT EXISTS `ps_idx_budget_order_payment_method` (
   `card_holder` varchar(254) DEFAULT NULL,
   `date_add` datetime NOT NULL,
   PRIMARY KEY(`id_order_payment`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_currency` (
   `id` int(10) NOT NULL AUTO_INCREMENT,
   `currency_name` varchar(70) NOT NULL DEFAULT '',
   `default_currency` tinyint(1) unsigned NOT NULL DEFAULT '0',
   PRIMARY KEY(`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_currency_specific` (
   `id` int(10) NOT NULL AUTO_INCREMENT,
@@ -1467,7 +1467,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_currency_specific` (
   `path_to_the_file` varchar(256) NOT NULL DEFAULT '',
   `value` decimal(10,2) NOT NULL DEFAULT '0.00',
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_customer_extra_info` (
   `id` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1479,7 +1479,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_customer_extra_info` (
   `anio_347_enviado` INT(4) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id`),
   KEY `id_customer` (`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_deluxetracking_movement` (
   `id_tracking_movement` int(12) NOT NULL AUTO_INCREMENT,
@@ -1509,7 +1509,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_deluxetracking_movement` (
   `id_shop` int(11) DEFAULT '0',
   `id_shop_group` int(11) DEFAULT '0',
   PRIMARY KEY (`id_tracking_movement`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_devoluciones` (
   `Id` int(11) NOT NULL AUTO_INCREMENT,
@@ -1522,7 +1522,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_devoluciones` (
   `not_returned` int(11) unsigned NOT NULL DEFAULT '0',
   `rect_order` int(11) unsigned NOT NULL DEFAULT '0',
   PRIMARY KEY (`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_fabricacion` (
   `id_product` int(10) unsigned NOT NULL DEFAULT '0',
@@ -1531,7 +1531,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_fabricacion` (
   `id_product_attribute_componente` int(10) unsigned NOT NULL DEFAULT '0',
   `cantidad_componente` int(10) unsigned NOT NULL DEFAULT '0',
   PRIMARY KEY(id_product,id_product_attribute,id_product_componente,id_product_attribute_componente)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_fabrication_master_movement` (
   `id` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1544,7 +1544,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_fabrication_master_movement` (
   `estado` varchar(255) DEFAULT 'En creación',
   `execute` datetime DEFAULT NULL,
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_fabrication_movement_detail` (
   `id` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -1554,7 +1554,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_fabrication_movement_detail` (
   `product_name` varchar(255) DEFAULT NULL,
   `uds` int(11) NOT NULL,
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_file` (
   `id_file` int(11) NOT NULL AUTO_INCREMENT,
@@ -1563,7 +1563,7 @@ CREATE TABLE IF NOT EXISTS `ps_idx_file` (
   `location` varchar(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_file`),
   UNIQUE KEY `combo tipo-id` (`document_type`,`id_document`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_filtros_busquedas` (
   `id` int(10) NOT NULL AUTO_INCREMENT,
@@ -1573,14 +1573,14 @@ CREATE TABLE IF NOT EXISTS `ps_idx_filtros_busquedas` (
   `name` tinyint(1) unsigned NOT NULL DEFAULT '0',
   `psup_reference` tinyint(1) unsigned NOT NULL DEFAULT '0',
   PRIMARY KEY(`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_ic_configuration` (
   `id` int(10) NOT NULL AUTO_INCREMENT,
   `config_name` varchar(128) NOT NULL DEFAULT '',
   `config_value` varchar(256) NOT NULL DEFAULT '',
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_log` (
   `idx_log` INT(8) NOT NULL AUTO_INCREMENT,
@@ -1592,38 +1592,38 @@ CREATE TABLE IF NOT EXISTS `ps_idx_log` (
   `id_product` int(11) NOT NULL DEFAULT '0',
   `id_product_attribute` int(11) NOT NULL DEFAULT '0',
   PRIMARY KEY (`idx_log`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_log_report` (
   `id` INT(8) NOT NULL AUTO_INCREMENT,
   `data` VARCHAR(999) NOT NULL,
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_moduleExtraName` (
   `id_name` INT(8) NOT NULL AUTO_INCREMENT,
   `extra_name` VARCHAR(64) NOT NULL,
   PRIMARY KEY (`id_name`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_order_invoice_simplified` (
   `id_order` int unsigned NOT NULL DEFAULT '0',
   `id_invoice` int unsigned NOT NULL DEFAULT '0',
   `date_add` datetime NOT NULL,
   PRIMARY KEY(`id_order`,`id_invoice`,`date_add`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_postal_code` (
   `id_order` int(10) unsigned NOT NULL,
   `postal_code` VARCHAR(64) NOT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_product_attribute_shop` (
   `id_product` int(10) unsigned NOT NULL DEFAULT '0',
   `id_product_attribute` int(10) unsigned NOT NULL DEFAULT '0',
   `price` DECIMAL(20,6) NOT NULL,
   PRIMARY KEY(id_product,id_product_attribute)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_product_extra_info` (
   `id_product` int(10) unsigned NOT NULL DEFAULT '0',
@@ -1632,25 +1632,25 @@ CREATE TABLE IF NOT EXISTS `ps_idx_product_extra_info` (
   `alert` int (1) unsigned NOT NULL DEFAULT '0',
   `componente` INT(1) NOT NULL DEFAULT '0',
   PRIMARY KEY(id_product)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_product_shop` (
   `id_product` int(10) unsigned NOT NULL DEFAULT '0',
   `price` DECIMAL(20,6) NOT NULL,
   PRIMARY KEY(id_product)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_shop` (
   `id_shop` INT(10) NOT NULL,
   `hiden` INT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_shop`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_supplier_extra_info` (
   `id_supplier` int(10) unsigned NOT NULL DEFAULT '0',
   `delay_days` int(10) unsigned NOT NULL DEFAULT '0',
   PRIMARY KEY (id_supplier)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_ticket_bai` (
   `tpv_id` INT(11) NOT NULL,
@@ -1659,13 +1659,13 @@ CREATE TABLE IF NOT EXISTS `ps_idx_ticket_bai` (
   `success` INT(1) NOT NULL,
   `message` VARCHAR(255) NOT NULL,
   PRIMARY KEY(id_order)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idx_ticket_bai_tpv_config` (
   `id_tpv` INT(11) NOT NULL,
   `ticketbai_data` VARCHAR(255) NOT NULL,
   PRIMARY KEY(id_tpv)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrinvoicepro_order_invoice` (
   `id_order_invoice` INT(11) NOT NULL,
@@ -1673,7 +1673,7 @@ CREATE TABLE IF NOT EXISTS `ps_idxrinvoicepro_order_invoice` (
   `id_serie` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_invoice`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrinvoicepro_serie` (
   `id_serie` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1681,17 +1681,17 @@ CREATE TABLE IF NOT EXISTS `ps_idxrinvoicepro_serie` (
   `prefijo` VARCHAR(255) NOT NULL DEFAULT '',
   `starting_number` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_serie`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrinvoicepro_serie_shop` (
   `id_serie` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_customer` (
   `id_customer` INT(11) NOT NULL AUTO_INCREMENT,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_order` (
   `id_order` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1700,7 +1700,7 @@ CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_order` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_order_detail` (
   `id_order_detail` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1714,7 +1714,7 @@ CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_order_detail` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_tipo` (
   `id_tipo` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1722,7 +1722,7 @@ CREATE TABLE IF NOT EXISTS `ps_idxrrecargoe_tipo` (
   `tax_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `id_tax_rules_group` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tipo`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrtracking` (
   `id_tracking` int(12) NOT NULL AUTO_INCREMENT,
@@ -1747,13 +1747,13 @@ CREATE TABLE IF NOT EXISTS `ps_idxrtracking` (
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_shop_group` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tracking`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_idxrtracking_certifier_lang` (
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `id_certifier` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image` (
   `id_image` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1761,20 +1761,20 @@ CREATE TABLE IF NOT EXISTS `ps_image` (
   `position` INT(11) NOT NULL DEFAULT 0,
   `cover` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_image`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image_lang` (
   `id_image` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `legend` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image_shop` (
   `id_image` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `cover` TINYINT(1) NOT NULL DEFAULT 0,
   `id_product` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image_type` (
   `id_image_type` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1788,7 +1788,7 @@ CREATE TABLE IF NOT EXISTS `ps_image_type` (
   `scenes` VARCHAR(255) NOT NULL DEFAULT '',
   `stores` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_image_type`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_import_errors` (
   `id_import_error` int(11) NOT NULL AUTO_INCREMENT,
@@ -1796,7 +1796,7 @@ CREATE TABLE IF NOT EXISTS `ps_import_errors` (
   `item` longtext,
   `error` longtext,
   PRIMARY KEY (`id_import_error`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_import_history` (
   `id_import_history` int(11) NOT NULL AUTO_INCREMENT,
@@ -1805,7 +1805,7 @@ CREATE TABLE IF NOT EXISTS `ps_import_history` (
   `import_result` varchar(255) DEFAULT NULL,
   `mark_as_delete` int(2) DEFAULT '0',
   PRIMARY KEY (`id_import_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_import_match` (
   `id_import_match` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1813,7 +1813,7 @@ CREATE TABLE IF NOT EXISTS `ps_import_match` (
   `match` VARCHAR(255) NOT NULL DEFAULT '',
   `skip` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_import_match`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_import_preview` (
   `id_import_preview` int(11) NOT NULL AUTO_INCREMENT,
@@ -1825,7 +1825,7 @@ CREATE TABLE IF NOT EXISTS `ps_import_preview` (
   `action` varchar(255) DEFAULT NULL,
   `script_sql` longtext,
   PRIMARY KEY (`id_import_preview`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_import_rule` (
   `id_import_rule` int(11) NOT NULL AUTO_INCREMENT,
@@ -1835,7 +1835,7 @@ CREATE TABLE IF NOT EXISTS `ps_import_rule` (
   `null_value` int(1) DEFAULT '0',
   `fixed_value` varchar(255) DEFAULT NULL,
   PRIMARY KEY (`id_import_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_import_task` (
   `id_import_task` int(11) NOT NULL AUTO_INCREMENT,
@@ -1881,7 +1881,7 @@ CREATE TABLE IF NOT EXISTS `ps_import_task` (
   `task_shop_restriction` longtext,
   `task_xml_schema` int(11) DEFAULT '0',
   PRIMARY KEY (`id_import_task`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_accounting_account` (
   `id_accounting_account` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1890,7 +1890,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_accounting_account` (
   `description` TEXT NULL,
   `deleted` INT(1) NULL DEFAULT NULL,
   PRIMARY KEY (`id_accounting_account`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_accounting_entry` (
   `id_accounting_entry` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1900,7 +1900,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_accounting_entry` (
   `is_automatic` INT(11) NULL DEFAULT NULL,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_accounting_entry`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_accounting_entry_line` (
   `id_accounting_entry_line` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1914,7 +1914,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_accounting_entry_line` (
   `id_order` INT(11) NULL DEFAULT NULL,
   `id_customer` INT(11) NULL DEFAULT NULL,
   PRIMARY KEY (`id_accounting_entry_line`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_accounting_tabs` (
   `id_accounting_tab` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1922,7 +1922,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_accounting_tabs` (
   `description` TEXT NULL,
   `deleted` INT(1) NULL DEFAULT NULL,
   PRIMARY KEY (`id_accounting_tab`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_aisle` (
   `id_aisle` INT(10) UNSIGNED NOT NULL AUTO_INCREMENT,
@@ -1930,7 +1930,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_aisle` (
   `reference` VARCHAR(24) NOT NULL DEFAULT '0',
   `description` MEDIUMTEXT NOT NULL,
   PRIMARY KEY (`id_aisle`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_appointments` (
   `auto_id` int(11) NOT NULL AUTO_INCREMENT,
@@ -1948,7 +1948,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_appointments` (
   `id` int(11) DEFAULT NULL,
   `time_marked_as` text,
   PRIMARY KEY(`auto_id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_bank_account` (
   `id_bank_account` INT(11) NOT NULL AUTO_INCREMENT,
@@ -1964,7 +1964,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_bank_account` (
   `account_denomination` MEDIUMTEXT NULL,
   `id_customer` INT(11) NULL DEFAULT NULL,
   PRIMARY KEY (`id_bank_account`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_common_payment_data` (
   `id_customer` INT(11) NOT NULL,
@@ -1972,7 +1972,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_common_payment_data` (
   `id_bank_account` INT(11) NULL DEFAULT NULL,
   `id_customer_sepa` VARCHAR(128) NULL DEFAULT NULL,
   PRIMARY KEY (`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_ean` (
   `Id` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -1980,7 +1980,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_ean` (
   `id_product_attribute` int( 11 ) DEFAULT NULL,
   `ean13` varchar( 25 ) DEFAULT NULL,
   PRIMARY KEY(`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_einvoice` (
   `id_shop` int( 11 ) NOT NULL DEFAULT '1',
@@ -1990,14 +1990,14 @@ CREATE TABLE IF NOT EXISTS `ps_in_einvoice` (
   `active` int( 1 ) DEFAULT NULL,
   `country` varchar( 255 ) DEFAULT NULL,
   PRIMARY KEY(`id_shop`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_campaing_relation` (
   `id_loyalty_customer_configuration` int( 11 ) NOT NULL DEFAULT '0',
   `id_loyalty_campaing` int( 11 ) NOT NULL DEFAULT '0',
   `active` int( 2 ) DEFAULT '1',
   PRIMARY KEY(`id_loyalty_customer_configuration`,`id_loyalty_campaing`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_campaings` (
   `id_loyalty_campaing` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -2018,7 +2018,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_campaings` (
   `texto_cabecera` longtext,
   `texto_pie` longtext,
   PRIMARY KEY(`id_loyalty_campaing`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_campaings_generation` (
   `Id` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -2026,7 +2026,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_campaings_generation` (
   `id_customer` int( 11 ) DEFAULT '0',
   `date_spent` datetime DEFAULT '1970-01-01 00:00:00',
   PRIMARY KEY(`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_customer_configuration` (
   `id_loyalty_configuration` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -2038,7 +2038,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_customer_configuration` (
   `points_obtained` int( 11 ) DEFAULT '0',
   `available_for` int( 3 ) DEFAULT '0',
   PRIMARY KEY(`id_loyalty_configuration`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_default_configuration` (
   `id_loyalty_default_configuration` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -2047,14 +2047,14 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_default_configuration` (
   `points_obtained` int( 11 ) DEFAULT NULL,
   `available_for` int( 2 ) DEFAULT '0',
   PRIMARY KEY(`id_loyalty_default_configuration`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_offer_relation` (
   `id_loyalty_campaing` int( 11 ) NOT NULL DEFAULT '0',
   `id_loyalty_offer` int( 11 ) NOT NULL DEFAULT '0',
   `active` int( 1 ) DEFAULT '1',
   PRIMARY KEY(`id_loyalty_campaing`,`id_loyalty_offer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_offers` (
   `id_loyalty_offer` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -2073,7 +2073,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_offers` (
   `puntos_restar` int( 11 ) DEFAULT '0',
   `chk_puntos_restar` int( 2 ) DEFAULT '0',
   PRIMARY KEY(`id_loyalty_offer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_offers_products` (
   `id_loyalty_offer` int( 11 ) NOT NULL DEFAULT '0',
@@ -2085,13 +2085,13 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_offers_products` (
   `from_quantity` int(10) DEFAULT '1',
   `tramificar` int(2) DEFAULT '0',
   PRIMARY KEY(`id_loyalty_offer`,`id_product`,`id_product_attribute`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_offers_use` (
   `id_offer` int( 11 ) NOT NULL DEFAULT '0',
   `id_customer` int( 11 ) DEFAULT '0',
   `fecha_uso` datetime DEFAULT '1970-01-01 00:00:00'
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_loyalty_points_history` (
   `id_loyalty_points_history` int( 11 ) NOT NULL AUTO_INCREMENT,
@@ -2104,7 +2104,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_loyalty_points_history` (
   `id_customer` int( 11 ) DEFAULT '0',
   `id_loyalty_campaing` int( 11 ) DEFAULT NULL,
   PRIMARY KEY(`id_loyalty_points_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_merchandise_movement` (
   `id_merchandise_movement` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2123,7 +2123,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_merchandise_movement` (
   `rejection_date` DATETIME NULL DEFAULT NULL,
   `recovery_date` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_merchandise_movement`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_merchandise_movement_detail` (
   `id_merchandise_movement_detail` INT(11) UNSIGNED NOT NULL AUTO_INCREMENT,
@@ -2133,7 +2133,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_merchandise_movement_detail` (
   `description` VARCHAR(256) NULL DEFAULT NULL,
   `quantity` DECIMAL(10,6) NULL DEFAULT NULL,
   PRIMARY KEY (`id_merchandise_movement_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_order_payment_due` (
   `id_order_payment_due` INT(10) NOT NULL AUTO_INCREMENT,
@@ -2145,7 +2145,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_order_payment_due` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `paid` INT(1) NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_payment_due`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_order_products_packed` (
   `id_order` INT(11) NULL DEFAULT NULL,
@@ -2154,14 +2154,14 @@ CREATE TABLE IF NOT EXISTS `ps_in_order_products_packed` (
   `ubication_reference` VARCHAR(50) NULL DEFAULT NULL,
   `quantity_packed` INT(11) NULL DEFAULT NULL,
   `quantity_remaining` INT(11) NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_order_products_ubication` (
   `id_order` INT(11) NULL DEFAULT NULL,
   `id_order_detail` INT(11) NULL DEFAULT NULL,
   `ubication_reference` VARCHAR(128) NULL DEFAULT NULL,
   `quantity` INT(11) NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_payment_method` (
   `id_payment_method` int(11) NOT NULL AUTO_INCREMENT,
@@ -2178,7 +2178,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_payment_method` (
   `tpv_disponibility` int(1) DEFAULT NULL,
   `first_day_on_creation` INT(1) NULL DEFAULT NULL,
   PRIMARY KEY (`id_payment_method`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_permissions` (
   `id_permission` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2188,7 +2188,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_permissions` (
   `crear` INT(1) NOT NULL DEFAULT '0',
   `tpv` INT(1) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_permission`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_product_ubication` (
   `id_product_ubication` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2202,7 +2202,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_product_ubication` (
   `default_ubication` VARCHAR(1) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_product_ubication`),
   UNIQUE INDEX `id_warehouse_id_aisle_id_shelves_id_shelf` (`id_warehouse`, `id_aisle`, `id_shelves`, `id_shelf`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_serials` (
   `id_serial` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -2211,7 +2211,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_serials` (
   `serial_number` varchar(100) DEFAULT NULL,
   `id_order` int(10) unsigned DEFAULT NULL,
   PRIMARY KEY (`id_serial`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_shelves` (
   `id_shelves` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2219,7 +2219,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_shelves` (
   `reference` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL,
   PRIMARY KEY (`id_shelves`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_shelves_shelf` (
   `id_shelf` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2227,19 +2227,19 @@ CREATE TABLE IF NOT EXISTS `ps_in_shelves_shelf` (
   `reference` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL,
   PRIMARY KEY (`id_shelf`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_supplier_alert` (
   `id_supplier_alert` INT(11) NOT NULL AUTO_INCREMENT,
   `id_supplier` INT(11) NOT NULL DEFAULT 0,
   `tiempo_transito` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_supplier_alert`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_associations` (
   `id_warehouse_master_movement` int(11) NOT NULL,
   `id_stock_movement` int(11) DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_detail` (
   `Id` int(11) NOT NULL AUTO_INCREMENT,
@@ -2251,7 +2251,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_detail` (
   `wholesale_price` decimal(10, 2) DEFAULT '0.00',
   `uds_recibidas` int(10) DEFAULT '0',
   PRIMARY KEY(`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_master` (
   `Id` int(11) NOT NULL AUTO_INCREMENT,
@@ -2275,7 +2275,7 @@ CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_master` (
   `nota_proveedor` VARCHAR(255) DEFAULT 'En creación',
   `execute` datetime DEFAULT '1970-01-01 00:00:00',
   PRIMARY KEY(`Id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_innova_labels` (
   `id_label` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2289,7 +2289,7 @@ CREATE TABLE IF NOT EXISTS `ps_innova_labels` (
   `date_to` DATETIME NULL DEFAULT NULL,
   `reduction_type` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_label`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_innova_rates_description` (
   `id_rate` INT(10) NOT NULL AUTO_INCREMENT,
@@ -2297,14 +2297,14 @@ CREATE TABLE IF NOT EXISTS `ps_innova_rates_description` (
   `description` VARCHAR(125) NOT NULL,
   `global_rate` decimal(10,2) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_rate`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_innova_rates_group` (
   `id_group` INT(10) NOT NULL,
   `id_rate` INT(10) NOT NULL,
   `id_shop` INT(10) NOT NULL,
   PRIMARY KEY (`id_group`,`id_shop`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_innova_rates_price` (
   `id_rate` INT(10) NOT NULL,
@@ -2312,7 +2312,7 @@ CREATE TABLE IF NOT EXISTS `ps_innova_rates_price` (
   `id_shop` INT(10) NOT NULL,
   `price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_rate`,`id_product`,`id_shop`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_innova_stock_control` (
   `id` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2323,7 +2323,7 @@ CREATE TABLE IF NOT EXISTS `ps_innova_stock_control` (
   `stock_maximo` DECIMAL(10,2) NOT NULL DEFAULT 0,
   `ubicacion` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_invoice` (
   `id_invoice` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2344,7 +2344,7 @@ CREATE TABLE IF NOT EXISTS `ps_invoice` (
   `id_tpv` INT(11) NOT NULL DEFAULT '0',
   `id_invoice_rectificada` INT(11) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_invoice`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_invoice_detail` (
   `id_invoice_detail` INT NOT NULL AUTO_INCREMENT,
@@ -2359,7 +2359,7 @@ CREATE TABLE IF NOT EXISTS `ps_invoice_detail` (
   `id_product` INT NULL,
   `id_product_attribute` INT NULL,
   PRIMARY KEY (`id_invoice_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_invoice_line` (
   `id_invoice_line` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2371,7 +2371,7 @@ CREATE TABLE IF NOT EXISTS `ps_invoice_line` (
   `active` INT(1) NOT NULL DEFAULT '1',
   `simplified` INT(1) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_invoice_line`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_lang` (
   `id_lang` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2383,12 +2383,12 @@ CREATE TABLE IF NOT EXISTS `ps_lang` (
   `date_format_full` VARCHAR(255) NOT NULL DEFAULT '',
   `is_rtl` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_lang`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_lang_shop` (
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_lansato_labels` (
   `product_name` VARCHAR(255) NOT NULL DEFAULT '',
@@ -2399,11 +2399,11 @@ CREATE TABLE IF NOT EXISTS `ps_lansato_labels` (
   `from_quantity` INT(11) NOT NULL DEFAULT 0,
   `date_from` DATETIME NULL DEFAULT NULL,
   `date_to` DATETIME NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_lansato_rates_group` (
   `id_group` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_lansato_stock_control` (
   `id` int(10) unsigned NOT NULL AUTO_INCREMENT,
@@ -2414,33 +2414,33 @@ CREATE TABLE IF NOT EXISTS `ps_lansato_stock_control` (
   `stock_maximo` decimal(10,2) DEFAULT '0.00',
   `ubicacion` varchar(255) DEFAULT NULL,
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_layered_indexable_feature` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `indexable` TINYINT(1) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_layered_indexable_feature_lang_value` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `url_name` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_title` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_layered_indexable_feature_value_lang_value` (
   `id_feature_value` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `url_name` VARCHAR(128) NOT NULL DEFAULT '',
   `meta_title` VARCHAR(128) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_linksmenutop` (
   `id_linksmenutop` INT(11) NOT NULL AUTO_INCREMENT,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `new_window` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_linksmenutop`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_linksmenutop_lang` (
   `id_linksmenutop` INT(11) NOT NULL DEFAULT 0,
@@ -2448,7 +2448,7 @@ CREATE TABLE IF NOT EXISTS `ps_linksmenutop_lang` (
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `label` VARCHAR(255) NOT NULL DEFAULT '',
   `link` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_log` (
   `id_log` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2461,7 +2461,7 @@ CREATE TABLE IF NOT EXISTS `ps_log` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_log`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_loyalty` (
   `id_loyalty` INT UNSIGNED NOT NULL AUTO_INCREMENT,
@@ -2473,7 +2473,7 @@ CREATE TABLE IF NOT EXISTS `ps_loyalty` (
   `date_add` DATETIME NOT NULL,
   `date_upd` DATETIME NOT NULL,
   PRIMARY KEY(`id_loyalty`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_loyalty_history` (
   `id_loyalty_history` INT UNSIGNED NOT NULL AUTO_INCREMENT,
@@ -2482,20 +2482,20 @@ CREATE TABLE IF NOT EXISTS `ps_loyalty_history` (
   `points` INT NOT NULL DEFAULT 0,
   `date_add` DATETIME NOT NULL,
   PRIMARY KEY(`id_loyalty_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_loyalty_state` (
   `id_loyalty_state` INT UNSIGNED NOT NULL AUTO_INCREMENT,
   `id_order_state` INT UNSIGNED DEFAULT NULL,
   PRIMARY KEY(`id_loyalty_state`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_loyalty_state_lang` (
   `id_loyalty_state` INT UNSIGNED NOT NULL AUTO_INCREMENT,
   `id_lang` INT UNSIGNED NOT NULL,
   `name` varchar(64) NOT NULL,
   UNIQUE KEY `index_unique_loyalty_state_lang` (`id_loyalty_state`,`id_lang`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_manufacturer` (
   `id_manufacturer` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2504,7 +2504,7 @@ CREATE TABLE IF NOT EXISTS `ps_manufacturer` (
   `date_upd` DATETIME NULL DEFAULT NULL,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_manufacturer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_manufacturer_lang` (
   `id_manufacturer` INT(11) NOT NULL DEFAULT 0,
@@ -2514,12 +2514,12 @@ CREATE TABLE IF NOT EXISTS `ps_manufacturer_lang` (
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_manufacturer_shop` (
   `id_manufacturer` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_memcached_servers` (
   `id_memcached_server` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2527,7 +2527,7 @@ CREATE TABLE IF NOT EXISTS `ps_memcached_servers` (
   `port` VARCHAR(255) NOT NULL DEFAULT '',
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_memcached_server`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_message` (
   `id_message` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2539,19 +2539,19 @@ CREATE TABLE IF NOT EXISTS `ps_message` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `private` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_message`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_message_readed` (
   `id_message` INT(11) NOT NULL DEFAULT 0,
   `id_employee` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_meta` (
   `id_meta` INT(11) NOT NULL AUTO_INCREMENT,
   `page` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_meta`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_meta_lang` (
   `id_meta` INT(11) NOT NULL DEFAULT 0,
@@ -2561,7 +2561,7 @@ CREATE TABLE IF NOT EXISTS `ps_meta_lang` (
   `description` TEXT NULL,
   `keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `url_rewrite` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module` (
   `id_module` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2569,32 +2569,32 @@ CREATE TABLE IF NOT EXISTS `ps_module` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `version` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_module`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_access` (
   `id_profile` INT(11) NOT NULL DEFAULT 0,
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `view` TINYINT(1) NOT NULL DEFAULT 0,
   `configure` TINYINT(1) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_country` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_country` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_currency` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_currency` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_group` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_preference` (
   `id_module_preference` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2603,12 +2603,12 @@ CREATE TABLE IF NOT EXISTS `ps_module_preference` (
   `interest` VARCHAR(255) NOT NULL DEFAULT '',
   `favorite` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_module_preference`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_shop` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_newsletter` (
   `id` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2620,13 +2620,13 @@ CREATE TABLE IF NOT EXISTS `ps_newsletter` (
   `http_referer` VARCHAR(255) NOT NULL DEFAULT '',
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_operating_system` (
   `id_operating_system` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_operating_system`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_carrier` (
   `id_order_carrier` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2639,7 +2639,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_carrier` (
   `tracking_number` VARCHAR(255) NOT NULL DEFAULT '',
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_carrier`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_cart_rule` (
   `id_order_cart_rule` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2652,7 +2652,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_cart_rule` (
   `free_shipping` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_order_cart_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_detail` (
   `id_order_detail` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2700,7 +2700,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_detail` (
   `original_product_price` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `original_wholesale_price` decimal(20,6) NOT NULL DEFAULT '0.000000',
   PRIMARY KEY (`id_order_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_detail_tax` (
   `id_order_detail` INT(11) NOT NULL,
@@ -2708,7 +2708,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_detail_tax` (
   `unit_amount` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `total_amount` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_order_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_history` (
   `id_order_history` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2717,7 +2717,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_history` (
   `id_order_state` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_invoice` (
   `id_order_invoice` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2739,33 +2739,33 @@ CREATE TABLE IF NOT EXISTS `ps_order_invoice` (
   `note` TEXT NULL,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_invoice`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_invoice_payment` (
   `id_order_invoice` INT(11) NOT NULL DEFAULT 0,
   `id_order_payment` INT(11) NOT NULL DEFAULT 0,
   `id_order` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_invoice_tax` (
   `id_order_invoice` INT(11) NOT NULL DEFAULT 0,
   `type` VARCHAR(255) NOT NULL DEFAULT '',
   `id_tax` INT(11) NOT NULL DEFAULT 0,
   `amount` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_message` (
   `id_order_message` INT(11) NOT NULL AUTO_INCREMENT,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_message`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_message_lang` (
   `id_order_message` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `message` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_payment` (
   `id_order_payment` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2781,7 +2781,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_payment` (
   `card_holder` VARCHAR(255) NOT NULL DEFAULT '',
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_payment`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_return` (
   `id_order_return` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2792,26 +2792,26 @@ CREATE TABLE IF NOT EXISTS `ps_order_return` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_return`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_return_detail` (
   `id_order_return` INT(11) NOT NULL DEFAULT 0,
   `id_order_detail` INT(11) NOT NULL DEFAULT 0,
   `id_customization` INT(11) NOT NULL DEFAULT 0,
   `product_quantity` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_return_state` (
   `id_order_return_state` INT(11) NOT NULL AUTO_INCREMENT,
   `color` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_order_return_state`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_return_state_lang` (
   `id_order_return_state` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_slip` (
   `id_order_slip` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2830,7 +2830,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_slip` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_order_slip`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_slip_detail` (
   `id_order_slip` INT(11) NOT NULL DEFAULT 0,
@@ -2842,7 +2842,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_slip_detail` (
   `unit_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `total_price_tax_excl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `total_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_state` (
   `id_order_state` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2858,17 +2858,17 @@ CREATE TABLE IF NOT EXISTS `ps_order_state` (
   `paid` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_order_state`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_state_lang` (
   `id_order_state` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `template` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_orders` (
-  `id_order` INT(11) NOT NULL AUTO_INCREMENT,
+  `id_order` INT(10) UNSIGNED NOT NULL AUTO_INCREMENT,
   `reference` VARCHAR(255) NOT NULL DEFAULT '',
   `id_shop_group` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
@@ -2915,27 +2915,27 @@ CREATE TABLE IF NOT EXISTS `ps_orders` (
   `round_mode` TINYINT(1) NOT NULL DEFAULT 2,
   `round_type` TINYINT(1) NOT NULL DEFAULT 1,
   PRIMARY KEY (`id_order`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_pack` (
   `id_product_pack` INT(11) NOT NULL DEFAULT 0,
   `id_product_item` INT(11) NOT NULL DEFAULT 0,
   `id_product_attribute_item` INT(11) NOT NULL DEFAULT 0,
   `quantity` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_page` (
   `id_page` INT(11) NOT NULL AUTO_INCREMENT,
   `id_page_type` INT(11) NOT NULL DEFAULT 0,
   `id_object` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_page`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_page_type` (
   `id_page_type` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_page_type`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_page_viewed` (
   `id_page` INT(11) NOT NULL DEFAULT 0,
@@ -2943,7 +2943,7 @@ CREATE TABLE IF NOT EXISTS `ps_page_viewed` (
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_date_range` INT(11) NOT NULL DEFAULT 0,
   `counter` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_pagenotfound` (
   `id_pagenotfound` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2953,14 +2953,14 @@ CREATE TABLE IF NOT EXISTS `ps_pagenotfound` (
   `http_referer` VARCHAR(255) NOT NULL DEFAULT '',
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_pagenotfound`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_paypal_customer` (
   `id_paypal_customer` INT(11) NOT NULL AUTO_INCREMENT,
   `id_customer` INT(11) NOT NULL DEFAULT 0,
   `paypal_email` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_paypal_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_paypal_order` (
   `id_order` INT(11) NOT NULL DEFAULT 0,
@@ -2973,7 +2973,7 @@ CREATE TABLE IF NOT EXISTS `ps_paypal_order` (
   `payment_date` DATETIME NULL DEFAULT NULL,
   `payment_method` VARCHAR(255) NOT NULL DEFAULT '',
   `payment_status` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_peldaza_supply_order` (
   `id_peldaza_supply_order` INT(11) NOT NULL AUTO_INCREMENT,
@@ -2988,7 +2988,7 @@ CREATE TABLE IF NOT EXISTS `ps_peldaza_supply_order` (
   `date_reception` DATETIME NULL DEFAULT NULL,
   `deleted` INT(1) NULL DEFAULT NULL,
   PRIMARY KEY (`id_peldaza_supply_order`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_peldaza_supply_order_products` (
   `id_peldaza_supply_order_products` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3000,7 +3000,7 @@ CREATE TABLE IF NOT EXISTS `ps_peldaza_supply_order_products` (
   `total` DECIMAL(20,4) NULL DEFAULT NULL,
   `description` TEXT NULL,
   PRIMARY KEY (`id_peldaza_supply_order_products`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product` (
   `id_product` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3052,12 +3052,12 @@ CREATE TABLE IF NOT EXISTS `ps_product` (
   `pack_stock_type` INT(11) NOT NULL DEFAULT 3,
   `id_type_redirected` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attachment` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_attachment` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute` (
   `id_product_attribute` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3077,17 +3077,17 @@ CREATE TABLE IF NOT EXISTS `ps_product_attribute` (
   `minimal_quantity` INT(11) NOT NULL DEFAULT 0,
   `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   PRIMARY KEY (`id_product_attribute`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute_combination` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_product_attribute` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute_image` (
   `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_image` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute_shop` (
   `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
@@ -3101,13 +3101,13 @@ CREATE TABLE IF NOT EXISTS `ps_product_attribute_shop` (
   `minimal_quantity` INT(11) NOT NULL DEFAULT 0,
   `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `id_product` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_carrier` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_carrier_reference` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment` (
   `id_product_comment` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3122,53 +3122,53 @@ CREATE TABLE IF NOT EXISTS `ps_product_comment` (
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_product_comment`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion` (
   `id_product_comment_criterion` INT(11) NOT NULL AUTO_INCREMENT,
   `id_product_comment_criterion_type` INT(11) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_product_comment_criterion`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion_category` (
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
   `id_category` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion_lang` (
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion_product` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_grade` (
   `id_product_comment` INT(11) NOT NULL DEFAULT 0,
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
   `grade` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_report` (
   `id_product_comment` INT(11) NOT NULL DEFAULT 0,
   `id_customer` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_usefulness` (
   `id_product_comment` INT(11) NOT NULL DEFAULT 0,
   `id_customer` INT(11) NOT NULL DEFAULT 0,
   `usefulness` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_country_tax` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_country` INT(11) NOT NULL DEFAULT 0,
   `id_tax` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_download` (
   `id_product_download` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3182,13 +3182,13 @@ CREATE TABLE IF NOT EXISTS `ps_product_download` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `is_shareable` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_product_download`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_group_reduction_cache` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0,
   `reduction` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_lang` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
@@ -3204,7 +3204,7 @@ CREATE TABLE IF NOT EXISTS `ps_product_lang` (
   `available_now` VARCHAR(255) NOT NULL DEFAULT '',
   `available_later` VARCHAR(255) NOT NULL DEFAULT '',
   `short_description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_sale` (
   `id_product` INT(11) NOT NULL,
@@ -3212,7 +3212,7 @@ CREATE TABLE IF NOT EXISTS `ps_product_sale` (
   `sale_nbr` INT(11) NOT NULL DEFAULT 0,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_product`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_shop` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
@@ -3246,7 +3246,7 @@ CREATE TABLE IF NOT EXISTS `ps_product_shop` (
   `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `id_type_redirected` INT(11) NOT NULL DEFAULT 0,
   `pack_stock_type` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_supplier` (
   `id_product_supplier` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3257,36 +3257,36 @@ CREATE TABLE IF NOT EXISTS `ps_product_supplier` (
   `product_supplier_price_te` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `id_currency` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_product_supplier`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_tag` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_tag` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_profile` (
   `id_profile` INT(11) NOT NULL AUTO_INCREMENT,
   PRIMARY KEY (`id_profile`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_profile_lang` (
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `id_profile` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_quick_access` (
   `id_quick_access` INT(11) NOT NULL AUTO_INCREMENT,
   `new_window` VARCHAR(255) NOT NULL DEFAULT '',
   `link` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_quick_access`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_quick_access_lang` (
   `id_quick_access` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_range_price` (
   `id_range_price` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3294,7 +3294,7 @@ CREATE TABLE IF NOT EXISTS `ps_range_price` (
   `delimiter1` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `delimiter2` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_range_price`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_range_weight` (
   `id_range_weight` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3302,7 +3302,7 @@ CREATE TABLE IF NOT EXISTS `ps_range_weight` (
   `delimiter1` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `delimiter2` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_range_weight`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_recargo_eq` (
   `id_recargo_eq` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3311,13 +3311,13 @@ CREATE TABLE IF NOT EXISTS `ps_recargo_eq` (
   `name` VARCHAR(128) NULL DEFAULT NULL,
   `deleted` INT(11) NULL DEFAULT NULL,
   PRIMARY KEY (`id_recargo_eq`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_recargo_eq_customers` (
   `id_customer` INT(10) UNSIGNED NOT NULL,
   `active` INT(11) NULL DEFAULT '1',
   UNIQUE INDEX `id_customer` (`id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_recargo_eq_orders` (
   `id_recargo_eq` INT(11) NOT NULL,
@@ -3326,7 +3326,7 @@ CREATE TABLE IF NOT EXISTS `ps_recargo_eq_orders` (
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   UNIQUE INDEX `id_recargo_eq_id_order` (`id_recargo_eq`, `id_order`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_referrer` (
   `id_referrer` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3345,12 +3345,12 @@ CREATE TABLE IF NOT EXISTS `ps_referrer` (
   `click_fee` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_referrer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_referrer_cache` (
   `id_connections_source` INT(11) NOT NULL DEFAULT 0,
   `id_referrer` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_referrer_shop` (
   `id_referrer` INT(11) NOT NULL DEFAULT 0,
@@ -3363,64 +3363,64 @@ CREATE TABLE IF NOT EXISTS `ps_referrer_shop` (
   `cache_sales` VARCHAR(255) NOT NULL DEFAULT '',
   `cache_reg_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `cache_order_rate` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_reinsurance` (
   `id_reinsurance` INT(11) NOT NULL AUTO_INCREMENT,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `file_name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_reinsurance`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_reinsurance_lang` (
   `id_reinsurance` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `text` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_request_sql` (
   `id_request_sql` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `sql` TEXT NULL,
   PRIMARY KEY (`id_request_sql`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_required_field` (
   `id_required_field` INT(11) NOT NULL AUTO_INCREMENT,
   `field_name` VARCHAR(255) NOT NULL DEFAULT '',
   `object_name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_required_field`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_risk` (
   `id_risk` INT(11) NOT NULL AUTO_INCREMENT,
   `percent` VARCHAR(255) NOT NULL DEFAULT '',
   `color` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_risk`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_risk_lang` (
   `id_risk` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene` (
   `id_scene` INT(11) NOT NULL AUTO_INCREMENT,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_scene`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_category` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
   `id_category` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_lang` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_products` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
@@ -3429,32 +3429,32 @@ CREATE TABLE IF NOT EXISTS `ps_scene_products` (
   `y_axis` VARCHAR(255) NOT NULL DEFAULT '',
   `zone_width` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `zone_height` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_shop` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_search_engine` (
   `id_search_engine` INT(11) NOT NULL AUTO_INCREMENT,
   `server` VARCHAR(255) NOT NULL DEFAULT '',
   `getvar` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_search_engine`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_search_index` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_word` INT(11) NOT NULL DEFAULT 0,
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_search_word` (
   `id_word` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `word` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_sekeyword` (
   `id_sekeyword` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3463,7 +3463,7 @@ CREATE TABLE IF NOT EXISTS `ps_sekeyword` (
   `keyword` VARCHAR(255) NOT NULL DEFAULT '',
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_sekeyword`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_seller` (
   `id_seller` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3480,7 +3480,7 @@ CREATE TABLE IF NOT EXISTS `ps_seller` (
   `telefono` VARCHAR(20) NOT NULL DEFAULT '0',
   `delete` INT(2) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_seller`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_seller_child_sellers` (
   `id_seller` INT(11) NOT NULL,
@@ -3489,7 +3489,7 @@ CREATE TABLE IF NOT EXISTS `ps_seller_child_sellers` (
   `percentage` DECIMAL(4,2) NOT NULL,
   `delete` INT(3) NOT NULL,
   PRIMARY KEY (`id_seller`, `id_child_seller`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_seller_customers` (
   `id_seller` INT(11) NOT NULL,
@@ -3498,7 +3498,7 @@ CREATE TABLE IF NOT EXISTS `ps_seller_customers` (
   `percentage` DECIMAL(4,2) NOT NULL,
   `delete` INT(3) NOT NULL,
   PRIMARY KEY (`id_seller`, `id_customer`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_seller_history` (
   `id_seller_history` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3508,7 +3508,7 @@ CREATE TABLE IF NOT EXISTS `ps_seller_history` (
   `description` VARCHAR(125) NOT NULL,
   `paid` INT(1) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_seller_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_seller_payments` (
   `id_seller_payment` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3518,7 +3518,7 @@ CREATE TABLE IF NOT EXISTS `ps_seller_payments` (
   `total_paid` DECIMAL(20,6) NULL DEFAULT NULL,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_seller_payment`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_shop` (
   `id_shop` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3529,7 +3529,7 @@ CREATE TABLE IF NOT EXISTS `ps_shop` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_shop`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_shop_group` (
   `id_shop_group` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3540,7 +3540,7 @@ CREATE TABLE IF NOT EXISTS `ps_shop_group` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_shop_group`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_shop_url` (
   `id_shop_url` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3552,7 +3552,7 @@ CREATE TABLE IF NOT EXISTS `ps_shop_url` (
   `main` TINYINT(1) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_shop_url`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_specific_price` (
   `id_specific_price` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3575,14 +3575,14 @@ CREATE TABLE IF NOT EXISTS `ps_specific_price` (
   `to` DATETIME NULL DEFAULT NULL,
   `score` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_specific_price`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_specific_price_priority` (
   `id_specific_price_priority` INT(11) NOT NULL AUTO_INCREMENT,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `priority` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_specific_price_priority`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_specific_price_rule` (
   `id_specific_price_rule` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3598,7 +3598,7 @@ CREATE TABLE IF NOT EXISTS `ps_specific_price_rule` (
   `from` DATETIME NULL DEFAULT NULL,
   `to` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_specific_price_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_specific_price_rule_condition` (
   `id_specific_price_rule_condition` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3606,13 +3606,13 @@ CREATE TABLE IF NOT EXISTS `ps_specific_price_rule_condition` (
   `type` VARCHAR(255) NOT NULL DEFAULT '',
   `value` TEXT NULL,
   PRIMARY KEY (`id_specific_price_rule_condition`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_specific_price_rule_condition_group` (
   `id_specific_price_rule_condition_group` INT(11) NOT NULL AUTO_INCREMENT,
   `id_specific_price_rule` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_specific_price_rule_condition_group`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_state` (
   `id_state` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3623,7 +3623,7 @@ CREATE TABLE IF NOT EXISTS `ps_state` (
   `tax_behavior` INT(11) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_state`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_statssearch` (
   `id_statssearch` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3633,7 +3633,7 @@ CREATE TABLE IF NOT EXISTS `ps_statssearch` (
   `results` VARCHAR(255) NOT NULL DEFAULT '',
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_statssearch`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_stock` (
   `id_stock` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3648,7 +3648,7 @@ CREATE TABLE IF NOT EXISTS `ps_stock` (
   `price_te` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `quantity` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_stock`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_stock_available` (
   `id_product` INT(11) NOT NULL,
@@ -3661,7 +3661,7 @@ CREATE TABLE IF NOT EXISTS `ps_stock_available` (
   `out_of_stock` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_stock_available`),
   UNIQUE KEY `product_sqlstock` (`id_product`,`id_product_attribute`,`id_shop`,`id_shop_group`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_stock_mvt` (
   `id_stock_mvt` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3680,7 +3680,7 @@ CREATE TABLE IF NOT EXISTS `ps_stock_mvt` (
   `current_wa` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `referer` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_stock_mvt`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_stock_mvt_reason` (
   `id_stock_mvt_reason` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3689,13 +3689,13 @@ CREATE TABLE IF NOT EXISTS `ps_stock_mvt_reason` (
   `date_upd` DATETIME NULL DEFAULT NULL,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_stock_mvt_reason`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_stock_mvt_reason_lang` (
   `id_stock_mvt_reason` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_store` (
   `id_store` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3708,7 +3708,7 @@ CREATE TABLE IF NOT EXISTS `ps_store` (
   `email` VARCHAR(128) NOT NULL DEFAULT '',
   `active` TINYINT(1) NOT NULL DEFAULT 1,
   PRIMARY KEY (`id_store`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supplier` (
   `id_supplier` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3717,7 +3717,7 @@ CREATE TABLE IF NOT EXISTS `ps_supplier` (
   `date_upd` DATETIME NULL DEFAULT NULL,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_supplier`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supplier_lang` (
   `id_supplier` INT(11) NOT NULL DEFAULT 0,
@@ -3726,12 +3726,12 @@ CREATE TABLE IF NOT EXISTS `ps_supplier_lang` (
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_description` TEXT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supplier_shop` (
   `id_supplier` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order` (
   `id_supply_order` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3754,7 +3754,7 @@ CREATE TABLE IF NOT EXISTS `ps_supply_order` (
   `discount_value_te` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `is_template` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_supply_order`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order_detail` (
   `id_supply_order_detail` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3781,7 +3781,7 @@ CREATE TABLE IF NOT EXISTS `ps_supply_order_detail` (
   `tax_value_with_order_discount` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `price_with_order_discount_te` DECIMAL(20,6) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_supply_order_detail`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order_history` (
   `id_supply_order_history` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3792,7 +3792,7 @@ CREATE TABLE IF NOT EXISTS `ps_supply_order_history` (
   `id_state` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_supply_order_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order_receipt_history` (
   `id_supply_order_receipt_history` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3804,7 +3804,7 @@ CREATE TABLE IF NOT EXISTS `ps_supply_order_receipt_history` (
   `quantity` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_supply_order_receipt_history`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order_state` (
   `id_supply_order_state` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3815,13 +3815,13 @@ CREATE TABLE IF NOT EXISTS `ps_supply_order_state` (
   `enclosed` VARCHAR(255) NOT NULL DEFAULT '',
   `color` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_supply_order_state`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order_state_lang` (
   `id_supply_order_state` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supported_invoice` (
   `id_supported_invoice` int(11) NOT NULL AUTO_INCREMENT,
@@ -3847,7 +3847,7 @@ CREATE TABLE IF NOT EXISTS `ps_supported_invoice` (
   `unidadesc` decimal(20,6) DEFAULT '0',
   `kg` decimal(20,6) DEFAULT '0',
   PRIMARY KEY (`id_supported_invoice`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_surchage_eq` (
   `id_surchage` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3856,12 +3856,12 @@ CREATE TABLE IF NOT EXISTS `ps_surchage_eq` (
   `rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_surchage`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_surchage_eq_customers` (
   `id_customer` INT(11) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_surchage_eq_orders` (
   `id_order` INT(11) NOT NULL DEFAULT 0,
@@ -3869,12 +3869,12 @@ CREATE TABLE IF NOT EXISTS `ps_surchage_eq_orders` (
   `unit_amount_surchage` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `amount_surchage` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `id_order_detail` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_surcharge_delivery` (
   `id_order` INT(11) NOT NULL DEFAULT 0,
   `amount_surcharge_delivery` DECIMAL(20,6) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tab` (
   `id_tab` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3884,18 +3884,18 @@ CREATE TABLE IF NOT EXISTS `ps_tab` (
   `position` INT(11) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tab`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tab_advice` (
   `id_tab` INT(11) NOT NULL DEFAULT 0,
   `id_advice` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tab_lang` (
   `id_tab` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tab_module_preference` (
   `id_tab_module_preference` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3903,14 +3903,14 @@ CREATE TABLE IF NOT EXISTS `ps_tab_module_preference` (
   `id_tab` INT(11) NOT NULL DEFAULT 0,
   `module` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_tab_module_preference`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tag` (
   `id_tag` INT(11) NOT NULL AUTO_INCREMENT,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_tag`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tax` (
   `id_tax` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3918,13 +3918,13 @@ CREATE TABLE IF NOT EXISTS `ps_tax` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tax`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tax_lang` (
   `id_tax` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT ''
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tax_rule` (
   `id_tax_rule` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3937,7 +3937,7 @@ CREATE TABLE IF NOT EXISTS `ps_tax_rule` (
   `behavior` INT(11) NOT NULL DEFAULT 0,
   `description` TEXT NULL,
   PRIMARY KEY (`id_tax_rule`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tax_rules_group` (
   `id_tax_rules_group` INT(11) NOT NULL AUTO_INCREMENT,
@@ -3945,32 +3945,32 @@ CREATE TABLE IF NOT EXISTS `ps_tax_rules_group` (
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` INT(3) DEFAULT '0',
   PRIMARY KEY (`id_tax_rules_group`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tax_rules_group_shop` (
   `id_tax_rules_group` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_theme` (
   `id_theme` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `directory` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_theme`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_theme_specific` (
   `id_theme` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `entity` VARCHAR(255) NOT NULL DEFAULT '',
   `id_object` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_timezone` (
   `id_timezone` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_timezone`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv` (
   `id_tpv` INT(8) NOT NULL AUTO_INCREMENT,
@@ -3979,7 +3979,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv` (
   `global` INT(1) NOT NULL DEFAULT '0',
   `allSimplified` INT(1) NOT NULL DEFAULT '0',
   PRIMARY KEY (`id_tpv`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_connection_closures` (
   `id_tpv_connection_closures` INT(32) NOT NULL AUTO_INCREMENT,
@@ -3996,7 +3996,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_connection_closures` (
   `observacion` text,
   `cambio` decimal(64,2) NOT NULL,
   PRIMARY KEY (`id_tpv_connection_closures`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_connection_events` (
   `id_tpv_connection_events` INT(64) NOT NULL AUTO_INCREMENT,
@@ -4007,14 +4007,14 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_connection_events` (
   `event_value` decimal(30, 10) NOT NULL,
   `event_type` INT(11) NOT NULL,
   PRIMARY KEY (`id_tpv_connection_events`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_connection_events_relation` (
   `id_tpv_connection_events_relation` INT(64) NOT NULL AUTO_INCREMENT,
   `id_tpv_connection_events` INT(64) NOT NULL,
   `id_order` INT(11) NOT NULL,
   PRIMARY KEY (`id_tpv_connection_events_relation`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_connection_orders` (
   `id_tpv_connection` INT(11) NOT NULL,
@@ -4023,7 +4023,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_connection_orders` (
   `simplificada` int(11) unsigned DEFAULT '0' NOT NULL,
   `id_seller` int(10) unsigned DEFAULT '1' NOT NULL,
   `id_employee` int(10) unsigned DEFAULT '1' NOT NULL
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_connections` (
   `id_tpv_connection` INT(32) NOT NULL AUTO_INCREMENT,
@@ -4036,20 +4036,20 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_connections` (
   `abriendo` INT(1) NOT NULL DEFAULT 0,
   `equipo_apertura` INT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tpv_connection`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_employee` (
   `id_tpv` INT(8) NOT NULL,
   `id_employee` int(10) unsigned NOT NULL,
   PRIMARY KEY (`id_tpv`,`id_employee`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_equipo` (
   `id_equipo_tpv` INT(8) NOT NULL AUTO_INCREMENT,
   `identificador_unico` VARCHAR(64) NOT NULL,
   PRIMARY KEY (`id_equipo_tpv`),
   UNIQUE INDEX `identificador_unico` (`identificador_unico`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_loyalty_customer` (
   `id_customer` int(10) unsigned NOT NULL DEFAULT '0',
@@ -4057,7 +4057,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_loyalty_customer` (
   `points` decimal(30,6) NOT NULL DEFAULT '0.000000',
   PRIMARY KEY(id_customer),
   UNIQUE KEY ean13(ean13)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_loyalty_setting` (
   `ratio` decimal(30,6) unsigned NOT NULL DEFAULT '0.000000',
@@ -4071,7 +4071,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_loyalty_setting` (
   `voucher_for_x_points` decimal(30,6) unsigned NOT NULL DEFAULT '0.000000',
   `compatibility` int(1) unsigned NOT NULL DEFAULT '1',
   `share_settings` int(1) unsigned NOT NULL DEFAULT '1'
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config` (
   `id_tpv` INT(11) NOT NULL DEFAULT 0,
@@ -4141,7 +4141,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config` (
   `send_mail_config_subject` VARCHAR(255) NOT NULL DEFAULT '',
   `send_mail_config_body` TEXT NULL,
   `save_csv` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config_shop` (
   `id_tpv` INT(11) NOT NULL DEFAULT 0,
@@ -4211,7 +4211,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config_shop` (
   `send_mail_config_subject` VARCHAR(255) NOT NULL DEFAULT '',
   `send_mail_config_body` TEXT NULL,
   `save_csv` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_temp_ticket` (
   `id_linea` int(11) NOT NULL AUTO_INCREMENT,
@@ -4257,7 +4257,7 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_temp_ticket` (
   `total_iva` DECIMAL(15,2) NOT NULL,
   `tipo_iva` DECIMAL (5,2) NOT NULL,
   PRIMARY KEY(`id_linea`,`id_seller`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_transfer_control` (
   `id_transfer_control` INT(11) NOT NULL AUTO_INCREMENT,
@@ -4274,7 +4274,7 @@ CREATE TABLE IF NOT EXISTS `ps_transfer_control` (
   `operation_date` DATETIME NULL DEFAULT NULL,
   `deleted` INT(11) NULL DEFAULT '0',
   PRIMARY KEY (`id_transfer_control`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse` (
   `id_warehouse` INT(11) NOT NULL AUTO_INCREMENT,
@@ -4286,12 +4286,12 @@ CREATE TABLE IF NOT EXISTS `ps_warehouse` (
   `management_type` VARCHAR(255) NOT NULL DEFAULT '',
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_warehouse`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse_carrier` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_warehouse` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse_product_location` (
   `id_warehouse_product_location` INT(11) NOT NULL AUTO_INCREMENT,
@@ -4300,18 +4300,18 @@ CREATE TABLE IF NOT EXISTS `ps_warehouse_product_location` (
   `id_warehouse` INT(11) NOT NULL DEFAULT 0,
   `location` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_warehouse_product_location`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse_shop` (
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_warehouse` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_web_browser` (
   `id_web_browser` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   PRIMARY KEY (`id_web_browser`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_webservice_account` (
   `id_webservice_account` INT(11) NOT NULL AUTO_INCREMENT,
@@ -4322,12 +4322,12 @@ CREATE TABLE IF NOT EXISTS `ps_webservice_account` (
   `module_name` VARCHAR(255) NOT NULL DEFAULT '',
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_webservice_account`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_webservice_account_shop` (
   `id_webservice_account` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_webservice_permission` (
   `id_webservice_permission` INT(11) NOT NULL AUTO_INCREMENT,
@@ -4335,16 +4335,16 @@ CREATE TABLE IF NOT EXISTS `ps_webservice_permission` (
   `method` VARCHAR(255) NOT NULL DEFAULT '',
   `id_webservice_account` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_webservice_permission`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_zone` (
   `id_zone` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_zone`)
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_zone_shop` (
   `id_zone` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0
-) ENGINE=InnoDB DEFAULT CHARSET=utf8;
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

@@ -2236,6 +2236,15 @@ CREATE TABLE IF NOT EXISTS `ps_in_supplier_alert` (
   PRIMARY KEY (`id_supplier_alert`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
+CREATE TABLE IF NOT EXISTS `ps_in_supplier_alert_product` (
+  `id_product` INT(11) NOT NULL,
+  `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
+  `date_add` DATETIME NOT NULL,
+  `sent` INT(1) NOT NULL DEFAULT 0,
+  `last_date` DATETIME NOT NULL,
+  PRIMARY KEY (`id_product`,`id_product_attribute`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
 CREATE TABLE IF NOT EXISTS `ps_in_warehouse_movement_associations` (
   `id_warehouse_master_movement` int(11) NOT NULL,
   `id_stock_movement` int(11) DEFAULT NULL

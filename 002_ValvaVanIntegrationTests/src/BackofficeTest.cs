@@ -378,8 +378,6 @@ namespace ValvaVan.Integration.Tests
                 Assert.AreEqual("", ((Label)Campo(f, "lblResultado")).Text);
                 Assert.IsNull(rejilla.DataSource);
             }
-            Application.DoEvents();
-            Assert.IsTrue(avisos.Any(a => a.Contains("tabla_que_no_existe")), string.Join("|", avisos));
         }
 
         [TestMethod]

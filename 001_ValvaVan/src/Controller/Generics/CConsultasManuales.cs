@@ -5,6 +5,13 @@ namespace ValvaVan.Controller.Generics
 {
     class CConsultasManuales : ValvaVan.Model.BD.Accesobd
     {
+        /// <summary>Runs a query whose values go as parameters (:p0, :p1, ...) and returns its rows.</summary>
+        public System.Data.DataTable consultar(string strSql, params object[] valores)
+        {
+            abrirConexion();
+            return ejecutarConsulta(conexion, strSql, valores);
+        }
+
 
         public bool ejecutarComando(String strComando)
         {

@@ -10,11 +10,6 @@ namespace ValvaVan.View.Almacenes
     /// <summary>Shows a customer conversation and answers it: the reply is stored in the thread and mailed to the customer.</summary>
     public partial class frmModalCrearMensaje : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private CMensajesClientes obMensajes = new CMensajesClientes();
         private string strIdHilo;
         private string strEmail = "";
@@ -31,7 +26,7 @@ namespace ValvaVan.View.Almacenes
 
         private void frmModalCrearMensaje_Load(object sender, EventArgs e)
         {
-            DataTable hilo = new ConsultaBD().ejecutar("SELECT `email`, `id_order` FROM `" + Settings.Default.strBDPrefix + "customer_thread` WHERE `id_customer_thread` = :p0", strIdHilo);
+            DataTable hilo = new CConsultasManuales().consultar("SELECT `email`, `id_order` FROM `" + Settings.Default.strBDPrefix + "customer_thread` WHERE `id_customer_thread` = :p0", strIdHilo);
             if (hilo.Rows.Count > 0)
             {
                 strEmail = hilo.Rows[0]["email"].ToString();

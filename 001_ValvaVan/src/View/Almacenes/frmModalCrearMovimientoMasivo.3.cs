@@ -13,17 +13,13 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Almacenes
 {
     public partial class frmModalCrearMovimientoMasivo : FormBase
     {
         /// <summary>Runs parameterised SQL (:p0, :p1…) on the main connection.</summary>
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private string idOperacion;
         private decimal dblTotal;
         private bool saved, errorAlguardar, blTraspasosRealizados, blTrackingConfigurado, blResaltarCasacion, blMovimientoFinalizado;
@@ -32,7 +28,7 @@ namespace ValvaVan.View.Almacenes
         private ps_deluxeTrackingMovementDAO obtrackingMovementDAO = new ps_deluxeTrackingMovementDAO();
         private ps_idx_logDAO obLogDAO = new ps_idx_logDAO();
         private CAlmacenes obAlmacenes = new CAlmacenes();
-        private ConsultaBD obBD = new ConsultaBD();
+        private CConsultasManuales obBD = new CConsultasManuales();
         private string ps_ = Settings.Default.strBDPrefix;
 
         public frmModalCrearMovimientoMasivo(string strIdOperacion, bool blTPV)
@@ -66,12 +62,12 @@ namespace ValvaVan.View.Almacenes
             decimal precio = 0;
             if (strIdCombinacion != "0" && !chkCosteProductoPadre.Checked)
             {
-                DataTable dt = obBD.ejecutar("SELECT `wholesale_price` FROM `" + ps_ + "product_attribute` WHERE `id_product_attribute` = :p0", strIdCombinacion);
+                DataTable dt = obBD.consultar("SELECT `wholesale_price` FROM `" + ps_ + "product_attribute` WHERE `id_product_attribute` = :p0", strIdCombinacion);
                 if (dt.Rows.Count > 0) precio = Tools.ConvertToDecimal(dt.Rows[0][0]);
             }
             if (precio == 0)
             {
-                DataTable dt = obBD.ejecutar("SELECT `wholesale_price` FROM `" + ps_ + "product` WHERE `id_product` = :p0", strIdProducto);
+                DataTable dt = obBD.consultar("SELECT `wholesale_price` FROM `" + ps_ + "product` WHERE `id_product` = :p0", strIdProducto);
                 if (dt.Rows.Count > 0) precio = Tools.ConvertToDecimal(dt.Rows[0][0]);
             }
             return Math.Round(precio, 6);
@@ -117,14 +113,14 @@ namespace ValvaVan.View.Almacenes
                     "`cmbMultitiendaDestino` = :p6, `cmbAlmacenDestino` = :p7, `yaTraspasado` = :p8, `tipo` = :p9, `almacen_origen` = :p10, `almacen_destino` = :p11, " +
                     "`id_supplier` = :p12, `num_factura` = :p13, `total_factura` = :p14, `estado` = :p15, `fecha_recepcion` = :p16, `nota_proveedor` = :p17";
                 if (idOperacion == "0")
-                    idOperacion = obBD.ejecutar("INSERT INTO `" + ps_ + "in_warehouse_movement_master` SET " + campos + "; SELECT LAST_INSERT_ID();", v).Rows[0][0].ToString();
+                    idOperacion = obBD.consultar("INSERT INTO `" + ps_ + "in_warehouse_movement_master` SET " + campos + "; SELECT LAST_INSERT_ID();", v).Rows[0][0].ToString();
                 else
-                    obBD.ejecutar("UPDATE `" + ps_ + "in_warehouse_movement_master` SET " + campos + " WHERE `Id` = :p18", v);
+                    obBD.consultar("UPDATE `" + ps_ + "in_warehouse_movement_master` SET " + campos + " WHERE `Id` = :p18", v);
 
-                obBD.ejecutar("DELETE FROM `" + ps_ + "in_warehouse_movement_detail` WHERE `id_warehouse_master_movement` = :p0", idOperacion);
+                obBD.consultar("DELETE FROM `" + ps_ + "in_warehouse_movement_detail` WHERE `id_warehouse_master_movement` = :p0", idOperacion);
                 foreach (ps_movimiento_masivoDTO mov in lineas)
                 {
-                    obBD.ejecutar("INSERT INTO `" + ps_ + "in_warehouse_movement_detail` (`id_warehouse_master_movement`, `uds`, `id_product`, `id_product_attribute`, `product_name`, `wholesale_price`, `uds_recibidas`) " +
+                    obBD.consultar("INSERT INTO `" + ps_ + "in_warehouse_movement_detail` (`id_warehouse_master_movement`, `uds`, `id_product`, `id_product_attribute`, `product_name`, `wholesale_price`, `uds_recibidas`) " +
                         "VALUES (:p0, :p1, :p2, :p3, :p4, :p5, :p6)", idOperacion, mov.uds, mov.id_product, mov.id_product_attribute, mov.product_name, mov.wholesale_price, mov.uds_recibidas);
                 }
 
@@ -136,7 +132,7 @@ namespace ValvaVan.View.Almacenes
                         throw new Exception(PerformTranslate("COM_NO_INSERTAR_REGISTRO_CONTACTA"));
                     if (chkAlmacenDestino.Checked && !moverStock(true, intTiendaDestino().ToString(), intAlmacenDestino().ToString()))
                         throw new Exception(PerformTranslate("COM_NO_INSERTAR_REGISTRO_CONTACTA"));
-                    obBD.ejecutar("UPDATE `" + ps_ + "in_warehouse_movement_master` SET `yaTraspasado` = 1, `execute` = :p0 WHERE `Id` = :p1", CTime.toMysqlDateTime(DateTime.Now), idOperacion);
+                    obBD.consultar("UPDATE `" + ps_ + "in_warehouse_movement_master` SET `yaTraspasado` = 1, `execute` = :p0 WHERE `Id` = :p1", CTime.toMysqlDateTime(DateTime.Now), idOperacion);
                     blTraspasosRealizados = blMovimientoFinalizado = true;
                     lblProcessInfo.Visible = pb1.Visible = false;
                 }
@@ -233,7 +229,7 @@ namespace ValvaVan.View.Almacenes
             if (idOperacion != "0")
             {
                 grbAsistenteSencillo.Visible = false;
-                DataTable dt = obBD.ejecutar("SELECT * FROM `" + ps_ + "in_warehouse_movement_master` WHERE `Id` = :p0", idOperacion);
+                DataTable dt = obBD.consultar("SELECT * FROM `" + ps_ + "in_warehouse_movement_master` WHERE `Id` = :p0", idOperacion);
                 if (dt.Rows.Count > 0)
                 {
                     DataRow m = dt.Rows[0];
@@ -256,7 +252,7 @@ namespace ValvaVan.View.Almacenes
                     chkYaTraspasado.Enabled = !blTraspasosRealizados;
                     btnVerMovimientos.Visible = blTraspasosRealizados;
                 }
-                foreach (DataRow d in obBD.ejecutar("SELECT * FROM `" + ps_ + "in_warehouse_movement_detail` WHERE `id_warehouse_master_movement` = :p0", idOperacion).Rows)
+                foreach (DataRow d in obBD.consultar("SELECT * FROM `" + ps_ + "in_warehouse_movement_detail` WHERE `id_warehouse_master_movement` = :p0", idOperacion).Rows)
                 {
                     lineas.Add(new ps_movimiento_masivoDTO
                     {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ValvaVan.Properties;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Catalogo
 {
@@ -13,11 +14,6 @@ namespace ValvaVan.View.Catalogo
         public bool aceptado;
 
         /// <summary>Runs parameterised SQL (:p0, :p1…) on the main connection.</summary>
-        internal class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         public frmModalCrearCodigoBarras()
         {
             InitializeComponent();
@@ -57,7 +53,7 @@ namespace ValvaVan.View.Catalogo
         internal static bool ean13EnUso(string codigo)
         {
             string ps_ = Settings.Default.strBDPrefix;
-            return new ConsultaBD().ejecutar("SELECT `id_product` FROM `" + ps_ + "product` WHERE `ean13` = :p0 UNION SELECT `id_product` FROM `" + ps_ + "product_attribute` WHERE `ean13` = :p0", codigo).Rows.Count > 0;
+            return new CConsultasManuales().consultar("SELECT `id_product` FROM `" + ps_ + "product` WHERE `ean13` = :p0 UNION SELECT `id_product` FROM `" + ps_ + "product_attribute` WHERE `ean13` = :p0", codigo).Rows.Count > 0;
         }
 
         private void frmModal_Load(object sender, EventArgs e)

@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using ValvaVan.Model.DAO;
 using ValvaVan.Properties;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Catalogo
 {
@@ -13,11 +14,6 @@ namespace ValvaVan.View.Catalogo
     /// </summary>
     public partial class frmModalCrearEtiquetasNew : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public System.Data.DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private bool blTPV;
         private string strDirectorio = Tools.getDirectorioConexion("Templates");
 
@@ -52,7 +48,7 @@ namespace ValvaVan.View.Catalogo
             Settings.Default.Save();
             if (chkVaciar.Checked) dao.ejecutarMainSQL("TRUNCATE TABLE `" + ps_ + "innova_labels`");
             if (chkCatalogoCompleto.Checked)
-                new ConsultaBD().ejecutar("INSERT INTO `" + ps_ + "innova_labels` (`product_name`,`product_price`,`product_reference`,`product_ean13`,`product_reduction`,`from_quantity`,`date_from`,`date_to`) "
+                new CConsultasManuales().consultar("INSERT INTO `" + ps_ + "innova_labels` (`product_name`,`product_price`,`product_reference`,`product_ean13`,`product_reduction`,`from_quantity`,`date_from`,`date_to`) "
                     + "SELECT pl.`name`, ROUND(ps.`price` * (1 + IFNULL(t.`rate`, 0) / 100), 2), p.`reference`, p.`ean13`, 0, 0, '1900-01-01 00:00:00', '1900-01-01 00:00:00' FROM `" + ps_ + "product` p "
                     + "INNER JOIN `" + ps_ + "product_shop` ps ON ps.`id_product` = p.`id_product` AND ps.`id_shop` = :p0 "
                     + "INNER JOIN `" + ps_ + "product_lang` pl ON pl.`id_product` = p.`id_product` AND pl.`id_shop` = ps.`id_shop` AND pl.`id_lang` = :p1 "

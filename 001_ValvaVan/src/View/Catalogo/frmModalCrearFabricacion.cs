@@ -9,6 +9,7 @@ using ValvaVan.Controller.TPV;
 using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Catalogo
 {
@@ -19,11 +20,6 @@ namespace ValvaVan.View.Catalogo
     /// </summary>
     public partial class frmModalCrearFabricacion : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private ps_idx_fabricacionDAO obFabricacionDAO = new ps_idx_fabricacionDAO();
         private ps_movimiento_masivo_masterDTO obMaster = new ps_movimiento_masivo_masterDTO();
         private BindingList<ps_movimiento_masivoDTO> lstLineas = new BindingList<ps_movimiento_masivoDTO>();
@@ -69,7 +65,7 @@ namespace ValvaVan.View.Catalogo
             dgvProductos.Columns.Add(new DataGridViewTextBoxColumn { Name = "uds", DataPropertyName = "uds", HeaderText = PerformTranslate("TPV_UNIDADES") });
             dgvProductos.DataSource = lstLineas;
             if (obMaster.id == 0) return;
-            DataTable dt = new ConsultaBD().ejecutar("SELECT * FROM `" + Settings.Default.strBDPrefix + "idx_fabrication_master_movement` WHERE `id` = :p0", obMaster.id);
+            DataTable dt = new CConsultasManuales().consultar("SELECT * FROM `" + Settings.Default.strBDPrefix + "idx_fabrication_master_movement` WHERE `id` = :p0", obMaster.id);
             if (dt.Rows.Count == 0) return;
             DataRow m = dt.Rows[0];
             txtReferencia.Text = m["reference"].ToString();

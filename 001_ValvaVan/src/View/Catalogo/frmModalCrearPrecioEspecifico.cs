@@ -3,18 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Properties;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Catalogo
 {
     /// <summary>Creates or edits a specific price (price and/or reduction by combination, group, country, customer, quantity and dates).</summary>
     public partial class frmModalCrearPrecioEspecifico : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
-        private ConsultaBD obBD = new ConsultaBD();
+        private CConsultasManuales obBD = new CConsultasManuales();
         private string ps_ = Settings.Default.strBDPrefix;
         private string strIdProducto;
         private string strIdPrecioEspecifico;
@@ -51,12 +47,12 @@ namespace ValvaVan.View.Catalogo
 
         private void frmModalCrearPrecioEspecifico_Load(object sender, EventArgs e)
         {
-            DataTable combinaciones = obBD.ejecutar("SELECT `id_product_attribute` FROM `" + ps_ + "product_attribute` WHERE `id_product` = :p0", strIdProducto);
+            DataTable combinaciones = obBD.consultar("SELECT `id_product_attribute` FROM `" + ps_ + "product_attribute` WHERE `id_product` = :p0", strIdProducto);
             combinaciones.Columns.Add("name");
             foreach (DataRow dr in combinaciones.Rows) dr["name"] = COperations.GetCombinationName(dr[0].ToString());
             enlazar(cmbCombinacion, conTodos(combinaciones, "id_product_attribute", "name"), "id_product_attribute", "name");
-            enlazar(cmbGrupo, conTodos(obBD.ejecutar("SELECT `id_group`, `name` FROM `" + ps_ + "group_lang` WHERE `id_lang` = :p0", Settings.Default.strIdLang), "id_group", "name"), "id_group", "name");
-            enlazar(cmbPais, conTodos(obBD.ejecutar("SELECT c.`id_country`, l.`name` FROM `" + ps_ + "country` c INNER JOIN `" + ps_ + "country_lang` l ON l.`id_country` = c.`id_country` AND l.`id_lang` = :p0 WHERE c.`active` = 1 ORDER BY l.`name`", Settings.Default.strIdLang), "id_country", "name"), "id_country", "name");
+            enlazar(cmbGrupo, conTodos(obBD.consultar("SELECT `id_group`, `name` FROM `" + ps_ + "group_lang` WHERE `id_lang` = :p0", Settings.Default.strIdLang), "id_group", "name"), "id_group", "name");
+            enlazar(cmbPais, conTodos(obBD.consultar("SELECT c.`id_country`, l.`name` FROM `" + ps_ + "country` c INNER JOIN `" + ps_ + "country_lang` l ON l.`id_country` = c.`id_country` AND l.`id_lang` = :p0 WHERE c.`active` = 1 ORDER BY l.`name`", Settings.Default.strIdLang), "id_country", "name"), "id_country", "name");
             DataTable tipos = new DataTable();
             tipos.Columns.Add("id");
             tipos.Columns.Add("name");
@@ -65,7 +61,7 @@ namespace ValvaVan.View.Catalogo
             enlazar(cmbTipoReduccion, tipos, "id", "name");
             nudPrecio.Value = Math.Min(nudPrecio.Maximum, Math.Max(0, dblPrecio));
 
-            DataTable dt = obBD.ejecutar("SELECT * FROM `" + ps_ + "specific_price` WHERE `id_specific_price` = :p0", strIdPrecioEspecifico);
+            DataTable dt = obBD.consultar("SELECT * FROM `" + ps_ + "specific_price` WHERE `id_specific_price` = :p0", strIdPrecioEspecifico);
             if (dt.Rows.Count > 0)
             {
                 DataRow r = dt.Rows[0];
@@ -113,9 +109,9 @@ namespace ValvaVan.View.Catalogo
             try
             {
                 if (strIdPrecioEspecifico == "0")
-                    obBD.ejecutar("INSERT INTO `" + ps_ + "specific_price` SET " + campos, v);
+                    obBD.consultar("INSERT INTO `" + ps_ + "specific_price` SET " + campos, v);
                 else
-                    obBD.ejecutar("UPDATE `" + ps_ + "specific_price` SET " + campos + " WHERE `id_specific_price` = :p11", v);
+                    obBD.consultar("UPDATE `" + ps_ + "specific_price` SET " + campos + " WHERE `id_specific_price` = :p11", v);
                 DialogResult = DialogResult.OK;
                 Close();
             }

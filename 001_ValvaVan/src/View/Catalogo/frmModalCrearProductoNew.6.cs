@@ -18,12 +18,7 @@ namespace ValvaVan.View.Catalogo
     public partial class frmModalCrearProductoNew : FormBase
     {
         /// <summary>Runs parameterised SQL (:p0, :p1…) on the main connection.</summary>
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
-        private ConsultaBD obBD = new ConsultaBD();
+        private CConsultasManuales obBD = new CConsultasManuales();
         private bool blCargando = true;
 
         private void estadoNodos(TreeNodeCollection nodos, bool estado)
@@ -88,7 +83,7 @@ namespace ValvaVan.View.Catalogo
             new CCategorias().LoadCategoryTreeViewByShop(trvCategorias, tienda);
 
             trvTransportistas.Nodes.Clear();
-            foreach (DataRow dr in obBD.ejecutar("SELECT `id_carrier`, `name` FROM `" + ps_ + "carrier` WHERE `deleted` = 0 AND `active` = 1").Rows)
+            foreach (DataRow dr in obBD.consultar("SELECT `id_carrier`, `name` FROM `" + ps_ + "carrier` WHERE `deleted` = 0 AND `active` = 1").Rows)
                 trvTransportistas.Nodes.Add(new TreeNode(dr["name"].ToString()) { Tag = dr["id_carrier"].ToString() });
             trvAlmacenes.Nodes.Clear();
             DataTable almacenes = new CAlmacenes().cargarResumen(tienda);
@@ -140,7 +135,7 @@ namespace ValvaVan.View.Catalogo
                 if (p.Unit_price_ratio > 0) txtPrecioUnitario.Text = Math.Round(nudPrecioIva.Value / p.Unit_price_ratio, 2).ToString();
                 selectCategory(null);
                 foreach (TreeNode nodo in trvTransportistas.Nodes)
-                    nodo.Checked = obBD.ejecutar("SELECT 1 FROM `" + ps_ + "product_carrier` WHERE `id_product` = :p0 AND `id_carrier_reference` = :p1", strIdProducto, nodo.Tag).Rows.Count > 0;
+                    nodo.Checked = obBD.consultar("SELECT 1 FROM `" + ps_ + "product_carrier` WHERE `id_product` = :p0 AND `id_carrier_reference` = :p1", strIdProducto, nodo.Tag).Rows.Count > 0;
                 if (obProducto.lstWarehouseProductLocation != null)
                 {
                     foreach (TreeNode nodo in trvAlmacenes.Nodes)
@@ -193,7 +188,7 @@ namespace ValvaVan.View.Catalogo
         {
             string ps_ = Settings.Default.strBDPrefix;
             dgvCaracteristicas.Rows.Clear();
-            DataTable dt = obBD.ejecutar("SELECT f.`id_feature`, fl.`name`, IFNULL(fp.`id_feature_value`, 0) AS id_feature_value, fvl.`value`, fv.`custom` FROM `" + ps_ + "feature` f "
+            DataTable dt = obBD.consultar("SELECT f.`id_feature`, fl.`name`, IFNULL(fp.`id_feature_value`, 0) AS id_feature_value, fvl.`value`, fv.`custom` FROM `" + ps_ + "feature` f "
                 + "INNER JOIN `" + ps_ + "feature_lang` fl ON fl.`id_feature` = f.`id_feature` AND fl.`id_lang` = :p1 "
                 + "LEFT JOIN `" + ps_ + "feature_product` fp ON fp.`id_feature` = f.`id_feature` AND fp.`id_product` = :p0 "
                 + "LEFT JOIN `" + ps_ + "feature_value` fv ON fv.`id_feature_value` = fp.`id_feature_value` "
@@ -209,7 +204,7 @@ namespace ValvaVan.View.Catalogo
                 DataGridViewComboBoxCell combo = r.Cells["combo_value"] as DataGridViewComboBoxCell;
                 if (combo != null)
                 {
-                    DataTable valores = obBD.ejecutar("SELECT '0' AS id_feature_value, '' AS value UNION ALL SELECT CAST(fv.`id_feature_value` AS CHAR), fvl.`value` FROM `" + ps_ + "feature_value` fv INNER JOIN `" + ps_ + "feature_value_lang` fvl ON fvl.`id_feature_value` = fv.`id_feature_value` AND fvl.`id_lang` = :p1 WHERE fv.`id_feature` = :p0 AND fv.`custom` = 0", dr["id_feature"], Settings.Default.strIdLang);
+                    DataTable valores = obBD.consultar("SELECT '0' AS id_feature_value, '' AS value UNION ALL SELECT CAST(fv.`id_feature_value` AS CHAR), fvl.`value` FROM `" + ps_ + "feature_value` fv INNER JOIN `" + ps_ + "feature_value_lang` fvl ON fvl.`id_feature_value` = fv.`id_feature_value` AND fvl.`id_lang` = :p1 WHERE fv.`id_feature` = :p0 AND fv.`custom` = 0", dr["id_feature"], Settings.Default.strIdLang);
                     combo.DataSource = valores;
                     combo.DisplayMember = "value";
                     combo.ValueMember = "id_feature_value";
@@ -268,7 +263,7 @@ namespace ValvaVan.View.Catalogo
         private void cmbImpuesto_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cmbImpuesto.SelectedValue == null || cmbImpuesto.SelectedValue is ps_tax_rules_groupDTO) return;
-            DataTable dt = obBD.ejecutar("SELECT t.`rate` FROM `" + Settings.Default.strBDPrefix + "tax_rule` tr INNER JOIN `" + Settings.Default.strBDPrefix + "tax` t ON t.`id_tax` = tr.`id_tax` "
+            DataTable dt = obBD.consultar("SELECT t.`rate` FROM `" + Settings.Default.strBDPrefix + "tax_rule` tr INNER JOIN `" + Settings.Default.strBDPrefix + "tax` t ON t.`id_tax` = tr.`id_tax` "
                 + "WHERE tr.`id_tax_rules_group` = :p0 AND tr.`id_country` = :p1 LIMIT 1", cmbImpuesto.SelectedValue.ToString(), Settings.Default.strIdCountry);
             dblTax = dt.Rows.Count > 0 ? Tools.ConvertToDecimal(dt.Rows[0][0]) : 0;
             nudPrecio_ValueChanged(null, null);

@@ -3,18 +3,14 @@ using System.Data;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
 using ValvaVan.Properties;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Clientes
 {
     /// <summary>Edits or deletes an agenda appointment (in_appointments) given its id.</summary>
     public partial class frmModalCita : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
-        private ConsultaBD obBD = new ConsultaBD();
+        private CConsultasManuales obBD = new CConsultasManuales();
         private string ps_ = Settings.Default.strBDPrefix;
         private string strId;
 
@@ -30,7 +26,7 @@ namespace ValvaVan.View.Clientes
 
         private void frmModalCita_Load(object sender, EventArgs e)
         {
-            DataTable dt = obBD.ejecutar("SELECT * FROM `" + ps_ + "in_appointments` WHERE `id` = :p0", strId);
+            DataTable dt = obBD.consultar("SELECT * FROM `" + ps_ + "in_appointments` WHERE `id` = :p0", strId);
             if (dt.Rows.Count == 0) return;
             DataRow r = dt.Rows[0];
             txtAsunto.Text = r["subject"].ToString();
@@ -48,7 +44,7 @@ namespace ValvaVan.View.Clientes
                 return;
             }
             string inicio = CTime.toMysqlDateTime(dtpInicio.Value), fin = CTime.toMysqlDateTime(dtpFin.Value);
-            obBD.ejecutar("UPDATE `" + ps_ + "in_appointments` SET `subject` = :p0, `description` = :p1, `start_time` = :p2, `local_start_time` = :p2, `end_time` = :p3, `local_end_time` = :p3, "
+            obBD.consultar("UPDATE `" + ps_ + "in_appointments` SET `subject` = :p0, `description` = :p1, `start_time` = :p2, `local_start_time` = :p2, `end_time` = :p3, `local_end_time` = :p3, "
                 + "`utc_start_time` = :p4, `utc_end_time` = :p5 WHERE `id` = :p6",
                 txtAsunto.Text, txtDescripcion.Text, inicio, fin, CTime.toMysqlDateTime(dtpInicio.Value.ToUniversalTime()), CTime.toMysqlDateTime(dtpFin.Value.ToUniversalTime()), strId);
             DialogResult = DialogResult.OK;
@@ -58,7 +54,7 @@ namespace ValvaVan.View.Clientes
         private void btnEliminar_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR"), "ValvaVan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
-            obBD.ejecutar("DELETE FROM `" + ps_ + "in_appointments` WHERE `id` = :p0", strId);
+            obBD.consultar("DELETE FROM `" + ps_ + "in_appointments` WHERE `id` = :p0", strId);
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -22,11 +22,6 @@ namespace ValvaVan.View.Clientes
         public string nombreCliente;
         public string id_default_group;
 
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private CClientes obClientes = new CClientes(true);
         private CDirecciones obDirecciones = new CDirecciones();
         private CCountry obCountry = new CCountry();
@@ -73,7 +68,7 @@ namespace ValvaVan.View.Clientes
         {
             cmbSexo.Items.AddRange(new object[] { "-", PerformTranslate("CLI_MASCULINO"), PerformTranslate("CLI_FEMENINO") });
             cmbSexo.SelectedIndex = 0;
-            cmbGrupo.DataSource = comoTexto(new ConsultaBD().ejecutar("SELECT g.`id_group`, l.`name` FROM `" + Settings.Default.strBDPrefix + "group` g INNER JOIN `" + Settings.Default.strBDPrefix
+            cmbGrupo.DataSource = comoTexto(new CConsultasManuales().consultar("SELECT g.`id_group`, l.`name` FROM `" + Settings.Default.strBDPrefix + "group` g INNER JOIN `" + Settings.Default.strBDPrefix
                 + "group_lang` l ON l.`id_group` = g.`id_group` AND l.`id_lang` = :p0 ORDER BY g.`id_group`", Settings.Default.strIdLang));
             cmbGrupo.DisplayMember = "name";
             cmbGrupo.ValueMember = "id_group";

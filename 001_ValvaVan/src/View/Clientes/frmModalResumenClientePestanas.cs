@@ -12,11 +12,6 @@ namespace ValvaVan.View.Clientes
     /// <summary>Customer summary in tabs: orders, invoices and credit account movements.</summary>
     public partial class frmModalResumenClientePestanas : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private string strIdCliente;
         private bool blTPV;
 
@@ -41,10 +36,10 @@ namespace ValvaVan.View.Clientes
             lblCliente.Text = c.obCustomerDTO.Firstname + " " + c.obCustomerDTO.Lastname + " (" + c.obCustomerDTO.Email + ")   "
                 + PerformTranslate("CLI_DEUDA") + ": " + cobros.deudaCliente(strIdCliente).ToString("0.00");
             dgvPedidos.DataSource = new CPedido().cargarCliente(strIdCliente);
-            ConsultaBD bd = new ConsultaBD();
-            dgvFacturas.DataSource = bd.ejecutar("SELECT i.`number` AS numero, i.`date_add` AS fecha, o.`reference` AS pedido, i.`total_paid_tax_excl` AS base, i.`total_paid_tax_incl` AS total FROM `"
+            CConsultasManuales bd = new CConsultasManuales();
+            dgvFacturas.DataSource = bd.consultar("SELECT i.`number` AS numero, i.`date_add` AS fecha, o.`reference` AS pedido, i.`total_paid_tax_excl` AS base, i.`total_paid_tax_incl` AS total FROM `"
                 + ps_ + "order_invoice` i INNER JOIN `" + ps_ + "orders` o ON o.`id_order` = i.`id_order` WHERE o.`id_customer` = :p0 ORDER BY i.`date_add` DESC", strIdCliente);
-            dgvCredito.DataSource = bd.ejecutar("SELECT `date_add` AS fecha, `name` AS concepto, `d_amount` AS debe, `h_amount` AS haber FROM `" + ps_ + "customer_credit_history` WHERE `id_customer` = :p0 ORDER BY `date_add` DESC", strIdCliente);
+            dgvCredito.DataSource = bd.consultar("SELECT `date_add` AS fecha, `name` AS concepto, `d_amount` AS debe, `h_amount` AS haber FROM `" + ps_ + "customer_credit_history` WHERE `id_customer` = :p0 ORDER BY `date_add` DESC", strIdCliente);
         }
 
         private void dgvPedidos_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

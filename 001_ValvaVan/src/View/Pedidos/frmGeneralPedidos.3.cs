@@ -27,12 +27,7 @@ namespace ValvaVan.View.Pedidos
     public partial class frmGeneralPedidos : FormBase
     {
         /// <summary>Runs parameterised SQL (:p0, :p1…) on the main connection.</summary>
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
-        private ConsultaBD obBD = new ConsultaBD();
+        private CConsultasManuales obBD = new CConsultasManuales();
         private bool blIniciando = true;
         private Dictionary<Label, string> dicEtiquetas = new Dictionary<Label, string>();
 
@@ -269,7 +264,7 @@ namespace ValvaVan.View.Pedidos
             CClientes c = new CClientes(false);
             c.cargarIdToDTO(Convert.ToString(o.Id_customer));
             etiqueta(lblCliente, c.obCustomerDTO.Firstname + " " + c.obCustomerDTO.Lastname);
-            etiqueta(lblTransportista, Convert.ToString(obBD.ejecutar("SELECT `name` FROM `" + Settings.Default.strBDPrefix + "carrier` WHERE `id_carrier` = :p0", o.Id_carrier).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()));
+            etiqueta(lblTransportista, Convert.ToString(obBD.consultar("SELECT `name` FROM `" + Settings.Default.strBDPrefix + "carrier` WHERE `id_carrier` = :p0", o.Id_carrier).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()));
             etiqueta(lblFechaPedido, o.Date_add);
             etiqueta(lblDireccionEnvio, direccion(o.Id_address_delivery));
             etiqueta(lblDireccionFacturacion, direccion(o.Id_address_invoice));
@@ -319,7 +314,7 @@ namespace ValvaVan.View.Pedidos
         {
             string pref = Settings.Default.strBDPrefix;
             dgvTraking.AutoGenerateColumns = false;
-            dgvTraking.DataSource = obBD.ejecutar("SELECT a.product_name, IFNULL(b.product_sold, 'Sin asignar') AS product_sold, IFNULL(b.out_lot, 'Sin Asignar') AS out_lot, b.id_tracking, "
+            dgvTraking.DataSource = obBD.consultar("SELECT a.product_name, IFNULL(b.product_sold, 'Sin asignar') AS product_sold, IFNULL(b.out_lot, 'Sin Asignar') AS out_lot, b.id_tracking, "
                 + (Tools.Prestashop17oSuperior() ? "b.date_expiry" : "FROM_UNIXTIME(b.date_expiry)") + " AS date_expiry FROM " + pref + "order_detail a LEFT JOIN " + pref + obDeluxetrackingDAO.tableName
                 + " b ON a.product_reference = b.combination_reference AND b.id_order = :p0 WHERE a.id_order = :p0 AND a.product_name LIKE '%BIO%'", id);
         }
@@ -375,7 +370,7 @@ namespace ValvaVan.View.Pedidos
             string id = idVencimientoSeleccionado();
             if (id == null || MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", TranslationType.System), "ValvaVan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            obBD.ejecutar("DELETE FROM `" + Settings.Default.strBDPrefix + "in_order_payment_due` WHERE `id_order_payment_due` = :p0", id);
+            obBD.consultar("DELETE FROM `" + Settings.Default.strBDPrefix + "in_order_payment_due` WHERE `id_order_payment_due` = :p0", id);
             dgvVencimientos.DataSource = obVencimientos.cargarResumenIdPedido(objPedido.obOrdersDTO.Id_order);
         }
 
@@ -398,7 +393,7 @@ namespace ValvaVan.View.Pedidos
             string id = idPedidoActivo();
             if (id == null) return;
             Cursor.Current = Cursors.WaitCursor;
-            obBD.ejecutar("UPDATE " + Settings.Default.strBDPrefix + obDeluxetrackingDAO.tableName + " SET id_order = 0, out_invoice = '' WHERE id_order = :p0", id);
+            obBD.consultar("UPDATE " + Settings.Default.strBDPrefix + obDeluxetrackingDAO.tableName + " SET id_order = 0, out_invoice = '' WHERE id_order = :p0", id);
             CPedido pedido = new CPedido();
             pedido.cargarIdToDTO(id);
             foreach (ps_order_detailDTONew l in pedido.lstOrderDetailDTO.Where(l => l.product_name != null && l.product_name.Contains("BIO")))
@@ -451,7 +446,7 @@ namespace ValvaVan.View.Pedidos
                 {
                     customer_company = c.obCustomerDTO.Company,
                     customer_name = c.obCustomerDTO.Firstname + " " + c.obCustomerDTO.Lastname,
-                    country = Convert.ToString(obBD.ejecutar("SELECT `name` FROM `" + Settings.Default.strBDPrefix + "country_lang` WHERE `id_country` = :p0 AND `id_lang` = :p1", d.obAddressDTO.Id_country, Settings.Default.strIdLang).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()),
+                    country = Convert.ToString(obBD.consultar("SELECT `name` FROM `" + Settings.Default.strBDPrefix + "country_lang` WHERE `id_country` = :p0 AND `id_lang` = :p1", d.obAddressDTO.Id_country, Settings.Default.strIdLang).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()),
                     address1 = d.obAddressDTO.Address1,
                     address2 = d.obAddressDTO.Address2,
                     city = d.obAddressDTO.City,
@@ -461,7 +456,7 @@ namespace ValvaVan.View.Pedidos
                     id_order = o.Id_order,
                     order_reference = o.Reference,
                     date_add = DateTime.Parse(o.Date_add),
-                    carrier_name = Convert.ToString(obBD.ejecutar("SELECT `name` FROM `" + Settings.Default.strBDPrefix + "carrier` WHERE `id_carrier` = :p0", o.Id_carrier).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()),
+                    carrier_name = Convert.ToString(obBD.consultar("SELECT `name` FROM `" + Settings.Default.strBDPrefix + "carrier` WHERE `id_carrier` = :p0", o.Id_carrier).Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault()),
                     quantity_products = Convert.ToInt32(pedido.lstOrderDetailDTO.Sum(l => l.product_quantity))
                 };
                 Stimulsoft.Report.StiReport informe = new Stimulsoft.Report.StiReport();

@@ -6,17 +6,13 @@ using System.Windows.Forms;
 using ValvaVan.Controller.Almacenes;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Pedidos
 {
     /// <summary>Packs an order: units packed per line (typed or scanned by barcode/reference) and where they are, kept in in_order_products_packed.</summary>
     public partial class frmModalEmbalarPedido : FormBase
     {
-        private class ConsultaBD : ValvaVan.Model.BD.Accesobd
-        {
-            public DataTable ejecutar(string sql, params object[] valores) { abrirConexion(); return ejecutarConsulta(conexion, sql, valores); }
-        }
-
         private CProductosEmbalados obEmbalados = new CProductosEmbalados();
         private string strIdPedido;
         private DataTable dtLineas;
@@ -33,7 +29,7 @@ namespace ValvaVan.View.Pedidos
 
         private void frmModalEmbalarPedido_Load(object sender, EventArgs e)
         {
-            dtLineas = new ConsultaBD().ejecutar("SELECT `product_id` AS id_product, `product_attribute_id` AS id_product_attribute, `product_reference` AS reference, `product_ean13` AS ean13, "
+            dtLineas = new CConsultasManuales().consultar("SELECT `product_id` AS id_product, `product_attribute_id` AS id_product_attribute, `product_reference` AS reference, `product_ean13` AS ean13, "
                 + "`product_name` AS name, SUM(`product_quantity`) AS quantity, 0 AS packed, '' AS ubication FROM `" + Settings.Default.strBDPrefix + "order_detail` WHERE `id_order` = :p0 "
                 + "GROUP BY `product_id`, `product_attribute_id`", strIdPedido);
             foreach (DataColumn c in dtLineas.Columns) c.ReadOnly = false;

@@ -34,15 +34,6 @@ namespace ValvaVan.View.Tpv
 
         private CXml obXml;
 
-        private class Consulta : Accesobd
-        {
-            public DataTable consultar(string strSql, params object[] valores)
-            {
-                abrirConexion();
-                return ejecutarConsulta(conexion, strSql, valores);
-            }
-        }
-
         public frmModalDevolucionPedido() : this(false, "")
         {
         }
@@ -91,7 +82,7 @@ namespace ValvaVan.View.Tpv
             if (strTexto == "") return;
             try
             {
-                DataTable dt = new Consulta().consultar("SELECT `id_order` FROM `" + Settings.Default.strBDPrefix + "orders` WHERE `id_order` = :p0 OR `reference` = :p0 ORDER BY (`id_order` = :p0) DESC LIMIT 1", strTexto);
+                DataTable dt = new CConsultasManuales().consultar("SELECT `id_order` FROM `" + Settings.Default.strBDPrefix + "orders` WHERE `id_order` = :p0 OR `reference` = :p0 ORDER BY (`id_order` = :p0) DESC LIMIT 1", strTexto);
                 if (dt.Rows.Count == 0)
                 {
                     lblPedido.Text = PerformTranslate("TPV_SELECCIONAR_PEDIDO");

@@ -8,6 +8,7 @@ using ValvaVan.Model.DAO;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Tpv
 {
@@ -19,19 +20,10 @@ namespace ValvaVan.View.Tpv
     {
         private string strId;
         private CXml obXml;
-        private Consulta obConsulta = new Consulta();
+        private CConsultasManuales obConsulta = new CConsultasManuales();
         private static string ps_ { get { return Settings.Default.strBDPrefix; } }
 
         /// <summary>Runs parameterised SQL (:p0, :p1…) on the shared connection.</summary>
-        internal class Consulta : Accesobd
-        {
-            public DataTable consultar(string strSql, params object[] valores)
-            {
-                abrirConexion();
-                return ejecutarConsulta(conexion, strSql, valores);
-            }
-        }
-
         public frmModalLoyaltyCreateCamp(string id)
         {
             InitializeComponent();

@@ -6,6 +6,7 @@ using ValvaVan.AppResources.Operations;
 using ValvaVan.Model.DAO;
 using ValvaVan.Properties;
 using ValvaVan.SharedServices.Core.Classes;
+using ValvaVan.Controller.Generics;
 
 namespace ValvaVan.View.Tpv
 {
@@ -17,7 +18,7 @@ namespace ValvaVan.View.Tpv
     {
         private string strId;
         private CXml obXml;
-        private frmModalLoyaltyCreateCamp.Consulta obConsulta = new frmModalLoyaltyCreateCamp.Consulta();
+        private CConsultasManuales obConsulta = new CConsultasManuales();
         private static string ps_ { get { return Settings.Default.strBDPrefix; } }
 
         public frmModalLoyaltyCreateOffer(string id)

@@ -98,7 +98,7 @@ namespace ValvaVan.View.Tpv
             if (this.spgCampaingList.PrimaryGrid.ActiveRow == null || MessageBox.Show("¿Seguro de eliminar la campaña?", "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 return;
             string id = this.spgCampaingList.PrimaryGrid.GetCell(this.spgCampaingList.PrimaryGrid.ActiveRow.RowIndex, 0).Value.ToString();
-            frmModalLoyaltyCreateCamp.Consulta obConsulta = new frmModalLoyaltyCreateCamp.Consulta();
+            CConsultasManuales obConsulta = new CConsultasManuales();
             obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_campaings` WHERE `id_loyalty_campaing` = :p0", id);
             obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offer_relation` WHERE `id_loyalty_campaing` = :p0", id);
             this.CargarCampaings();
@@ -109,7 +109,7 @@ namespace ValvaVan.View.Tpv
             if (this.spgOffersList.PrimaryGrid.ActiveRow == null || MessageBox.Show("¿Seguro de eliminar la oferta?", "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
                 return;
             string id = this.spgOffersList.PrimaryGrid.GetCell(this.spgOffersList.PrimaryGrid.ActiveRow.RowIndex, 0).Value.ToString();
-            frmModalLoyaltyCreateCamp.Consulta obConsulta = new frmModalLoyaltyCreateCamp.Consulta();
+            CConsultasManuales obConsulta = new CConsultasManuales();
             obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offers` WHERE `id_loyalty_offer` = :p0", id);
             obConsulta.consultar("DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "in_loyalty_offer_relation` WHERE `id_loyalty_offer` = :p0", id);
             this.CargarOffers();

@@ -2,7 +2,7 @@
 # Starts MariaDB on 127.0.0.1:3306 when it is not running and (re)creates the program's database from schema.sql and seed.sql.
 # Connection values used by the tests: database valvavan, user valvavan, password valvavan, port 3306, prefix ps_.
 set -euo pipefail
-DB=valvavan; DB_USER=valvavan; DB_PASS=valvavan
+DB=${VALVAVAN_BD:-valvavan}; DB_USER=valvavan; DB_PASS=valvavan
 cd "$(dirname "$0")"
 CNF=/etc/mysql/mariadb.conf.d/99-valvavan.cnf
 [ -f "$CNF" ] || printf '[mysqld]\nbind-address = 127.0.0.1\nport = 3306\nsql_mode = ""\n' > "$CNF"
@@ -14,8 +14,8 @@ if ! mariadb-admin ping --silent >/dev/null 2>&1; then
 fi
 mariadb -e "SET GLOBAL sql_mode = '';
 DROP DATABASE IF EXISTS \`$DB\`; CREATE DATABASE \`$DB\` DEFAULT CHARACTER SET utf8mb4;
-CREATE OR REPLACE USER '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASS';
-CREATE OR REPLACE USER '$DB_USER'@'%' IDENTIFIED BY '$DB_PASS';
+CREATE USER IF NOT EXISTS '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASS';
+CREATE USER IF NOT EXISTS '$DB_USER'@'%' IDENTIFIED BY '$DB_PASS';
 GRANT ALL PRIVILEGES ON \`$DB\`.* TO '$DB_USER'@'localhost', '$DB_USER'@'%';"
 mariadb "$DB" < schema.sql
 mariadb "$DB" < seed.sql

@@ -18,7 +18,7 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>Warehouses, stock movements and suppliers through 001's controllers against MariaDB.</summary>
     [TestClass]
-    public class AlmacenesTest
+    public class AlmacenesTest : Prueba
     {
         private class Bd : ValvaVan.Model.BD.Accesobd
         {
@@ -28,36 +28,18 @@ namespace ValvaVan.Integration.Tests
         private static Bd bd;
         private static string almacenA, almacenB;
         private string producto;
-        private static readonly List<string> mensajes = new List<string>();
-        private static System.Threading.Timer vigia;
         private static string Nombre() => "Prueba " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         [ClassInitialize]
         public static void Iniciar(TestContext c)
         {
             var s = S.Default;
-            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strUser = s.strPassword = "valvavan"; s.strBD = BaseDatos.Nombre; s.strBDPrefix = "ps_";
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
             s.blIsEmbedded = s.blTunelHttp = false; s.strIdEmpleado = "1"; s.strNombreEmpleado = "admin";
-            // A MessageBox of the program would block the run: its text is kept and the box closed.
-            vigia = new System.Threading.Timer(_ =>
-            {
-                try
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        lock (mensajes) mensajes.Add(Convert.ToString(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) ?? f.Text));
-                        f.BeginInvoke((Action)f.Close);
-                    }
-                }
-                catch { }
-            }, null, 300, 300);
             bd = new Bd();
             almacenA = CrearAlmacen(); almacenB = CrearAlmacen();
         }
-
-        [ClassCleanup]
-        public static void Terminar() => vigia.Dispose();
 
         private static string CrearAlmacen()
         {
@@ -65,7 +47,7 @@ namespace ValvaVan.Integration.Tests
             a.obWarehouseDTO = Initializer<ps_warehouseDTO>.Initilize(new ps_warehouseDTO { Name = Nombre(), Id_currency = "1", Id_employee = "1", Management_type = "FIFO", Deleted = "0" });
             a.lstWarehouseShopDTO.Add(new ps_warehouse_shopDTO { Id_shop = "1" });
             a.obAddressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Alias = "almacen", Lastname = "A", Firstname = "A", Address1 = "C/ 1", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
-            Assert.IsTrue(a.guardar(), Mensajes());
+            Assert.IsTrue(a.guardar(), Avisos.Tomar());
             return a.obWarehouseDTO.Id_warehouse;
         }
 
@@ -78,7 +60,7 @@ namespace ValvaVan.Integration.Tests
             p.lstProductLangDTO = new List<ps_product_langDTO> { Initializer<ps_product_langDTO>.Initilize(new ps_product_langDTO { Id_lang = "1", Name = Nombre(), Link_rewrite = "prueba" }) };
             p.lstCategoryProduct = new List<ps_category_productDTO> { new ps_category_productDTO { Id_category = "2", Position = "0" } };
             p.lstWarehouseProductLocation.Add(Initializer<ps_warehouse_product_locationDTO>.Initilize(new ps_warehouse_product_locationDTO { Id_warehouse = almacenA }));
-            Assert.IsTrue(p.guardarNew("1", false, almacenA), Mensajes());
+            Assert.IsTrue(p.guardarNew("1", false, almacenA), Avisos.Tomar());
             return p.obProductDTO.Id_product;
         }
 
@@ -89,11 +71,9 @@ namespace ValvaVan.Integration.Tests
             p.lstSupplierLangDTO.Add(Initializer<ps_supplier_langDTO>.Initilize(new ps_supplier_langDTO { Id_lang = "1", Description = "desc" }));
             p.lstSupplierShopDTO.Add(new ps_supplier_shopDTO { Id_shop = "1" });
             p.obAdressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Alias = "proveedor", Lastname = "P", Firstname = "P", Address1 = "C/ 2", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
-            Assert.IsTrue(p.guardar(), Mensajes());
+            Assert.IsTrue(p.guardar(), Avisos.Tomar());
             return p;
         }
-
-        private static string Mensajes() { lock (mensajes) { var r = string.Join(" | ", mensajes); mensajes.Clear(); return r; } }
 
         [TestInitialize]
         public void Preparar() => producto = CrearProducto(10);
@@ -118,7 +98,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void StockAlmacen_ListaElProductoConSuCantidad()
         {
-            Assert.AreEqual(10m, Stock(almacenA), Mensajes());
+            Assert.AreEqual(10m, Stock(almacenA), Avisos.Tomar());
             DataRow fila = new CAlmacenes().cargarResumenAlmacenNew(almacenA, "Todos").Select("id_product = " + producto)[0];
             Assert.AreEqual(10m, Convert.ToDecimal(fila["pQuantity"]));
         }
@@ -126,7 +106,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void AumentarStock_SubeCantidadYAnotaMovimiento()
         {
-            Assert.IsTrue(Linea(true, almacenA, 5).guardar("0", false, 0, "0", "0"), Mensajes());
+            Assert.IsTrue(Linea(true, almacenA, 5).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
             Assert.AreEqual(15m, Stock(almacenA));
             var mvt = bd.q("SELECT m.physical_quantity, m.sign, m.id_stock_mvt_reason FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " ORDER BY m.id_stock_mvt DESC LIMIT 1").Rows[0];
             Assert.AreEqual("5", Convert.ToString(mvt[0])); Assert.AreEqual("1", Convert.ToString(mvt[1])); Assert.AreEqual("1", Convert.ToString(mvt[2]));
@@ -139,17 +119,17 @@ namespace ValvaVan.Integration.Tests
             var m = Linea(true, almacenA, 5);
             m.lstMercancia.Add(new LineaTicket { StrIdProducto = "x", StrIdCombinacion = "0", StrProducto = almacenA, StrUnidades = "1", DblPrecioSinIva = 2 });
             Assert.IsFalse(m.guardar("0", false, 0, "0", "0"));
-            Assert.AreEqual(10m, Stock(almacenA), Mensajes());
+            Assert.AreEqual(10m, Stock(almacenA), Avisos.Tomar());
             Assert.AreEqual("1", bd.v("SELECT COUNT(*) FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto));
         }
 
         [TestMethod, Timeout(60000)]
         public void ReducirStock_FifoGastaPrimeroElLoteMasAntiguo()
         {
-            Assert.IsTrue(Linea(true, almacenA, 5, 3).guardar("0", false, 0, "0", "0"), Mensajes());
+            Assert.IsTrue(Linea(true, almacenA, 5, 3).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
             var m = Linea(false, almacenA, 12);
             m.strGestion = "FIFO";
-            Assert.IsTrue(m.guardar("0", false, 0, "0", "0"), Mensajes());
+            Assert.IsTrue(m.guardar("0", false, 0, "0", "0"), Avisos.Tomar());
             var salidas = bd.q("SELECT m.physical_quantity, m.price_te, m.id_stock_mvt_reason FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " AND m.sign='-1' ORDER BY m.id_stock_mvt");
             Assert.AreEqual(2, salidas.Rows.Count);
             Assert.AreEqual("10|2|2", salidas.Rows[0][0] + "|" + Convert.ToDecimal(salidas.Rows[0][1]).ToString("0") + "|" + salidas.Rows[0][2]);
@@ -161,11 +141,11 @@ namespace ValvaVan.Integration.Tests
         public void MoverStock_PasaDeUnAlmacenAOtro()
         {
             var m = Linea(false, almacenA, 4);
-            Assert.IsTrue(m.guardar("0", true, 0, "0", "0"), Mensajes());
+            Assert.IsTrue(m.guardar("0", true, 0, "0", "0"), Avisos.Tomar());
             m.lstMercancia.Clear();
             m.lstMercancia.Add(new LineaTicket { StrIdProducto = producto, StrIdCombinacion = "0", StrProducto = almacenB, StrUnidades = "4", DblPrecioSinIva = 2 });
             m.aumentar = true;
-            Assert.IsTrue(m.guardar("0", true, 0, "0", "0"), Mensajes());
+            Assert.IsTrue(m.guardar("0", true, 0, "0", "0"), Avisos.Tomar());
             Assert.AreEqual(6m, Stock(almacenA));
             Assert.AreEqual(4m, Stock(almacenB));
             Assert.AreEqual("6,7", bd.v("SELECT GROUP_CONCAT(m.id_stock_mvt_reason ORDER BY m.id_stock_mvt) FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " AND m.id_stock_mvt_reason IN (6,7)"));
@@ -189,7 +169,7 @@ namespace ValvaVan.Integration.Tests
                 f.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
             }
             finally { f.Dispose(); }
-            Assert.AreEqual(15m, Stock(almacenA), Mensajes());
+            Assert.AreEqual(15m, Stock(almacenA), Avisos.Tomar());
             var op = bd.q("SELECT Id, tipo, yaTraspasado, id_supplier FROM ps_in_warehouse_movement_master WHERE Id = (SELECT MAX(id_warehouse_master_movement) FROM ps_in_warehouse_movement_detail WHERE id_product = " + producto + ")").Rows[0];
             Assert.AreEqual("Entrada|1|" + proveedor, op[1] + "|" + op[2] + "|" + op[3]);
             Assert.AreEqual("1", bd.v("SELECT COUNT(*) FROM ps_in_warehouse_movement_associations a JOIN ps_stock_mvt m ON m.id_stock_mvt = a.id_stock_movement JOIN ps_stock s ON s.id_stock = m.id_stock WHERE s.id_product = " + producto + " AND a.id_warehouse_master_movement = " + op[0]));
@@ -211,7 +191,7 @@ namespace ValvaVan.Integration.Tests
                 f.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
             }
             finally { f.Dispose(); }
-            Assert.AreEqual("6|4", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Mensajes());
+            Assert.AreEqual("6|4", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
 
         [TestMethod, Timeout(60000)]
@@ -221,7 +201,7 @@ namespace ValvaVan.Integration.Tests
             string id = p.obSupplierDTO.Id_supplier;
             Assert.AreEqual("1|1|1", bd.v("SELECT CONCAT((SELECT COUNT(*) FROM ps_supplier_lang WHERE id_supplier=" + id + "),'|',(SELECT COUNT(*) FROM ps_supplier_shop WHERE id_supplier=" + id + "),'|',(SELECT COUNT(*) FROM ps_address WHERE id_supplier=" + id + "))"));
             p.obInSupplierAlertDTO = new ps_in_supplier_alertDTO { Id_supplier = id, Tiempo_transito = "7" };
-            Assert.IsTrue(p.guardarSupplierAlert(), Mensajes());
+            Assert.IsTrue(p.guardarSupplierAlert(), Avisos.Tomar());
             var otro = new CProveedores();
             otro.cargarSuplierAlertDTO(id);
             Assert.AreEqual("7", otro.obInSupplierAlertDTO.Tiempo_transito);
@@ -230,7 +210,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void AlertaStock_SeAbreSinStockYSeCierraAlRecibir()
         {
-            Assert.IsTrue(Linea(false, almacenA, 10).guardar("0", false, 0, "0", "0"), Mensajes());
+            Assert.IsTrue(Linea(false, almacenA, 10).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
             bd.q("INSERT INTO ps_idx_product_extra_info (id_product, alert) VALUES (" + producto + ", 1)");
             var alertas = new ValvaVan.Model.DAO.ps_in_supplier_alertDAO();
             alertas.checkAllAlerts();
@@ -248,7 +228,7 @@ namespace ValvaVan.Integration.Tests
             f.lstManufacturerLangDTO.Add(Initializer<ps_manufacturer_langDTO>.Initilize(new ps_manufacturer_langDTO { Id_lang = "1" }));
             f.lstManufacturerShopDTO.Add(new ps_manufacturer_shopDTO { Id_shop = "1" });
             f.obAdressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Id_state = "0", Alias = "manufacturer", Lastname = "manufacturer", Firstname = "manufacturer", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
-            Assert.IsTrue(f.guardar(), Mensajes());
+            Assert.IsTrue(f.guardar(), Avisos.Tomar());
             string id = f.obManufacturerDTO.Id_manufacturer;
             Assert.AreEqual("1|1|1", bd.v("SELECT CONCAT((SELECT COUNT(*) FROM ps_manufacturer_lang WHERE id_manufacturer=" + id + "),'|',(SELECT COUNT(*) FROM ps_manufacturer_shop WHERE id_manufacturer=" + id + "),'|',(SELECT COUNT(*) FROM ps_address WHERE id_manufacturer=" + id + "))"));
         }
@@ -259,15 +239,15 @@ namespace ValvaVan.Integration.Tests
             string r = Guid.NewGuid().ToString("N").Substring(0, 4);
             var u = new CUbicaciones();
             u.obInAisleDTO = new ps_in_aisleDTO { Id_warehouse = almacenA, Reference = "P" + r, Description = "pasillo" };
-            Assert.IsTrue(u.guardarPasillo(), Mensajes());
+            Assert.IsTrue(u.guardarPasillo(), Avisos.Tomar());
             u.obInShelvesDTO = new ps_in_shelvesDTO { Id_aisle = u.obInAisleDTO.Id_aisle, Reference = "E", Description = "estanteria" };
-            Assert.IsTrue(u.guardarEstanteria(), Mensajes());
+            Assert.IsTrue(u.guardarEstanteria(), Avisos.Tomar());
             u.obInShelvesShelfDTO = new ps_in_shelves_shelfDTO { Id_shelves = u.obInShelvesDTO.Id_shelves, Reference = "B", Description = "balda" };
-            Assert.IsTrue(u.guardarPosicion(), Mensajes());
+            Assert.IsTrue(u.guardarPosicion(), Avisos.Tomar());
             var up = new CUbicacionProducto();
             up.obInProductUbicationDTO = new ps_in_product_ubicationDTO { Id_product = producto, Id_product_combination = "0", Id_warehouse = almacenA, Id_aisle = u.obInAisleDTO.Id_aisle, Id_shelves = u.obInShelvesDTO.Id_shelves, Id_shelf = u.obInShelvesShelfDTO.Id_shelf, Quantity = "10", Default_ubication = "1" };
             Assert.IsFalse(up.Existe());
-            Assert.IsTrue(up.guardar(), Mensajes());
+            Assert.IsTrue(up.guardar(), Avisos.Tomar());
             Assert.IsTrue(up.Existe());
             Assert.AreEqual("P" + r + "EB", up.getUbicaciones(producto, "0", almacenA).Rows[0]["referencia"]);
         }
@@ -277,10 +257,10 @@ namespace ValvaVan.Integration.Tests
         {
             var l = new CLotes();
             l.obBatchControlDTO = new ps_batch_controlDTO { Product_description = "lote", Id_product = producto, Id_combination = "0", Quantity = "10", Batch_description = "", Reference = Nombre(), Expiration_date = DateTime.Today.AddDays(30).ToMySQLDateTime(), Agotado = "0" };
-            Assert.IsTrue(l.guardar(), Mensajes());
+            Assert.IsTrue(l.guardar(), Avisos.Tomar());
             string id = l.obBatchControlDTO.Id_batch_control;
             Assert.AreEqual(1, l.cargarResumen().Select("id_batch_control = " + id).Length);
-            Assert.IsTrue(l.agotado(id), Mensajes());
+            Assert.IsTrue(l.agotado(id), Avisos.Tomar());
             Assert.AreEqual(0, new CLotes().cargarResumen().Select("id_batch_control = " + id).Length);
         }
 

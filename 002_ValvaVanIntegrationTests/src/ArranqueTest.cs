@@ -13,7 +13,7 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>The start-up steps behind the licence check, as frmInicio leads into them: connection profile, frmConexiones, login, own tables, main window or terminals. Local MariaDB, under Xvfb.</summary>
     [TestClass]
-    public class ArranqueTest
+    public class ArranqueTest : Prueba
     {
         const string Perfil = "PruebaArranque";
         static readonly Assembly Programa = typeof(frmConexiones).Assembly;
@@ -21,11 +21,8 @@ namespace ValvaVan.Integration.Tests
         [ClassInitialize]
         public static void Preparar(TestContext contexto)
         {
-            // The program runs from its build output, where frmInicio has copied the bundled ValvaVan folder to the drive root.
-            Directory.SetCurrentDirectory(Path.GetDirectoryName(Programa.Location));
-            Llamar(Tipo("AppResources.Operations.COperations"), "DirectoryCopy", "ValvaVan", Path.GetPathRoot(Directory.GetCurrentDirectory()) + "ValvaVan", true);
             var s = Settings.Default;
-            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strUser = s.strPassword = "valvavan"; s.strBD = BaseDatos.Nombre; s.strBDPrefix = "ps_";
             s.strCookieId = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT"; s.strVersionPrestashop = "1.6.1.25"; s.strUrlShop = "http://localhost";
             s.blIsEmbedded = s.blTunelHttp = s.blModoTableta = s.blDebug = false;
             var conexiones = Nuevo("AppResources.Operations.CConexionesXml");

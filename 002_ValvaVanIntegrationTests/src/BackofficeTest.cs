@@ -22,7 +22,7 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>Back-office jobs (sellers, transport, localization and taxes, reports, tools, employees and permissions) through 001's controllers and forms.</summary>
     [TestClass]
-    public class BackofficeTest
+    public class BackofficeTest : Prueba
     {
         static string Nombre() => "Bo" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static DataTable Sql(string q) => new ps_productDAO().ejecutarMainSQL(q);
@@ -32,45 +32,17 @@ namespace ValvaVan.Integration.Tests
         static void Elegir(ComboBox c, string valor) { for (int i = 0; i < c.Items.Count; i++) { c.SelectedIndex = i; if (Convert.ToString(c.SelectedValue) == valor) return; } Assert.Fail(c.Name + " sin " + valor); }
         static void Pulsar(Form f, string boton) => Llamar(f, boton + "_Click", null, EventArgs.Empty);
 
-        static readonly List<string> avisos = new List<string>();
-        static readonly Timer cierraAvisos = new Timer { Interval = 300 };
-
-        // Message boxes of the code under test are recorded and closed, so a test fails with their text instead of hanging.
-        static void Cerrar(object o, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                if (f.GetType().Name.Contains("MessageBox")) { avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); f.Close(); }
-        }
-
         [TestInitialize]
-        public void Antes() { avisos.Clear(); cierraAvisos.Tick -= Cerrar; cierraAvisos.Tick += Cerrar; cierraAvisos.Start(); S.Default.strIdEmpleado = "1"; S.Default.blSuperUser = true; }
-
-        [TestCleanup]
-        public void Despues() { cierraAvisos.Stop(); foreach (var a in avisos) Console.WriteLine("Aviso: " + a); }
+        public void Antes() { S.Default.strIdEmpleado = "1"; S.Default.blSuperUser = true; }
 
         [ClassInitialize]
         public static void Iniciar(TestContext c)
         {
-            CopiarDatos();
             var s = S.Default;
-            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strUser = s.strPassword = "valvavan"; s.strBD = BaseDatos.Nombre; s.strBDPrefix = "ps_";
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
             s.blIsEmbedded = s.blTunelHttp = s.blDebug = false; s.strCookieId = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT";
             s.strIdCountry = "6"; s.strDefaultCurrency = "1"; s.strIdNombreConexion = "backoffice";
-        }
-
-        // The program reads View/... relative to the working directory; the files ship with 001.
-        static void CopiarDatos([CallerFilePath] string fuente = "")
-        {
-            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "001_ValvaVan", "View");
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            if (Directory.Exists("View")) return;
-            foreach (string f in Directory.GetFiles(origen, "*", SearchOption.AllDirectories))
-            {
-                string destino = Path.Combine("View", f.Substring(origen.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(destino));
-                File.Copy(f, destino, true);
-            }
         }
 
         /// <summary>A rules group with one rule per "rate" or "rate@state" for country 6, each tax saved as frmModalCrearImpuesto and the group as frmModalCrearGrupoReglaImpuesto do.</summary>
@@ -96,6 +68,7 @@ namespace ValvaVan.Integration.Tests
             string id = Valor("SELECT MAX(id_product) FROM ps_product");
             Sql("INSERT INTO ps_product_shop (id_product, id_shop, id_tax_rules_group, price, active, date_add, date_upd) VALUES (" + id + ", 1, " + grupoImpuesto + ", " + precio + ", 1, NOW(), NOW())");
             Sql("INSERT INTO ps_product_lang (id_product, id_shop, id_lang, name, link_rewrite) VALUES (" + id + ", 1, 1, '" + Nombre() + "', 'p')");
+            Sql("INSERT INTO ps_stock_available (id_product, id_shop, quantity) VALUES (" + id + ", 1, 10)");
             return id;
         }
 
@@ -377,6 +350,7 @@ namespace ValvaVan.Integration.Tests
                 Pulsar(f, "btnEjecutar");
                 Assert.AreEqual("", ((Label)Campo(f, "lblResultado")).Text);
                 Assert.IsNull(rejilla.DataSource);
+                StringAssert.Contains(Avisos.Tomar(), "Error en la consulta");
             }
         }
 
@@ -422,7 +396,7 @@ namespace ValvaVan.Integration.Tests
             foreach (string nombre in new[] { a, b })
             {
                 string producto = Valor("SELECT id_product FROM ps_product_lang WHERE id_lang = 1 AND id_shop = 1 AND name = '" + nombre + "'");
-                Assert.IsNotNull(producto, nombre + " " + string.Join("|", avisos));
+                Assert.IsNotNull(producto, nombre + " " + Avisos.Tomar());
                 Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_product_shop WHERE id_shop = 1 AND id_product = " + producto));
                 Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_category_product WHERE id_category = 1 AND id_product = " + producto));
             }
@@ -463,7 +437,7 @@ namespace ValvaVan.Integration.Tests
             }
 
             string cliente = Valor("SELECT id_customer FROM ps_customer WHERE email = '" + correo + "' AND firstname = 'Luis' AND lastname = '" + apellido + "' AND active = 1 AND id_default_group = 3");
-            Assert.IsNotNull(cliente, string.Join("|", avisos));
+            Assert.IsNotNull(cliente, Avisos.Tomar());
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer_group WHERE id_group = 3 AND id_customer = " + cliente));
             Assert.AreEqual("Soria", Valor("SELECT city FROM ps_address WHERE id_customer = " + cliente));
         }
@@ -488,7 +462,7 @@ namespace ValvaVan.Integration.Tests
 
             Assert.IsNull(crear(Nombre() + "@example.com", "corta"));
             string email = Nombre() + "@example.com", empleado = crear(email, "clave12345");
-            Assert.IsNotNull(empleado, string.Join("|", avisos));
+            Assert.IsNotNull(empleado, Avisos.Tomar());
             Assert.AreEqual(perfil, Valor("SELECT id_profile FROM ps_employee WHERE id_employee = " + empleado));
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_employee_shop WHERE id_shop = 1 AND id_employee = " + empleado));
             var acceso = new CAcceso();

@@ -1,6 +1,13 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using DataLayer.BD;
 using Devart.Data.MySql;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.AppResources.Operations;
 using ValvaVan.Core;
 using ValvaVan.Model.Object;
 using ValvaVan.MySQLDataLayer.Tables;
@@ -12,9 +19,12 @@ namespace ValvaVan.Integration.Tests
     [TestClass]
     public class BaseDatos : AccesoBD
     {
+        /// <summary>The database start-db.sh loads (VALVAVAN_BD names another one for a run of its own).</summary>
+        public static readonly string Nombre = Environment.GetEnvironmentVariable("VALVAVAN_BD") ?? "valvavan";
+
         public static SettingsService Configurar()
         {
-            var s = new SettingsService { strServer = "127.0.0.1", strBDPort = "3306", strBD = "valvavan", strUser = "valvavan", strPassword = "valvavan", strBDPrefix = "ps_", strIdLang = "1", intIdShop = 1, strTiendasSeleccionadas = "1", blIsEmbedded = false, blTunelHttp = false };
+            var s = new SettingsService { strServer = "127.0.0.1", strBDPort = "3306", strBD = Nombre, strUser = "valvavan", strPassword = "valvavan", strBDPrefix = "ps_", strIdLang = "1", intIdShop = 1, strTiendasSeleccionadas = "1", blIsEmbedded = false, blTunelHttp = false };
             return s;
         }
 
@@ -24,15 +34,58 @@ namespace ValvaVan.Integration.Tests
             return new BaseDatos { server = s.strServer, port = s.strBDPort, bdName = s.strBD, user = s.strUser, password = s.strPassword }.abrirConexion();
         }
 
+        // The program runs from its build output and, as frmInicio does first, copies its bundled ValvaVan folder to the drive root (log, connections, templates).
         // CustomerTabla_Select expects a first customer whose email is "50"; on an empty ps_customer that row is made here.
         [AssemblyInitialize]
         public static void Preparar(TestContext context)
         {
+            Avisos.Vigilar();
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(COperations).Assembly.Location));
+            COperations.DirectoryCopy("ValvaVan", Path.GetPathRoot(Directory.GetCurrentDirectory()) + "ValvaVan", true);
             var tabla = new PsCustomerTable(Configurar()) { Conexion = Abrir() };
             if (tabla.Select().Result.Count > 0) return;
             var cliente = Initializer<ps_customerDTO>.Initilize(new ps_customerDTO { Email = "50" });
             cliente.Last_passwd_gen = cliente.Birthday = cliente.Newsletter_date_add = cliente.Date_add = cliente.Date_upd = System.DateTime.Now.ToMySQLDateTime();
             tabla.Insert(cliente).Wait();
+        }
+    }
+
+    /// <summary>Closes every message box the program opens during the run, so none waits for an answer, and keeps its text.</summary>
+    public static class Avisos
+    {
+        static readonly List<string> textos = new List<string>();
+        static readonly HashSet<Form> cerrados = new HashSet<Form>();
+        static System.Threading.Timer vigia;
+
+        internal static void Vigilar() => vigia = new System.Threading.Timer(_ => Cerrar(), null, 300, 300);
+
+        static void Cerrar()
+        {
+            try
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    lock (textos)
+                        if (cerrados.Add(f))
+                        {
+                            textos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f));
+                            f.BeginInvoke((Action)f.Close);
+                        }
+            }
+            catch (InvalidOperationException) { } // the list of open forms changed meanwhile: the next tick sees it again
+        }
+
+        /// <summary>The texts of the boxes closed since the last call, joined.</summary>
+        public static string Tomar() { lock (textos) { var r = string.Join(" | ", textos); textos.Clear(); return r; } }
+    }
+
+    /// <summary>Base of the test classes: a test after which a message box it did not take is still unread fails with the box's text.</summary>
+    public abstract class Prueba
+    {
+        [TestCleanup]
+        public void SinAvisosPendientes()
+        {
+            string avisos = Avisos.Tomar();
+            if (avisos != "") Assert.Fail("Mensaje no esperado: " + avisos);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>Customers and catalog jobs through 001's forms and controllers against MariaDB.</summary>
     [TestClass]
-    public class ClientesCatalogoTest
+    public class ClientesCatalogoTest : Prueba
     {
         const string Cookie = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT";
         static string impuesto;
@@ -28,34 +28,33 @@ namespace ValvaVan.Integration.Tests
         static T Campo<T>(object o, string n) => (T)o.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         static void Llamar(object o, string m) => o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
 
-        static readonly System.Collections.Generic.List<string> avisos = new System.Collections.Generic.List<string>();
         static string cerrarTambien;
         // Dialogs the code under test opens modally, answered as the user would (by form type name).
         static readonly System.Collections.Generic.Dictionary<string, Action<Form>> modales = new System.Collections.Generic.Dictionary<string, Action<Form>>();
         static readonly Timer cierraAvisos = new Timer { Interval = 300 };
 
-        // Message boxes of the code under test are recorded and closed, so a test fails with their text instead of hanging.
+        // Dialogs named in modales are answered, and a form named in cerrarTambien is closed, as they open.
         static void Cerrar(object o, EventArgs e)
         {
             foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
             {
                 Action<Form> responder;
                 if (modales.TryGetValue(f.GetType().Name, out responder) && f.Visible) { modales.Remove(f.GetType().Name); responder(f); }
-                if (f.GetType().Name.Contains("MessageBox") || f.GetType().Name == cerrarTambien) { avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f)); f.Close(); }
+                if (f.GetType().Name == cerrarTambien) f.Close();
             }
         }
 
         [TestInitialize]
-        public void Antes() { avisos.Clear(); cerrarTambien = null; modales.Clear(); cierraAvisos.Tick -= Cerrar; cierraAvisos.Tick += Cerrar; cierraAvisos.Start(); }
+        public void Antes() { cerrarTambien = null; modales.Clear(); cierraAvisos.Tick -= Cerrar; cierraAvisos.Tick += Cerrar; cierraAvisos.Start(); }
 
         [TestCleanup]
-        public void Despues() { cierraAvisos.Stop(); foreach (var a in avisos) Console.WriteLine("Aviso: " + a); }
+        public void Despues() => cierraAvisos.Stop();
 
         [ClassInitialize]
         public static void Iniciar(TestContext c)
         {
             var s = S.Default;
-            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strUser = s.strPassword = "valvavan"; s.strBD = BaseDatos.Nombre; s.strBDPrefix = "ps_";
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
             s.blIsEmbedded = s.blTunelHttp = false; s.strIdEmpleado = "1"; s.strCookieId = Cookie; s.strIdCountry = "6"; s.strDefaultCurrency = "1";
             ValvaVan.View.Tools.DataBaseCheck();
@@ -87,7 +86,7 @@ namespace ValvaVan.Integration.Tests
             var fecha = Campo<DateTimePicker>(f, "dtpFechaNacimiento");
             fecha.Value = new DateTime(1990, 5, 5); fecha.Checked = true;
             Llamar(f, "btnGuardar_Click");
-            Assert.AreEqual(guardado, f.DialogResult == DialogResult.OK, string.Join(" | ", avisos));
+            Assert.AreEqual(guardado, f.DialogResult == DialogResult.OK, Avisos.Tomar());
             return f;
         }
         static void Marcar(TreeNodeCollection nodos) { foreach (TreeNode n in nodos) { n.Checked = true; Marcar(n.Nodes); } }
@@ -96,7 +95,7 @@ namespace ValvaVan.Integration.Tests
         static bool Listado(string id)
         {
             DataTable t = new ps_customerDAO().selectShort(1, 1, "Todos", false);
-            Assert.IsNotNull(t, string.Join(" | ", avisos));
+            Assert.IsNotNull(t, Avisos.Tomar());
             return t.Select("id_customer = " + id).Length == 1;
         }
 
@@ -112,7 +111,7 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(grupo, c["id_default_group"].ToString());
             Assert.AreEqual(grupo, Valor("SELECT GROUP_CONCAT(id_group) FROM ps_customer_group WHERE id_customer = " + id));
             Assert.AreEqual(nombre, Valor("SELECT city FROM ps_address WHERE id_customer = " + id));
-            Assert.IsTrue(Listado(id), string.Join(" | ", avisos));
+            Assert.IsTrue(Listado(id), Avisos.Tomar());
         }
 
         /// <summary>frmGeneralClientes: edit opens frmModalCrearCliente(id); delete runs CClientes.borrar on the row's id.</summary>
@@ -131,7 +130,7 @@ namespace ValvaVan.Integration.Tests
             clientes.obCustomerDTO.Id_customer = id;
             Assert.IsTrue(clientes.borrar());
             Assert.AreEqual("1", Valor("SELECT deleted FROM ps_customer WHERE id_customer = " + id));
-            Assert.IsFalse(Listado(id), string.Join(" | ", avisos));
+            Assert.IsFalse(Listado(id), Avisos.Tomar());
         }
 
         // frmModalCrearProductoNew as the user fills it: name, price without tax, tax group, category "Inicio"; OK pressed.
@@ -155,7 +154,7 @@ namespace ValvaVan.Integration.Tests
         {
             string nombre = Nombre(), ean = "84" + DateTime.Now.Ticks.ToString().Substring(7);
             string id = GuardarProducto(nombre, 10m, ean);
-            Assert.IsNotNull(id, string.Join(" | ", avisos));
+            Assert.IsNotNull(id, Avisos.Tomar());
 
             Assert.AreEqual("10.00|" + impuesto, Valor("SELECT CONCAT(ROUND(price, 2), '|', id_tax_rules_group) FROM ps_product_shop WHERE id_shop = 1 AND id_product = " + id));
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_product_lang WHERE id_shop = 1 AND id_lang = 1 AND id_product = " + id));
@@ -177,7 +176,7 @@ namespace ValvaVan.Integration.Tests
                 Campo<ComboBox>(f, "cmbTipoReduccion").SelectedValue = "percentage";
                 Campo<NumericUpDown>(f, "nudReduccion").Value = 10;
                 Llamar(f, "btnGuardar_Click");
-                Assert.AreEqual(DialogResult.OK, f.DialogResult, string.Join(" | ", avisos));
+                Assert.AreEqual(DialogResult.OK, f.DialogResult, Avisos.Tomar());
             });
             Assert.AreEqual("0.100000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id));
         }
@@ -196,7 +195,7 @@ namespace ValvaVan.Integration.Tests
             Llamar(f, "btnGuardar_Click");
 
             string id = Valor("SELECT id_category FROM ps_category_lang WHERE id_shop = 1 AND id_lang = 1 AND name = '" + nombre + "'");
-            Assert.IsNotNull(id, string.Join(" | ", avisos));
+            Assert.IsNotNull(id, Avisos.Tomar());
             Assert.AreEqual("2", Valor("SELECT id_parent FROM ps_category WHERE id_category = " + id));
             Assert.IsNotNull(Valor("SELECT 1 FROM ps_category_group WHERE id_category = " + id));
             Assert.IsTrue(new CCategorias().CategoryTreeNodeListbyShop("1").Exists(n => n.Text == nombre || Contiene(n, nombre)));
@@ -213,7 +212,7 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
             Llamar(f, "btnGuardar_Click");
             string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
-            Assert.IsNotNull(grupo, string.Join(" | ", avisos));
+            Assert.IsNotNull(grupo, Avisos.Tomar());
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_group_shop WHERE id_shop = 1 AND id_group = " + grupo));
             string cliente = GuardarCliente(new frmModalCrearCliente(), Nombre(), grupo).id_customer;
 
@@ -235,14 +234,14 @@ namespace ValvaVan.Integration.Tests
             Campo<ComboBox>(f, "cmbPais").SelectedIndex = 0; // Mono does not select by an int id given as text
             Llamar(f, "btnGuardar_Click");
             string direccion = Valor("SELECT id_address FROM ps_address WHERE alias = 'Trabajo' AND id_customer = " + id);
-            Assert.IsNotNull(direccion, string.Join(" | ", avisos));
+            Assert.IsNotNull(direccion, Avisos.Tomar());
 
             var e = new frmModalCrearDireccion(direccion);
             e.Show();
             e.txtCiudad.Text = "Cádiz";
             Campo<ComboBox>(e, "cmbPais").SelectedIndex = 0;
             Llamar(e, "btnGuardar_Click");
-            Assert.AreEqual("Cádiz", Valor("SELECT city FROM ps_address WHERE id_address = " + direccion), string.Join(" | ", avisos));
+            Assert.AreEqual("Cádiz", Valor("SELECT city FROM ps_address WHERE id_address = " + direccion), Avisos.Tomar());
             Assert.AreEqual(2, new CDirecciones().cargarIdCliente(id).Rows.Count);
         }
 
@@ -259,7 +258,7 @@ namespace ValvaVan.Integration.Tests
             Marcar(Campo<TreeView>(f, "trvMultitienda").Nodes);
             Llamar(f, "btnGuardar_Click");
             string grupo = Valor("SELECT id_attribute_group FROM ps_attribute_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
-            Assert.IsNotNull(grupo, string.Join(" | ", avisos));
+            Assert.IsNotNull(grupo, Avisos.Tomar());
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_attribute_group_shop WHERE id_shop = 1 AND id_attribute_group = " + grupo));
 
             var v = new frmModalCrearValorAtributo(false, grupo);
@@ -268,7 +267,7 @@ namespace ValvaVan.Integration.Tests
             Marcar(Campo<TreeView>(v, "trvMultitienda").Nodes);
             Llamar(v, "btnGuardar_Click");
             var valores = new CValoresAtributos().cargarResumen(grupo);
-            Assert.AreEqual(1, valores.Rows.Count, string.Join(" | ", avisos));
+            Assert.AreEqual(1, valores.Rows.Count, Avisos.Tomar());
             string id = Valor("SELECT s.id_attribute FROM ps_attribute_shop s JOIN ps_attribute_lang l USING (id_attribute) WHERE s.id_shop = 1 AND l.name = '" + valor + "'");
             Assert.IsNotNull(id);
             return id;
@@ -288,8 +287,8 @@ namespace ValvaVan.Integration.Tests
             Llamar(f, "btnGuardar_Click");
 
             string tarifa = Valor("SELECT id_rate FROM ps_innova_rates_description WHERE description = '" + nombre + "'");
-            Assert.IsNotNull(tarifa, string.Join(" | ", avisos));
-            Assert.AreEqual("9.00", Valor("SELECT ROUND(price, 2) FROM ps_innova_rates_price WHERE id_shop = 1 AND id_rate = " + tarifa + " AND id_product = " + producto), string.Join(" | ", avisos));
+            Assert.IsNotNull(tarifa, Avisos.Tomar());
+            Assert.AreEqual("9.00", Valor("SELECT ROUND(price, 2) FROM ps_innova_rates_price WHERE id_shop = 1 AND id_rate = " + tarifa + " AND id_product = " + producto), Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearCredito (frmGeneralCredito's "create"): credit limit and a 30 debit entry → account and balance stored for the customer.</summary>
@@ -306,7 +305,7 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "txtConcepto").Text = "Venta a cuenta";
             Campo<RadioButton>(f, "rdbDebe").Checked = true;
             Llamar(f, "btnGuardar_Click");
-            Assert.AreEqual(DialogResult.OK, f.DialogResult, string.Join(" | ", avisos));
+            Assert.AreEqual(DialogResult.OK, f.DialogResult, Avisos.Tomar());
 
             var cobros = new CCobrosACuenta();
             cobros.cargarIdToDTO(id);
@@ -327,6 +326,7 @@ namespace ValvaVan.Integration.Tests
             Campo<DateTimePicker>(f, "dtpFin").Value = new DateTime(2030, 1, 2, 9, 0, 0);
             Llamar(f, "btnGuardar_Click");
             Assert.AreNotEqual(DialogResult.OK, f.DialogResult);
+            StringAssert.Contains(Avisos.Tomar(), "Datos incorrectos");
             Campo<DateTimePicker>(f, "dtpFin").Value = new DateTime(2030, 1, 2, 12, 0, 0);
             Llamar(f, "btnGuardar_Click");
 
@@ -344,7 +344,7 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "txtNombreProducto").Text = nombre;
             Campo<NumericUpDown>(f, "nudPrecio").Value = 12m;
             Llamar(f, "btnGuardar_Click");
-            Assert.AreEqual(nombre + "|12.00", Valor("SELECT CONCAT(l.name, '|', ROUND(s.price, 2)) FROM ps_product_shop s JOIN ps_product_lang l ON l.id_product = s.id_product AND l.id_shop = 1 AND l.id_lang = 1 WHERE s.id_shop = 1 AND s.id_product = " + id), string.Join(" | ", avisos));
+            Assert.AreEqual(nombre + "|12.00", Valor("SELECT CONCAT(l.name, '|', ROUND(s.price, 2)) FROM ps_product_shop s JOIN ps_product_lang l ON l.id_product = s.id_product AND l.id_shop = 1 AND l.id_lang = 1 WHERE s.id_shop = 1 AND s.id_product = " + id), Avisos.Tomar());
 
             Assert.IsTrue(new ps_productDAO().deletePorTienda(id, "1"));
             Assert.IsNull(Valor("SELECT id_product FROM ps_product WHERE id_product = " + id));
@@ -361,7 +361,7 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "TextBoxX1").Text = nombre;
             Llamar(f, "ButtonX2_Click");
             var busqueda = Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "SuperGridControl6").PrimaryGrid;
-            Assert.AreEqual(1, busqueda.Rows.Count, string.Join(" | ", avisos));
+            Assert.AreEqual(1, busqueda.Rows.Count, Avisos.Tomar());
             ((DevComponents.DotNetBar.SuperGrid.GridRow)busqueda.Rows[0]).IsSelected = true;
             Llamar(f, "toolStripButton2_Click");
             Campo<ComboBox>(f, "ComboBoxEx4").SelectedIndex = 1;
@@ -369,7 +369,7 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "textBox1").Text = "1";
             Llamar(f, "button1_Click_1");
 
-            Assert.AreEqual("0.150000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id), string.Join(" | ", avisos));
+            Assert.AreEqual("0.150000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id), Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearEtiquetasNew with "whole catalogue": the label list gets the product with its price including tax, then the label list form opens.</summary>
@@ -388,7 +388,7 @@ namespace ValvaVan.Integration.Tests
             cerrarTambien = "frmModalCrearEtiquetasVisualizar";
             Llamar(f, "btnContinuar_Click");
 
-            Assert.AreEqual(ean + "|12.10", Valor("SELECT CONCAT(product_ean13, '|', ROUND(product_price, 2)) FROM ps_innova_labels WHERE product_name = '" + nombre + "'"), string.Join(" | ", avisos));
+            Assert.AreEqual(ean + "|12.10", Valor("SELECT CONCAT(product_ean13, '|', ROUND(product_price, 2)) FROM ps_innova_labels WHERE product_name = '" + nombre + "'"), Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearFabricacion executed for 1 unit of a product made of 2 units of another: components out, made product in, run stored as done.</summary>
@@ -406,7 +406,7 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "txtReferencia").Text = referencia;
             Campo<CheckBox>(f, "chkEjecutar").Checked = true;
             Llamar(f, "btnGuardar_Click");
-            Assert.AreEqual(DialogResult.OK, f.DialogResult, string.Join(" | ", avisos));
+            Assert.AreEqual(DialogResult.OK, f.DialogResult, Avisos.Tomar());
 
             Assert.AreEqual(decimal.Parse(antesComponente) - 2, decimal.Parse(stock(componente)));
             Assert.AreEqual(decimal.Parse(antesFabricado) + 1, decimal.Parse(stock(fabricado)));
@@ -426,7 +426,7 @@ namespace ValvaVan.Integration.Tests
             tabla.Rows.Add(fila);
             Llamar(f, "tsbValidarCambios_Click");
             string idSerie = Valor("SELECT id_serial FROM ps_in_serials WHERE serial_number = '" + serie + "' AND id_product = " + id);
-            Assert.IsNotNull(idSerie, string.Join(" | ", avisos));
+            Assert.IsNotNull(idSerie, Avisos.Tomar());
 
             tabla = (DataTable)Campo<DataGridView>(f, "dgvSeries").DataSource;
             tabla.Select("id_serial = " + idSerie)[0]["serial_number"] = otra;
@@ -460,7 +460,7 @@ namespace ValvaVan.Integration.Tests
                 Llamar(producto, "btnEditarCombinaciones_Click");
             });
 
-            Assert.AreEqual(referencia + "|2.00|1", Valor("SELECT CONCAT(reference, '|', ROUND(price, 2), '|', default_on) FROM ps_product_attribute WHERE id_product = " + id), string.Join(" | ", avisos));
+            Assert.AreEqual(referencia + "|2.00|1", Valor("SELECT CONCAT(reference, '|', ROUND(price, 2), '|', default_on) FROM ps_product_attribute WHERE id_product = " + id), Avisos.Tomar());
             Assert.AreEqual(valor, Valor("SELECT c.id_attribute FROM ps_product_attribute_combination c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id));
         }
 
@@ -482,7 +482,9 @@ namespace ValvaVan.Integration.Tests
             S.Default.blDuplicadosCodigosBarras = false;
             Assert.IsNotNull(GuardarProducto(Nombre(), 10m, ean));
             Assert.IsNull(GuardarProducto(Nombre(), 10m, ean));
+            StringAssert.Contains(Avisos.Tomar(), "El código de barras ya fue asignado");
             Assert.IsNull(GuardarProducto(Nombre(), 10m, "", null, false));
+            StringAssert.Contains(Avisos.Tomar(), "Debes seleccionar una categoría");
         }
     }
 }

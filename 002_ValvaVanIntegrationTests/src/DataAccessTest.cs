@@ -15,7 +15,7 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>The data-access classes the view models drive, each saving one row and loading it back from MariaDB.</summary>
     [TestClass]
-    public class DataAccessTest
+    public class DataAccessTest : Prueba
     {
         private SettingsService settings;
         private readonly string ahora = DateTime.Now.ToMySQLDateTime();

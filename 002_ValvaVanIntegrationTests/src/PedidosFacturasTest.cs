@@ -11,10 +11,8 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>Orders, budgets, invoices and accounting through 001's controllers and forms against the local MariaDB.</summary>
     [TestClass]
-    public class PedidosFacturasTest
+    public class PedidosFacturasTest : Prueba
     {
-        static readonly List<string> mensajes = new List<string>();
-        static Timer cierraMensajes;
         static string estadoPendiente, estadoFacturado, idAlmacen, idCliente, idDireccion, idProducto, idTransportista;
         static readonly string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
 
@@ -22,13 +20,9 @@ namespace ValvaVan.Integration.Tests
         public static void Preparar(TestContext c)
         {
             var s = Settings.Default;
-            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strUser = s.strPassword = "valvavan"; s.strBD = BaseDatos.Nombre; s.strBDPrefix = "ps_";
             s.strCookieId = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT"; s.strVersionPrestashop = "1.6.1.25";
             s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strIdEmpleado = "1"; s.strTiendasSeleccionadas = "1"; s.blIsEmbedded = false; s.blTunelHttp = false;
-            // Message boxes are closed as they open (their text is kept), so a failing path cannot block the run.
-            cierraMensajes = new Timer { Interval = 200 };
-            cierraMensajes.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.GetType().Name.Contains("MessageBox")) { mensajes.Add(f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string ?? f.Text); f.Close(); } };
-            cierraMensajes.Start();
             // The order states the connection window loads or creates before the program opens.
             var estados = new CEstadosPedidos();
             if (!estados.cargarEstadoPresupuesto()) { estados.crearEstadoPresupuesto(); estados.cargarEstadoPresupuesto(); }
@@ -48,9 +42,6 @@ namespace ValvaVan.Integration.Tests
             Sql($"INSERT INTO ps_product_shop (id_product,id_shop,id_category_default,id_tax_rules_group,price,wholesale_price,active,date_add,date_upd) VALUES ({idProducto},1,2,0,10,5,1,NOW(),NOW()); INSERT INTO ps_product_lang (id_product,id_shop,id_lang,name,link_rewrite) VALUES ({idProducto},1,1,'Producto {marca}','p{marca}'); INSERT INTO ps_stock_available (id_stock_available,id_product,id_product_attribute,id_shop,id_shop_group,quantity) SELECT IFNULL(MAX(id_stock_available),0)+1,{idProducto},0,1,0,100 FROM ps_stock_available");
         }
 
-        [ClassCleanup]
-        public static void Terminar() { cierraMensajes?.Stop(); }
-
         static string Estado(string nombre, int factura)
         {
             string id = Sql($"INSERT INTO ps_order_state (invoice,send_email,module_name,color,unremovable,hidden,logable,delivery,shipped,paid,deleted) VALUES ({factura},0,'pf','#000000',0,0,1,0,0,0,0); SELECT LAST_INSERT_ID()");
@@ -69,7 +60,7 @@ namespace ValvaVan.Integration.Tests
         /// <summary>Fills frmCrearPedido as a user does (customer, warehouse, one line, payment text) and saves through its Guardar button.</summary>
         static string NuevoPedido(bool presupuesto = false, string estado = null, Action<Form> antesDeGuardar = null)
         {
-            mensajes.Clear();
+            Avisos.Tomar();
             var frm = new ValvaVan.View.Pedidos.frmCrearPedido(int.Parse(idCliente), presupuesto);
             frm.Show();
             var clientes = (DataGridView)frm.Controls.Find("dgvClientes", true)[0];
@@ -93,7 +84,7 @@ namespace ValvaVan.Integration.Tests
         public void CrearPedido_ConUnaLinea_GuardaPedidoConTotales()
         {
             string idPedido = NuevoPedido();
-            Assert.AreEqual("", string.Join("|", mensajes));
+            Assert.AreEqual("", Avisos.Tomar());
             Assert.AreEqual("20.000000|25.000000|5.000000", Sql($"SELECT CONCAT_WS('|',total_products,total_paid_tax_incl,total_shipping_tax_incl) FROM ps_orders WHERE id_order={idPedido} AND id_carrier>0 AND id_address_delivery={idDireccion}"));
             Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
         }
@@ -127,7 +118,7 @@ namespace ValvaVan.Integration.Tests
             pedido.obOrdersDTO = pedido.obOrdersDAO.damePedidoDTO(idPedido);
             Assert.IsTrue(pedido.actualizarEstadoPedido(estados.select_by_id(pedido.obOrdersDTO.Current_state), estados.select_by_id(estadoFacturado)));
             string numero = Sql($"SELECT invoice_number FROM ps_orders WHERE id_order={idPedido} AND current_state={estadoFacturado}");
-            Assert.AreNotEqual("0", numero, string.Join("|", mensajes));
+            Assert.AreNotEqual("0", numero, Avisos.Tomar());
             Assert.AreEqual(numero, Sql($"SELECT number FROM ps_order_invoice WHERE id_order={idPedido}"));
             Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_order_history WHERE id_order={idPedido} AND id_order_state={estadoFacturado}"));
         }
@@ -154,7 +145,7 @@ namespace ValvaVan.Integration.Tests
             Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
             var v = new CVencimientos();
             v.cargarIdToDto(Sql($"SELECT id_order_payment_due FROM ps_in_order_payment_due WHERE id_order={idPedido}"));
-            Assert.IsTrue(v.actualizarAPagado(), string.Join("|", mensajes));
+            Assert.IsTrue(v.actualizarAPagado(), Avisos.Tomar());
             Assert.AreEqual(0m, new CPagos().cantidadPendientePedido(idPedido));
             v.cargarIdToDto(v.obOrderPaymentDueDTO.Id_order_payment_due);
             Assert.IsFalse(v.actualizarAPagado());
@@ -180,7 +171,7 @@ namespace ValvaVan.Integration.Tests
             p.obBudgetDTO.Asunto = "Presupuesto " + marca; p.obBudgetDTO.Id_customer = idCliente; p.obBudgetDTO.Fecha_creacion = p.obBudgetDTO.Fecha_fin_validez = "2026-12-01 00:00:00";
             var b = p.obBudgetDTO; b.Total_paid_tax_excl = b.Total_paid_tax_incl = b.Total_paid_real = b.Total_products_tax_excl = b.Total_products_tax_incl = "30"; b.Total_discounts_tax_excl = b.Total_discounts_tax_incl = b.Total_shipping_tax_excl = b.Total_shipping_tax_incl = "0";
             p.lstBudgetProductDTO.Add(new ps_budget_productDTO { Id_product = idProducto, Id_product_attribute = "0", Product_name_and_description = "Producto " + marca, Quantity = "3", Product_price = "10", Reduction_percent = "0", Reduction_amount = "0", Tax_rate = "0", Unit_price_tax_excl = "10", Unit_price_tax_incl = "10", Total_price_tax_excl = "30", Total_price_tax_incl = "30", Date_add = "2026-12-01 00:00:00" });
-            Assert.IsTrue(p.guardar(), string.Join("|", mensajes));
+            Assert.IsTrue(p.guardar(), Avisos.Tomar());
             var leido = new ValvaVan.Controller.Presupuestos.CPresupuesto();
             leido.cargarIdToDTO(p.obBudgetDTO.Id_budget);
             Assert.AreEqual("Presupuesto " + marca + "|1|3", leido.obBudgetDTO.Asunto + "|" + leido.lstBudgetProductDTO.Count + "|" + leido.lstBudgetProductDTO[0].Quantity);
@@ -216,7 +207,7 @@ namespace ValvaVan.Integration.Tests
             d.Numero_factura = "FS-" + marca; d.Descripcion = "Material"; d.Empresa = "Proveedor " + marca; d.Base_imponible = "100"; d.Total_con_impuestos = "121";
             d.Forma_de_pago = "Transferencia"; d.Fecha_valor = d.Fecha_creacion = d.Expiration_date = "2026-01-15 00:00:00"; d.DNI = "B12345678"; d.Postcode = "28001"; d.City = "Madrid";
             d.Id_tax_rules_group = "0"; d.Withholding_percentage = "0"; d.Withholding_fee = "0"; d.Esta_pagada = "0"; d.unidadesb = d.unidadesc = d.kg = "0";
-            Assert.IsTrue(f.guardar(), string.Join("|", mensajes));
+            Assert.IsTrue(f.guardar(), Avisos.Tomar());
             var leida = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
             leida.cargarIdToDTO(d.Id_supported_invoice);
             Assert.AreEqual("FS-" + marca + "|121.000000", leida.obSupportedInvoiceDTO.Numero_factura + "|" + leida.obSupportedInvoiceDTO.Total_con_impuestos);
@@ -229,7 +220,7 @@ namespace ValvaVan.Integration.Tests
             var d = f.obInPaymentMethodDTO;
             d.Name = "Pago " + marca; d.Description = "Recibo"; d.Account_id = "0"; d.Is_paid = "0"; d.Is_cash = "0"; d.Is_factured = "1"; d.Is_payment_due = "1";
             d.Due_number = "2"; d.Days_between_due = "30"; d.Tpv_disponibility = "1"; d.erp_disponibility = "1"; d.First_day_on_creation = "0";
-            Assert.IsTrue(f.guardar(), string.Join("|", mensajes));
+            Assert.IsTrue(f.guardar(), Avisos.Tomar());
             Assert.AreEqual(1, new ValvaVan.Controller.Facturacion.CFormasDePago().cargarResumen().Select("name = 'Pago " + marca + "'").Length);
         }
 
@@ -238,7 +229,7 @@ namespace ValvaVan.Integration.Tests
         {
             var c = new ValvaVan.Controller.Facturacion.CCuentaAsientoContable();
             c.obAccountingAccountDTO.Reference = "43" + marca.Substring(0, 5); c.obAccountingAccountDTO.Name = "Cliente " + marca; c.obAccountingAccountDTO.Description = "Cuenta de cliente";
-            Assert.IsTrue(c.guardar(), string.Join("|", mensajes));
+            Assert.IsTrue(c.guardar(), Avisos.Tomar());
             var leida = new ValvaVan.Controller.Facturacion.CCuentaAsientoContable();
             leida.cargarIdToDTO(c.obAccountingAccountDTO.Id_accounting_account);
             Assert.AreEqual("Cliente " + marca, leida.obAccountingAccountDTO.Name);
@@ -254,7 +245,7 @@ namespace ValvaVan.Integration.Tests
             asiento.obAccountingEntryDTO.Concepto = "Venta " + marca; asiento.obAccountingEntryDTO.Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(fecha);
             foreach (var (cuenta, debe, haber) in new[] { ("4300001", "121", "0"), ("7000001", "0", "100"), ("4770003", "0", "21") })
                 asiento.lstAccountingEntryLineDTO.Add(new ps_accounting_entry_lineDTO { Id_accounting_account = "0", Accounting_account_reference = cuenta, Concepto = "Venta " + marca, Debe = debe, Haber = haber, Date_add = asiento.obAccountingEntryDTO.Date_add, Id_order = "0", Id_customer = idCliente });
-            Assert.IsTrue(asiento.guardar(), string.Join("|", mensajes));
+            Assert.IsTrue(asiento.guardar(), Avisos.Tomar());
             Assert.AreEqual(numero + 1, new ValvaVan.Controller.Facturacion.CAsientoContable().siguienteNumero("1"));
             var modelos = new ValvaVan.Controller.Generics.CModelosIva();
             Assert.AreEqual(21m, modelos.ivaRepercutido21(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
@@ -272,7 +263,7 @@ namespace ValvaVan.Integration.Tests
                 frm.Controls.Find(nombre, true)[0].Text = texto;
             ((ComboBox)frm.Controls.Find("cbox_PmtTpInf_CtgyPurp_Cd", true)[0]).SelectedIndex = 0;
             Privado(frm, "Generate_XML_Click", null, EventArgs.Empty);
-            Assert.AreEqual("", string.Join("|", mensajes));
+            Assert.AreEqual("", Avisos.Tomar());
             string idDeudor = Sql($"SELECT MAX(Id) FROM ps_idx_adeudo_directo_deudor WHERE Name='Cliente {marca}'");
             Assert.AreEqual("25.00", Sql($"SELECT ROUND(Monto_Importe_Adeudo,2) FROM ps_idx_adeudo_directo_sepa WHERE Order_ID={idPedido} AND Deudor_ID={idDeudor}"));
         }
@@ -299,7 +290,7 @@ namespace ValvaVan.Integration.Tests
             var serie = new ValvaVan.Controller.Facturacion.CLineaFactura();
             var l = serie.obInvoiceLineDTO;
             l.Nombre = "Serie " + marca; l.Descripcion = "Pruebas"; l.Prefijo = "S" + marca.Substring(0, 3); l.Siguiente_numero = "7"; l.Deleted = "0"; l.Active = "1"; l.simplified = "0";
-            Assert.IsTrue(serie.guardar(), string.Join("|", mensajes));
+            Assert.IsTrue(serie.guardar(), Avisos.Tomar());
             string stock = $"SELECT SUM(quantity) FROM ps_stock_available WHERE id_product={idProducto}";
             int antes = int.Parse(Sql(stock));
             using var frm = new ValvaVan.View.Facturacion.frmModalCrearFactura(l.Id_invoice_line, int.Parse(idCliente));
@@ -307,7 +298,7 @@ namespace ValvaVan.Integration.Tests
             lineas.Rows.Add(idProducto, "", "Producto " + marca, "1", "10", "0", "21", "");
             lineas.Rows.Add(idProducto, "", "Producto " + marca, "2", "10", "0", "21", "");
             Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
-            Assert.AreEqual("7|30.00|36.30", Sql($"SELECT CONCAT_WS('|',numero_factura,ROUND(base_imponible,2),ROUND(tota_con_impuestos,2)) FROM ps_invoice WHERE id_invoice_line={l.Id_invoice_line}"), string.Join("|", mensajes));
+            Assert.AreEqual("7|30.00|36.30", Sql($"SELECT CONCAT_WS('|',numero_factura,ROUND(base_imponible,2),ROUND(tota_con_impuestos,2)) FROM ps_invoice WHERE id_invoice_line={l.Id_invoice_line}"), Avisos.Tomar());
             Assert.AreEqual("8", new ValvaVan.Controller.Facturacion.CLineaFactura().siguienteNumeroFactura(l.Id_invoice_line));
             Assert.AreEqual(antes - 3, int.Parse(Sql(stock)));
         }
@@ -319,7 +310,7 @@ namespace ValvaVan.Integration.Tests
             using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas("0");
             facturas.cargarEstadosPedidos();
             var lineas = new ValvaVan.Model.DAO.ps_order_detailDAO().Orders_detail_ByIdOrder(idPedido);
-            Assert.IsTrue(facturas.crearFacturaRectificativa(lineas, DateTime.Now, idPedido, false), string.Join("|", mensajes));
+            Assert.IsTrue(facturas.crearFacturaRectificativa(lineas, DateTime.Now, idPedido, false), Avisos.Tomar());
             string idAbono = Sql($"SELECT MAX(id_order) FROM ps_tpv_connection_orders WHERE id_rectificado={idPedido}");
             Assert.AreEqual("-20.000000", Sql($"SELECT total_paid_tax_incl FROM ps_orders WHERE id_order={idAbono}"));
             Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_idx_devoluciones WHERE id_order={idPedido} AND rect_order={idAbono}"));

@@ -19,7 +19,7 @@ namespace ValvaVan.Integration.Tests
 {
     /// <summary>TPV jobs (open, sell, invoice, debt, park, return, coupon, drawer, cash out, close) through 001's controllers and forms, as frmTerminales and frmCydeNix join them.</summary>
     [TestClass]
-    public class TpvTest
+    public class TpvTest : Prueba
     {
         static string idTpv, idEquipo;
         const string Impresora = "tpv_test";
@@ -27,9 +27,8 @@ namespace ValvaVan.Integration.Tests
         [ClassInitialize]
         public static void Preparar(TestContext c)
         {
-            CopiarDatos();
             var s = S.Default;
-            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strBD = s.strUser = s.strPassword = "valvavan"; s.strBDPrefix = "ps_";
+            s.strServer = "127.0.0.1"; s.strBDPort = "3306"; s.strUser = s.strPassword = "valvavan"; s.strBD = BaseDatos.Nombre; s.strBDPrefix = "ps_";
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strDefaultCurrency = "1";
             s.strVendedor = "0"; s.intIdCurrencyTPV = 1; s.intIdCountryTPV = 6;
             // The cashier is an employee of a profile of its own with no rows in ps_in_permissions (unlimited, like the seeded admin), so rows other runs write for profile 1 don't matter.
@@ -53,22 +52,6 @@ namespace ValvaVan.Integration.Tests
             Tools.cargarClienteTPV();
         }
 
-        // The program reads View/... relative to the working directory; the files ship with 001.
-        static void CopiarDatos([CallerFilePath] string fuente = "")
-        {
-            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "001_ValvaVan", "View");
-            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            if (Directory.Exists("View")) return;
-            foreach (string f in Directory.GetFiles(origen, "*", SearchOption.AllDirectories))
-            {
-                string destino = Path.Combine("View", f.Substring(origen.Length + 1));
-                Directory.CreateDirectory(Path.GetDirectoryName(destino));
-                File.Copy(f, destino, true);
-            }
-        }
-
-        static readonly List<string> avisos = new List<string>();
-        System.Windows.Forms.Timer cierraAvisos;
 
         [TestInitialize]
         public void Iniciar()
@@ -76,19 +59,7 @@ namespace ValvaVan.Integration.Tests
             // A session left open by a test that timed out (its finally never ran) is closed here.
             string abierta = new CTerminales().getConexion(idEquipo, idTpv);
             if (abierta != "0") CerrarSinInforme(abierta);
-            // A message box of the program would block the test until its timeout: its text is kept and the box closed.
-            avisos.Clear();
-            cierraAvisos = new System.Windows.Forms.Timer { Interval = 300 };
-            cierraAvisos.Tick += (o, e) =>
-            {
-                foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                { avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f)); f.Close(); }
-            };
-            cierraAvisos.Start();
         }
-
-        [TestCleanup]
-        public void Terminar() { cierraAvisos.Dispose(); }
 
         static DataTable Sql(string q) { return new ps_productDAO().ejecutarMainSQL(q); }
 
@@ -246,7 +217,7 @@ namespace ValvaVan.Integration.Tests
                 cierre.txtCambio2.Text = "30";
                 Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cierre, "swcImpirmirTicket").Value = false;
                 Pulsar(cierre, "btnCerrarSesion_Click");
-                Assert.AreEqual("", string.Join("; ", avisos));
+                Assert.AreEqual("", Avisos.Tomar());
 
                 Assert.AreEqual("0", new CTerminales().getConexion(idEquipo, idTpv));
                 Assert.IsTrue(new ps_tpv_connectionsDAO().CheckConexionAbierta(idConexion), "frmCydeNix.btnFinalizarVenta must refuse to sell on a closed session");

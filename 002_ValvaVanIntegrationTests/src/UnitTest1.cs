@@ -6,7 +6,7 @@ using System.Linq;
 namespace ValvaVan.Integration.Tests
 {
     [TestClass]
-    public class UnitTest1
+    public class UnitTest1 : Prueba
     {
         [TestMethod]
         public void CustomerTabla_Select()

@@ -58,6 +58,7 @@ namespace ValvaVan.Integration.Tests
                 acceso.Show();
                 Entrar(acceso, "otra");
                 Assert.AreNotEqual(DialogResult.OK, acceso.DialogResult);
+                StringAssert.Contains(Avisos.Tomar(), "contraseña introducidos son incorrectos");
                 Entrar(acceso, "admin123");
                 Assert.AreEqual(DialogResult.OK, acceso.DialogResult);
             }
@@ -113,14 +114,14 @@ namespace ValvaVan.Integration.Tests
             return abiertas;
         }
 
-        /// <summary>Answers the modal windows that open meanwhile as a user would: signs in on the login, closes the others (messages, terminals).</summary>
+        /// <summary>Answers the modal windows that open meanwhile as a user would: signs in on the login, closes the others (terminals); message boxes are Avisos'.</summary>
         static IDisposable Atender(List<Form> abiertas)
         {
             var vistas = new HashSet<Form>();
             var reloj = new Timer { Interval = 200 };
             reloj.Tick += (s, e) =>
             {
-                foreach (var ventana in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && vistas.Add(f)).ToList())
+                foreach (var ventana in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !f.GetType().Name.Contains("MessageBox") && vistas.Add(f)).ToList())
                 {
                     abiertas?.Add(ventana);
                     if (ventana is frmModalAcceso) ventana.BeginInvoke((Action)(() => Entrar(ventana, "admin123")));

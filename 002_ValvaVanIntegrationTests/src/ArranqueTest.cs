@@ -15,7 +15,7 @@ namespace ValvaVan.Integration.Tests
     [TestClass]
     public class ArranqueTest : Prueba
     {
-        const string Perfil = "PruebaArranque";
+        static readonly string Perfil = "PruebaArranque_" + BaseDatos.Nombre;
         static readonly Assembly Programa = typeof(frmConexiones).Assembly;
 
         [ClassInitialize]

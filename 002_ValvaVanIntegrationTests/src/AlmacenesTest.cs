@@ -194,6 +194,25 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("6|4", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
 
+        /// <summary>frmModalCrearAlmacen, frmModalCrearProveedor and frmModalCrearPasillo opened on saved records select their stored ids; Guardar keeps them.</summary>
+        [TestMethod, Timeout(90000)]
+        public void EditarAlmacenProveedorYPasillo_MuestranYConservanLoGuardado()
+        {
+            string almacen = CrearAlmacen(), proveedor = CrearProveedor().obSupplierDTO.Id_supplier;
+            bd.q("UPDATE ps_warehouse SET reference = 'R' WHERE id_warehouse = " + almacen); // the form requires one
+            var u = new CUbicaciones { obInAisleDTO = new ps_in_aisleDTO { Id_warehouse = almacen, Reference = "P", Description = "pasillo" } };
+            Assert.IsTrue(u.guardarPasillo(), Avisos.Tomar());
+            foreach (Form f in new Form[] { new frmModalCrearAlmacen(almacen), new ValvaVan.View.Proveedores.frmModalCrearProveedor(proveedor), new frmModalCrearPasillo(u.obInAisleDTO.Id_aisle) })
+                using (f)
+                {
+                    f.Show(); Application.DoEvents();
+                    f.GetType().GetMethod("btnGuardar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                }
+            Assert.AreEqual("6|1|1", bd.v("SELECT CONCAT(a.id_country, '|', w.id_currency, '|', w.id_employee) FROM ps_warehouse w JOIN ps_address a ON a.id_address = w.id_address WHERE w.id_warehouse = " + almacen), Avisos.Tomar());
+            Assert.AreEqual("6", bd.v("SELECT id_country FROM ps_address WHERE id_supplier = " + proveedor));
+            Assert.AreEqual(almacen, bd.v("SELECT id_warehouse FROM ps_in_aisle WHERE id_aisle = " + u.obInAisleDTO.Id_aisle));
+        }
+
         [TestMethod, Timeout(60000)]
         public void CrearProveedor_GuardaIdiomaTiendaYPlazo()
         {

@@ -264,8 +264,6 @@ namespace ValvaVan.Integration.Tests
                 {
                     f.Show();
                     ((TextBox)Campo(f, "txtPeso")).Text = "lb";
-                    // Mono's combo matches a stored id only by the same type (string against int): the stored values are chosen as a user would.
-                    foreach (var n in new[] { "cmbMonedaDef", "cmbPaisDef", "cmbIdiomaDef" }) Elegir((ComboBox)Campo(f, n), n == "cmbPaisDef" ? "6" : "1");
                     Pulsar(f, "btnGuardar");
                 }
                 Assert.AreEqual("lb", configuracion.getValue("PS_WEIGHT_UNIT"));
@@ -470,6 +468,20 @@ namespace ValvaVan.Integration.Tests
             Assert.IsTrue(acceso.Autenticar(email, "clave12345"));
             Assert.AreEqual(empleado, S.Default.strIdEmpleado);
             Assert.IsFalse(acceso.isSuperAdmin(email));
+        }
+
+        [TestMethod]
+        public void EditarEmpleado_AbreConSusDatosYGuardaElCambio()
+        {
+            string empleado = CrearEmpleadoConPerfil(out string perfil);
+            using (var f = new ValvaVan.View.Avanzado.frmModalCrearEmpleado(empleado))
+            {
+                f.Show();
+                Assert.AreEqual("Ana|" + perfil, ((TextBox)Campo(f, "txtNombre")).Text + "|" + ((ComboBox)Campo(f, "cmbPerfil")).SelectedValue, Avisos.Tomar());
+                ((TextBox)Campo(f, "txtNombre")).Text = "Eva";
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual("Eva|" + perfil + "|1", Valor("SELECT CONCAT(firstname, '|', id_profile, '|', id_lang) FROM ps_employee WHERE id_employee = " + empleado), Avisos.Tomar());
         }
 
         [TestMethod]

@@ -181,9 +181,9 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("0.100000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id));
         }
 
-        /// <summary>frmModalCrearCategoria: name and parent "Inicio" → category with its lang/shop/group rows, in the shop's category tree.</summary>
+        /// <summary>frmModalCrearCategoria: name and parent "Inicio" → category with its lang/shop/group rows, in the shop's category tree; opened on it, a new name is saved.</summary>
         [TestMethod, Timeout(60000)]
-        public void CrearCategoria_BajoInicio_EnElArbolDeLaTienda()
+        public void CrearYRenombrarCategoria_BajoInicio_EnElArbolDeLaTienda()
         {
             string nombre = Nombre();
             var f = new frmModalCrearCategoria();
@@ -199,6 +199,12 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("2", Valor("SELECT id_parent FROM ps_category WHERE id_category = " + id));
             Assert.IsNotNull(Valor("SELECT 1 FROM ps_category_group WHERE id_category = " + id));
             Assert.IsTrue(new CCategorias().CategoryTreeNodeListbyShop("1").Exists(n => n.Text == nombre || Contiene(n, nombre)));
+
+            var e = new frmModalCrearCategoria(id);
+            e.Show();
+            Campo<TextBox>(e, "txtNombre").Text = nombre + "b";
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual(nombre + "b", Valor("SELECT name FROM ps_category_lang WHERE id_shop = 1 AND id_lang = 1 AND id_category = " + id), Avisos.Tomar());
         }
         static bool Contiene(TreeNode n, string texto) { foreach (TreeNode h in n.Nodes) if (h.Text == texto || Contiene(h, texto)) return true; return false; }
 
@@ -231,7 +237,6 @@ namespace ValvaVan.Integration.Tests
             var f = new frmModalCrearDireccion(int.Parse(id));
             f.Show();
             f.txtAlias.Text = "Trabajo"; f.txtNombre.Text = "Ana"; f.txtApellidos.Text = "Ruiz"; f.txtDireccion.Text = "C/ Sol 2"; f.txtCodPos.Text = "41001"; f.txtCiudad.Text = "Sevilla";
-            Campo<ComboBox>(f, "cmbPais").SelectedIndex = 0; // Mono does not select by an int id given as text
             Llamar(f, "btnGuardar_Click");
             string direccion = Valor("SELECT id_address FROM ps_address WHERE alias = 'Trabajo' AND id_customer = " + id);
             Assert.IsNotNull(direccion, Avisos.Tomar());
@@ -239,9 +244,8 @@ namespace ValvaVan.Integration.Tests
             var e = new frmModalCrearDireccion(direccion);
             e.Show();
             e.txtCiudad.Text = "Cádiz";
-            Campo<ComboBox>(e, "cmbPais").SelectedIndex = 0;
             Llamar(e, "btnGuardar_Click");
-            Assert.AreEqual("Cádiz", Valor("SELECT city FROM ps_address WHERE id_address = " + direccion), Avisos.Tomar());
+            Assert.AreEqual("Cádiz|6", Valor("SELECT CONCAT(city, '|', id_country) FROM ps_address WHERE id_address = " + direccion), Avisos.Tomar());
             Assert.AreEqual(2, new CDirecciones().cargarIdCliente(id).Rows.Count);
         }
 

@@ -24,6 +24,17 @@ namespace ValvaVan.View
 {
     partial class Tools
     {
+        /// <summary>
+        /// Selects the item of a bound combo whose value equals valor, both read as text, or none.
+        /// Assigning SelectedValue does the same under .NET, which converts the key to the type of
+        /// the value column; Mono compares with Equals, so an id given as text selects nothing in
+        /// a numeric column.
+        /// </summary>
+        public static void seleccionarValor(ComboBox cmb, object valor)
+        {
+            cmb.SelectedIndex = cmb.Items.Cast<object>().ToList().FindIndex(item => Convert.ToString(System.ComponentModel.TypeDescriptor.GetProperties(item).Find(cmb.ValueMember, true).GetValue(item)) == Convert.ToString(valor));
+        }
+
         public static void buttons_MouseEnter(object sender, EventArgs e)
         {
             ToolStripItem s = (ToolStripItem)sender;

@@ -106,7 +106,7 @@ namespace ValvaVan.View.Almacenes
                 // default.
                 if (s != "System.Data.DataRowView" && s != "")
                 {
-                    cmbAlmacen.SelectedValue = s;
+                    Tools.seleccionarValor(cmbAlmacen, s);
                 }
                 #endregion Almacén
 
@@ -227,7 +227,7 @@ namespace ValvaVan.View.Almacenes
                 String str = ValvaVan.Properties.Settings.Default.strDefaultWarehouse;
                 if (str != "System.Data.DataRowView" && str != "")
                 {
-                    cmbAlmacen.SelectedValue = str;
+                    Tools.seleccionarValor(cmbAlmacen, str);
                 }
 
                 #region Tienda
@@ -994,9 +994,9 @@ namespace ValvaVan.View.Almacenes
                 // The supplier is selected here because its combo gets its data in Load. Shop and
                 // warehouse are set again because binding the shop combo reloads the warehouse
                 // list.
-                cmbProveedor.SelectedValue = obPedidosProveedores.obPeldazaSupplyOrderDTO.Id_supplier;
-                cmbMultitienda.SelectedValue = obPedidosProveedores.obPeldazaSupplyOrderDTO.Id_shop;
-                cmbAlmacen.SelectedValue = obPedidosProveedores.obPeldazaSupplyOrderDTO.Id_warehouse;
+                Tools.seleccionarValor(cmbProveedor, obPedidosProveedores.obPeldazaSupplyOrderDTO.Id_supplier);
+                Tools.seleccionarValor(cmbMultitienda, obPedidosProveedores.obPeldazaSupplyOrderDTO.Id_shop);
+                Tools.seleccionarValor(cmbAlmacen, obPedidosProveedores.obPeldazaSupplyOrderDTO.Id_warehouse);
             }
         }
 

@@ -238,7 +238,7 @@ namespace ValvaVan.View.Almacenes
             cmbAlmacen.ValueMember = "id_warehouse";
             cmbAlmacen.DisplayMember = "name";
 
-            cmbAlmacen.SelectedValue = Settings.Default.strDefaultWarehouse;
+            Tools.seleccionarValor(cmbAlmacen, Settings.Default.strDefaultWarehouse);
 
             if (dt.Rows.Count == 0)
             {

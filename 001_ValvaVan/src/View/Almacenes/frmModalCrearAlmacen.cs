@@ -405,7 +405,7 @@ namespace ValvaVan.View.Almacenes
             cmbPais.ValueMember = "id_country";
             // Preselects the country from user settings; if that id is not in the list the
             // selection stays on the combo's default.
-            cmbPais.SelectedValue = Properties.Settings.Default.strIdCountry;
+            Tools.seleccionarValor(cmbPais, Properties.Settings.Default.strIdCountry);
 
             cmbMoneda.DataSource = obCurrency.cargarResumen();
             cmbMoneda.DisplayMember = "name";
@@ -475,15 +475,15 @@ namespace ValvaVan.View.Almacenes
                 // Setting the country fires cmbPais_SelectedIndexChanged, which reloads the state
                 // list; that is why the state is assigned after it, on line 415.
                 if(obAlmacenes.obAddressDTO.Id_country != null)
-                    cmbPais.SelectedValue = obAlmacenes.obAddressDTO.Id_country;
+                    Tools.seleccionarValor(cmbPais, obAlmacenes.obAddressDTO.Id_country);
                 else
                     cmbPais.SelectedIndex = 0;
                 txtDireccion2.Text = obAlmacenes.obAddressDTO.Address2;
-                cmbEstado.SelectedValue = obAlmacenes.obAddressDTO.Id_state;
+                Tools.seleccionarValor(cmbEstado, obAlmacenes.obAddressDTO.Id_state);
                 txtCiudad.Text = obAlmacenes.obAddressDTO.City;
                 txtCP.Text = obAlmacenes.obAddressDTO.Postcode;
-                cmbMoneda.SelectedValue = obAlmacenes.obWarehouseDTO.Id_currency;
-                cmbAdministrador.SelectedValue = obAlmacenes.obWarehouseDTO.Id_employee;
+                Tools.seleccionarValor(cmbMoneda, obAlmacenes.obWarehouseDTO.Id_currency);
+                Tools.seleccionarValor(cmbAdministrador, obAlmacenes.obWarehouseDTO.Id_employee);
                 cmbTipoAdministracion.SelectedValue = obAlmacenes.obWarehouseDTO.Management_type;
                 foreach (TreeNode trnNodoRaiz in trvMultitienda.Nodes)
                 {

@@ -201,7 +201,7 @@ namespace ValvaVan.View.Almacenes
                 txtReferencia.Text = obUbicaciones.obInShelvesDTO.Reference;
                 // Selecting by value only works after the DataSource and ValueMember above are
                 // set; an aisle id not in the list leaves the selection unchanged.
-                cmbEstanteria.SelectedValue = obUbicaciones.obInShelvesDTO.Id_aisle;
+                Tools.seleccionarValor(cmbEstanteria, obUbicaciones.obInShelvesDTO.Id_aisle);
             }
         }
 

@@ -168,7 +168,7 @@ namespace ValvaVan.View.Almacenes
                 // SelectedValue can only match an item after DataSource and ValueMember are set
                 // above, so this must stay after the binding. It is matched against the
                 // "id_warehouse" values.
-                cmbAlmacen.SelectedValue = obUbicaciones.obInAisleDTO.Id_warehouse;
+                Tools.seleccionarValor(cmbAlmacen, obUbicaciones.obInAisleDTO.Id_warehouse);
             }
         }
 

@@ -253,7 +253,7 @@ namespace ValvaVan.View.Almacenes
                 this.txtReferencia.Text = obUbicaciones.obInShelvesShelfDTO.Reference;
                 // This is set after binding so it can match an id_shelves value. With no match,
                 // the selection does not change.
-                this.cmbEstantería.SelectedValue = obUbicaciones.obInShelvesShelfDTO.Id_shelves;
+                Tools.seleccionarValor(this.cmbEstantería, obUbicaciones.obInShelvesShelfDTO.Id_shelves);
             }
         }
 

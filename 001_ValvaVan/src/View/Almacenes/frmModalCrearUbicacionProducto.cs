@@ -514,10 +514,10 @@ namespace ValvaVan.View.Almacenes
                 lntProductoInicial.StrIdProducto = obUbicacionProducto.obInProductUbicationDTO.Id_product;
                 lntProductoInicial.StrIdCombinacion = obUbicacionProducto.obInProductUbicationDTO.Id_product_combination;
                 txtProductoInicial.Text = name;
-                cmbPosicion.SelectedValue = obUbicacionProducto.obInProductUbicationDTO.Id_shelf;
-                cmbEstantería.SelectedValue = obUbicacionProducto.obInProductUbicationDTO.Id_shelves;
-                cmbPasillo.SelectedValue = obUbicacionProducto.obInProductUbicationDTO.Id_aisle;
-                cmbAlmacen.SelectedValue = obUbicacionProducto.obInProductUbicationDTO.Id_warehouse;
+                Tools.seleccionarValor(cmbPosicion, obUbicacionProducto.obInProductUbicationDTO.Id_shelf);
+                Tools.seleccionarValor(cmbEstantería, obUbicacionProducto.obInProductUbicationDTO.Id_shelves);
+                Tools.seleccionarValor(cmbPasillo, obUbicacionProducto.obInProductUbicationDTO.Id_aisle);
+                Tools.seleccionarValor(cmbAlmacen, obUbicacionProducto.obInProductUbicationDTO.Id_warehouse);
                 txtCantidadProductoInicial.Text = obUbicacionProducto.obInProductUbicationDTO.Quantity;
             }
         }

@@ -250,7 +250,7 @@ namespace ValvaVan.View.Almacenes
             cmbAlmacen.DisplayMember = "name";
             // Setting SelectedValue raises SelectedIndexChanged, which refreshes the
             // management-type label for the chosen warehouse.
-            cmbAlmacen.SelectedValue = Properties.Settings.Default.strDefaultWarehouse;
+            Tools.seleccionarValor(cmbAlmacen, Properties.Settings.Default.strDefaultWarehouse);
 
             // The target list gets a copy of the table. If both combos were bound to the same
             // DataTable, they would share one CurrencyManager, and picking a warehouse in one
@@ -258,7 +258,7 @@ namespace ValvaVan.View.Almacenes
             cmbAlmacenDest.DataSource = dtRegistros.Copy();
             cmbAlmacenDest.ValueMember = "id_warehouse";
             cmbAlmacenDest.DisplayMember = "name";
-            cmbAlmacenDest.SelectedValue = Properties.Settings.Default.strDefaultWarehouse;
+            Tools.seleccionarValor(cmbAlmacenDest, Properties.Settings.Default.strDefaultWarehouse);
 
             // This check runs after binding. Setting SelectedIndex to 0 on an empty list would
             // throw.

@@ -202,7 +202,7 @@ namespace ValvaVan.View.Almacenes
             cmbAlmacen.DataSource = dtResumen;
             cmbAlmacen.ValueMember = "id_warehouse";
             cmbAlmacen.DisplayMember = "name";
-            cmbAlmacen.SelectedValue = Settings.Default.strDefaultWarehouse;
+            Tools.seleccionarValor(cmbAlmacen, Settings.Default.strDefaultWarehouse);
             // The empty check comes after binding. Closing here ends the dialog before the user
             // can choose a product with no warehouse.
             if (dtResumen.Rows.Count == 0) {

@@ -302,8 +302,8 @@ namespace ValvaVan.View.Avanzado
                     }
                 }
                 
-                this.cmbIdioma.SelectedValue = obEmpleado.obEmployeeDTO.Id_lang;
-                this.cmbPerfil.SelectedValue = obEmpleado.obEmployeeDTO.Id_profile;
+                Tools.seleccionarValor(this.cmbIdioma, obEmpleado.obEmployeeDTO.Id_lang);
+                Tools.seleccionarValor(this.cmbPerfil, obEmpleado.obEmployeeDTO.Id_profile);
                 this.txtApellidos.Text = obEmpleado.obEmployeeDTO.Lastname;
                 this.txtNombre.Text = obEmpleado.obEmployeeDTO.Firstname;
                 this.txtEmail.Text = obEmpleado.obEmployeeDTO.Email;

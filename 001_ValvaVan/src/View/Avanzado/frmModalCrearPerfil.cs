@@ -206,7 +206,7 @@ namespace ValvaVan.View.Avanzado
 
             // Set this last. Setting it fires the language handler, which writes the text box into
             // the current language, so the box must already hold that language's name.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
     }
 }

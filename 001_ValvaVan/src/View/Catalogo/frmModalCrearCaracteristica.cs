@@ -423,7 +423,7 @@ namespace ValvaVan.View.Catalogo
                 // match the loaded shop list.
                 tiendasSeleccionadas();
             }
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
     }
 }

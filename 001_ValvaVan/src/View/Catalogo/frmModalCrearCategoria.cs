@@ -354,7 +354,7 @@ namespace ValvaVan.View.Catalogo
             }
             // Setting this last fires the language handler with the fields already filled, so the
             // current language's entry and the screen agree from the start.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
 
         private void seleccionarCategoriaPadre(TreeNodeCollection trnColeccion = null)

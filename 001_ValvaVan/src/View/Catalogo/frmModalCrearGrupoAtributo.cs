@@ -333,7 +333,7 @@ namespace ValvaVan.View.Catalogo
             }
             // Selecting the current language fires the combo handler once with valid data, which
             // syncs the texts and the language list.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
         /// <summary>
         /// Método que comprueba que tiendas del TreeView han sido seleccionadas

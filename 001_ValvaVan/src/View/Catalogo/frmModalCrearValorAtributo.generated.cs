@@ -383,7 +383,7 @@ namespace ValvaVan.View.Catalogo {
             }
             // Set after the edit data is loaded. This raises SelectedIndexChanged, which stores
             // the box text under the current language and shows that language's name.
-            this.cmbLang.SelectedValue = this.strLenguajeActual;
+            Tools.seleccionarValor(this.cmbLang, this.strLenguajeActual);
         }
         
         /// <summary>

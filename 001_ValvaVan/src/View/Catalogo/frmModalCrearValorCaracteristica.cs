@@ -228,7 +228,7 @@ namespace ValvaVan.View.Catalogo
             }
             // Set last, so the combo box shows the language whose texts were loaded, whichever row
             // binding selected first.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
 
         public ValvaVan.Controller.TPV.LineaTicket obLineaTicket;

@@ -428,7 +428,7 @@ namespace ValvaVan.View.Clientes
             // that is not in the list is ignored by the empty catch.
             if (blUpdate)
             {
-                cmbPais.SelectedValue = obDirecciones.obAddressDTO.Id_country;
+                Tools.seleccionarValor(cmbPais, obDirecciones.obAddressDTO.Id_country);
 
                 if (!string.IsNullOrEmpty(obDirecciones.obAddressDTO.Id_state) && (obDirecciones.obAddressDTO.Id_state != "0"))
                 {
@@ -458,7 +458,7 @@ namespace ValvaVan.View.Clientes
 
                     try
                     {
-                        cmbEstado.SelectedValue = obDirecciones.obAddressDTO.Id_state;
+                        Tools.seleccionarValor(cmbEstado, obDirecciones.obAddressDTO.Id_state);
                     }
                     catch (Exception) { }
                 }
@@ -468,7 +468,7 @@ namespace ValvaVan.View.Clientes
             // handler, which loads that country's regions.
             if (!blUpdate)
             {
-                cmbPais.SelectedValue = new CConfiguration().getValue("PS_COUNTRY_DEFAULT");
+                Tools.seleccionarValor(cmbPais, new CConfiguration().getValue("PS_COUNTRY_DEFAULT"));
             }
         }
 
@@ -496,14 +496,14 @@ namespace ValvaVan.View.Clientes
             // silently. The Shown handler selects the region again after the regions are loaded.
             if (blUpdate)
             {
-                cmbPais.SelectedValue = obDirecciones.obAddressDTO.Id_country;
+                Tools.seleccionarValor(cmbPais, obDirecciones.obAddressDTO.Id_country);
                 this.Refresh();
 
                 if (!string.IsNullOrEmpty(obDirecciones.obAddressDTO.Id_state) && (obDirecciones.obAddressDTO.Id_state != "0"))
                 {
                     try
                     {
-                        cmbEstado.SelectedValue = obDirecciones.obAddressDTO.Id_state;
+                        Tools.seleccionarValor(cmbEstado, obDirecciones.obAddressDTO.Id_state);
                     }
                     catch (Exception) { }
                 }

@@ -522,7 +522,7 @@ namespace ValvaVan.View.Clientes
             }
             // Setting the combo fires cmbLang_SelectedIndexChanged with the same language. That
             // stores the box text under it and leaves strLenguajeActual unchanged.
-            this.cmbLang.SelectedValue = this.strLenguajeActual;
+            Tools.seleccionarValor(this.cmbLang, this.strLenguajeActual);
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace ValvaVan.View.Facturacion
                 // stored invoice keeps its saved amounts instead of recalculating them. If the
                 // stored rule is not in the list, SelectedValue stays null and the Shown handler
                 // warns about it.
-                cbxReglaImpuesto.SelectedValue = obFacturaSoportada.obSupportedInvoiceDTO.Id_tax_rules_group;
+                Tools.seleccionarValor(cbxReglaImpuesto, obFacturaSoportada.obSupportedInvoiceDTO.Id_tax_rules_group);
                 txtBaseImponible.Text = formatear(Tools.ConvertToDecimal(obFacturaSoportada.obSupportedInvoiceDTO.Base_imponible));
                 txtTotalConImpuestos.Text = formatear(Tools.ConvertToDecimal(obFacturaSoportada.obSupportedInvoiceDTO.Total_con_impuestos));
                 txtCuotaRetencion.Text = formatear(Tools.ConvertToDecimal(obFacturaSoportada.obSupportedInvoiceDTO.Withholding_fee));

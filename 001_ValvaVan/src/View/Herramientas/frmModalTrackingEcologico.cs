@@ -322,7 +322,7 @@ namespace ValvaVan.View.Herramientas {
         private void frmModalCrearPais_Load(object sender, EventArgs e) {
             if (blUpdate) {
                 dtmDateEntry.Value = CTime.UnixTimeStampToDateTime(Convert.ToDouble(obTrackingEcologico.obDeluxetrackingDTO.Date_entry));
-                cmbProveedor.SelectedValue = obTrackingEcologico.obDeluxetrackingDTO.Id_supplier;
+                Tools.seleccionarValor(cmbProveedor, obTrackingEcologico.obDeluxetrackingDTO.Id_supplier);
                 // The reference box shows the stored combination reference. On save it is looked
                 // up again to get the product id.
                 txtReferencia.Text = obTrackingEcologico.obDeluxetrackingDTO.Combination_reference;

@@ -371,7 +371,7 @@ namespace ValvaVan.View.Herramientas
 				// This works because the supplier DataSource and ValueMember were bound in the
 				// constructor before Load. The DTO id, a string, must match the type of
 				// id_supplier in the bound list, or no item is selected.
-				this.cmbProveedor.SelectedValue = this.obDeluxetrackingDTO.Id_supplier;
+				Tools.seleccionarValor(this.cmbProveedor, this.obDeluxetrackingDTO.Id_supplier);
 				this.txtReferencia.Text = this.obDeluxetrackingDTO.Combination_reference;
 				this.txtProductEntry.Text = this.obDeluxetrackingDTO.Product_entry;
 				this.txtProductSold.Text = this.obDeluxetrackingDTO.Product_sold;

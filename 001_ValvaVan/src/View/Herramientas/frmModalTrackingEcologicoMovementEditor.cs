@@ -353,7 +353,7 @@ namespace ValvaVan.View.Herramientas
                 // The stored dates are Unix timestamps kept as strings. Each one is parsed as a
                 // double and then turned into a DateTime by CTime.
                 dtmDateEntry.Value = CTime.UnixTimeStampToDateTime(Convert.ToDouble(obDeluxetrackingDTO.Date_entry));
-                cmbProveedor.SelectedValue = obDeluxetrackingDTO.Id_supplier;
+                Tools.seleccionarValor(cmbProveedor, obDeluxetrackingDTO.Id_supplier);
                 txtReferencia.Text = obDeluxetrackingDTO.Combination_reference;
                 txtProductEntry.Text = obDeluxetrackingDTO.Product_entry;
                 txtProductSold.Text = obDeluxetrackingDTO.Product_sold;

@@ -196,9 +196,9 @@ namespace ValvaVan.View.Localizacion
             cmbZonaHoraria.ValueMember = "name";
             // Stored values are applied only after every DataSource and ValueMember is set,
             // because SelectedValue is matched against the ValueMember column of the bound list.
-            cmbMonedaDef.SelectedValue = obConfiguration.getValue("PS_CURRENCY_DEFAULT");
-            cmbPaisDef.SelectedValue = obConfiguration.getValue("PS_COUNTRY_DEFAULT");
-            cmbIdiomaDef.SelectedValue = obConfiguration.getValue("PS_LANG_DEFAULT");
+            Tools.seleccionarValor(cmbMonedaDef, obConfiguration.getValue("PS_CURRENCY_DEFAULT"));
+            Tools.seleccionarValor(cmbPaisDef, obConfiguration.getValue("PS_COUNTRY_DEFAULT"));
+            Tools.seleccionarValor(cmbIdiomaDef, obConfiguration.getValue("PS_LANG_DEFAULT"));
             cmbZonaHoraria.SelectedValue = obConfiguration.getValue("PS_TIMEZONE");
             txtDistancia.Text = obConfiguration.getValue("PS_DISTANCE_UNIT");
             txtMedida.Text = obConfiguration.getValue("PS_DIMENSION_UNIT");

@@ -200,8 +200,8 @@ namespace ValvaVan.View.Localizacion
             {
                 // SelectedValue works only after DataSource and ValueMember are set above. Moving
                 // these lines earlier would leave both combos without a selection.
-                cmbPais.SelectedValue = obState.obStateDTO.Id_country;
-                cmbZona.SelectedValue = obState.obStateDTO.Id_zone;
+                Tools.seleccionarValor(cmbPais, obState.obStateDTO.Id_country);
+                Tools.seleccionarValor(cmbZona, obState.obStateDTO.Id_zone);
                 txtNombre.Text = obState.obStateDTO.Name;
                 txtISO.Text = obState.obStateDTO.Iso_code;
 

@@ -256,7 +256,7 @@ namespace ValvaVan.View.Localizacion
 
             // Set last so the selection change runs after the list entry holds the name. Its save
             // step then writes the box text back into the entry of the same language.
-            this.cmbLang.SelectedValue = this.strLenguajeActual;
+            Tools.seleccionarValor(this.cmbLang, this.strLenguajeActual);
         }
     }
 }

@@ -321,8 +321,8 @@ namespace ValvaVan.View.Localizacion
             {
                 // The ids can only be selected after DataSource and ValueMember are set above.
                 // Assigning them earlier would find no matching item.
-                cmbZona.SelectedValue = obCountry.obCountryDTO.Id_zone;
-                cmbDivisa.SelectedValue = obCountry.obCountryDTO.Id_currency;
+                Tools.seleccionarValor(cmbZona, obCountry.obCountryDTO.Id_zone);
+                Tools.seleccionarValor(cmbDivisa, obCountry.obCountryDTO.Id_currency);
 
                 txtISO.Text = obCountry.obCountryDTO.Iso_code;
                 txtPrefijo.Text = obCountry.obCountryDTO.Call_prefix;
@@ -382,7 +382,7 @@ namespace ValvaVan.View.Localizacion
             // This must run after txtNombre is filled above. Changing the selection fires
             // cmbLang_SelectedIndexChanged, which first writes txtNombre into the entry for
             // strLenguajeActual. An empty box at that point would blank the stored name.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
     }
 }

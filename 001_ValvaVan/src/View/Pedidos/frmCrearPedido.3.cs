@@ -192,7 +192,7 @@ namespace ValvaVan.View.Pedidos
 
         public void setEstado(int value)
         {
-            this.cmbEstados.SelectedValue = value;
+            Tools.seleccionarValor(this.cmbEstados, value);
         }
 
         public string getCurrentState()

@@ -132,7 +132,7 @@ namespace ValvaVan.View.Pedidos
 
                 if (blPres)
                 {
-                    cmbEstados.SelectedValue = int.Parse(Properties.Settings.Default.strIdEstadoPresupuesto);
+                    Tools.seleccionarValor(cmbEstados, Properties.Settings.Default.strIdEstadoPresupuesto);
                     cmbEstados.Enabled = false;
                 }
 
@@ -184,8 +184,8 @@ namespace ValvaVan.View.Pedidos
                 }
                 else
                 {
-                    cmbDireccionEnvio.SelectedValue = int.Parse(obPedido.obOrdersDTO.Id_address_delivery);
-                    cmbDireccionFacturacion.SelectedValue = int.Parse(obPedido.obOrdersDTO.Id_address_invoice);
+                    Tools.seleccionarValor(cmbDireccionEnvio, obPedido.obOrdersDTO.Id_address_delivery);
+                    Tools.seleccionarValor(cmbDireccionFacturacion, obPedido.obOrdersDTO.Id_address_invoice);
                 }
 
             }
@@ -246,7 +246,7 @@ namespace ValvaVan.View.Pedidos
                     dateTimePicker1.Value = Convert.ToDateTime(obPedido.obOrdersDTO.Invoice_date);
                 }
                 oldState = obPedido.obEstadoPedido.cargar(obPedido.obOrdersDTO.Current_state);
-                cmbEstados.SelectedValue = int.Parse(oldState.Id_order_state);
+                Tools.seleccionarValor(cmbEstados, oldState.Id_order_state);
                 // An order in the external-billing state keeps that state, and the billing panel
                 // is hidden.
                 if (cmbEstados.SelectedValue.ToString() == Properties.Settings.Default.strIdEstadoFacturacionExterna)
@@ -274,8 +274,8 @@ namespace ValvaVan.View.Pedidos
             // state with the given billing line, and the screen jumps straight to tab 2.
             if (strIdStateFromRectificativa != null)
             {
-                cmbEstados.SelectedValue = Properties.Settings.Default.strIdEstadoFacturacionExterna;
-                cmbLineaFacturacion.SelectedValue = strIdStateFromRectificativa;
+                Tools.seleccionarValor(cmbEstados, Properties.Settings.Default.strIdEstadoFacturacionExterna);
+                Tools.seleccionarValor(cmbLineaFacturacion, strIdStateFromRectificativa);
                 ntcPestanas.SelectedIndex = 2;
             }
 

@@ -417,7 +417,7 @@ namespace ValvaVan.View.Pedidos {
                 // A carrier id of "0" means none was stored, and the list keeps its default
                 // selection.
                 if (blUpdate && obPedido.obOrdersDTO.Id_carrier != "0") {
-                    cmbTransportistas.SelectedValue = obPedido.obOrdersDTO.Id_carrier;
+                    Tools.seleccionarValor(cmbTransportistas, obPedido.obOrdersDTO.Id_carrier);
                 }
                 decimal shippingFreePrice = Settings.Default.shippingFreePrice;
                 decimal shippingFreeWeight = Settings.Default.shippingFreeWeight;

@@ -38,11 +38,11 @@ namespace ValvaVan.View.Presupuestos
             // selected as stored in the settings.
             if ((!String.IsNullOrWhiteSpace(strDefaultWarehouse) && !"0".Equals(strDefaultWarehouse)) && (!"-1".Equals(strDefaultWarehouse)))
             {
-                cmbAlmacenDestino.SelectedValue = ValvaVan.Properties.Settings.Default.strDefaultWarehouse;
+                Tools.seleccionarValor(cmbAlmacenDestino, ValvaVan.Properties.Settings.Default.strDefaultWarehouse);
             }
             else
             {
-                cmbAlmacenDestino.SelectedValue = 0;
+                Tools.seleccionarValor(cmbAlmacenDestino, 0);
             }
 
             // Selection is by string comparison on the first cell, so the customer id must match

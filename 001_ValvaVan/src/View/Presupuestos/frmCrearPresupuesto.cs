@@ -286,14 +286,14 @@ namespace ValvaVan.View.Presupuestos{
                 // Country and state are set a second time, now by value, after cargar_cliente has
                 // run. The Text assignments further up were made before the country list was
                 // bound, and loading the customer may change the selection.
-                cmbPais.SelectedValue = obPresupuesto.obBudgetDTO.Id_country;
+                Tools.seleccionarValor(cmbPais, obPresupuesto.obBudgetDTO.Id_country);
                 if (!string.IsNullOrEmpty(obPresupuesto.obBudgetDTO.Id_state)){
-                    cmbEstados.SelectedValue = obPresupuesto.obBudgetDTO.Id_state;
+                    Tools.seleccionarValor(cmbEstados, obPresupuesto.obBudgetDTO.Id_state);
                 }
                 // Restores the address the quote was saved with. This can only work after
                 // cargar_cliente, because the customer's addresses are not loaded before that
                 // call.
-                cbxDirecciones.SelectedValue = obPresupuesto.obBudgetDTO.Id_address;
+                Tools.seleccionarValor(cbxDirecciones, obPresupuesto.obBudgetDTO.Id_address);
                 // Runs after the country and address are restored, so the tax check sees the
                 // quote's own location rather than the customer's default one.
                 comprobarIVA();

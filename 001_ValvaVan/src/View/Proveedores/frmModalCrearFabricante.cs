@@ -396,8 +396,8 @@ namespace ValvaVan.View.Proveedores
                 txtCiudad.Text = obFabricante.obAdressDTO.City;
                 txtTelefono.Text = obFabricante.obAdressDTO.Phone;
                 txtCP.Text = obFabricante.obAdressDTO.Postcode;
-                if (obFabricante.obAdressDTO.Id_country != null) cmbPais.SelectedValue = obFabricante.obAdressDTO.Id_country;
-                cmbEstado.SelectedValue = obFabricante.obAdressDTO.Id_state;
+                if (obFabricante.obAdressDTO.Id_country != null) Tools.seleccionarValor(cmbPais, obFabricante.obAdressDTO.Id_country);
+                Tools.seleccionarValor(cmbEstado, obFabricante.obAdressDTO.Id_state);
                 // Shows the text of the language from the settings, which is also the language
                 // cmbLang selects at the end of Load. Find returns null if the loaded record has
                 // no entry for that id.
@@ -420,7 +420,7 @@ namespace ValvaVan.View.Proveedores
             // Runs in both modes. Setting the value raises cmbLang_SelectedIndexChanged, which
             // flushes the editors into the current language's entry and then shows the same entry
             // again.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
         private void cmbPais_SelectedIndexChanged(object sender, EventArgs e)
         {

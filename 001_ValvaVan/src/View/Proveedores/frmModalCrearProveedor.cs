@@ -502,7 +502,7 @@ namespace ValvaVan.View.Proveedores
             cmbLang.ValueMember = "id_lang";
             // Uses the default country from the settings. If that country is not in the list, it
             // falls back to the first one.
-            cmbPais.SelectedValue = Settings.Default.strIdCountry;
+            Tools.seleccionarValor(cmbPais, Settings.Default.strIdCountry);
             if (cmbPais.SelectedIndex == -1)
                 cmbPais.SelectedIndex = 0;
             // Called by hand so the province combo matches the selected country before any
@@ -557,13 +557,13 @@ namespace ValvaVan.View.Proveedores
                     // SelectedValue.
                     if (obProveedores.obAdressDTO.Id_country == null)
                         obProveedores.obAdressDTO.Id_country = "0";
-                    cmbPais.SelectedValue = obProveedores.obAdressDTO.Id_country;
+                    Tools.seleccionarValor(cmbPais, obProveedores.obAdressDTO.Id_country);
                     // Reloads the provinces for the stored country first. Otherwise cmbEstado
                     // would not contain the stored province id.
                     cmbPais_SelectedIndexChanged(null, null);
                     if (obProveedores.obAdressDTO.Id_state == null)
                         obProveedores.obAdressDTO.Id_state = "0";
-                    cmbEstado.SelectedValue = obProveedores.obAdressDTO.Id_state;
+                    Tools.seleccionarValor(cmbEstado, obProveedores.obAdressDTO.Id_state);
                 }
                 // The editor shows the language the program is currently using. Other languages
                 // are shown only when cmbLang_SelectedIndexChanged runs.
@@ -587,7 +587,7 @@ namespace ValvaVan.View.Proveedores
                 }
             }
             // Set last, after the texts for strLenguajeActual have been loaded into the editor.
-            cmbLang.SelectedValue = strLenguajeActual;
+            Tools.seleccionarValor(cmbLang, strLenguajeActual);
         }
 
         /// <summary>

@@ -653,7 +653,7 @@ namespace ValvaVan.View.Transporte
                 this.txtUrlSeguimiento.Text = obTransportistas.obCarrierDTO.Url;
                 // The tax rule is selected only after cmbReglaImp.DataSource was set above, so the
                 // value can be matched.
-                this.cmbReglaImp.SelectedValue = obTransportistas.obCarrierDTO.Id_tax_rules_group;
+                Tools.seleccionarValor(this.cmbReglaImp, obTransportistas.obCarrierDTO.Id_tax_rules_group);
                 this.txtAnchura.Text = obTransportistas.obCarrierDTO.Max_width;
                 this.txtAltura.Text = obTransportistas.obCarrierDTO.Max_height;
                 this.txtProfundidad.Text = obTransportistas.obCarrierDTO.Max_depth;
@@ -741,7 +741,7 @@ namespace ValvaVan.View.Transporte
                 }
             }
             // Necesario para que cargue correctamente los datos del transportista.
-            this.cmbLang.SelectedValue = this.strLenguajeActual;
+            Tools.seleccionarValor(this.cmbLang, this.strLenguajeActual);
             // Rows are kept in zone name order after every rebuild.
             this.dgvRangoPrecio.Sort(this.dgcZona, ListSortDirection.Ascending);
             frmWaiting.ocultar();

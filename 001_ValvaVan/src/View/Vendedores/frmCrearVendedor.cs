@@ -521,11 +521,11 @@ namespace ValvaVan.View.Vendedores
         {
             if (blUpdate)
             {
-                cmbPais.SelectedValue = obVendedores.obSellerDTO.id_country;
+                Tools.seleccionarValor(cmbPais, obVendedores.obSellerDTO.id_country);
                 // States are preselected only when the chosen country loaded any states.
                 if (cmbEstados.Items.Count > 0) 
                 { 
-                    cmbEstados.SelectedValue = obVendedores.obSellerDTO.id_state;
+                    Tools.seleccionarValor(cmbEstados, obVendedores.obSellerDTO.id_state);
                 }
             }
         }

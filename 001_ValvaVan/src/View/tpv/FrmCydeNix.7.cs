@@ -518,7 +518,7 @@ namespace ValvaVan.View.Tpv{
                 vendedorActualizado.id_state = direcciones.Rows[0]["id_state"].ToString();
                 // The first address is preselected so the combo matches the address stored on the
                 // seller.
-                cbxDirecciones.SelectedValue = vendedorActualizado.idAddressCustomer;
+                Tools.seleccionarValor(cbxDirecciones, vendedorActualizado.idAddressCustomer);
                
                 if (dgvTicket.Rows.Count > 0)
                 {

@@ -452,7 +452,7 @@ namespace ValvaVan.View.Tpv
                 cbxDirecciones.DataSource = obDirecciones.cargarIdCliente(vendedorSeleccionado.idCustomer);
                 cbxDirecciones.DisplayMember = "alias";
                 cbxDirecciones.ValueMember = "id_address";
-                cbxDirecciones.SelectedValue = vendedorSeleccionado.idAddressCustomer;
+                Tools.seleccionarValor(cbxDirecciones, vendedorSeleccionado.idAddressCustomer);
 
                 // The customer id is escaped before being put into the SQL text. Any credit row
                 // with a balance other than zero enables debt collection.
@@ -478,7 +478,7 @@ namespace ValvaVan.View.Tpv
                     cbxDirecciones.DataSource = obDirecciones.cargarIdCliente(obClienteDefecto.id_customer);
                     cbxDirecciones.DisplayMember = "alias";
                     cbxDirecciones.ValueMember = "id_address";
-                    cbxDirecciones.SelectedValue = obClienteDefecto.id_address;
+                    Tools.seleccionarValor(cbxDirecciones, obClienteDefecto.id_address);
                 }
                 else
                 {

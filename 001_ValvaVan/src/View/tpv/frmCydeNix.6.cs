@@ -349,7 +349,7 @@ namespace ValvaVan.View.Tpv
                         obSeller.id_country = dtDirecciones.Rows[0]["id_country"].ToString();
                         obSeller.id_state = dtDirecciones.Rows[0]["id_state"].ToString();
 
-                        cbxDirecciones.SelectedValue = obSeller.idAddressCustomer;
+                        Tools.seleccionarValor(cbxDirecciones, obSeller.idAddressCustomer);
 
                         if (dgvTicket.Rows.Count > 0)
                         {

@@ -492,7 +492,7 @@ namespace ValvaVan.View.Tpv
 
 
 
-                    cbxDirecciones.SelectedValue = currentSeller.idAddressCustomer;
+                    Tools.seleccionarValor(cbxDirecciones, currentSeller.idAddressCustomer);
 
                     if (dgvTicket.Rows.Count > 0)
                     {

@@ -415,7 +415,7 @@ public partial class frmCydeNixTableta : FormBase
                     obDirecciones.cargarIdCliente(vendedorSeleccionado.idCustomer);
                 cbxDirecciones.DisplayMember = "alias";
                 cbxDirecciones.ValueMember = "id_address";
-                cbxDirecciones.SelectedValue = vendedorSeleccionado.idAddressCustomer;
+                Tools.seleccionarValor(cbxDirecciones, vendedorSeleccionado.idAddressCustomer);
                 // The customer id is escaped before it goes into the SQL text; a null id is turned
                 // into an empty string so the escape gets a value.
                 string strIdClienteSeguro = MySql.Data.MySqlClient.MySqlHelper.EscapeString(vendedorSeleccionado.idCustomer ?? "");
@@ -442,7 +442,7 @@ public partial class frmCydeNixTableta : FormBase
                     obDirecciones.cargarIdCliente(obClienteDefecto.id_customer);
                 cbxDirecciones.DisplayMember = "alias";
                 cbxDirecciones.ValueMember = "id_address";
-                cbxDirecciones.SelectedValue = obClienteDefecto.id_address;
+                Tools.seleccionarValor(cbxDirecciones, obClienteDefecto.id_address);
             }
             else
             {

@@ -84,7 +84,7 @@ namespace ValvaVan.View.Tpv
                         obVendedorSeleccionado.id_country = dtbClienteDirecciones.Rows[0]["id_country"].ToString();
                         obVendedorSeleccionado.id_state = dtbClienteDirecciones.Rows[0]["id_state"].ToString();
 
-                        this.cbxDirecciones.SelectedValue = obVendedorSeleccionado.idAddressCustomer;
+                        Tools.seleccionarValor(this.cbxDirecciones, obVendedorSeleccionado.idAddressCustomer);
 
 
                         // Prices of lines already on the ticket depend on the customer group and

@@ -130,7 +130,7 @@ namespace ValvaVan.View.Tpv
 
 
 
-                    cbxDirecciones.SelectedValue = obSeller.idAddressCustomer;
+                    Tools.seleccionarValor(cbxDirecciones, obSeller.idAddressCustomer);
                
 
                     if (dgvTicket.Rows.Count > 0)

@@ -461,7 +461,7 @@ namespace ValvaVan.View.Tpv
           strRetorno.id_country = dtDirecciones.Rows[0]["id_country"].ToString();
           strRetorno.id_state = dtDirecciones.Rows[0]["id_state"].ToString();
 
-          cbxDirecciones.SelectedValue = strRetorno.idAddressCustomer;
+          Tools.seleccionarValor(cbxDirecciones, strRetorno.idAddressCustomer);
 
           // Prices already on the ticket are recalculated for the new customer's group, and totals
           // are rounded to two decimals before the label is refreshed.

@@ -772,11 +772,11 @@ namespace ValvaVan.View.Tpv
             // A saved default that cannot be applied falls back to line 0.
             try
             {
-                cmbLineasFactura.SelectedValue = Settings.Default.intLineaFacturacionDefault;
+                Tools.seleccionarValor(cmbLineasFactura, Settings.Default.intLineaFacturacionDefault);
             }
             catch
             {
-                cmbLineasFactura.SelectedValue = "0";
+                Tools.seleccionarValor(cmbLineasFactura, "0");
             }
 
             lstLineasFacturas.DisplayMember = "id_invoice_line";

@@ -97,7 +97,7 @@ namespace ValvaVan.View.tpv
             this.cmbLineasFacturacion.ComboBox.ValueMember = "id_invoice_line";
             this.cmbLineasFacturacion.ComboBox.DisplayMember = "nombre";
 
-            cmbLineasFacturacion.ComboBox.SelectedValue = strLineaFactura;
+            Tools.seleccionarValor(cmbLineasFacturacion.ComboBox, strLineaFactura);
             tscVisualizar.SelectedIndex = 0;
             tscFiltroRapido.SelectedIndex = 0;
         }

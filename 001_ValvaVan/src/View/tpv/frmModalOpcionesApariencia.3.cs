@@ -45,32 +45,32 @@ namespace ValvaVan.View.Tpv
             {
                 if (Settings.Default.blMostrarImagenTPV)
                 {
-                    cmbOpcionesVisionado.SelectedValue = CMostrarImagenesType.IMAGENES_Y_TEXTO;
+                    Tools.seleccionarValor(cmbOpcionesVisionado, CMostrarImagenesType.IMAGENES_Y_TEXTO);
                 }
                 else
                 {
-                    cmbOpcionesVisionado.SelectedValue = CMostrarImagenesType.SOLO_TEXTO;
+                    Tools.seleccionarValor(cmbOpcionesVisionado, CMostrarImagenesType.SOLO_TEXTO);
                 }
             }
             else
             {
-                cmbOpcionesVisionado.SelectedValue = CMostrarImagenesType.SOLO_IMAGENES; 
+                Tools.seleccionarValor(cmbOpcionesVisionado, CMostrarImagenesType.SOLO_IMAGENES); 
             }
 
             if (Settings.Default.blMostrarTextoCategoria)
             {
                 if (Settings.Default.blMostrarImagenesCategoria)
                 {
-                    cmbOpcionesVisionadoCategorias.SelectedValue = CMostrarImagenesType.IMAGENES_Y_TEXTO;
+                    Tools.seleccionarValor(cmbOpcionesVisionadoCategorias, CMostrarImagenesType.IMAGENES_Y_TEXTO);
                 }
                 else
                 {
-                    cmbOpcionesVisionadoCategorias.SelectedValue = CMostrarImagenesType.SOLO_TEXTO;
+                    Tools.seleccionarValor(cmbOpcionesVisionadoCategorias, CMostrarImagenesType.SOLO_TEXTO);
                 }
             }
             else
             {
-                cmbOpcionesVisionadoCategorias.SelectedValue = CMostrarImagenesType.SOLO_IMAGENES;
+                Tools.seleccionarValor(cmbOpcionesVisionadoCategorias, CMostrarImagenesType.SOLO_IMAGENES);
             }
             // These lines only ever set boxes to checked. A false setting leaves the box in its
             // designer state.
@@ -510,11 +510,11 @@ namespace ValvaVan.View.Tpv
             // raises the SelectedIndexChanged handler.
             if (Settings.Default.intIdShop > 0 && cbxMultitienda.Items.Count > 0)
             {
-                cbxMultitienda.SelectedValue = Settings.Default.intIdShop;
+                Tools.seleccionarValor(cbxMultitienda, Settings.Default.intIdShop);
             }
-            cmbEstadoPedido.SelectedValue = Settings.Default.strIdEstadoPedidoTpv;
-            cmbPaisDef.SelectedValue = Settings.Default.intIdCountryTPV;
-            cmbMonedaDef.SelectedValue = Settings.Default.intIdCurrencyTPV;
+            Tools.seleccionarValor(cmbEstadoPedido, Settings.Default.strIdEstadoPedidoTpv);
+            Tools.seleccionarValor(cmbPaisDef, Settings.Default.intIdCountryTPV);
+            Tools.seleccionarValor(cmbMonedaDef, Settings.Default.intIdCurrencyTPV);
             onLoad = false;
         }
 

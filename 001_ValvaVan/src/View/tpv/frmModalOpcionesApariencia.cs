@@ -216,7 +216,7 @@ namespace ValvaVan.View.Tpv
             cbxAlmacen.DataSource = almacenes;
             cbxAlmacen.ValueMember = "id_warehouse";
             cbxAlmacen.DisplayMember = "name";
-            cbxAlmacen.SelectedValue = Settings.Default.strDefaultWarehouse;
+            Tools.seleccionarValor(cbxAlmacen, Settings.Default.strDefaultWarehouse);
             
             txtImpresora.Text = Settings.Default.strNombreImpresora;
             chkTicketLento.Checked = Settings.Default.blTicketLento;
@@ -377,13 +377,13 @@ namespace ValvaVan.View.Tpv
             cbxAlmacen.DataSource = almacenes;
             cbxAlmacen.ValueMember = "id_warehouse";
             cbxAlmacen.DisplayMember = "name";
-            cbxAlmacen.SelectedValue = Settings.Default.strDefaultWarehouse;
+            Tools.seleccionarValor(cbxAlmacen, Settings.Default.strDefaultWarehouse);
 
             var shops = obMultitienda.cargarResumen();
             cbxMultitienda.DataSource = shops;
             cbxMultitienda.ValueMember = "id_shop";
             cbxMultitienda.DisplayMember = "name";
-            cbxMultitienda.SelectedValue = Settings.Default.intIdShop;
+            Tools.seleccionarValor(cbxMultitienda, Settings.Default.intIdShop);
             // The handler is attached only after the stored shop has been selected. This way, the
             // initial data binding and selection do not run it.
             cbxMultitienda.SelectedIndexChanged += cbxMultitienda_SelectedIndexChanged;
@@ -466,11 +466,11 @@ namespace ValvaVan.View.Tpv
             // selects the comma.
             if (Settings.Default.strDefaultDecimalSeparator == ".")
             {
-                cmbSeparadorDecimalDefecto.SelectedValue = 0;
+                Tools.seleccionarValor(cmbSeparadorDecimalDefecto, 0);
             }
             else
             {
-                cmbSeparadorDecimalDefecto.SelectedValue = 1;
+                Tools.seleccionarValor(cmbSeparadorDecimalDefecto, 1);
             }
 
             // This selection is then overridden by the language switch below for the five known
@@ -478,7 +478,7 @@ namespace ValvaVan.View.Tpv
             cmbIdiomaDef.SelectedItem = ValvaVan.Properties.Settings.Default.strLanguaje;
             // The stored tax value is matched against id_tax_rules_group. If no row has that id,
             // the selection is not moved to a matching item.
-            cmbTipoIvaDefecto.SelectedValue = ValvaVan.Properties.Settings.Default.intPorcentajeImpuesto;
+            Tools.seleccionarValor(cmbTipoIvaDefecto, ValvaVan.Properties.Settings.Default.intPorcentajeImpuesto);
 
             // Only a stored value of exactly 1 checks the box. Zero or any other number leaves it
             // unchecked.

@@ -363,11 +363,11 @@ namespace ValvaVan.View.Tpv
             SetForegroundWindow(Handle);
             // Setting these values raises the SelectedIndexChanged handlers, which write the same
             // settings back and run a search if text is present.
-            cbxMultitienda.SelectedValue = intActualShop;
+            Tools.seleccionarValor(cbxMultitienda, intActualShop);
             // An empty default warehouse leaves the combo on its first item.
             if(!String.IsNullOrEmpty(strActualWarehouse))
             {
-                cbxAlmacen.SelectedValue = strActualWarehouse;
+                Tools.seleccionarValor(cbxAlmacen, strActualWarehouse);
             }
         }
 

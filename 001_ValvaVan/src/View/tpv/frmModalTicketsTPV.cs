@@ -72,7 +72,7 @@ namespace ValvaVan.View.Tpv
             cmbTPV.DataSource = dtTpv;
             // Changing the selection raises cmbTPV_SelectedIndexChanged, which fills the grid for
             // the current till.
-            cmbTPV.SelectedValue = Properties.Settings.Default.obTPV.Id_tpv;
+            Tools.seleccionarValor(cmbTPV, Properties.Settings.Default.obTPV.Id_tpv);
             if (this.reimprimirUltimo && dgvPedidos.PrimaryGrid.Rows.Count > 0)
             {
                 dgvPedidos.PrimaryGrid.SetSelectedRows(1, 1, true);

@@ -96,6 +96,21 @@ namespace ValvaVan.Integration.Tests
             return acceso.obEmployeeDTO.Id_employee;
         }
 
+        /// <summary>frmGeneralPerfil's edit opens frmModalCrearPerfil on the profile; Guardar keeps the new name.</summary>
+        [TestMethod]
+        public void EditarPerfil_GuardaElNuevoNombre()
+        {
+            CrearEmpleadoConPerfil(out string perfil);
+            string nombre = Nombre();
+            using (var f = new ValvaVan.View.Avanzado.frmModalCrearPerfil(perfil))
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombreGrupo")).Text = nombre;
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual(nombre, Valor("SELECT name FROM ps_profile_lang WHERE id_lang = 1 AND id_profile = " + perfil));
+        }
+
         [TestMethod]
         public void PerfilSinPermiso_EmpleadoNoSuper_NoPuedeVerYConPermisoSi()
         {

@@ -71,7 +71,7 @@ namespace ValvaVan.View.Avanzado
 
             // The flag set in the constructor decides between updating and inserting.
             if (blUpdate)
-                obAcceso.actualizarEmpleado();
+                obAcceso.actualizarPerfil();
             else
                 obAcceso.guardarPerfil();
 

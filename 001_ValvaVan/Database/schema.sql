@@ -8,7 +8,8 @@ CREATE TABLE IF NOT EXISTS `ps_access` (
   `view` TINYINT(1) NOT NULL DEFAULT 0,
   `add` TINYINT(1) NOT NULL DEFAULT 0,
   `edit` TINYINT(1) NOT NULL DEFAULT 0,
-  `delete` TINYINT(1) NOT NULL DEFAULT 0
+  `delete` TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_profile`,`id_tab`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_accessory` (
@@ -46,7 +47,8 @@ CREATE TABLE IF NOT EXISTS `ps_address` (
 
 CREATE TABLE IF NOT EXISTS `ps_address_format` (
   `id_country` INT(11) NOT NULL DEFAULT 0,
-  `format` VARCHAR(255) NOT NULL DEFAULT ''
+  `format` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_country`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_advice` (
@@ -63,7 +65,8 @@ CREATE TABLE IF NOT EXISTS `ps_advice` (
 CREATE TABLE IF NOT EXISTS `ps_advice_lang` (
   `id_advice` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `html` TEXT NULL
+  `html` TEXT NULL,
+  PRIMARY KEY (`id_advice`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_alias` (
@@ -71,7 +74,8 @@ CREATE TABLE IF NOT EXISTS `ps_alias` (
   `alias` VARCHAR(255) NOT NULL DEFAULT '',
   `search` VARCHAR(255) NOT NULL DEFAULT '',
   `active` TINYINT(1) NOT NULL DEFAULT 0,
-  PRIMARY KEY (`id_alias`)
+  PRIMARY KEY (`id_alias`),
+  UNIQUE KEY `alias` (`alias`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attachment` (
@@ -86,7 +90,8 @@ CREATE TABLE IF NOT EXISTS `ps_attachment_lang` (
   `id_attachment` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  `description` TEXT NULL
+  `description` TEXT NULL,
+  PRIMARY KEY (`id_attachment`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute` (
@@ -109,12 +114,14 @@ CREATE TABLE IF NOT EXISTS `ps_attribute_group_lang` (
   `id_attribute_group` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  `public_name` VARCHAR(255) NOT NULL DEFAULT ''
+  `public_name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_attribute_group`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_group_shop` (
   `id_attribute_group` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_attribute_group`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_impact` (
@@ -123,18 +130,21 @@ CREATE TABLE IF NOT EXISTS `ps_attribute_impact` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `price` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  PRIMARY KEY (`id_attribute_impact`)
+  PRIMARY KEY (`id_attribute_impact`),
+  UNIQUE KEY `id_product` (`id_product`,`id_attribute`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_lang` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_attribute`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_attribute_shop` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_attribute`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_badge` (
@@ -153,7 +163,8 @@ CREATE TABLE IF NOT EXISTS `ps_badge_lang` (
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL,
-  `group_name` VARCHAR(255) NOT NULL DEFAULT ''
+  `group_name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_badge`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_batch_control` (
@@ -246,9 +257,9 @@ CREATE TABLE IF NOT EXISTS `ps_carrier` (
   `external_module_name` VARCHAR(255) NOT NULL DEFAULT '',
   `shipping_method` VARCHAR(255) NOT NULL DEFAULT '',
   `position` INT(11) NOT NULL DEFAULT 0,
-  `max_width` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `max_height` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `max_depth` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `max_width` INT(10) NULL DEFAULT 0,
+  `max_height` INT(10) NULL DEFAULT 0,
+  `max_depth` INT(10) NULL DEFAULT 0,
   `max_weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `grade` INT(11) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_carrier`)
@@ -256,30 +267,35 @@ CREATE TABLE IF NOT EXISTS `ps_carrier` (
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_group` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
-  `id_group` INT(11) NOT NULL DEFAULT 0
+  `id_group` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_carrier`,`id_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_lang` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `delay` VARCHAR(255) NOT NULL DEFAULT ''
+  `delay` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_lang`,`id_shop`,`id_carrier`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_shop` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_carrier`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_tax_rules_group_shop` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `id_tax_rules_group` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_carrier`,`id_tax_rules_group`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_carrier_zone` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
-  `id_zone` INT(11) NOT NULL DEFAULT 0
+  `id_zone` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_carrier`,`id_zone`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart` (
@@ -307,7 +323,8 @@ CREATE TABLE IF NOT EXISTS `ps_cart` (
 
 CREATE TABLE IF NOT EXISTS `ps_cart_cart_rule` (
   `id_cart` INT(11) NOT NULL DEFAULT 0,
-  `id_cart_rule` INT(11) NOT NULL DEFAULT 0
+  `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cart`,`id_cart_rule`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_customer_reference` (
@@ -339,9 +356,9 @@ CREATE TABLE IF NOT EXISTS `ps_cart_rule` (
   `partial_use` TINYINT(1) NOT NULL DEFAULT 0,
   `code` VARCHAR(255) NOT NULL DEFAULT '',
   `minimum_amount` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `minimum_amount_tax` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `minimum_amount_currency` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `minimum_amount_shipping` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `minimum_amount_tax` TINYINT(1) NOT NULL DEFAULT 0,
+  `minimum_amount_currency` INT(10) UNSIGNED NOT NULL DEFAULT 0,
+  `minimum_amount_shipping` TINYINT(1) NOT NULL DEFAULT 0,
   `country_restriction` TINYINT(1) NOT NULL DEFAULT 0,
   `carrier_restriction` TINYINT(1) NOT NULL DEFAULT 0,
   `group_restriction` TINYINT(1) NOT NULL DEFAULT 0,
@@ -365,57 +382,66 @@ CREATE TABLE IF NOT EXISTS `ps_cart_rule` (
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_carrier` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
-  `id_carrier` INT(11) NOT NULL DEFAULT 0
+  `id_carrier` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cart_rule`,`id_carrier`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_combination` (
   `id_cart_rule_1` INT(11) NOT NULL DEFAULT 0,
-  `id_cart_rule_2` INT(11) NOT NULL DEFAULT 0
+  `id_cart_rule_2` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cart_rule_1`,`id_cart_rule_2`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_country` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
-  `id_country` INT(11) NOT NULL DEFAULT 0
+  `id_country` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cart_rule`,`id_country`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_group` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
-  `id_group` INT(11) NOT NULL DEFAULT 0
+  `id_group` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cart_rule`,`id_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_lang` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_cart_rule`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_product_rule` (
-  `id_product_rule` INT(11) NOT NULL DEFAULT 0,
+  `id_product_rule` INT(11) NOT NULL AUTO_INCREMENT,
   `id_product_rule_group` INT(11) NOT NULL DEFAULT 0,
-  `type` VARCHAR(255) NOT NULL DEFAULT ''
+  `type` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_product_rule`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_product_rule_group` (
-  `id_product_rule_group` INT(11) NOT NULL DEFAULT 0,
+  `id_product_rule_group` INT(11) NOT NULL AUTO_INCREMENT,
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
-  `quantity` INT(11) NOT NULL DEFAULT 0
+  `quantity` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_rule_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_product_rule_value` (
   `id_product_rule` INT(11) NOT NULL DEFAULT 0,
-  `id_item` INT(11) NOT NULL DEFAULT 0
+  `id_item` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_rule`,`id_item`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cart_rule_shop` (
   `id_cart_rule` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cart_rule`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category` (
   `id_category` INT(11) NOT NULL AUTO_INCREMENT,
   `id_parent` INT(11) NOT NULL DEFAULT 0,
   `id_shop_default` INT(11) NOT NULL DEFAULT 0,
-  `level_depth` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `level_depth` TINYINT(3) UNSIGNED NOT NULL DEFAULT 0,
   `nleft` INT(11) NOT NULL DEFAULT 0,
   `nright` INT(11) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
@@ -428,7 +454,8 @@ CREATE TABLE IF NOT EXISTS `ps_category` (
 
 CREATE TABLE IF NOT EXISTS `ps_category_group` (
   `id_category` INT(11) NOT NULL DEFAULT 0,
-  `id_group` INT(11) NOT NULL DEFAULT 0
+  `id_group` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_category`,`id_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category_lang` (
@@ -440,7 +467,8 @@ CREATE TABLE IF NOT EXISTS `ps_category_lang` (
   `link_rewrite` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
-  `meta_description` TEXT NULL
+  `meta_description` TEXT NULL,
+  PRIMARY KEY (`id_category`,`id_shop`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_category_product` (
@@ -453,7 +481,8 @@ CREATE TABLE IF NOT EXISTS `ps_category_product` (
 CREATE TABLE IF NOT EXISTS `ps_category_shop` (
   `id_category` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `position` INT(11) NOT NULL DEFAULT 0
+  `position` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_category`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms` (
@@ -476,7 +505,8 @@ CREATE TABLE IF NOT EXISTS `ps_cms_block` (
 CREATE TABLE IF NOT EXISTS `ps_cms_block_lang` (
   `id_cms_block` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_cms_block`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_block_page` (
@@ -489,13 +519,14 @@ CREATE TABLE IF NOT EXISTS `ps_cms_block_page` (
 
 CREATE TABLE IF NOT EXISTS `ps_cms_block_shop` (
   `id_cms_block` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cms_block`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_category` (
   `id_cms_category` INT(11) NOT NULL AUTO_INCREMENT,
   `id_parent` INT(11) NOT NULL DEFAULT 0,
-  `level_depth` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `level_depth` TINYINT(3) UNSIGNED NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
@@ -511,7 +542,8 @@ CREATE TABLE IF NOT EXISTS `ps_cms_category_lang` (
   `link_rewrite` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
-  `meta_description` TEXT NULL
+  `meta_description` TEXT NULL,
+  PRIMARY KEY (`id_cms_category`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_lang` (
@@ -521,12 +553,14 @@ CREATE TABLE IF NOT EXISTS `ps_cms_lang` (
   `meta_description` TEXT NULL,
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
   `content` TEXT NULL,
-  `link_rewrite` VARCHAR(255) NOT NULL DEFAULT ''
+  `link_rewrite` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_cms`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_cms_shop` (
   `id_cms` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_cms`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_compare` (
@@ -539,7 +573,8 @@ CREATE TABLE IF NOT EXISTS `ps_compare_product` (
   `id_compare` INT(11) NOT NULL DEFAULT 0,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `date_add` DATETIME NULL DEFAULT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL
+  `date_upd` DATETIME NULL DEFAULT NULL,
+  PRIMARY KEY (`id_compare`,`id_product`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_condition` (
@@ -561,18 +596,20 @@ CREATE TABLE IF NOT EXISTS `ps_condition` (
 CREATE TABLE IF NOT EXISTS `ps_condition_advice` (
   `id_condition` INT(11) NOT NULL DEFAULT 0,
   `id_advice` INT(11) NOT NULL DEFAULT 0,
-  `display` VARCHAR(255) NOT NULL DEFAULT ''
+  `display` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_condition`,`id_advice`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_condition_badge` (
   `id_condition` INT(11) NOT NULL DEFAULT 0,
-  `id_badge` INT(11) NOT NULL DEFAULT 0
+  `id_badge` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_condition`,`id_badge`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_configuration` (
   `id_configuration` INT(11) NOT NULL AUTO_INCREMENT,
-  `id_shop_group` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  `id_shop_group` INT(11) UNSIGNED NULL DEFAULT NULL,
+  `id_shop` INT(11) UNSIGNED NULL DEFAULT NULL,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `value` TEXT NULL,
   `date_add` DATETIME NULL DEFAULT NULL,
@@ -584,7 +621,8 @@ CREATE TABLE IF NOT EXISTS `ps_configuration_lang` (
   `id_configuration` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `value` TEXT NULL,
-  `date_upd` DATETIME NULL DEFAULT NULL
+  `date_upd` DATETIME NULL DEFAULT NULL,
+  PRIMARY KEY (`id_configuration`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_connections` (
@@ -603,7 +641,8 @@ CREATE TABLE IF NOT EXISTS `ps_connections_page` (
   `id_connections` INT(11) NOT NULL DEFAULT 0,
   `id_page` INT(11) NOT NULL DEFAULT 0,
   `time_start` DATETIME NULL DEFAULT NULL,
-  `time_end` DATETIME NULL DEFAULT NULL
+  `time_end` DATETIME NULL DEFAULT NULL,
+  PRIMARY KEY (`id_connections`,`id_page`,`time_start`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_connections_source` (
@@ -628,12 +667,14 @@ CREATE TABLE IF NOT EXISTS `ps_contact_lang` (
   `id_contact` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  `description` TEXT NULL
+  `description` TEXT NULL,
+  PRIMARY KEY (`id_contact`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_contact_shop` (
   `id_contact` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_contact`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_country` (
@@ -654,12 +695,14 @@ CREATE TABLE IF NOT EXISTS `ps_country` (
 CREATE TABLE IF NOT EXISTS `ps_country_lang` (
   `id_country` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_country`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_country_shop` (
   `id_country` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_country`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_currency` (
@@ -688,7 +731,8 @@ CREATE TABLE IF NOT EXISTS `ps_currency_lang` (
 CREATE TABLE IF NOT EXISTS `ps_currency_shop` (
   `id_currency` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `conversion_rate` DECIMAL(20,6) NOT NULL DEFAULT 0
+  `conversion_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_currency`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer` (
@@ -714,7 +758,7 @@ CREATE TABLE IF NOT EXISTS `ps_customer` (
   `optin` TINYINT(1) NOT NULL DEFAULT 0,
   `website` VARCHAR(255) NOT NULL DEFAULT '',
   `outstanding_allow_amount` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `show_public_prices` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `show_public_prices` TINYINT(1) UNSIGNED NOT NULL DEFAULT 0,
   `max_payment_days` INT(11) NOT NULL DEFAULT 0,
   `secure_key` VARCHAR(255) NOT NULL DEFAULT '',
   `note` TEXT NULL,
@@ -753,7 +797,8 @@ CREATE TABLE IF NOT EXISTS `ps_customer_extra_info` (
 
 CREATE TABLE IF NOT EXISTS `ps_customer_group` (
   `id_customer` INT(11) NOT NULL DEFAULT 0,
-  `id_group` INT(11) NOT NULL DEFAULT 0
+  `id_group` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_customer`,`id_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customer_message` (
@@ -814,14 +859,16 @@ CREATE TABLE IF NOT EXISTS `ps_customization_field` (
 CREATE TABLE IF NOT EXISTS `ps_customization_field_lang` (
   `id_customization_field` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_customization_field`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_customized_data` (
   `id_customization` INT(11) NOT NULL DEFAULT 0,
   `type` VARCHAR(255) NOT NULL DEFAULT '',
   `index` VARCHAR(255) NOT NULL DEFAULT '',
-  `value` TEXT NULL
+  `value` TEXT NULL,
+  PRIMARY KEY (`id_customization`,`type`,`index`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_date_range` (
@@ -832,12 +879,13 @@ CREATE TABLE IF NOT EXISTS `ps_date_range` (
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_dateofdelivery_carrier_rule` (
-  `id_carrier_rule` INT(11) NOT NULL DEFAULT 0,
+  `id_carrier_rule` INT(11) NOT NULL AUTO_INCREMENT,
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
   `minimal_time` VARCHAR(255) NOT NULL DEFAULT '',
   `maximal_time` VARCHAR(255) NOT NULL DEFAULT '',
   `delivery_saturday` VARCHAR(255) NOT NULL DEFAULT '',
-  `delivery_sunday` VARCHAR(255) NOT NULL DEFAULT ''
+  `delivery_sunday` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_carrier_rule`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_delivery` (
@@ -946,7 +994,7 @@ CREATE TABLE IF NOT EXISTS `ps_employee` (
   `bo_color` VARCHAR(255) NOT NULL DEFAULT '',
   `bo_theme` VARCHAR(255) NOT NULL DEFAULT '',
   `default_tab` VARCHAR(255) NOT NULL DEFAULT '',
-  `bo_width` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `bo_width` INT(10) UNSIGNED NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `id_last_order` INT(11) NOT NULL DEFAULT 0,
   `id_last_customer_message` INT(11) NOT NULL DEFAULT 0,
@@ -956,7 +1004,8 @@ CREATE TABLE IF NOT EXISTS `ps_employee` (
 
 CREATE TABLE IF NOT EXISTS `ps_employee_shop` (
   `id_employee` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_employee`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_favorite_product` (
@@ -978,7 +1027,8 @@ CREATE TABLE IF NOT EXISTS `ps_feature` (
 CREATE TABLE IF NOT EXISTS `ps_feature_lang` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_feature`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_product` (
@@ -990,7 +1040,8 @@ CREATE TABLE IF NOT EXISTS `ps_feature_product` (
 
 CREATE TABLE IF NOT EXISTS `ps_feature_shop` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_feature`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_feature_value` (
@@ -1003,7 +1054,8 @@ CREATE TABLE IF NOT EXISTS `ps_feature_value` (
 CREATE TABLE IF NOT EXISTS `ps_feature_value_lang` (
   `id_feature_value` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `value` TEXT NULL
+  `value` TEXT NULL,
+  PRIMARY KEY (`id_feature_value`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_forma_de_pago` (
@@ -1023,14 +1075,15 @@ CREATE TABLE IF NOT EXISTS `ps_gender` (
 CREATE TABLE IF NOT EXISTS `ps_gender_lang` (
   `id_gender` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_gender`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group` (
   `id_group` INT(11) NOT NULL AUTO_INCREMENT,
-  `reduction` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `price_display_method` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `show_prices` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `reduction` DECIMAL(17,2) NOT NULL DEFAULT 0,
+  `price_display_method` TINYINT NOT NULL DEFAULT 0,
+  `show_prices` TINYINT(1) UNSIGNED NOT NULL DEFAULT 1,
   `date_add` DATETIME NULL DEFAULT NULL,
   `date_upd` DATETIME NULL DEFAULT NULL,
   PRIMARY KEY (`id_group`)
@@ -1039,20 +1092,23 @@ CREATE TABLE IF NOT EXISTS `ps_group` (
 CREATE TABLE IF NOT EXISTS `ps_group_lang` (
   `id_group` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_group`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group_reduction` (
   `id_group_reduction` INT(11) NOT NULL AUTO_INCREMENT,
   `id_group` INT(11) NOT NULL DEFAULT 0,
   `id_category` INT(11) NOT NULL DEFAULT 0,
-  `reduction` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  PRIMARY KEY (`id_group_reduction`)
+  `reduction` DECIMAL(4,3) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_group_reduction`),
+  UNIQUE KEY `id_group` (`id_group`,`id_category`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_group_shop` (
   `id_group` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_group`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_guest` (
@@ -1084,7 +1140,8 @@ CREATE TABLE IF NOT EXISTS `ps_help_access` (
 
 CREATE TABLE IF NOT EXISTS `ps_homeslider` (
   `id_homeslider_slides` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_homeslider_slides`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_homeslider_slides` (
@@ -1101,7 +1158,8 @@ CREATE TABLE IF NOT EXISTS `ps_homeslider_slides_lang` (
   `description` TEXT NULL,
   `legend` VARCHAR(255) NOT NULL DEFAULT '',
   `url` VARCHAR(255) NOT NULL DEFAULT '',
-  `image` VARCHAR(255) NOT NULL DEFAULT ''
+  `image` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_homeslider_slides`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook` (
@@ -1111,21 +1169,24 @@ CREATE TABLE IF NOT EXISTS `ps_hook` (
   `description` TEXT NULL,
   `position` INT(11) NOT NULL DEFAULT 0,
   `live_edit` VARCHAR(255) NOT NULL DEFAULT '',
-  PRIMARY KEY (`id_hook`)
+  PRIMARY KEY (`id_hook`),
+  UNIQUE KEY `hook_name` (`name`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook_alias` (
   `id_hook_alias` INT(11) NOT NULL AUTO_INCREMENT,
   `alias` VARCHAR(255) NOT NULL DEFAULT '',
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  PRIMARY KEY (`id_hook_alias`)
+  PRIMARY KEY (`id_hook_alias`),
+  UNIQUE KEY `alias` (`alias`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook_module` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_hook` INT(11) NOT NULL DEFAULT 0,
-  `position` INT(11) NOT NULL DEFAULT 0
+  `position` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_module`,`id_hook`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_hook_module_exceptions` (
@@ -1759,28 +1820,33 @@ CREATE TABLE IF NOT EXISTS `ps_image` (
   `id_image` INT(11) NOT NULL AUTO_INCREMENT,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `position` INT(11) NOT NULL DEFAULT 0,
-  `cover` TINYINT(1) NOT NULL DEFAULT 0,
-  PRIMARY KEY (`id_image`)
+  `cover` TINYINT(1) UNSIGNED NULL DEFAULT NULL,
+  PRIMARY KEY (`id_image`),
+  UNIQUE KEY `idx_product_image` (`id_image`,`id_product`,`cover`),
+  UNIQUE KEY `id_product_cover` (`id_product`,`cover`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image_lang` (
   `id_image` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `legend` VARCHAR(255) NOT NULL DEFAULT ''
+  `legend` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_image`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image_shop` (
   `id_image` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `cover` TINYINT(1) NOT NULL DEFAULT 0,
-  `id_product` INT(11) NOT NULL DEFAULT 0
+  `cover` TINYINT(1) UNSIGNED NULL DEFAULT NULL,
+  `id_product` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_image`,`id_shop`),
+  UNIQUE KEY `id_product` (`id_product`,`id_shop`,`cover`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_image_type` (
   `id_image_type` INT(11) NOT NULL AUTO_INCREMENT,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  `width` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `height` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `width` INT(10) UNSIGNED NOT NULL DEFAULT 0,
+  `height` INT(10) UNSIGNED NOT NULL DEFAULT 0,
   `products` TINYINT(1) NOT NULL DEFAULT 1,
   `categories` TINYINT(1) NOT NULL DEFAULT 1,
   `manufacturers` TINYINT(1) NOT NULL DEFAULT 1,
@@ -2396,7 +2462,8 @@ CREATE TABLE IF NOT EXISTS `ps_lang` (
 
 CREATE TABLE IF NOT EXISTS `ps_lang_shop` (
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_lang`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_lansato_labels` (
@@ -2427,21 +2494,24 @@ CREATE TABLE IF NOT EXISTS `ps_lansato_stock_control` (
 
 CREATE TABLE IF NOT EXISTS `ps_layered_indexable_feature` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
-  `indexable` TINYINT(1) NOT NULL DEFAULT 0
+  `indexable` TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_feature`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_layered_indexable_feature_lang_value` (
   `id_feature` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `url_name` VARCHAR(255) NOT NULL DEFAULT '',
-  `meta_title` VARCHAR(255) NOT NULL DEFAULT ''
+  `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_feature`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_layered_indexable_feature_value_lang_value` (
   `id_feature_value` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `url_name` VARCHAR(128) NOT NULL DEFAULT '',
-  `meta_title` VARCHAR(128) NOT NULL DEFAULT ''
+  `meta_title` VARCHAR(128) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_feature_value`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_linksmenutop` (
@@ -2522,19 +2592,21 @@ CREATE TABLE IF NOT EXISTS `ps_manufacturer_lang` (
   `short_description` TEXT NULL,
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
-  `meta_description` TEXT NULL
+  `meta_description` TEXT NULL,
+  PRIMARY KEY (`id_manufacturer`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_manufacturer_shop` (
   `id_manufacturer` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_manufacturer`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_memcached_servers` (
   `id_memcached_server` INT(11) NOT NULL AUTO_INCREMENT,
   `ip` VARCHAR(255) NOT NULL DEFAULT '',
   `port` VARCHAR(255) NOT NULL DEFAULT '',
-  `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `weight` INT(11) UNSIGNED NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_memcached_server`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -2553,13 +2625,15 @@ CREATE TABLE IF NOT EXISTS `ps_message` (
 CREATE TABLE IF NOT EXISTS `ps_message_readed` (
   `id_message` INT(11) NOT NULL DEFAULT 0,
   `id_employee` INT(11) NOT NULL DEFAULT 0,
-  `date_add` DATETIME NULL DEFAULT NULL
+  `date_add` DATETIME NULL DEFAULT NULL,
+  PRIMARY KEY (`id_message`,`id_employee`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_meta` (
   `id_meta` INT(11) NOT NULL AUTO_INCREMENT,
   `page` VARCHAR(255) NOT NULL DEFAULT '',
-  PRIMARY KEY (`id_meta`)
+  PRIMARY KEY (`id_meta`),
+  UNIQUE KEY `page` (`page`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_meta_lang` (
@@ -2569,7 +2643,8 @@ CREATE TABLE IF NOT EXISTS `ps_meta_lang` (
   `title` VARCHAR(255) NOT NULL DEFAULT '',
   `description` TEXT NULL,
   `keywords` VARCHAR(255) NOT NULL DEFAULT '',
-  `url_rewrite` VARCHAR(255) NOT NULL DEFAULT ''
+  `url_rewrite` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_meta`,`id_shop`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module` (
@@ -2584,25 +2659,29 @@ CREATE TABLE IF NOT EXISTS `ps_module_access` (
   `id_profile` INT(11) NOT NULL DEFAULT 0,
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `view` TINYINT(1) NOT NULL DEFAULT 0,
-  `configure` TINYINT(1) NOT NULL DEFAULT 0
+  `configure` TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_profile`,`id_module`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_country` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `id_country` INT(11) NOT NULL DEFAULT 0
+  `id_country` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_module`,`id_shop`,`id_country`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_currency` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `id_currency` INT(11) NOT NULL DEFAULT 0
+  `id_currency` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_module`,`id_shop`,`id_currency`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_group` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `id_group` INT(11) NOT NULL DEFAULT 0
+  `id_group` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_module`,`id_shop`,`id_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_module_preference` (
@@ -2616,7 +2695,8 @@ CREATE TABLE IF NOT EXISTS `ps_module_preference` (
 
 CREATE TABLE IF NOT EXISTS `ps_module_shop` (
   `id_module` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_module`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_newsletter` (
@@ -2695,7 +2775,7 @@ CREATE TABLE IF NOT EXISTS `ps_order_detail` (
   `tax_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `ecotax` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `ecotax_tax_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `discount_quantity_applied` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `discount_quantity_applied` TINYINT(1) NOT NULL DEFAULT 0,
   `download_hash` VARCHAR(255) NOT NULL DEFAULT '',
   `download_nb` INT(11) NOT NULL DEFAULT 0,
   `download_deadline` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
@@ -2753,7 +2833,8 @@ CREATE TABLE IF NOT EXISTS `ps_order_invoice` (
 CREATE TABLE IF NOT EXISTS `ps_order_invoice_payment` (
   `id_order_invoice` INT(11) NOT NULL DEFAULT 0,
   `id_order_payment` INT(11) NOT NULL DEFAULT 0,
-  `id_order` INT(11) NOT NULL DEFAULT 0
+  `id_order` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_order_invoice`,`id_order_payment`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_invoice_tax` (
@@ -2773,7 +2854,8 @@ CREATE TABLE IF NOT EXISTS `ps_order_message_lang` (
   `id_order_message` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  `message` TEXT NULL
+  `message` TEXT NULL,
+  PRIMARY KEY (`id_order_message`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_payment` (
@@ -2807,7 +2889,8 @@ CREATE TABLE IF NOT EXISTS `ps_order_return_detail` (
   `id_order_return` INT(11) NOT NULL DEFAULT 0,
   `id_order_detail` INT(11) NOT NULL DEFAULT 0,
   `id_customization` INT(11) NOT NULL DEFAULT 0,
-  `product_quantity` INT(11) NOT NULL DEFAULT 0
+  `product_quantity` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_order_return`,`id_order_detail`,`id_customization`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_return_state` (
@@ -2819,7 +2902,8 @@ CREATE TABLE IF NOT EXISTS `ps_order_return_state` (
 CREATE TABLE IF NOT EXISTS `ps_order_return_state_lang` (
   `id_order_return_state` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_order_return_state`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_slip` (
@@ -2850,7 +2934,8 @@ CREATE TABLE IF NOT EXISTS `ps_order_slip_detail` (
   `unit_price_tax_excl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `unit_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `total_price_tax_excl` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `total_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0
+  `total_price_tax_incl` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_order_slip`,`id_order_detail`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_order_state` (
@@ -2873,7 +2958,8 @@ CREATE TABLE IF NOT EXISTS `ps_order_state_lang` (
   `id_order_state` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `name` VARCHAR(255) NOT NULL DEFAULT '',
-  `template` VARCHAR(255) NOT NULL DEFAULT ''
+  `template` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_order_state`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_orders` (
@@ -2930,7 +3016,8 @@ CREATE TABLE IF NOT EXISTS `ps_pack` (
   `id_product_pack` INT(11) NOT NULL DEFAULT 0,
   `id_product_item` INT(11) NOT NULL DEFAULT 0,
   `id_product_attribute_item` INT(11) NOT NULL DEFAULT 0,
-  `quantity` INT(11) NOT NULL DEFAULT 0
+  `quantity` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_pack`,`id_product_item`,`id_product_attribute_item`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_page` (
@@ -2951,7 +3038,8 @@ CREATE TABLE IF NOT EXISTS `ps_page_viewed` (
   `id_shop_group` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_date_range` INT(11) NOT NULL DEFAULT 0,
-  `counter` INT(11) NOT NULL DEFAULT 0
+  `counter` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_page`,`id_date_range`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_pagenotfound` (
@@ -2981,7 +3069,8 @@ CREATE TABLE IF NOT EXISTS `ps_paypal_order` (
   `capture` VARCHAR(255) NOT NULL DEFAULT '',
   `payment_date` DATETIME NULL DEFAULT NULL,
   `payment_method` VARCHAR(255) NOT NULL DEFAULT '',
-  `payment_status` VARCHAR(255) NOT NULL DEFAULT ''
+  `payment_status` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_order`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_peldaza_supply_order` (
@@ -3038,7 +3127,7 @@ CREATE TABLE IF NOT EXISTS `ps_product` (
   `depth` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `out_of_stock` TINYINT(1) NOT NULL DEFAULT 0,
-  `quantity_discount` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `quantity_discount` TINYINT(1) NULL DEFAULT 0,
   `customizable` TINYINT(1) NOT NULL DEFAULT 0,
   `uploadable_files` INT(11) NOT NULL DEFAULT 0,
   `text_fields` TINYINT(4) NOT NULL DEFAULT 0,
@@ -3048,7 +3137,7 @@ CREATE TABLE IF NOT EXISTS `ps_product` (
   `available_for_order` TINYINT(1) NOT NULL DEFAULT 0,
   `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `condition` VARCHAR(255) NOT NULL DEFAULT '',
-  `show_price` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `show_price` TINYINT(1) NOT NULL DEFAULT 1,
   `indexed` TINYINT(1) NOT NULL DEFAULT 0,
   `visibility` VARCHAR(255) NOT NULL DEFAULT '',
   `cache_is_pack` TINYINT(1) NOT NULL DEFAULT 0,
@@ -3065,7 +3154,8 @@ CREATE TABLE IF NOT EXISTS `ps_product` (
 
 CREATE TABLE IF NOT EXISTS `ps_product_attachment` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
-  `id_attachment` INT(11) NOT NULL DEFAULT 0
+  `id_attachment` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product`,`id_attachment`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute` (
@@ -3082,20 +3172,23 @@ CREATE TABLE IF NOT EXISTS `ps_product_attribute` (
   `quantity` INT(11) NOT NULL DEFAULT 0,
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `unit_price_impact` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `default_on` TINYINT(1) NOT NULL DEFAULT 0,
+  `default_on` TINYINT(1) UNSIGNED NULL DEFAULT NULL,
   `minimal_quantity` INT(11) NOT NULL DEFAULT 0,
   `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
-  PRIMARY KEY (`id_product_attribute`)
+  PRIMARY KEY (`id_product_attribute`),
+  UNIQUE KEY `product_default` (`id_product`,`default_on`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute_combination` (
   `id_attribute` INT(11) NOT NULL DEFAULT 0,
-  `id_product_attribute` INT(11) NOT NULL DEFAULT 0
+  `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_attribute`,`id_product_attribute`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute_image` (
   `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
-  `id_image` INT(11) NOT NULL DEFAULT 0
+  `id_image` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_attribute`,`id_image`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_attribute_shop` (
@@ -3106,16 +3199,19 @@ CREATE TABLE IF NOT EXISTS `ps_product_attribute_shop` (
   `ecotax` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `weight` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `unit_price_impact` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `default_on` TINYINT(1) NOT NULL DEFAULT 0,
+  `default_on` TINYINT(1) UNSIGNED NULL DEFAULT NULL,
   `minimal_quantity` INT(11) NOT NULL DEFAULT 0,
   `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
-  `id_product` INT(11) NOT NULL DEFAULT 0
+  `id_product` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_attribute`,`id_shop`),
+  UNIQUE KEY `id_product` (`id_product`,`id_shop`,`default_on`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_carrier` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_carrier_reference` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product`,`id_carrier_reference`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment` (
@@ -3142,41 +3238,48 @@ CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion` (
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion_category` (
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
-  `id_category` INT(11) NOT NULL DEFAULT 0
+  `id_category` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_comment_criterion`,`id_category`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion_lang` (
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_product_comment_criterion`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_criterion_product` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
-  `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0
+  `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product`,`id_product_comment_criterion`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_grade` (
   `id_product_comment` INT(11) NOT NULL DEFAULT 0,
   `id_product_comment_criterion` INT(11) NOT NULL DEFAULT 0,
-  `grade` INT(11) NOT NULL DEFAULT 0
+  `grade` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_comment`,`id_product_comment_criterion`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_report` (
   `id_product_comment` INT(11) NOT NULL DEFAULT 0,
-  `id_customer` INT(11) NOT NULL DEFAULT 0
+  `id_customer` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product_comment`,`id_customer`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_comment_usefulness` (
   `id_product_comment` INT(11) NOT NULL DEFAULT 0,
   `id_customer` INT(11) NOT NULL DEFAULT 0,
-  `usefulness` VARCHAR(255) NOT NULL DEFAULT ''
+  `usefulness` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_product_comment`,`id_customer`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_country_tax` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_country` INT(11) NOT NULL DEFAULT 0,
-  `id_tax` INT(11) NOT NULL DEFAULT 0
+  `id_tax` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product`,`id_country`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_download` (
@@ -3196,7 +3299,8 @@ CREATE TABLE IF NOT EXISTS `ps_product_download` (
 CREATE TABLE IF NOT EXISTS `ps_product_group_reduction_cache` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_group` INT(11) NOT NULL DEFAULT 0,
-  `reduction` DECIMAL(20,6) NOT NULL DEFAULT 0
+  `reduction` DECIMAL(4,3) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product`,`id_group`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_lang` (
@@ -3212,7 +3316,8 @@ CREATE TABLE IF NOT EXISTS `ps_product_lang` (
   `name` VARCHAR(255) NOT NULL DEFAULT '',
   `available_now` VARCHAR(255) NOT NULL DEFAULT '',
   `available_later` VARCHAR(255) NOT NULL DEFAULT '',
-  `short_description` TEXT NULL
+  `short_description` TEXT NULL,
+  PRIMARY KEY (`id_product`,`id_shop`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_sale` (
@@ -3246,7 +3351,7 @@ CREATE TABLE IF NOT EXISTS `ps_product_shop` (
   `available_for_order` TINYINT(1) NOT NULL DEFAULT 0,
   `available_date` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `condition` VARCHAR(255) NOT NULL DEFAULT '',
-  `show_price` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `show_price` TINYINT(1) NOT NULL DEFAULT 1,
   `indexed` TINYINT(1) NOT NULL DEFAULT 0,
   `visibility` VARCHAR(255) NOT NULL DEFAULT '',
   `cache_default_attribute` INT(11) NOT NULL DEFAULT 0,
@@ -3254,7 +3359,8 @@ CREATE TABLE IF NOT EXISTS `ps_product_shop` (
   `date_add` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `date_upd` DATETIME NOT NULL DEFAULT '0000-00-00 00:00:00',
   `id_type_redirected` INT(11) NOT NULL DEFAULT 0,
-  `pack_stock_type` VARCHAR(255) NOT NULL DEFAULT ''
+  `pack_stock_type` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_product`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_supplier` (
@@ -3265,12 +3371,14 @@ CREATE TABLE IF NOT EXISTS `ps_product_supplier` (
   `product_supplier_reference` VARCHAR(255) NOT NULL DEFAULT '',
   `product_supplier_price_te` DECIMAL(20,6) NOT NULL DEFAULT 0,
   `id_currency` INT(11) NOT NULL DEFAULT 0,
-  PRIMARY KEY (`id_product_supplier`)
+  PRIMARY KEY (`id_product_supplier`),
+  UNIQUE KEY `id_product` (`id_product`,`id_product_attribute`,`id_supplier`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_product_tag` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
-  `id_tag` INT(11) NOT NULL DEFAULT 0
+  `id_tag` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_product`,`id_tag`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_profile` (
@@ -3281,7 +3389,8 @@ CREATE TABLE IF NOT EXISTS `ps_profile` (
 CREATE TABLE IF NOT EXISTS `ps_profile_lang` (
   `id_lang` INT(11) NOT NULL DEFAULT 0,
   `id_profile` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_profile`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_quick_access` (
@@ -3294,7 +3403,8 @@ CREATE TABLE IF NOT EXISTS `ps_quick_access` (
 CREATE TABLE IF NOT EXISTS `ps_quick_access_lang` (
   `id_quick_access` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_quick_access`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_range_price` (
@@ -3358,7 +3468,8 @@ CREATE TABLE IF NOT EXISTS `ps_referrer` (
 
 CREATE TABLE IF NOT EXISTS `ps_referrer_cache` (
   `id_connections_source` INT(11) NOT NULL DEFAULT 0,
-  `id_referrer` INT(11) NOT NULL DEFAULT 0
+  `id_referrer` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_connections_source`,`id_referrer`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_referrer_shop` (
@@ -3371,7 +3482,8 @@ CREATE TABLE IF NOT EXISTS `ps_referrer_shop` (
   `cache_orders` VARCHAR(255) NOT NULL DEFAULT '',
   `cache_sales` VARCHAR(255) NOT NULL DEFAULT '',
   `cache_reg_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `cache_order_rate` DECIMAL(20,6) NOT NULL DEFAULT 0
+  `cache_order_rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_referrer`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_reinsurance` (
@@ -3384,7 +3496,8 @@ CREATE TABLE IF NOT EXISTS `ps_reinsurance` (
 CREATE TABLE IF NOT EXISTS `ps_reinsurance_lang` (
   `id_reinsurance` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `text` TEXT NULL
+  `text` TEXT NULL,
+  PRIMARY KEY (`id_reinsurance`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_request_sql` (
@@ -3411,7 +3524,8 @@ CREATE TABLE IF NOT EXISTS `ps_risk` (
 CREATE TABLE IF NOT EXISTS `ps_risk_lang` (
   `id_risk` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_risk`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene` (
@@ -3422,13 +3536,15 @@ CREATE TABLE IF NOT EXISTS `ps_scene` (
 
 CREATE TABLE IF NOT EXISTS `ps_scene_category` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
-  `id_category` INT(11) NOT NULL DEFAULT 0
+  `id_category` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_scene`,`id_category`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_lang` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_scene`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_products` (
@@ -3436,13 +3552,15 @@ CREATE TABLE IF NOT EXISTS `ps_scene_products` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `x_axis` VARCHAR(255) NOT NULL DEFAULT '',
   `y_axis` VARCHAR(255) NOT NULL DEFAULT '',
-  `zone_width` DECIMAL(20,6) NOT NULL DEFAULT 0,
-  `zone_height` DECIMAL(20,6) NOT NULL DEFAULT 0
+  `zone_width` INT(3) NOT NULL DEFAULT 0,
+  `zone_height` INT(3) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_scene`,`id_product`,`x_axis`,`y_axis`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_scene_shop` (
   `id_scene` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_scene`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_search_engine` (
@@ -3455,14 +3573,17 @@ CREATE TABLE IF NOT EXISTS `ps_search_engine` (
 CREATE TABLE IF NOT EXISTS `ps_search_index` (
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `id_word` INT(11) NOT NULL DEFAULT 0,
-  `weight` DECIMAL(20,6) NOT NULL DEFAULT 0
+  `weight` SMALLINT(4) UNSIGNED NOT NULL DEFAULT 1,
+  PRIMARY KEY (`id_word`,`id_product`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_search_word` (
-  `id_word` INT(11) NOT NULL DEFAULT 0,
+  `id_word` INT(11) NOT NULL AUTO_INCREMENT,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `word` VARCHAR(255) NOT NULL DEFAULT ''
+  `word` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_word`),
+  UNIQUE KEY `id_lang` (`id_lang`,`id_shop`,`word`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_sekeyword` (
@@ -3590,7 +3711,8 @@ CREATE TABLE IF NOT EXISTS `ps_specific_price_priority` (
   `id_specific_price_priority` INT(11) NOT NULL AUTO_INCREMENT,
   `id_product` INT(11) NOT NULL DEFAULT 0,
   `priority` VARCHAR(255) NOT NULL DEFAULT '',
-  PRIMARY KEY (`id_specific_price_priority`)
+  PRIMARY KEY (`id_specific_price_priority`),
+  UNIQUE KEY `id_product` (`id_product`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_specific_price_rule` (
@@ -3703,7 +3825,8 @@ CREATE TABLE IF NOT EXISTS `ps_stock_mvt_reason` (
 CREATE TABLE IF NOT EXISTS `ps_stock_mvt_reason_lang` (
   `id_stock_mvt_reason` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_stock_mvt_reason`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_store` (
@@ -3734,12 +3857,14 @@ CREATE TABLE IF NOT EXISTS `ps_supplier_lang` (
   `description` TEXT NULL,
   `meta_title` VARCHAR(255) NOT NULL DEFAULT '',
   `meta_keywords` VARCHAR(255) NOT NULL DEFAULT '',
-  `meta_description` TEXT NULL
+  `meta_description` TEXT NULL,
+  PRIMARY KEY (`id_supplier`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supplier_shop` (
   `id_supplier` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_supplier`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supply_order` (
@@ -3829,7 +3954,8 @@ CREATE TABLE IF NOT EXISTS `ps_supply_order_state` (
 CREATE TABLE IF NOT EXISTS `ps_supply_order_state_lang` (
   `id_supply_order_state` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_supply_order_state`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_supported_invoice` (
@@ -3897,13 +4023,15 @@ CREATE TABLE IF NOT EXISTS `ps_tab` (
 
 CREATE TABLE IF NOT EXISTS `ps_tab_advice` (
   `id_tab` INT(11) NOT NULL DEFAULT 0,
-  `id_advice` INT(11) NOT NULL DEFAULT 0
+  `id_advice` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_tab`,`id_advice`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tab_lang` (
   `id_tab` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_tab`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tab_module_preference` (
@@ -3923,7 +4051,7 @@ CREATE TABLE IF NOT EXISTS `ps_tag` (
 
 CREATE TABLE IF NOT EXISTS `ps_tax` (
   `id_tax` INT(11) NOT NULL AUTO_INCREMENT,
-  `rate` DECIMAL(20,6) NOT NULL DEFAULT 0,
+  `rate` DECIMAL(10,3) NOT NULL DEFAULT 0,
   `active` TINYINT(1) NOT NULL DEFAULT 0,
   `deleted` TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (`id_tax`)
@@ -3932,7 +4060,8 @@ CREATE TABLE IF NOT EXISTS `ps_tax` (
 CREATE TABLE IF NOT EXISTS `ps_tax_lang` (
   `id_tax` INT(11) NOT NULL DEFAULT 0,
   `id_lang` INT(11) NOT NULL DEFAULT 0,
-  `name` VARCHAR(255) NOT NULL DEFAULT ''
+  `name` VARCHAR(255) NOT NULL DEFAULT '',
+  PRIMARY KEY (`id_tax`,`id_lang`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tax_rule` (
@@ -3958,7 +4087,8 @@ CREATE TABLE IF NOT EXISTS `ps_tax_rules_group` (
 
 CREATE TABLE IF NOT EXISTS `ps_tax_rules_group_shop` (
   `id_tax_rules_group` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_tax_rules_group`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_theme` (
@@ -3972,7 +4102,8 @@ CREATE TABLE IF NOT EXISTS `ps_theme_specific` (
   `id_theme` INT(11) NOT NULL DEFAULT 0,
   `id_shop` INT(11) NOT NULL DEFAULT 0,
   `entity` VARCHAR(255) NOT NULL DEFAULT '',
-  `id_object` INT(11) NOT NULL DEFAULT 0
+  `id_object` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_theme`,`id_shop`,`entity`,`id_object`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_timezone` (
@@ -4149,7 +4280,8 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config` (
   `send_invoice_mail` INT(11) NOT NULL DEFAULT 0,
   `send_mail_config_subject` VARCHAR(255) NOT NULL DEFAULT '',
   `send_mail_config_body` TEXT NULL,
-  `save_csv` INT(11) NOT NULL DEFAULT 0
+  `save_csv` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_tpv`,`id_equipo_tpv`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config_shop` (
@@ -4219,7 +4351,8 @@ CREATE TABLE IF NOT EXISTS `ps_tpv_specific_config_shop` (
   `send_invoice_mail` INT(11) NOT NULL DEFAULT 0,
   `send_mail_config_subject` VARCHAR(255) NOT NULL DEFAULT '',
   `send_mail_config_body` TEXT NULL,
-  `save_csv` INT(11) NOT NULL DEFAULT 0
+  `save_csv` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_tpv`,`id_equipo_tpv`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_tpv_temp_ticket` (
@@ -4299,7 +4432,8 @@ CREATE TABLE IF NOT EXISTS `ps_warehouse` (
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse_carrier` (
   `id_carrier` INT(11) NOT NULL DEFAULT 0,
-  `id_warehouse` INT(11) NOT NULL DEFAULT 0
+  `id_warehouse` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_warehouse`,`id_carrier`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse_product_location` (
@@ -4308,12 +4442,14 @@ CREATE TABLE IF NOT EXISTS `ps_warehouse_product_location` (
   `id_product_attribute` INT(11) NOT NULL DEFAULT 0,
   `id_warehouse` INT(11) NOT NULL DEFAULT 0,
   `location` VARCHAR(255) NOT NULL DEFAULT '',
-  PRIMARY KEY (`id_warehouse_product_location`)
+  PRIMARY KEY (`id_warehouse_product_location`),
+  UNIQUE KEY `id_product` (`id_product`,`id_product_attribute`,`id_warehouse`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_warehouse_shop` (
   `id_shop` INT(11) NOT NULL DEFAULT 0,
-  `id_warehouse` INT(11) NOT NULL DEFAULT 0
+  `id_warehouse` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_warehouse`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_web_browser` (
@@ -4335,7 +4471,8 @@ CREATE TABLE IF NOT EXISTS `ps_webservice_account` (
 
 CREATE TABLE IF NOT EXISTS `ps_webservice_account_shop` (
   `id_webservice_account` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_webservice_account`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 CREATE TABLE IF NOT EXISTS `ps_webservice_permission` (
@@ -4355,5 +4492,6 @@ CREATE TABLE IF NOT EXISTS `ps_zone` (
 
 CREATE TABLE IF NOT EXISTS `ps_zone_shop` (
   `id_zone` INT(11) NOT NULL DEFAULT 0,
-  `id_shop` INT(11) NOT NULL DEFAULT 0
+  `id_shop` INT(11) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`id_zone`,`id_shop`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;

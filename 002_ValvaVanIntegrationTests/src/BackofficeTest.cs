@@ -256,8 +256,6 @@ namespace ValvaVan.Integration.Tests
         {
             var configuracion = new CConfiguration();
             string peso = configuracion.getValue("PS_WEIGHT_UNIT");
-            // The time-zone list of the shop (the form saves the selected one).
-            if (Valor("SELECT COUNT(*) FROM ps_timezone WHERE name = 'Europe/Madrid'") == "0") Sql("INSERT INTO ps_timezone (name) VALUES ('Europe/Madrid')");
             try
             {
                 using (var f = new ValvaVan.View.Localizacion.frmModalConfiguracionPorDefecto())

@@ -21,7 +21,7 @@ namespace ValvaVan.Integration.Tests
     public class ClientesCatalogoTest : Prueba
     {
         const string Cookie = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT";
-        static string impuesto;
+        const string impuesto = "1"; // seeded "ES Standard Rate (21%)"
         static string Nombre() => "Prueba" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static DataTable Sql(string q) => new ps_productDAO().ejecutarMainSQL(q);
         static string Valor(string q) { var t = Sql(q); return t.Rows.Count == 0 ? null : Convert.ToString(t.Rows[0][0]); }
@@ -58,17 +58,6 @@ namespace ValvaVan.Integration.Tests
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
             s.blIsEmbedded = s.blTunelHttp = false; s.strIdEmpleado = "1"; s.strCookieId = Cookie; s.strIdCountry = "6"; s.strDefaultCurrency = "1";
             ValvaVan.View.Tools.DataBaseCheck();
-            // Loyalty module states a shop with the module has (the loyalty settings read 2 and 3).
-            Sql("INSERT IGNORE INTO ps_loyalty_state (id_loyalty_state, id_order_state) VALUES (2, 5), (3, 6)");
-            // A 21 % tax rules group for the shop's country, as the shop's tax pages make it.
-            string iva = Nombre();
-            Sql("INSERT INTO ps_tax (rate, active, deleted) VALUES (21, 1, 0)");
-            string tax = Valor("SELECT MAX(id_tax) FROM ps_tax");
-            Sql("INSERT INTO ps_tax_lang (id_tax, id_lang, name) VALUES (" + tax + ", 1, '" + iva + "')");
-            Sql("INSERT INTO ps_tax_rules_group (name, active, deleted) VALUES ('" + iva + "', 1, 0)");
-            impuesto = Valor("SELECT id_tax_rules_group FROM ps_tax_rules_group WHERE name = '" + iva + "'");
-            Sql("INSERT INTO ps_tax_rules_group_shop (id_tax_rules_group, id_shop) VALUES (" + impuesto + ", 1)");
-            Sql("INSERT INTO ps_tax_rule (id_tax_rules_group, id_country, id_state, zipcode_from, zipcode_to, id_tax, behavior, description) VALUES (" + impuesto + ", 6, 0, '', '', " + tax + ", 0, '')");
         }
 
         // frmModalCrearCliente as the user fills it: name, password, group, address; OK pressed.

@@ -31,9 +31,6 @@ namespace ValvaVan.Integration.Tests
             idDireccion = Sql($"INSERT INTO ps_address (id_country,id_state,id_customer,alias,lastname,firstname,address1,other,postcode,city,dni,active,deleted,date_add,date_upd) VALUES (6,0,{idCliente},'Casa','{marca}','Pedido','Calle 1','','28001','Madrid','12345678Z',1,0,NOW(),NOW()); SELECT LAST_INSERT_ID()");
             estadoPendiente = Estado("Pendiente", 0);
             estadoFacturado = Estado("Facturado", 1);
-            // A shop always has its cancelled state configured (the credit note path reads it).
-            if (Sql("SELECT COUNT(*) FROM ps_configuration WHERE name='PS_OS_CANCELED'") == "0")
-                Sql($"INSERT INTO ps_configuration (id_shop_group,id_shop,name,value,date_add,date_upd) VALUES (0,0,'PS_OS_CANCELED','{Estado("Cancelado", 0)}',NOW(),NOW())");
             idAlmacen = Sql($"INSERT INTO ps_warehouse (id_currency,id_address,id_employee,reference,name,management_type,deleted) VALUES (1,0,1,'PF{marca}','Almacen {marca}','WA',0); SELECT LAST_INSERT_ID()");
             Sql($"INSERT INTO ps_warehouse_shop (id_warehouse,id_shop) VALUES ({idAlmacen},1)");
             idTransportista = Sql($"INSERT INTO ps_carrier (id_reference,name,active,deleted,is_free,shipping_method,url) VALUES (0,'Envio {marca}',1,0,0,2,''); SELECT LAST_INSERT_ID()");

@@ -464,7 +464,7 @@ namespace ValvaVan.SharedServices.Desktop {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"3")]
         public string strIdGrupoClienteTpv {
             get {
                 return ((string)(this["strIdGrupoClienteTpv"]));

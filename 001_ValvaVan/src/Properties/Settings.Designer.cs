@@ -2092,7 +2092,7 @@ namespace ValvaVan.Properties {
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"3")]
         public string strIdGrupoClienteTpv {
             get {
                 return ((string)(this["strIdGrupoClienteTpv"]));

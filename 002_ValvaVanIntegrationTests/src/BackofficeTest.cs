@@ -352,6 +352,24 @@ namespace ValvaVan.Integration.Tests
             }
         }
 
+        /// <summary>Herramientas → Explorador de tablas with editing on: a ps_product_lang name changed in the grid is written to its row, found by the table's primary key.</summary>
+        [TestMethod]
+        public void ExploradorDeTablas_CeldaEditada_SeGuardaEnSuFila()
+        {
+            string producto = CrearProducto("1", "10"), nombre = Nombre();
+            using (var f = new ValvaVan.View.Herramientas.frmTableExplorer())
+            {
+                f.Show();
+                ((ListBox)Campo(f, "lstTablas")).SelectedItem = "ps_product_lang";
+                f.GetType().GetField("editActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, true); // "Sí" to the warning
+                var rejilla = (DataGridView)Campo(f, "dgvTableView");
+                var fila = rejilla.Rows.Cast<DataGridViewRow>().First(r => r.Cells["id_product"].Value.ToString() == producto);
+                fila.Cells["name"].Value = nombre;
+                Llamar(f, "dgvTableView_CellEndEdit", rejilla, new DataGridViewCellEventArgs(rejilla.Columns["name"].Index, fila.Index));
+            }
+            Assert.AreEqual(nombre, Valor("SELECT name FROM ps_product_lang WHERE id_product = " + producto), Avisos.Tomar());
+        }
+
         [TestMethod]
         public void TicketCliente_RespondidoCerradoYEliminado()
         {

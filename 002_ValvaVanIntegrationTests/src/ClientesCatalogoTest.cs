@@ -212,6 +212,22 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("1", Valor("SELECT id_default_group FROM ps_customer WHERE id_customer = " + cliente));
         }
 
+        /// <summary>frmModalCrearGrupo(id) on a new group, saved unchanged: prices still shown, still with tax.</summary>
+        [TestMethod, Timeout(60000)]
+        public void EditarGrupo_SinCambios_ConservaMostrarPreciosYModoDePrecio()
+        {
+            string nombre = Nombre();
+            var f = new frmModalCrearGrupo();
+            f.Show();
+            Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
+            Llamar(f, "btnGuardar_Click");
+            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            var e = new frmModalCrearGrupo(grupo);
+            e.Show();
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual("1|0", Valor("SELECT CONCAT(show_prices, '|', price_display_method) FROM ps_group WHERE id_group = " + grupo), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearDireccion(customer id) adds a second address; frmModalCrearDireccion(address id) edits it; the customer lists both.</summary>
         [TestMethod, Timeout(60000)]
         public void DireccionNuevaYEditada_SeListaConElCliente()
@@ -451,6 +467,31 @@ namespace ValvaVan.Integration.Tests
 
             Assert.AreEqual(referencia + "|2.00|1", Valor("SELECT CONCAT(reference, '|', ROUND(price, 2), '|', default_on) FROM ps_product_attribute WHERE id_product = " + id), Avisos.Tomar());
             Assert.AreEqual(valor, Valor("SELECT c.id_attribute FROM ps_product_attribute_combination c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id));
+        }
+
+        /// <summary>Product form with the 21 % group and two generated combinations, the second not the default: both saved, and the TPV finder (CProducto.cargarProductosFiltroEspecial) lists the product.</summary>
+        [TestMethod, Timeout(180000)]
+        public void DosCombinaciones_GuardadasYEncontradasPorElBuscadorTpv()
+        {
+            string nombre = Nombre(), m = CrearAtributoYValor(Nombre(), Nombre()), l = CrearAtributoYValor(Nombre(), Nombre());
+            string id = GuardarProducto(nombre, 10m, "", producto =>
+            {
+                modales["frmModalGeneradorDeCombinaciones"] = g =>
+                {
+                    foreach (string valor in new[] { m, l })
+                    {
+                        var c = new CCombinacion { strDescripcion = "Talla: " + valor };
+                        c.obProductAttributeDTO.Default_on = valor == m ? "1" : "0";
+                        c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
+                        ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
+                    }
+                    g.DialogResult = DialogResult.OK;
+                };
+                Llamar(producto, "btnGenerarCombinaciones_Click");
+            });
+
+            Assert.AreEqual("2", Valor("SELECT COUNT(*) FROM ps_product_attribute_shop WHERE id_shop = 1 AND id_product = " + id), Avisos.Tomar());
+            Assert.AreEqual(1, new CProducto().cargarProductosFiltroEspecial(nombre).Select("id_product = " + id).Length);
         }
 
         /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop.</summary>

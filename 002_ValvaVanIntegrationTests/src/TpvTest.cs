@@ -444,6 +444,23 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("0", new CTerminales().getConexion(idEquipo, idTpv));
         }
 
+        // TPV → Configurar → Otros → Configurar sistema de puntos: a new ratio saved with Guardar goes to the shop's loyalty key.
+        [TestMethod, Timeout(45000)]
+        public void SistemaDePuntos_Guardado_CambiaLaProporcion()
+        {
+            try
+            {
+                using (var f = new frmModalConfigurarPuntos())
+                {
+                    f.Show();
+                    Campo<System.Windows.Forms.TextBox>(f, "txtProporcion").Text = "15";
+                    Pulsar(f, "btnGuardar_Click");
+                }
+                Assert.AreEqual(15m, Convert.ToDecimal(Sql("select value from ps_configuration where name='PS_LOYALTY_POINT_RATE'").Rows[0][0]), Avisos.Tomar());
+            }
+            finally { Sql("update ps_configuration set value='10' where name='PS_LOYALTY_POINT_RATE'"); }
+        }
+
         static void CerrarSinInforme(string id)
         {
             var t = new CTerminales();

@@ -271,8 +271,6 @@ namespace ValvaVan.Integration.Tests
         {
             var configuracion = new CConfiguration();
             string peso = configuracion.getValue("PS_WEIGHT_UNIT");
-            // The time-zone list of the shop (the form saves the selected one).
-            if (Valor("SELECT COUNT(*) FROM ps_timezone WHERE name = 'Europe/Madrid'") == "0") Sql("INSERT INTO ps_timezone (name) VALUES ('Europe/Madrid')");
             try
             {
                 using (var f = new ValvaVan.View.Localizacion.frmModalConfiguracionPorDefecto())
@@ -365,6 +363,24 @@ namespace ValvaVan.Integration.Tests
                 Assert.IsNull(rejilla.DataSource);
                 StringAssert.Contains(Avisos.Tomar(), "Error en la consulta");
             }
+        }
+
+        /// <summary>Herramientas → Explorador de tablas with editing on: a ps_product_lang name changed in the grid is written to its row, found by the table's primary key.</summary>
+        [TestMethod]
+        public void ExploradorDeTablas_CeldaEditada_SeGuardaEnSuFila()
+        {
+            string producto = CrearProducto("1", "10"), nombre = Nombre();
+            using (var f = new ValvaVan.View.Herramientas.frmTableExplorer())
+            {
+                f.Show();
+                ((ListBox)Campo(f, "lstTablas")).SelectedItem = "ps_product_lang";
+                f.GetType().GetField("editActive", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, true); // "Sí" to the warning
+                var rejilla = (DataGridView)Campo(f, "dgvTableView");
+                var fila = rejilla.Rows.Cast<DataGridViewRow>().First(r => r.Cells["id_product"].Value.ToString() == producto);
+                fila.Cells["name"].Value = nombre;
+                Llamar(f, "dgvTableView_CellEndEdit", rejilla, new DataGridViewCellEventArgs(rejilla.Columns["name"].Index, fila.Index));
+            }
+            Assert.AreEqual(nombre, Valor("SELECT name FROM ps_product_lang WHERE id_product = " + producto), Avisos.Tomar());
         }
 
         [TestMethod]

@@ -21,7 +21,7 @@ namespace ValvaVan.Integration.Tests
     public class ClientesCatalogoTest : Prueba
     {
         const string Cookie = "Lc7Xq2mZ9vR4tB8nW1yH6pK3sD5fG0jA2eU7iO9lC4xV8bN1mQ6wE3rT";
-        static string impuesto;
+        const string impuesto = "1"; // seeded "ES Standard Rate (21%)"
         static string Nombre() => "Prueba" + Guid.NewGuid().ToString("N").Substring(0, 8);
         static DataTable Sql(string q) => new ps_productDAO().ejecutarMainSQL(q);
         static string Valor(string q) { var t = Sql(q); return t.Rows.Count == 0 ? null : Convert.ToString(t.Rows[0][0]); }
@@ -58,17 +58,6 @@ namespace ValvaVan.Integration.Tests
             s.strVersionPrestashop = "1.6.1.25"; s.intIdShop = 1; s.intIdShopGroup = 1; s.strIdLang = "1"; s.strTiendasSeleccionadas = "1";
             s.blIsEmbedded = s.blTunelHttp = false; s.strIdEmpleado = "1"; s.strCookieId = Cookie; s.strIdCountry = "6"; s.strDefaultCurrency = "1";
             ValvaVan.View.Tools.DataBaseCheck();
-            // Loyalty module states a shop with the module has (the loyalty settings read 2 and 3).
-            Sql("INSERT IGNORE INTO ps_loyalty_state (id_loyalty_state, id_order_state) VALUES (2, 5), (3, 6)");
-            // A 21 % tax rules group for the shop's country, as the shop's tax pages make it.
-            string iva = Nombre();
-            Sql("INSERT INTO ps_tax (rate, active, deleted) VALUES (21, 1, 0)");
-            string tax = Valor("SELECT MAX(id_tax) FROM ps_tax");
-            Sql("INSERT INTO ps_tax_lang (id_tax, id_lang, name) VALUES (" + tax + ", 1, '" + iva + "')");
-            Sql("INSERT INTO ps_tax_rules_group (name, active, deleted) VALUES ('" + iva + "', 1, 0)");
-            impuesto = Valor("SELECT id_tax_rules_group FROM ps_tax_rules_group WHERE name = '" + iva + "'");
-            Sql("INSERT INTO ps_tax_rules_group_shop (id_tax_rules_group, id_shop) VALUES (" + impuesto + ", 1)");
-            Sql("INSERT INTO ps_tax_rule (id_tax_rules_group, id_country, id_state, zipcode_from, zipcode_to, id_tax, behavior, description) VALUES (" + impuesto + ", 6, 0, '', '', " + tax + ", 0, '')");
         }
 
         // frmModalCrearCliente as the user fills it: name, password, group, address; OK pressed.
@@ -227,6 +216,22 @@ namespace ValvaVan.Integration.Tests
             Assert.IsTrue(g.borrar());
             Assert.IsNull(Valor("SELECT id_group FROM ps_group WHERE id_group = " + grupo));
             Assert.AreEqual("1", Valor("SELECT id_default_group FROM ps_customer WHERE id_customer = " + cliente));
+        }
+
+        /// <summary>frmModalCrearGrupo(id) on a new group, saved unchanged: prices still shown, still with tax.</summary>
+        [TestMethod, Timeout(60000)]
+        public void EditarGrupo_SinCambios_ConservaMostrarPreciosYModoDePrecio()
+        {
+            string nombre = Nombre();
+            var f = new frmModalCrearGrupo();
+            f.Show();
+            Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
+            Llamar(f, "btnGuardar_Click");
+            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            var e = new frmModalCrearGrupo(grupo);
+            e.Show();
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual("1|0", Valor("SELECT CONCAT(show_prices, '|', price_display_method) FROM ps_group WHERE id_group = " + grupo), Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearDireccion(customer id) adds a second address; frmModalCrearDireccion(address id) edits it; the customer lists both.</summary>
@@ -466,6 +471,31 @@ namespace ValvaVan.Integration.Tests
 
             Assert.AreEqual(referencia + "|2.00|1", Valor("SELECT CONCAT(reference, '|', ROUND(price, 2), '|', default_on) FROM ps_product_attribute WHERE id_product = " + id), Avisos.Tomar());
             Assert.AreEqual(valor, Valor("SELECT c.id_attribute FROM ps_product_attribute_combination c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id));
+        }
+
+        /// <summary>Product form with the 21 % group and two generated combinations, the second not the default: both saved, and the TPV finder (CProducto.cargarProductosFiltroEspecial) lists the product.</summary>
+        [TestMethod, Timeout(180000)]
+        public void DosCombinaciones_GuardadasYEncontradasPorElBuscadorTpv()
+        {
+            string nombre = Nombre(), m = CrearAtributoYValor(Nombre(), Nombre()), l = CrearAtributoYValor(Nombre(), Nombre());
+            string id = GuardarProducto(nombre, 10m, "", producto =>
+            {
+                modales["frmModalGeneradorDeCombinaciones"] = g =>
+                {
+                    foreach (string valor in new[] { m, l })
+                    {
+                        var c = new CCombinacion { strDescripcion = "Talla: " + valor };
+                        c.obProductAttributeDTO.Default_on = valor == m ? "1" : "0";
+                        c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
+                        ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
+                    }
+                    g.DialogResult = DialogResult.OK;
+                };
+                Llamar(producto, "btnGenerarCombinaciones_Click");
+            });
+
+            Assert.AreEqual("2", Valor("SELECT COUNT(*) FROM ps_product_attribute_shop WHERE id_shop = 1 AND id_product = " + id), Avisos.Tomar());
+            Assert.AreEqual(1, new CProducto().cargarProductosFiltroEspecial(nombre).Select("id_product = " + id).Length);
         }
 
         /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop.</summary>

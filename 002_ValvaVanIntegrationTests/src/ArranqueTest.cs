@@ -69,7 +69,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void Conectar_LicenciaTPV_CreaSusTablasYAbreTerminales()
         {
-            string[] tablas = { "ps_in_warehouse_movement_master", "ps_lansato_stock_control", "ps_tpv_loyalty_customer" };
+            string[] tablas = { "ps_in_warehouse_movement_master", "ps_lansato_stock_control", "ps_budget" };
             foreach (string tabla in tablas) Sql("DROP TABLE IF EXISTS " + tabla);
 
             var abiertas = Conectar("TPV.");

@@ -227,6 +227,16 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod, Timeout(60000)]
+        public void EditarProveedor_ConservaSuFechaDeAlta()
+        {
+            string id = CrearProveedor().obSupplierDTO.Id_supplier, alta = "SELECT CAST(date_add AS CHAR) FROM ps_supplier WHERE id_supplier=" + id, antes = bd.v(alta);
+            var p = new CProveedores();
+            p.cargarIdToDTO(id);
+            Assert.IsTrue(p.actualizar(), Avisos.Tomar());
+            Assert.AreEqual(antes, bd.v(alta));
+        }
+
+        [TestMethod, Timeout(60000)]
         public void AlertaStock_SeAbreSinStockYSeCierraAlRecibir()
         {
             Assert.IsTrue(Linea(false, almacenA, 10).guardar("0", false, 0, "0", "0"), Avisos.Tomar());

@@ -39,10 +39,10 @@ namespace Devart.Data.MySql
         public override string GetName(int ordinal) => r.GetName(ordinal);
         public override int GetOrdinal(string name) => r.GetOrdinal(name);
         // The program reads every column as text and never checks for NULL first: NULL reads as "".
-        public override string GetString(int ordinal) => r.IsDBNull(ordinal) ? "" : r.GetFieldType(ordinal) == typeof(DateTime) && !r.GetMySqlDateTime(ordinal).IsValidDateTime ? ZeroDate(r.GetMySqlDateTime(ordinal), r.GetDataTypeName(ordinal) == "DATE") : r.GetString(ordinal);
+        public override string GetString(int ordinal) => r.IsDBNull(ordinal) ? "" : r.GetFieldType(ordinal) == typeof(DateTime) ? MySqlDate(r.GetMySqlDateTime(ordinal), r.GetDataTypeName(ordinal) == "DATE") : r.GetString(ordinal);
         public string GetString(string column) => GetString(r.GetOrdinal(column));
-        // Zero dates ('0000-00-00…') come back as text, which the callers expect (MySql.Data would throw).
-        private static string ZeroDate(global::MySql.Data.Types.MySqlDateTime d, bool date) => $"{d.Year:0000}-{d.Month:00}-{d.Day:00}" + (date ? "" : $" {d.Hour:00}:{d.Minute:00}:{d.Second:00}");
+        // Dates come back as MySQL text, as the text protocol gives them, zero dates ('0000-00-00…') too: the callers write them back as read (MySql.Data would give the machine's culture, or throw on a zero date).
+        private static string MySqlDate(global::MySql.Data.Types.MySqlDateTime d, bool date) => $"{d.Year:0000}-{d.Month:00}-{d.Day:00}" + (date ? "" : $" {d.Hour:00}:{d.Minute:00}:{d.Second:00}");
         public override object GetValue(int ordinal) => r.GetValue(ordinal);
         public override int GetValues(object[] values) => r.GetValues(values);
         public override bool IsDBNull(int ordinal) => r.IsDBNull(ordinal);

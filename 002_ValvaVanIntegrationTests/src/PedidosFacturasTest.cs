@@ -161,6 +161,18 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
         }
 
+        [TestMethod, Timeout(60000)]
+        public void BuscadorDeProductos_CerradoDesdeNuevoPedido_DejaElPedidoActivo()
+        {
+            using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(int.Parse(idCliente), false);
+            frm.Show();
+            using var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (o, e) => { foreach (var b in Application.OpenForms.OfType<ValvaVan.View.Localizacion.frmBuscadorProductosNuevo>().Where(b => b.Visible).ToList()) { reloj.Stop(); Privado(b, "ButtonX3_Click", null, EventArgs.Empty); } };
+            reloj.Start();
+            Privado(frm, "btnAnadir_Click", null, EventArgs.Empty);
+            Assert.IsTrue(frm.Enabled);
+        }
+
         [TestMethod]
         public void PresupuestoSimple_Guardado_ConservaSusLineas()
         {

@@ -817,6 +817,22 @@ namespace ValvaVan.View
             }
         }
 
+        /// <summary>
+        /// Under Mono, ShowDialog disables the other open forms and enables them again only when the
+        /// dialog closes (Mono's list disabled_by_showdialog). A dialog that ends with Hide() never
+        /// closes, so they are enabled here; on .NET the list does not exist and Windows does it.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Modal && !Visible && typeof(Form).GetField("disabled_by_showdialog", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(this) is System.Collections.IList lstDeshabilitados)
+            {
+                foreach (Control control in lstDeshabilitados)
+                    control.Enabled = true;
+                lstDeshabilitados.Clear();
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -243,6 +243,28 @@ namespace ValvaVan.Integration.Tests
             return (T)form.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr pantalla);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSetInputFocus(IntPtr pantalla, IntPtr ventana, int revertir, IntPtr momento);
+        [System.Runtime.InteropServices.DllImport("libX11")] static extern int XSync(IntPtr pantalla, bool descartar);
+
+        // frmModalCobro's on-screen keypad types the amount delivered into the selected payment field (the window has the focus, as a window manager gives it).
+        [TestMethod, Timeout(45000)]
+        public void CobroTecladoEnPantalla_EscribeElImporteEntregado()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                using var cobro = Cobro(10, "Efectivo");
+                cobro.Show(); System.Windows.Forms.Application.DoEvents();
+                IntPtr x = XOpenDisplay(IntPtr.Zero); XSetInputFocus(x, cobro.Handle, 1, IntPtr.Zero); XSync(x, false);
+                System.Windows.Forms.Application.DoEvents();
+                foreach (string tecla in new[] { "btnUno_Click", "btnDos_Click", "btnComa_Click", "btnCinco_Click" }) Pulsar(cobro, tecla);
+                System.Windows.Forms.Application.DoEvents();
+                Assert.AreEqual(12.5m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cobro, "txtSelectedTextBox").Text, false));
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
         // frmCydeNix.10.cs: the name comes from frmAparcarTicket, the lines go to CTicketsXml; recall loads them and deletes the parked ticket.
         [TestMethod, Timeout(45000)]
         public void AparcarYRecuperarTicket()

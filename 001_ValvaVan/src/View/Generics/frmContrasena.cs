@@ -237,7 +237,7 @@ namespace ValvaVan.View.Generics
             // SendKeys types into whichever control holds focus, so every keypad handler focuses
             // the box first. Without that, the key would go to the button just pressed. A "." sent
             // here stays a "." unless a handler that swaps separators is attached to the box.
-            System.Windows.Forms.SendKeys.Send("{.}");
+            System.Windows.Forms.SendKeys.Send(".");
         }
 
         private void btnCero_Click(object sender, EventArgs e)
@@ -247,7 +247,7 @@ namespace ValvaVan.View.Generics
                 txtContraseña.Focus();
             }
 
-            System.Windows.Forms.SendKeys.Send("{0}");
+            System.Windows.Forms.SendKeys.Send("0");
         }
 
         private void btnUno_Click(object sender, EventArgs e)
@@ -256,7 +256,7 @@ namespace ValvaVan.View.Generics
             {
                 txtContraseña.Focus();
             }
-            System.Windows.Forms.SendKeys.Send("{1}");
+            System.Windows.Forms.SendKeys.Send("1");
         }
 
         private void btnDos_Click(object sender, EventArgs e)
@@ -265,7 +265,7 @@ namespace ValvaVan.View.Generics
             {
                 txtContraseña.Focus();
             }
-            System.Windows.Forms.SendKeys.Send("{2}");
+            System.Windows.Forms.SendKeys.Send("2");
         }
 
         private void btnTres_Click(object sender, EventArgs e)
@@ -275,7 +275,7 @@ namespace ValvaVan.View.Generics
                 txtContraseña.Focus();
             }
 
-            System.Windows.Forms.SendKeys.Send("{3}");
+            System.Windows.Forms.SendKeys.Send("3");
         }
 
         private void btnCuatro_Click(object sender, EventArgs e)
@@ -285,7 +285,7 @@ namespace ValvaVan.View.Generics
                 txtContraseña.Focus();
             }
 
-            System.Windows.Forms.SendKeys.Send("{4}");
+            System.Windows.Forms.SendKeys.Send("4");
         }
 
         private void btnCinco_Click(object sender, EventArgs e)
@@ -294,7 +294,7 @@ namespace ValvaVan.View.Generics
             {
                 txtContraseña.Focus();
             }
-            System.Windows.Forms.SendKeys.Send("{5}");
+            System.Windows.Forms.SendKeys.Send("5");
         }
 
         private void btnSeis_Click(object sender, EventArgs e)
@@ -303,7 +303,7 @@ namespace ValvaVan.View.Generics
             {
                 txtContraseña.Focus();
             }
-            System.Windows.Forms.SendKeys.Send("{6}");
+            System.Windows.Forms.SendKeys.Send("6");
         }
 
         private void btnSiete_Click(object sender, EventArgs e)
@@ -313,7 +313,7 @@ namespace ValvaVan.View.Generics
                 txtContraseña.Focus();
             }
 
-            System.Windows.Forms.SendKeys.Send("{7}");
+            System.Windows.Forms.SendKeys.Send("7");
         }
 
         private void btnOcho_Click(object sender, EventArgs e)
@@ -323,7 +323,7 @@ namespace ValvaVan.View.Generics
                 txtContraseña.Focus();
             }
 
-            System.Windows.Forms.SendKeys.Send("{8}");
+            System.Windows.Forms.SendKeys.Send("8");
         }
 
         private void btnNueve_Click(object sender, EventArgs e)
@@ -333,7 +333,7 @@ namespace ValvaVan.View.Generics
                 txtContraseña.Focus();
             }
 
-            System.Windows.Forms.SendKeys.Send("{9}");
+            System.Windows.Forms.SendKeys.Send("9");
         }
 
         private void btnAtras_Click(object sender, EventArgs e)

@@ -386,10 +386,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                // SendKeys needs the braces so the culture's decimal separator is sent as a
-                // literal key. This matters when the separator is a character SendKeys treats as
-                // special.
-                System.Windows.Forms.SendKeys.Send("{" + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "}");
+                System.Windows.Forms.SendKeys.Send(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
             }
             else
             {
@@ -406,7 +403,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{0}");
+                System.Windows.Forms.SendKeys.Send("0");
             }
             else
             {
@@ -421,7 +418,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{1}");
+                System.Windows.Forms.SendKeys.Send("1");
             }
             else
             {
@@ -436,7 +433,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{2}");
+                System.Windows.Forms.SendKeys.Send("2");
             }
             else
             {
@@ -451,7 +448,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{3}");
+                System.Windows.Forms.SendKeys.Send("3");
             }
             else
             {
@@ -466,7 +463,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{4}");
+                System.Windows.Forms.SendKeys.Send("4");
             }
             else
             {
@@ -481,7 +478,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{5}");
+                System.Windows.Forms.SendKeys.Send("5");
             }
             else
             {
@@ -496,7 +493,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{6}");
+                System.Windows.Forms.SendKeys.Send("6");
             }
             else
             {
@@ -511,7 +508,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{7}");
+                System.Windows.Forms.SendKeys.Send("7");
             }
             else
             {
@@ -526,7 +523,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{8}");
+                System.Windows.Forms.SendKeys.Send("8");
             }
             else
             {
@@ -541,7 +538,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                System.Windows.Forms.SendKeys.Send("{9}");
+                System.Windows.Forms.SendKeys.Send("9");
             }
             else
             {
@@ -584,9 +581,7 @@ namespace ValvaVan.View.Tpv
                 {
                     txtBuscador.Focus();
                 }
-                // SendKeys treats "#" as special, so the braces are needed to send it as a literal
-                // character.
-                System.Windows.Forms.SendKeys.Send("{#}");
+                System.Windows.Forms.SendKeys.Send("#");
             }
         }
         private void btnQty_Click(object sender, EventArgs e)
@@ -632,7 +627,7 @@ namespace ValvaVan.View.Tpv
                     {
                         txtBuscador.Focus();
                     }
-                    System.Windows.Forms.SendKeys.Send("{*}");
+                    System.Windows.Forms.SendKeys.Send("*");
                     blPrecio = true;
                     blCantidad = true;
                 }

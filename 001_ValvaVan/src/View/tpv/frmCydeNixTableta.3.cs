@@ -372,8 +372,8 @@ namespace ValvaVan.View.Tpv
         }
 
         // The separator comes from the current culture, for example "," in Spanish and "." in
-        // English. The braces make SendKeys send it as a literal character.
-        SendKeys.Send("{" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "}");
+        // English.
+        SendKeys.Send(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
       }
       else
       {
@@ -391,7 +391,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{0}");
+        SendKeys.Send("0");
       }
       else
       {
@@ -409,7 +409,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{1}");
+        SendKeys.Send("1");
       }
       else
       {
@@ -427,7 +427,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{2}");
+        SendKeys.Send("2");
       }
       else
       {
@@ -445,7 +445,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{3}");
+        SendKeys.Send("3");
       }
       else
       {
@@ -464,7 +464,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{4}");
+        SendKeys.Send("4");
       }
       else
       {
@@ -482,7 +482,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{5}");
+        SendKeys.Send("5");
       }
       else
       {
@@ -500,7 +500,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{6}");
+        SendKeys.Send("6");
       }
       else
       {
@@ -519,7 +519,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{7}");
+        SendKeys.Send("7");
       }
       else
       {
@@ -538,7 +538,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{8}");
+        SendKeys.Send("8");
       }
       else
       {
@@ -557,7 +557,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{9}");
+        SendKeys.Send("9");
       }
       else
       {
@@ -614,8 +614,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        // The braces make SendKeys send a literal "#".
-        SendKeys.Send("{#}");
+        SendKeys.Send("#");
       }
 
     }
@@ -676,7 +675,7 @@ namespace ValvaVan.View.Tpv
           txtBuscador.Focus();
         }
 
-        SendKeys.Send("{*}");
+        SendKeys.Send("*");
         blPrecio = true;
         blCantidad = true;
       }

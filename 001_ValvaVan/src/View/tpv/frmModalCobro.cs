@@ -534,7 +534,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "." + "}");
+                SendKeys.Send(".");
             }
         }
 
@@ -545,7 +545,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "0" + "}");
+                SendKeys.Send("0");
             }
         }
 
@@ -556,7 +556,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "1" + "}");
+                SendKeys.Send("1");
             }
         }
 
@@ -567,7 +567,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "2" + "}");
+                SendKeys.Send("2");
             }
         }
 
@@ -578,7 +578,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "3" + "}");
+                SendKeys.Send("3");
             }
         }
 
@@ -589,7 +589,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "4" + "}");
+                SendKeys.Send("4");
             }
         }
 
@@ -600,7 +600,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "5" + "}");
+                SendKeys.Send("5");
             }
         }
 
@@ -611,7 +611,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "6" + "}");
+                SendKeys.Send("6");
             }
         }
 
@@ -622,7 +622,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "7" + "}");
+                SendKeys.Send("7");
             }
         }
 
@@ -633,7 +633,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "8" + "}");
+                SendKeys.Send("8");
             }
         }
 
@@ -644,7 +644,7 @@ namespace ValvaVan.View.Tpv
                 if (!txtSelectedTextBox.Focused)
                     txtSelectedTextBox.Focus();
 
-                SendKeys.Send("{" + "9" + "}");
+                SendKeys.Send("9");
             }
         }
 

@@ -189,6 +189,32 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(34.2m, new CVendedores().calcularComisiones(vendedor));
         }
 
+        [TestMethod, Timeout(60000)]
+        public void AsociarVendedor_ElegidoEnLaLista_EntraConSuComisionConDecimales()
+        {
+            string vendedor = CrearVendedor(CrearCliente(), "10");
+            using var f = new ValvaVan.View.Vendedores.frmCrearVendedor();
+            f.Show();
+            using var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (o, e) =>
+            {
+                foreach (var lista in Application.OpenForms.OfType<ValvaVan.View.Vendedores.frmModalVendedores>().Where(x => x.Visible).ToList())
+                {
+                    reloj.Stop();
+                    ((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Campo(lista, "dgvClientes")).PrimaryGrid.Rows.Cast<DevComponents.DotNetBar.SuperGrid.GridRow>().First(r => r.Cells[0].Value.ToString() == vendedor).IsSelected = true;
+                }
+            };
+            reloj.Start();
+            Pulsar(f, "btnAsociarVendedor");
+            var vendedores = (DataGridView)Campo(f, "dgvVendedores");
+            Assert.AreEqual(vendedor, vendedores.Rows[0].Cells[0].Value.ToString());
+            vendedores.CurrentCell = vendedores.Rows[0].Cells[4];
+            vendedores.BeginEdit(true);
+            vendedores.EditingControl.Text = "7" + System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator + "5";
+            vendedores.EndEdit();
+            Assert.AreEqual(7.5m, Tools.ConvertToDecimal(vendedores.Rows[0].Cells[4].Value.ToString(), false));
+        }
+
         /// <summary>A carrier billed by order price with one range [0, 100) costing 5 in zone 1, saved as frmModalCrearTransportista does.</summary>
         static string CrearTransportista(string gratuito = "0")
         {

@@ -125,7 +125,13 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewDoubleInputColumn : DataGridViewTextBoxColumn
     {
         private string format;
-        public DataGridViewDoubleInputColumn() { ValueType = typeof(double); }
+        public DataGridViewDoubleInputColumn() { CellTemplate = new DoubleInputCell(); ValueType = typeof(double); }
+        // Mono parses an edited cell with the converter of the value it holds, so a 0 added as int took only whole numbers: these cells parse as double.
+        private sealed class DoubleInputCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+                => base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter ?? System.ComponentModel.TypeDescriptor.GetConverter(typeof(double)));
+        }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public string DisplayFormat { get => format; set { format = value; DefaultCellStyle.Format = value; } }
         public bool Enabled { get => !ReadOnly; set => ReadOnly = !value; }

@@ -13,7 +13,20 @@ namespace DevComponents.DotNetBar.SuperGrid
 {
     public class SuperGridControl : Control
     {
-        private sealed class View : DataGridView { public View() { DoubleBuffered = true; } }
+        private sealed class View : DataGridView
+        {
+            public View() { DoubleBuffered = true; }
+            // DataGridView makes its first cell current and selected by itself when its handle is made or its binding context
+            // changes; SuperGrid selects only what the user or the program selects, so that selection is undone unseen.
+            protected override void OnHandleCreated(EventArgs e) => Unseen(() => base.OnHandleCreated(e));
+            protected override void OnBindingContextChanged(EventArgs e) => Unseen(() => base.OnBindingContextChanged(e));
+            private void Unseen(Action a)
+            {
+                if (!(Parent is SuperGridControl g) || g.suppress) { a(); return; }
+                g.suppress = true;
+                try { a(); g.PushSelectionCore(); } finally { g.suppress = false; }
+            }
+        }
 
         private readonly View dgv = new View
         {

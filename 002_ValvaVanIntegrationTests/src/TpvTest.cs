@@ -265,6 +265,23 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idConexion); }
         }
 
+        // The sale screen, normal and tablet, as frmTerminales opens it once the till is open: the ticket grid fills its column.
+        [TestMethod, Timeout(90000)]
+        public void PantallaDeVenta_ElTicketOcupaSuColumna()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                foreach (var venta in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (venta)
+                    {
+                        venta.Show(); System.Windows.Forms.Application.DoEvents();
+                        Assert.IsTrue(Campo<System.Windows.Forms.DataGridView>(venta, "dgvTicket").Width > 200, venta.Name);
+                    }
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
         // frmCydeNix.10.cs: the name comes from frmAparcarTicket, the lines go to CTicketsXml; recall loads them and deletes the parked ticket.
         [TestMethod, Timeout(45000)]
         public void AparcarYRecuperarTicket()

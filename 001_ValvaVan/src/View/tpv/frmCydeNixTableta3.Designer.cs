@@ -534,7 +534,7 @@ namespace ValvaVan.View.Tpv {
             // 
             this.tlpTecladoYTicket.ColumnCount = 1;
             this.tlpTecladoYTicket.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tlpTecladoYTicket.Controls.Add(this.tlpBotoneraTickets, 2, 0);
+            this.tlpTecladoYTicket.Controls.Add(this.tlpBotoneraTickets, 0, 0);
             this.tlpTecladoYTicket.Controls.Add(this.pnlIzquierdoFondo, 0, 1);
             this.tlpTecladoYTicket.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlpTecladoYTicket.Location = new System.Drawing.Point(0, 0);

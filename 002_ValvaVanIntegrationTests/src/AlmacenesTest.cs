@@ -237,6 +237,16 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod, Timeout(60000)]
+        public void EditarFabricante_ConservaSuFechaDeAlta()
+        {
+            string id = CrearFabricante().obManufacturerDTO.Id_manufacturer, alta = "SELECT CAST(date_add AS CHAR) FROM ps_manufacturer WHERE id_manufacturer=" + id, antes = bd.v(alta);
+            var f = new CFabricantes();
+            f.cargarIdToDTO(id);
+            Assert.IsTrue(f.actualizar(), Avisos.Tomar());
+            Assert.AreEqual(antes, bd.v(alta));
+        }
+
+        [TestMethod, Timeout(60000)]
         public void AlertaStock_SeAbreSinStockYSeCierraAlRecibir()
         {
             Assert.IsTrue(Linea(false, almacenA, 10).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
@@ -249,8 +259,7 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(0, alertas.selectProducts().Select("product_id = " + producto).Length);
         }
 
-        [TestMethod, Timeout(60000)]
-        public void CrearFabricante_GuardaIdiomaYTienda()
+        private static CFabricantes CrearFabricante()
         {
             var f = new CFabricantes();
             f.obManufacturerDTO = Initializer<ps_manufacturerDTO>.Initilize(new ps_manufacturerDTO { Name = Nombre(), Active = "1", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime() });
@@ -258,7 +267,13 @@ namespace ValvaVan.Integration.Tests
             f.lstManufacturerShopDTO.Add(new ps_manufacturer_shopDTO { Id_shop = "1" });
             f.obAdressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Id_state = "0", Alias = "manufacturer", Lastname = "manufacturer", Firstname = "manufacturer", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
             Assert.IsTrue(f.guardar(), Avisos.Tomar());
-            string id = f.obManufacturerDTO.Id_manufacturer;
+            return f;
+        }
+
+        [TestMethod, Timeout(60000)]
+        public void CrearFabricante_GuardaIdiomaYTienda()
+        {
+            string id = CrearFabricante().obManufacturerDTO.Id_manufacturer;
             Assert.AreEqual("1|1|1", bd.v("SELECT CONCAT((SELECT COUNT(*) FROM ps_manufacturer_lang WHERE id_manufacturer=" + id + "),'|',(SELECT COUNT(*) FROM ps_manufacturer_shop WHERE id_manufacturer=" + id + "),'|',(SELECT COUNT(*) FROM ps_address WHERE id_manufacturer=" + id + "))"));
         }
 

@@ -284,7 +284,7 @@ namespace ValvaVan.Controller.Proveedores
             // IndexOutOfRangeException.
             this.obManufacturerDTO.Id_manufacturer = dtbDatosDTO.Rows[0]["id_manufacturer"].ToString();
             this.obManufacturerDTO.Name = dtbDatosDTO.Rows[0]["name"].ToString();
-            this.obManufacturerDTO.Date_add = dtbDatosDTO.Rows[0]["date_add"].ToString();
+            this.obManufacturerDTO.Date_add = CTime.toMysqlDateTime(dtbDatosDTO.Rows[0]["date_add"].ToString());
             this.obManufacturerDTO.Date_upd = dtbDatosDTO.Rows[0]["date_upd"].ToString();
             this.obManufacturerDTO.Active = dtbDatosDTO.Rows[0]["active"].ToString();
         }

@@ -37,7 +37,7 @@ namespace LecturaLicencia
 
                 if (vrInfo.Count() > 0)
                 {
-                    var vrListadoVersiones = vrInfo.First().ToString();
+                    var vrListadoVersiones = vrInfo.First().Name;
 
                     // For "user3.config" the runs of non-digit, non-dot characters are "user" and
                     // "config", so the copy is named "user.config"; fewer than two runs throws.

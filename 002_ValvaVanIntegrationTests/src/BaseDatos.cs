@@ -57,6 +57,9 @@ namespace ValvaVan.Integration.Tests
         static readonly HashSet<Form> cerrados = new HashSet<Form>();
         static System.Threading.Timer vigia;
 
+        /// <summary>The answer the next box gets (e.g. Yes to a question) instead of being closed.</summary>
+        public static DialogResult Respuesta;
+
         internal static void Vigilar() => vigia = new System.Threading.Timer(_ => Cerrar(), null, 300, 300);
 
         static void Cerrar()
@@ -68,7 +71,8 @@ namespace ValvaVan.Integration.Tests
                         if (cerrados.Add(f))
                         {
                             textos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f));
-                            f.BeginInvoke((Action)f.Close);
+                            var r = Respuesta; Respuesta = DialogResult.None;
+                            f.BeginInvoke((Action)(() => { if (r != DialogResult.None) f.DialogResult = r; else f.Close(); }));
                         }
             }
             catch (InvalidOperationException) { } // the list of open forms changed meanwhile: the next tick sees it again

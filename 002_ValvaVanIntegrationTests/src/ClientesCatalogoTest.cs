@@ -223,6 +223,27 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("1", Valor("SELECT id_default_group FROM ps_customer WHERE id_customer = " + cliente));
         }
 
+        /// <summary>frmGeneralGrupos: Eliminar on the selected group, answered Yes, deletes it.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Grupos_EliminarElSeleccionado_LoBorra()
+        {
+            string nombre = Nombre();
+            var c = new frmModalCrearGrupo();
+            c.Show();
+            Campo<TextBox>(c, "txtNombreGrupo").Text = nombre;
+            Llamar(c, "btnGuardar_Click");
+            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            var f = new frmGeneralGrupos();
+            f.Show();
+            Llamar(f, "frmGeneralClientes_load");
+            foreach (DevComponents.DotNetBar.SuperGrid.GridRow r in Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "dgvClientes").PrimaryGrid.Rows)
+                r.IsSelected = r.Cells[0].Value.ToString() == grupo;
+            Avisos.Respuesta = DialogResult.Yes;
+            Llamar(f, "tsbEliminar_Click");
+            StringAssert.Contains(Avisos.Tomar(), "eliminar grupo");
+            Assert.IsNull(Valor("SELECT id_group FROM ps_group WHERE id_group = " + grupo));
+        }
+
         /// <summary>frmModalCrearDireccion(customer id) adds a second address; frmModalCrearDireccion(address id) edits it; the customer lists both.</summary>
         [TestMethod, Timeout(60000)]
         public void DireccionNuevaYEditada_SeListaConElCliente()

@@ -191,10 +191,7 @@ namespace ValvaVan.View.Clientes
                         {
                             foreach (GridRow objRow in dgvClientes.PrimaryGrid.SelectedRows)
                             {
-                                // The id cell is looked up by the translated key, so it must match
-                                // the column name as it stands at run time. The update code reads
-                                // the same cell by index 0 instead.
-                                objGrupos.obGroupDTO.Id_group = objRow.GetCell(PerformTranslate("CLI_ID", SharedServices.Core.Classes.TranslationType.Vense)).Value.ToString();
+                                objGrupos.obGroupDTO.Id_group = objRow.GetCell("CLI_ID").Value.ToString();
                                 ValvaVan.Model.DAO.ps_innova_rates_groupDAO oGrupoDAO = new Model.DAO.ps_innova_rates_groupDAO();
                                 // The group's rate links are removed before the group itself, so
                                 // no rate rows are left pointing at a deleted group.

@@ -485,13 +485,18 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(valor, Valor("SELECT c.id_attribute FROM ps_product_attribute_combination c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id));
         }
 
-        /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop.</summary>
+        /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop (single-shop mode: the settings' shop group is 0).</summary>
         [TestMethod, Timeout(60000)]
         public void CrearCliente_EmailRepetido_NoSeGuarda()
         {
             string nombre = Nombre();
-            GuardarCliente(new frmModalCrearCliente(), nombre, Clientes);
-            GuardarCliente(new frmModalCrearCliente(), nombre, Clientes, false);
+            S.Default.intIdShopGroup = 0;
+            try
+            {
+                GuardarCliente(new frmModalCrearCliente(), nombre, Clientes);
+                GuardarCliente(new frmModalCrearCliente(), nombre, Clientes, false);
+            }
+            finally { S.Default.intIdShopGroup = 1; }
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer WHERE email = '" + nombre + "@example.com'"));
         }
 

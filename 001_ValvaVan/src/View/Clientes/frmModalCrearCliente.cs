@@ -165,7 +165,7 @@ namespace ValvaVan.View.Clientes
                 }
                 if (!blUpdate)
                 {
-                    c.Id_shop_group = Settings.Default.intIdShopGroup.ToString();
+                    c.Id_shop_group = new Model.DAO.ps_shopDAO().getbyidShop(Settings.Default.intIdShop).Id_shop_group;
                     c.Id_shop = Settings.Default.intIdShop.ToString();
                     c.Id_lang = Settings.Default.strIdLang;
                     c.Id_risk = "0";

@@ -163,6 +163,14 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(id + "|" + nombre, encontrado.Rows[0]["id_product"] + "|" + encontrado.Rows[0]["name"]);
         }
 
+        /// <summary>Nuevo producto with 7 units typed in "Cantidades en almacén": the product and its stock keep them.</summary>
+        [TestMethod, Timeout(120000)]
+        public void CrearProducto_ConCantidad_GuardaElStock()
+        {
+            string id = GuardarProducto(Nombre(), 10m, "", f => Campo<DataGridView>(f, "dgvCantidades").Rows[0].Cells[1].Value = "7");
+            Assert.AreEqual("7|7", Valor("SELECT CONCAT(p.quantity, '|', s.quantity) FROM ps_product p JOIN ps_stock_available s ON s.id_product = p.id_product AND s.id_product_attribute = 0 WHERE p.id_product = " + id), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearPrecioEspecifico opened from a product not yet saved (id 999999999): 10 % off the base price, attached to the product when it is saved.</summary>
         [TestMethod, Timeout(120000)]
         public void PrecioEspecifico_AntesDeGuardarElProducto_QuedaEnElProducto()

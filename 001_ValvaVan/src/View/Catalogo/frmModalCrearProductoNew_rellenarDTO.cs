@@ -60,9 +60,6 @@ namespace ValvaVan.View.Catalogo
             }
 
             obProducto.obProductDTO.Quantity = dblQuantity.ToString();
-
-
-            obProducto.obProductDTO.Quantity = "0";
             obProducto.obProductDTO.Minimal_quantity = "1";
             obProducto.obProductDTO.Price = nudPrecio.Value;
             obProducto.obProductDTO.Wholesale_price = nudPrecioProveedor.Value;

@@ -236,20 +236,23 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
-        public void AsientoConIvaRepercutido_EntraEnElModelo303()
+        public void AsientosDeVentaYCompra_EntranEnElModelo303()
         {
             var fecha = new DateTime(2090, 1, 1).AddMinutes(new Random().Next(5000000));
             var asiento = new ValvaVan.Controller.Facturacion.CAsientoContable();
             int numero = asiento.siguienteNumero("1");
             asiento.obAccountingEntryDTO.Id_accounting_tab = "1"; asiento.obAccountingEntryDTO.Is_automatic = "0"; asiento.obAccountingEntryDTO.Number = numero.ToString();
             asiento.obAccountingEntryDTO.Concepto = "Venta " + marca; asiento.obAccountingEntryDTO.Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(fecha);
-            foreach (var (cuenta, debe, haber) in new[] { ("4300001", "121", "0"), ("7000001", "0", "100"), ("4770003", "0", "21") })
+            // The accounts as the program books them (CPedido): sales and output VAT on haber, purchases and input VAT on debe.
+            foreach (var (cuenta, debe, haber) in new[] { ("430000001", "121", "0"), ("700000001", "0", "100"), ("477000003", "0", "21"), ("600000001", "50", "0"), ("472000003", "10.5", "0"), ("400000001", "0", "60.5") })
                 asiento.lstAccountingEntryLineDTO.Add(new ps_accounting_entry_lineDTO { Id_accounting_account = "0", Accounting_account_reference = cuenta, Concepto = "Venta " + marca, Debe = debe, Haber = haber, Date_add = asiento.obAccountingEntryDTO.Date_add, Id_order = "0", Id_customer = idCliente });
             Assert.IsTrue(asiento.guardar(), Avisos.Tomar());
             Assert.AreEqual(numero + 1, new ValvaVan.Controller.Facturacion.CAsientoContable().siguienteNumero("1"));
             var modelos = new ValvaVan.Controller.Generics.CModelosIva();
             Assert.AreEqual(21m, modelos.ivaRepercutido21(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
             Assert.AreEqual(100m, modelos.totalCuentaVentas(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
+            Assert.AreEqual(10.5m, modelos.ivaSoportado21(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
+            Assert.AreEqual(50m, modelos.totalCuentaCompras(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
         }
 
         [TestMethod]

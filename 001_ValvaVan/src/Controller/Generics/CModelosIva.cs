@@ -28,7 +28,7 @@ namespace ValvaVan.Controller.Generics
         {
             // The sum of the account for the period is read from the first column of the first
             // row; an empty result gives 0.
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("4720001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("472000001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(),false);
@@ -38,7 +38,7 @@ namespace ValvaVan.Controller.Generics
 
         public decimal ivaSoportado10(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("4720002", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("472000002", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);
@@ -48,7 +48,7 @@ namespace ValvaVan.Controller.Generics
 
         public decimal ivaSoportado21(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("4720003", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("472000003", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);
@@ -58,7 +58,7 @@ namespace ValvaVan.Controller.Generics
 
         public decimal ivaRepercutido4(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("4770001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("477000001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);
@@ -68,7 +68,7 @@ namespace ValvaVan.Controller.Generics
 
         public decimal ivaRepercutido10(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("4770002", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("477000002", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);
@@ -77,7 +77,7 @@ namespace ValvaVan.Controller.Generics
         }
         public decimal ivaRepercutido21(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("4770003", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("477000003", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);
@@ -87,7 +87,7 @@ namespace ValvaVan.Controller.Generics
 
         public decimal totalCuentaVentas(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("7000001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("700000001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);
@@ -97,7 +97,7 @@ namespace ValvaVan.Controller.Generics
 
         public decimal totalCuentaCompras(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("6000001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
+            DataTable dtbDato = obAccountingEntryLineDAO.sumatorioCuentaFecha("600000001", AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             if (dtbDato != null && dtbDato.Rows.Count > 0)
             {
                 return Tools.ConvertToDecimal(dtbDato.Rows[0].ItemArray[0].ToString(), false);

@@ -169,8 +169,10 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 // IF turns a NULL or zero sum into 0, so an account with no lines in the range
-                // still returns one row with 0 instead of NULL.
-                return this.ejecutarConsulta("select IF(sum(A.haber),sum(A.haber),0) as suma from " + Settings.Default.strBDPrefix + "in_accounting_entry_line as A where A.accounting_account_reference = '"+ escapar(strCuenta) + "' AND  A.date_add BETWEEN '"+ escapar(strFechaInicio) +"' AND '"+ escapar(strFechaFin) +"';", true);
+                // still returns one row with 0 instead of NULL. Input VAT (472) and purchases (6)
+                // are booked on debe, the other accounts on haber.
+                string lado = strCuenta.StartsWith("472") || strCuenta.StartsWith("6") ? "A.debe" : "A.haber";
+                return this.ejecutarConsulta("select IF(sum(" + lado + "),sum(" + lado + "),0) as suma from " + Settings.Default.strBDPrefix + "in_accounting_entry_line as A where A.accounting_account_reference = '"+ escapar(strCuenta) + "' AND  A.date_add BETWEEN '"+ escapar(strFechaInicio) +"' AND '"+ escapar(strFechaFin) +"';", true);
             }
             catch (Exception exc)
             {

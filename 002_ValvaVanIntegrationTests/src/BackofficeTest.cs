@@ -502,5 +502,19 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(115.1m, Math.Round(linea.DblPrecioIva, 2));
             Assert.AreEqual(0m, new CProducto().precioBrutoProducto(producto, "3", "6", "0", "1", sinRecargo, 1, 0, "1").DblRecargoEq);
         }
+
+        /// <summary>Informes → Productos: the report's product list ("Padres") has a product of the shop's catalogue.</summary>
+        [TestMethod]
+        public void InformeProductos_ListaLosProductos()
+        {
+            string id = CrearProducto("0", "10");
+            Sql("INSERT INTO ps_category_product (id_category, id_product, position) VALUES (2, " + id + ", 0)");
+            using (var f = new ValvaVan.View.Informes.frmModalInformeProductosNew())
+            {
+                f.Show();
+                var lista = (List<ps_product_reportDTO>)Llamar(f, "pre_Carga_Combinaciones", "");
+                Assert.IsTrue(lista.Exists(p => p.product_id.ToString() == id), Avisos.Tomar());
+            }
+        }
     }
 }

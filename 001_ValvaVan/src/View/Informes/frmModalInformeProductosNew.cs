@@ -946,9 +946,9 @@ namespace ValvaVan.View.Informes
 
                dtl.Rows.Add(0, "Ninguno");
 
-               cmbAlmacenSeleccionado.DataSource = dtl;
                cmbAlmacenSeleccionado.ValueMember = "id_warehouse";
                cmbAlmacenSeleccionado.DisplayMember = "name";
+               cmbAlmacenSeleccionado.DataSource = dtl;
            }
         }
         private void cmbTipoArchivo_SelectedIndexChanged(object sender, EventArgs e)

@@ -152,6 +152,14 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(id + "|" + nombre, encontrado.Rows[0]["id_product"] + "|" + encontrado.Rows[0]["name"]);
         }
 
+        /// <summary>Nuevo producto with 7 units typed in "Cantidades en almacén": the product and its stock keep them.</summary>
+        [TestMethod, Timeout(120000)]
+        public void CrearProducto_ConCantidad_GuardaElStock()
+        {
+            string id = GuardarProducto(Nombre(), 10m, "", f => Campo<DataGridView>(f, "dgvCantidades").Rows[0].Cells[1].Value = "7");
+            Assert.AreEqual("7|7", Valor("SELECT CONCAT(p.quantity, '|', s.quantity) FROM ps_product p JOIN ps_stock_available s ON s.id_product = p.id_product AND s.id_product_attribute = 0 WHERE p.id_product = " + id), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearPrecioEspecifico opened from a product not yet saved (id 999999999): 10 % off the base price, attached to the product when it is saved.</summary>
         [TestMethod, Timeout(120000)]
         public void PrecioEspecifico_AntesDeGuardarElProducto_QuedaEnElProducto()
@@ -232,6 +240,27 @@ namespace ValvaVan.Integration.Tests
             e.Show();
             Llamar(e, "btnGuardar_Click");
             Assert.AreEqual("1|0", Valor("SELECT CONCAT(show_prices, '|', price_display_method) FROM ps_group WHERE id_group = " + grupo), Avisos.Tomar());
+        }
+
+        /// <summary>frmGeneralGrupos: Eliminar on the selected group, answered Yes, deletes it.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Grupos_EliminarElSeleccionado_LoBorra()
+        {
+            string nombre = Nombre();
+            var c = new frmModalCrearGrupo();
+            c.Show();
+            Campo<TextBox>(c, "txtNombreGrupo").Text = nombre;
+            Llamar(c, "btnGuardar_Click");
+            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            var f = new frmGeneralGrupos();
+            f.Show();
+            Llamar(f, "frmGeneralClientes_load");
+            foreach (DevComponents.DotNetBar.SuperGrid.GridRow r in Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "dgvClientes").PrimaryGrid.Rows)
+                r.IsSelected = r.Cells[0].Value.ToString() == grupo;
+            Avisos.Respuesta = DialogResult.Yes;
+            Llamar(f, "tsbEliminar_Click");
+            StringAssert.Contains(Avisos.Tomar(), "eliminar grupo");
+            Assert.IsNull(Valor("SELECT id_group FROM ps_group WHERE id_group = " + grupo));
         }
 
         /// <summary>frmModalCrearDireccion(customer id) adds a second address; frmModalCrearDireccion(address id) edits it; the customer lists both.</summary>
@@ -498,13 +527,18 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(1, new CProducto().cargarProductosFiltroEspecial(nombre).Select("id_product = " + id).Length);
         }
 
-        /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop.</summary>
+        /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop (single-shop mode: the settings' shop group is 0).</summary>
         [TestMethod, Timeout(60000)]
         public void CrearCliente_EmailRepetido_NoSeGuarda()
         {
             string nombre = Nombre();
-            GuardarCliente(new frmModalCrearCliente(), nombre, Clientes);
-            GuardarCliente(new frmModalCrearCliente(), nombre, Clientes, false);
+            S.Default.intIdShopGroup = 0;
+            try
+            {
+                GuardarCliente(new frmModalCrearCliente(), nombre, Clientes);
+                GuardarCliente(new frmModalCrearCliente(), nombre, Clientes, false);
+            }
+            finally { S.Default.intIdShopGroup = 1; }
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer WHERE email = '" + nombre + "@example.com'"));
         }
 

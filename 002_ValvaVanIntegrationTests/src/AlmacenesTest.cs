@@ -154,6 +154,49 @@ namespace ValvaVan.Integration.Tests
         private static object Control(Form f, string nombre) => f.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 
         [TestMethod, Timeout(90000)]
+        public void MovimientosAlmacen_AumentarStock_SeVeEnElListado()
+        {
+            var f = new frmGeneralMovimientosAlmacen();
+            try
+            {
+                f.Show(); Application.DoEvents();
+                using (Responder("frmModalAumentarStock", m =>
+                {
+                    var almacen = (ComboBox)Control(m, "cmbAlmacen");
+                    almacen.SelectedIndex = ((DataTable)almacen.DataSource).Rows.IndexOf(((DataTable)almacen.DataSource).Select("id_warehouse = " + almacenA)[0]);
+                    // What picking the product in the search leaves: its line and ids.
+                    m.GetType().GetField("lntProducto", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(m, new LineaTicket());
+                    m.GetType().GetField("strIdProduct", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(m, producto);
+                    m.GetType().GetField("strIdProductAttribute", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(m, "0");
+                    ((NumericUpDown)Control(m, "nudCantidadProducto")).Value = 5;
+                    ((Button)Control(m, "btnGuardar")).PerformClick();
+                }))
+                    ((ToolStripItem)Control(f, "btnAumentarStock")).PerformClick();
+                Assert.AreEqual(15m, Stock(almacenA), Avisos.Tomar());
+                DataRow fila = ((DataTable)((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Control(f, "dgvPedidos")).PrimaryGrid.DataSource).Rows[0];
+                Assert.AreEqual(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto) + "|5", fila["product_name"] + "|" + fila["physical_quantity"]);
+            }
+            finally { f.Dispose(); }
+        }
+
+        [TestMethod, Timeout(120000)]
+        public void ConsolidarStock_DesdeAlmacenes_LaTiendaTomaElStockDelAlmacen()
+        {
+            bd.q("UPDATE ps_stock_available SET quantity = 3 WHERE id_product = " + producto + " AND id_shop = 1");
+            using (var principal = new ValvaVan.View.frmPrincipalInterfaz())
+            using (Responder("frmModalConsolidarStock", c =>
+            {
+                ((DevComponents.DotNetBar.SuperTabControl)Control(c, "SuperTabControl1")).SelectedTabIndex = 1;
+                ((RadioButton)Control(c, "rdConsolidarTiendas")).Checked = true;
+                ((Button)Control(c, "button1")).PerformClick();
+                c.Close();
+            }))
+                typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Control(principal, "btnConsolidarStock"), new object[] { EventArgs.Empty });
+            StringAssert.Contains(Avisos.Tomar(), "Proceso finalizado");
+            Assert.AreEqual("10", bd.v("SELECT quantity FROM ps_stock_available WHERE id_product=" + producto + " AND id_product_attribute=0 AND id_shop=1"));
+        }
+
+        [TestMethod, Timeout(90000)]
         public void PedidoProveedorRecibido_SubeStockDelAlmacenDestino()
         {
             string proveedor = CrearProveedor().obSupplierDTO.Id_supplier;

@@ -87,5 +87,18 @@ namespace ValvaVan.Integration.Tests
             string avisos = Avisos.Tomar();
             if (avisos != "") Assert.Fail("Mensaje no esperado: " + avisos);
         }
+
+        /// <summary>Answers the modal window of this type once it shows, as the user would.</summary>
+        protected static Timer Responder(string tipo, Action<Form> accion)
+        {
+            var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (o, e) =>
+            {
+                var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == tipo && x.Visible);
+                if (f != null) { reloj.Stop(); accion(f); }
+            };
+            reloj.Start();
+            return reloj;
+        }
     }
 }

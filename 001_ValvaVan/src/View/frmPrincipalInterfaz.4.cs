@@ -474,6 +474,13 @@ namespace ValvaVan.View
             ntbSubniveles.SelectedTab = ntpAlmacenes;
         }
 
+        private void btnConsolidarStock_Click(object sender, EventArgs e)
+        {
+            makeSublevelActive(sender);
+            Cursor.Current = Cursors.WaitCursor;
+            Tools.abrirModal(new frmModalConsolidarStock());
+        }
+
         private void btnEstadoExistencias_Click(object sender, EventArgs e)
         {
             if (permisoParaVer("--Existencias"))

@@ -83,7 +83,7 @@ namespace ValvaVan.View
                 sub(out this.btnAdjuntos, "btnAdjuntos", "Adjuntos", this.btnAdjuntos_Click),
                 sub(out this.btnFabricarProducto, "btnFabricarProducto", "Fabricación", this.btnFabricarProducto_Click));
             this.ntpAlmacenes = pagina("ntpAlmacenes", "Almacenes",
-                sub(out this.btnConsolidarStock, "btnConsolidarStock", "Consolidar stock", this.genericSubLevelClick),
+                sub(out this.btnConsolidarStock, "btnConsolidarStock", "Consolidar stock", this.btnConsolidarStock_Click),
                 sub(out this.btnVerAlmacenes, "btnVerAlmacenes", "Almacenes", this.btnVerAlmacenes_Click),
                 sub(out this.btnNuevoAlmacen, "btnNuevoAlmacen", "Nuevo almacén", this.btnNuevoAlmacen_Click),
                 sub(out this.btnEstadoExistencias, "btnEstadoExistencias", "Existencias", this.btnEstadoExistencias_Click),

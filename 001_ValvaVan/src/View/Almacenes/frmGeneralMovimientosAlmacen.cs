@@ -378,6 +378,10 @@ namespace ValvaVan.View.Almacenes
         private IContainer components;
         private ToolStrip tspMenu;
         private ToolStripLabel tsbRecargar;
+        private ToolStripLabel tsbRecepcionarMercancia;
+        private ToolStripLabel btnAumentarStock;
+        private ToolStripLabel btnReducirStock;
+        private ToolStripLabel btnTransferirAlmacen;
         private Velvavan.MetroBar mshFormulario;
         private SuperGridControl dgvPedidos;
         private Panel pnlPrincipal;
@@ -425,6 +429,10 @@ namespace ValvaVan.View.Almacenes
             ALM_FECHA = new GridColumn();
             tspMenu = new ToolStrip();
             tsbRecargar = new ToolStripLabel();
+            tsbRecepcionarMercancia = new ToolStripLabel();
+            btnAumentarStock = new ToolStripLabel();
+            btnReducirStock = new ToolStripLabel();
+            btnTransferirAlmacen = new ToolStripLabel();
             tslVisualizarRegistros = new ToolStripLabel();
             tscVisualizarRegistros = new ToolStripComboBox();
             mshFormulario = new Velvavan.MetroBar();
@@ -578,7 +586,7 @@ namespace ValvaVan.View.Almacenes
             tspMenu.BackColor = Color.Transparent;
             tspMenu.GripStyle = ToolStripGripStyle.Hidden;
             tspMenu.ImeMode = ImeMode.Off;
-            tspMenu.Items.AddRange(new ToolStripItem[] { tsbRecargar, tslVisualizarRegistros, tscVisualizarRegistros });
+            tspMenu.Items.AddRange(new ToolStripItem[] { tsbRecargar, tsbRecepcionarMercancia, btnAumentarStock, btnReducirStock, btnTransferirAlmacen, tslVisualizarRegistros, tscVisualizarRegistros });
             tspMenu.Location = new Point(0, 24);
             tspMenu.Name = "tspMenu";
             tspMenu.Padding = new System.Windows.Forms.Padding(5, 4, 0, 4);
@@ -600,6 +608,42 @@ namespace ValvaVan.View.Almacenes
             tsbRecargar.Click += new EventHandler(tsbRecargar_Click);
             tsbRecargar.MouseEnter += new EventHandler(buttons_MouseEnter);
             tsbRecargar.MouseLeave += new EventHandler(buttons_MouseLeave);
+            // 
+            // tsbRecepcionarMercancia
+            // 
+            tsbRecepcionarMercancia.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            tsbRecepcionarMercancia.Name = "tsbRecepcionarMercancia";
+            tsbRecepcionarMercancia.Text = "ALM_RECEPCIONAR_MERCANCIA";
+            tsbRecepcionarMercancia.Click += new EventHandler(tsbRecepcionarMercancia_Click);
+            tsbRecepcionarMercancia.MouseEnter += new EventHandler(buttons_MouseEnter);
+            tsbRecepcionarMercancia.MouseLeave += new EventHandler(buttons_MouseLeave);
+            // 
+            // btnAumentarStock
+            // 
+            btnAumentarStock.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            btnAumentarStock.Name = "btnAumentarStock";
+            btnAumentarStock.Text = "ALM_AUMENTAR_STOCK";
+            btnAumentarStock.Click += new EventHandler(btnAumentarStock_Click);
+            btnAumentarStock.MouseEnter += new EventHandler(buttons_MouseEnter);
+            btnAumentarStock.MouseLeave += new EventHandler(buttons_MouseLeave);
+            // 
+            // btnReducirStock
+            // 
+            btnReducirStock.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            btnReducirStock.Name = "btnReducirStock";
+            btnReducirStock.Text = "ALM_REDUCIR_STOCK";
+            btnReducirStock.Click += new EventHandler(btnReducirStock_Click);
+            btnReducirStock.MouseEnter += new EventHandler(buttons_MouseEnter);
+            btnReducirStock.MouseLeave += new EventHandler(buttons_MouseLeave);
+            // 
+            // btnTransferirAlmacen
+            // 
+            btnTransferirAlmacen.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            btnTransferirAlmacen.Name = "btnTransferirAlmacen";
+            btnTransferirAlmacen.Text = "ALM_MOVER_STOCK";
+            btnTransferirAlmacen.Click += new EventHandler(btnTransferirAlmacen_Click);
+            btnTransferirAlmacen.MouseEnter += new EventHandler(buttons_MouseEnter);
+            btnTransferirAlmacen.MouseLeave += new EventHandler(buttons_MouseLeave);
             // 
             // tslVisualizarRegistros
             // 

@@ -1892,6 +1892,7 @@ namespace ValvaVan.View.Almacenes {
             this.ToolStripButton9.Size = new Size( 23, 23 );
             this.ToolStripButton9.Text = "Añadir";
             this.ToolStripButton9.ToolTipText = "Añadir nuevo producto";
+            this.ToolStripButton9.Click += new System.EventHandler( this.ToolStripButton9_Click );
             // 
             // ToolStripButton10
             // 
@@ -1904,6 +1905,7 @@ namespace ValvaVan.View.Almacenes {
             this.ToolStripButton10.Size = new Size( 23, 23 );
             this.ToolStripButton10.Text = "Editar";
             this.ToolStripButton10.ToolTipText = "Editar producto seleccionado";
+            this.ToolStripButton10.Click += new System.EventHandler( this.ToolStripButton10_Click );
             // 
             // ToolStripButton11
             // 
@@ -1916,6 +1918,7 @@ namespace ValvaVan.View.Almacenes {
             this.ToolStripButton11.Size = new Size( 23, 23 );
             this.ToolStripButton11.Text = "Eliminar";
             this.ToolStripButton11.ToolTipText = "Eliminar producto o productos seleccionados";
+            this.ToolStripButton11.Click += new System.EventHandler( this.ToolStripButton11_Click );
             // 
             // ToolStripButton1
             // 
@@ -1926,6 +1929,7 @@ namespace ValvaVan.View.Almacenes {
             this.ToolStripButton1.Size = new Size( 23, 21 );
             this.ToolStripButton1.Text = "ToolStripButton1";
             this.ToolStripButton1.ToolTipText = "Cambio rápido de código de barras";
+            this.ToolStripButton1.Click += new System.EventHandler( this.ToolStripButton1_Click );
             // 
             // toolStripSplitButton1
             // 
@@ -1947,12 +1951,14 @@ namespace ValvaVan.View.Almacenes {
             this.verDesgloseDeAlmacenesDeLaTiendaPorDefectoToolStripMenuItem.Name = "verDesgloseDeAlmacenesDeLaTiendaPorDefectoToolStripMenuItem";
             this.verDesgloseDeAlmacenesDeLaTiendaPorDefectoToolStripMenuItem.Size = new Size( 262, 22 );
             this.verDesgloseDeAlmacenesDeLaTiendaPorDefectoToolStripMenuItem.Text = "Ver/ocultar sólo stock de las tiendas";
+            this.verDesgloseDeAlmacenesDeLaTiendaPorDefectoToolStripMenuItem.Click += new System.EventHandler( this.verDesgloseDeAlmacenesDeLaTiendaPorDefectoToolStripMenuItem_Click );
             // 
             // verSóloStockDeTodosLosAlmacenesToolStripMenuItem
             // 
             this.verSóloStockDeTodosLosAlmacenesToolStripMenuItem.Name = "verSóloStockDeTodosLosAlmacenesToolStripMenuItem";
             this.verSóloStockDeTodosLosAlmacenesToolStripMenuItem.Size = new Size( 262, 22 );
             this.verSóloStockDeTodosLosAlmacenesToolStripMenuItem.Text = "Ver/ocultar stock de almacenes";
+            this.verSóloStockDeTodosLosAlmacenesToolStripMenuItem.Click += new System.EventHandler( this.verSóloStockDeTodosLosAlmacenesToolStripMenuItem_Click );
             // 
             // ocultarStockDeOtrasTiendasYAlmacenesToolStripMenuItem
             // 
@@ -1985,6 +1991,7 @@ namespace ValvaVan.View.Almacenes {
             this.ToolStripButton12.Text = "ToolStripButton5";
             this.ToolStripButton12.ToolTipText = "Buscar Productos en esta lista, haz clic otra vez para buscar la siguiente coincid" +
                 "encia";
+            this.ToolStripButton12.Click += new System.EventHandler( this.ToolStripButton12_Click );
             // 
             // toolStripLabel2
             // 

@@ -27,6 +27,8 @@ namespace ValvaVan.Integration.Tests
         static string Valor(string q) { var t = Sql(q); return t.Rows.Count == 0 ? null : Convert.ToString(t.Rows[0][0]); }
         static T Campo<T>(object o, string n) => (T)o.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
         static void Llamar(object o, string m) => o.GetType().GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { null, EventArgs.Empty });
+        // A click on a button of a window that is not shown (the main window's menu).
+        static void Pulsar(Control c) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
 
         static string cerrarTambien;
         // Dialogs the code under test opens modally, answered as the user would (by form type name).
@@ -496,6 +498,78 @@ namespace ValvaVan.Integration.Tests
 
             Assert.AreEqual("2", Valor("SELECT COUNT(*) FROM ps_product_attribute_shop WHERE id_shop = 1 AND id_product = " + id), Avisos.Tomar());
             Assert.AreEqual(1, new CProducto().cargarProductosFiltroEspecial(nombre).Select("id_product = " + id).Length);
+        }
+
+        /// <summary>Catálogo → Características opens frmGeneralCaracteristicas; a feature made with its Nueva característica is saved and listed.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Caracteristicas_DesdeCatalogo_LaNuevaSeGuardaYSeLista()
+        {
+            string nombre = Nombre();
+            S.Default.blSuperUser = true;
+            modales["frmModalCrearCaracteristica"] = m =>
+            {
+                Campo<TextBox>(m, "txtNombre").Text = nombre;
+                Campo<Button>(m, "btnGuardar").PerformClick();
+            };
+            using (var principal = new frmPrincipalInterfaz())
+            {
+                Pulsar(Campo<Button>(principal, "btnCaracteristicas"));
+                var lista = (frmGeneralCaracteristicas)Array.Find(principal.MdiChildren, x => x is frmGeneralCaracteristicas);
+                Campo<ToolStripItem>(lista, "tsbNuevoCliente").PerformClick();
+                string id = Valor("SELECT id_feature FROM ps_feature_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+                Assert.IsNotNull(id, Avisos.Tomar());
+                Assert.IsNotNull(Valor("SELECT position FROM ps_feature WHERE id_feature = " + id));
+                Assert.AreEqual(1, ((DataTable)Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(lista, "dgvPedidos").PrimaryGrid.DataSource).Select("id_feature = " + id).Length);
+            }
+        }
+
+        /// <summary>Clientes → Ofertas masivas: the product found is deleted with the Eliminar of its toolbar.</summary>
+        [TestMethod, Timeout(120000)]
+        public void OfertasMasivas_EliminarDeLaBarra_BorraElProducto()
+        {
+            string nombre = Nombre(), id = GuardarProducto(nombre, 10m);
+            using (var f = new ValvaVan.View.Almacenes.frmModalOfertasMasivas())
+            {
+                f.Show();
+                Campo<Control>(f, "TextBoxX1").Text = nombre;
+                Llamar(f, "ButtonX2_Click");
+                var rejilla = Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "SuperGridControl6").PrimaryGrid;
+                rejilla.SetActiveRow((DevComponents.DotNetBar.SuperGrid.GridRow)rejilla.Rows[0]);
+                Campo<ToolStripItem>(f, "ToolStripButton11").PerformClick();
+            }
+            StringAssert.Contains(Avisos.Tomar(), "eliminar");
+            Assert.AreEqual("0|0", Valor("SELECT CONCAT((SELECT COUNT(*) FROM ps_product WHERE id_product = " + id + "), '|', (SELECT COUNT(*) FROM ps_product_lang WHERE id_product = " + id + "))"));
+        }
+
+        /// <summary>The customer's form opens their bank accounts (frmModalCuentasCorrientes); a new account is saved for the customer and listed.</summary>
+        [TestMethod, Timeout(60000)]
+        public void CuentasBancarias_DesdeLaFichaDelCliente_LaNuevaSeLista()
+        {
+            string id = GuardarCliente(new frmModalCrearCliente(), Nombre(), Clientes).id_customer;
+            int listadas = 0;
+            modales["frmModalCuentasCorrientes"] = c =>
+            {
+                modales["frmModalCrearCuenta"] = n =>
+                {
+                    foreach (var campo in new[] { "txtIban=ES91", "txtIdBanco=2100", "txtOficina=0418", "txtDc=45", "txtNumeroCuenta=0200051332", "txtBanco=Caixa" })
+                        Campo<TextBox>(n, campo.Split('=')[0]).Text = campo.Split('=')[1];
+                    Campo<Button>(n, "btnGuardar").PerformClick();
+                };
+                // Pressed after this answer returns, so the account dialog is answered in turn.
+                c.BeginInvoke((Action)(() =>
+                {
+                    Campo<ToolStripItem>(c, "tsbNuevaCuenta").PerformClick();
+                    listadas = Campo<DataGridView>(c, "dgvCuentasBancarias").Rows.Count;
+                    c.Close();
+                }));
+            };
+            using (var f = new frmModalCrearCliente(id))
+            {
+                f.Show();
+                Campo<Button>(f, "btnCuentasBancarias").PerformClick();
+            }
+            Assert.AreEqual("ES9121000418450200051332", Valor("SELECT iban FROM ps_in_bank_account WHERE id_customer = " + id), Avisos.Tomar());
+            Assert.AreEqual(1, listadas);
         }
 
         /// <summary>frmModalCrearCliente refuses a second customer with an e-mail already in the shop.</summary>

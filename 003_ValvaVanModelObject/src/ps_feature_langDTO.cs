@@ -8,7 +8,7 @@ namespace ValvaVan.Model.Object {
 /// Name of a feature in one language, matched by the pair of text ids Id_feature and Id_lang. One
 /// object holds one feature in one language.
 /// </summary>
-public class ps_feature_langDTO: INotifyPropertyChanged
+public class ps_feature_langDTO: ILangDTO, INotifyPropertyChanged
 {
     private string id_feature;
     /// <summary>

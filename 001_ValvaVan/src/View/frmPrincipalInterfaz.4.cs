@@ -334,14 +334,13 @@ namespace ValvaVan.View
             }
         }
 
-        /// <summary>
-        /// With permission, this only marks the button active and opens nothing.
-        /// </summary>
         private void btnCaracteristicas_Click(object sender, EventArgs e)
         {
             if (permisoParaVer("--Características"))
             {
                 makeSublevelActive(sender);
+
+                abrirFormularioHijo(new frmGeneralCaracteristicas());
             }
             else
             {

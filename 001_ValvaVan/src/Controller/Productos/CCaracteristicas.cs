@@ -230,7 +230,9 @@ namespace ValvaVan.Controller.Productos
                 iniciarTransaccion();
 
                 /* ultima position + 1 */
-                obFeatureDTO.Position = (System.Convert.ToInt32(ejecutarConsultaValor(obFeatureDAO.getMaxPostion())) + 1);
+                // With no feature yet there is no maximum, and the first one takes position 0.
+                string strMaxPosicion = ejecutarConsultaValor(obFeatureDAO.getMaxPostion());
+                obFeatureDTO.Position = strMaxPosicion == "" ? 0 : (System.Convert.ToInt32(strMaxPosicion) + 1);
 
                 /*guardo el padre para saber el index */
                 string index = ejecutarComando(obFeatureDAO.insert(obFeatureDTO), true).ToString();

@@ -40,6 +40,10 @@ namespace ValvaVan.View.Almacenes
             this.superTabItem2 = new SuperTabItem();
             this.superTabItem3 = new SuperTabItem();
             this.ToolStrip2 = new ToolStrip();
+            this.ToolStripButton9 = new ToolStripButton();
+            this.ToolStripButton10 = new ToolStripButton();
+            this.ToolStripButton11 = new ToolStripButton();
+            this.ToolStripButton1 = new ToolStripButton();
             this.toolStripButton2 = new ToolStripButton();
             this.toolStripButton4 = new ToolStripButton();
             this.toolStripSeparator1 = new ToolStripSeparator();
@@ -212,10 +216,18 @@ namespace ValvaVan.View.Almacenes
             this.superTabControlPanel3.TabItem = this.superTabItem3;
             this.superTabControlPanel3.Controls.AddRange(new Control[] { this.sgpProductList, this.toolStrip1 });
             // 
-            // ToolStrip2: add products to the list
+            // ToolStrip2: new, edit, delete and barcode of the active product; add products to the list
             // 
             this.ToolStrip2.Name = "ToolStrip2";
-            this.ToolStrip2.Items.AddRange(new ToolStripItem[] { this.toolStripButton2, this.toolStripSeparator1, this.toolStripButton4 });
+            this.ToolStrip2.Items.AddRange(new ToolStripItem[] { this.ToolStripButton9, this.ToolStripButton10, this.ToolStripButton11, this.ToolStripButton1, this.toolStripButton2, this.toolStripSeparator1, this.toolStripButton4 });
+            this.ToolStripButton9.Text = "CAT_NUEVO_PRODUCTO";
+            this.ToolStripButton9.Click += new System.EventHandler(this.ToolStripButton9_Click);
+            this.ToolStripButton10.Text = "CAT_EDICION_PRODUCTO";
+            this.ToolStripButton10.Click += new System.EventHandler(this.ToolStripButton10_Click);
+            this.ToolStripButton11.Text = "CAT_ELIMINAR";
+            this.ToolStripButton11.Click += new System.EventHandler(this.ToolStripButton11_Click);
+            this.ToolStripButton1.Text = "CAT_EDITAR_CODIGO_BARRAS";
+            this.ToolStripButton1.Click += new System.EventHandler(this.ToolStripButton1_Click);
             this.toolStripButton2.Text = "ANIADIR_PRODUCTO";
             this.toolStripButton2.Click += new System.EventHandler(this.toolStripButton2_Click);
             this.toolStripButton4.Text = "COM_ANADIR_TODOS";
@@ -355,6 +367,8 @@ namespace ValvaVan.View.Almacenes
             this.pnlPrincipal.PerformLayout();
             this.ResumeLayout(false);
         }
+
+        private ToolStripButton ToolStripButton9, ToolStripButton10, ToolStripButton11, ToolStripButton1;
 
         private static void columna(GridColumn c, string campo, string titulo, int ancho)
         {

@@ -42,6 +42,7 @@ namespace ValvaVan.View.Catalogo
             obCaracteristicas = new CCaracteristicas();
             obMultitienda = new CMultitienda();
             obLang = new CLang<ps_feature_langDTO>();
+            obCaracteristicas.lstFeatureLangDTO = obLang.getListLang();
             cargarPlantilla();
             cargarMultitienda();
             TranslateForm(this, TranslationType.Label_MessageBox);
@@ -62,6 +63,7 @@ namespace ValvaVan.View.Catalogo
             obXml = new CXml();
             obLang = new CLang<ps_feature_langDTO>();
             obCaracteristicas = new CCaracteristicas();
+            obCaracteristicas.lstFeatureLangDTO = obLang.getListLang();
             obMultitienda = new CMultitienda();
             cargarPlantilla();
             cargarMultitienda();

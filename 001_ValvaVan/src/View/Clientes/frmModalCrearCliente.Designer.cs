@@ -38,6 +38,7 @@ namespace ValvaVan.View.Clientes
             this.cmbEstado = new System.Windows.Forms.ComboBox();
             this.btnGuardar = new System.Windows.Forms.Button();
             this.btnCancelar = new System.Windows.Forms.Button();
+            this.btnCuentasBancarias = new System.Windows.Forms.Button();
             this.pnlPrincipal.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -110,6 +111,18 @@ namespace ValvaVan.View.Clientes
             this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
             this.pnlPrincipal.Controls.Add(this.btnCancelar);
             // 
+            // btnCuentasBancarias: the customer's bank accounts, once the customer exists
+            // 
+            this.btnCuentasBancarias.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCuentasBancarias.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCuentasBancarias.Location = new System.Drawing.Point(20, 445);
+            this.btnCuentasBancarias.Name = "btnCuentasBancarias";
+            this.btnCuentasBancarias.Size = new System.Drawing.Size(160, 40);
+            this.btnCuentasBancarias.Text = "CLI_CUENTAS_CORRIENTES";
+            this.btnCuentasBancarias.Visible = false;
+            this.btnCuentasBancarias.Click += new System.EventHandler(this.btnCuentasBancarias_Click);
+            this.pnlPrincipal.Controls.Add(this.btnCuentasBancarias);
+            // 
             // mshFormulario
             // 
             this.mshFormulario.ColorFondoCierre = System.Drawing.Color.FromArgb(64, 64, 64);
@@ -178,5 +191,6 @@ namespace ValvaVan.View.Clientes
         private System.Windows.Forms.Label lblEstado;
         private System.Windows.Forms.Button btnGuardar;
         private System.Windows.Forms.Button btnCancelar;
+        private System.Windows.Forms.Button btnCuentasBancarias;
     }
 }

@@ -46,6 +46,7 @@ namespace ValvaVan.View.Clientes
             obDirecciones.cargarFirstIdClienteToDTO(strId);
             blTieneDireccion = !string.IsNullOrEmpty(obDirecciones.obAddressDTO.Id_address) && obDirecciones.obAddressDTO.Id_customer == strId;
             mshFormulario.lblForm.Text = PerformTranslate("CLI_ACTUALIZAR_CLIENTE");
+            btnCuentasBancarias.Visible = true;
         }
 
         public frmModalCrearCliente(bool tpv) : this()
@@ -227,6 +228,12 @@ namespace ValvaVan.View.Clientes
             {
                 MessageBox.Show(ex.Message, "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+        }
+
+        private void btnCuentasBancarias_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            Tools.abrirModal(new frmModalCuentasCorrientes(obClientes.obCustomerDTO.Id_customer));
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)

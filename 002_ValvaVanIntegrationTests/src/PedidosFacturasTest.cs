@@ -313,6 +313,35 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_idx_devoluciones WHERE id_order={idPedido} AND rect_order={idAbono}"));
         }
 
+        /// <summary>Facturación → Facturas on an internal series: Nueva factura and Editar factura of the toolbar save the invoice in the series and the list shows it.</summary>
+        [TestMethod]
+        public void Facturas_NuevaYEditadaDesdeLaBarra_SeGuardanEnLaSerie()
+        {
+            string serie = Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','S',1,0,1,0); SELECT LAST_INSERT_ID()");
+            using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas();
+            facturas.Show(); Application.DoEvents();
+            ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox.SelectedValue = "IN," + serie;
+            var rejilla = ((DevComponents.DotNetBar.SuperGrid.SuperGridControl)facturas.Controls.Find("dgvPedidos", true)[0]).PrimaryGrid;
+            foreach (string boton in new[] { "tsbNuevoCliente", "tsbEdiciónAvanzada" })
+            {
+                if (boton == "tsbEdiciónAvanzada") rejilla.SetSelectedRows(0, 1, true);
+                using (Responder("frmModalCrearFactura", f =>
+                {
+                    var lineas = (DataGridView)f.Controls.Find("dgvLineas", true)[0];
+                    if (boton == "tsbNuevoCliente")
+                    {
+                        Privado(f, "cargarCliente", idCliente, ""); // the customer chosen in its list
+                        lineas.Rows.Add("", "", "Servicio", "2", "50", "0", "21", "");
+                    }
+                    else lineas.Rows[0].Cells["colUnidades"].Value = "3";
+                    Privado(f, "btnGuardar_Click", null, EventArgs.Empty);
+                }))
+                    ((ToolStrip)facturas.Controls.Find("tspMenu", true)[0]).Items[boton].PerformClick();
+            }
+            Assert.AreEqual($"1|{idCliente}|150.000000|181.500000", Sql($"SELECT CONCAT_WS('|',numero_factura,id_customer,base_imponible,tota_con_impuestos) FROM ps_invoice WHERE id_invoice_line={serie}"), Avisos.Tomar());
+            Assert.AreEqual(1, ((System.Data.DataTable)rejilla.DataSource).Rows.Count);
+        }
+
         [TestMethod]
         public void GenerarSimplificadas_DePedido_LeDaElSiguienteNumero()
         {

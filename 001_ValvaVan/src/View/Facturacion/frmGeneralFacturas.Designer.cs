@@ -38,6 +38,8 @@ namespace ValvaVan.View.Facturacion
             DevComponents.DotNetBar.SuperGrid.Style.Padding padding3 = new DevComponents.DotNetBar.SuperGrid.Style.Padding();
             this.tspMenu = new System.Windows.Forms.ToolStrip();
             this.tsbRecargar = new System.Windows.Forms.ToolStripLabel();
+            this.tsbNuevoCliente = new System.Windows.Forms.ToolStripLabel();
+            this.tsbEdiciónAvanzada = new System.Windows.Forms.ToolStripLabel();
             this.tsbPDF = new System.Windows.Forms.ToolStripLabel();
             this.downloadInvoice = new System.Windows.Forms.ToolStripLabel();
             this.btnDisenoDocumento = new System.Windows.Forms.ToolStripLabel();
@@ -80,6 +82,8 @@ namespace ValvaVan.View.Facturacion
             this.tspMenu.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.tspMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbRecargar,
+            this.tsbNuevoCliente,
+            this.tsbEdiciónAvanzada,
             this.tsbPDF,
             this.downloadInvoice,
             this.btnDisenoDocumento,
@@ -108,6 +112,24 @@ namespace ValvaVan.View.Facturacion
             this.tsbRecargar.Click += new System.EventHandler(this.tsbRecargar_Click);
             this.tsbRecargar.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
             this.tsbRecargar.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
+            // 
+            // tsbNuevoCliente
+            // 
+            this.tsbNuevoCliente.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbNuevoCliente.Name = "tsbNuevoCliente";
+            this.tsbNuevoCliente.Text = "FAC_NUEVA_FACTURA";
+            this.tsbNuevoCliente.Click += new System.EventHandler(this.tsbNuevoCliente_Click);
+            this.tsbNuevoCliente.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
+            this.tsbNuevoCliente.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
+            // 
+            // tsbEdiciónAvanzada
+            // 
+            this.tsbEdiciónAvanzada.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbEdiciónAvanzada.Name = "tsbEdiciónAvanzada";
+            this.tsbEdiciónAvanzada.Text = "FAC_EDITAR_FACTURA";
+            this.tsbEdiciónAvanzada.Click += new System.EventHandler(this.tsbEdiciónAvanzada_Click);
+            this.tsbEdiciónAvanzada.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
+            this.tsbEdiciónAvanzada.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
             // 
             // tsbPDF
             // 
@@ -450,6 +472,8 @@ namespace ValvaVan.View.Facturacion
         private System.Windows.Forms.ToolStrip tspMenu;
         public System.Windows.Forms.ToolStripLabel tsbRecargar;
         private System.Windows.Forms.ToolStripLabel tsbPDF;
+        private System.Windows.Forms.ToolStripLabel tsbNuevoCliente;
+        private System.Windows.Forms.ToolStripLabel tsbEdiciónAvanzada;
         private Velvavan.MetroBar mshFormulario;
         private System.Windows.Forms.Panel pnlPrincipal;
         private DevComponents.DotNetBar.StyleManager stlGrid;

@@ -501,6 +501,68 @@ namespace ValvaVan.Integration.Tests
             Assert.IsFalse(acceso.isSuperAdmin(email));
         }
 
+        /// <summary>Informes → Ventas: the buttons beside the customer codes pick each end of the range in the customer list.</summary>
+        [TestMethod]
+        public void InformeVentas_RangoDeClientes_SeEligeEnLaListaDeClientes()
+        {
+            string cliente = CrearCliente();
+            using (var f = new ValvaVan.View.Informes.frmModalInformeVentasNew())
+            {
+                f.Show();
+                foreach (string boton in new[] { "btnCliDesde", "btnCliHasta" })
+                    using (Responder("frmModalUsuarios", u =>
+                    {
+                        var lista = (DataGridView)Campo(u, "dgvClientes");
+                        lista.ClearSelection();
+                        lista.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == cliente).Selected = true;
+                        Pulsar(u, "btnSeleccionarCliente");
+                    }))
+                        ((Button)Campo(f, boton)).PerformClick();
+                foreach (string codigo in new[] { "intCodDesde", "intCodHasta" })
+                    Assert.AreEqual(int.Parse(cliente), Campo(f, codigo).GetType().GetProperty("Value", typeof(int)).GetValue(Campo(f, codigo)));
+            }
+        }
+
+        /// <summary>Extras → Tracking ecológico, choosing the trackings of a product to withdraw: Nuevo tracking saves one for the product's reference.</summary>
+        [TestMethod]
+        public void TrackingEcologico_NuevoAlRetirar_SeGuarda()
+        {
+            string producto = CrearProducto("0", "10"), referencia = Nombre(), lote = Nombre();
+            Sql("UPDATE ps_product SET reference = '" + referencia + "' WHERE id_product = " + producto);
+            Sql("INSERT INTO ps_supplier (name, active, date_add, date_upd) VALUES ('" + Nombre() + "', 1, NOW(), NOW())");
+            Sql("INSERT INTO ps_supplier_shop (id_supplier, id_shop) VALUES (LAST_INSERT_ID(), 1)");
+            using (var f = new ValvaVan.View.Pedidos.frmMovimientoTrackingEcologicoDelete(producto, "0", "1"))
+            using (Responder("frmModalTrackingEcologico", t =>
+            {
+                ((TextBox)Campo(t, "txtReferencia")).Text = referencia;
+                ((TextBox)Campo(t, "txtEntryLot")).Text = lote;
+                ((Button)Campo(t, "btnGuardar")).PerformClick();
+            }))
+            {
+                f.Show();
+                ((ToolStripItem)Campo(f, "tsbNuevoCliente")).PerformClick();
+            }
+            Assert.AreEqual(producto, Valor("SELECT id_product FROM ps_deluxetracking WHERE entry_lot = '" + lote + "'"), Avisos.Tomar());
+        }
+
+        /// <summary>Opciones opens the ERP printer configuration, which saves the printers the invoicing and order lists print to.</summary>
+        [TestMethod]
+        public void Opciones_ConfiguracionImpresoras_GuardaLaImpresoraGeneral()
+        {
+            string antes = S.Default.strNombreImpresoraERP, impresora = Nombre();
+            try
+            {
+                using (var f = new frmModalOpcionesGenerales(false))
+                using (Responder("frmModalConfiguracionImpresoras", i => { ((TextBox)Campo(i, "txtImpresoraGeneral")).Text = impresora; Pulsar(i, "btnGuardar"); }))
+                {
+                    f.Show();
+                    ((Button)Campo(f, "btnImpresoras")).PerformClick();
+                }
+                Assert.AreEqual(impresora, S.Default.strNombreImpresoraERP);
+            }
+            finally { S.Default.strNombreImpresoraERP = antes; S.Default.Save(); }
+        }
+
         [TestMethod]
         public void EditarEmpleado_AbreConSusDatosYGuardaElCambio()
         {

@@ -32,6 +32,7 @@ namespace ValvaVan.View
             this.gbxFuncionalidades = new System.Windows.Forms.GroupBox();
             this.chkTrackingEcologico = new System.Windows.Forms.CheckBox();
             this.chkLotesCaducidad = new System.Windows.Forms.CheckBox();
+            this.btnImpresoras = new System.Windows.Forms.Button();
             this.btnCancelar = new System.Windows.Forms.Button();
             this.btnGuardar = new System.Windows.Forms.Button();
             this.pnlPrincipal.SuspendLayout();
@@ -194,10 +195,22 @@ namespace ValvaVan.View
             this.chkLotesCaducidad.Text = "PRI_LOTE_Y_CADUCIDAD";
             this.chkLotesCaducidad.UseVisualStyleBackColor = true;
             // 
+            // btnImpresoras
+            // 
+            this.btnImpresoras.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnImpresoras.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(89, 89, 89);
+            this.btnImpresoras.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnImpresoras.Location = new System.Drawing.Point(200, 30);
+            this.btnImpresoras.Name = "btnImpresoras";
+            this.btnImpresoras.Size = new System.Drawing.Size(160, 30);
+            this.btnImpresoras.Text = "CONFIGURACION_IMPRESORAS";
+            this.btnImpresoras.Click += new System.EventHandler(this.btnImpresoras_Click);
+            // 
             // gbxFuncionalidades
             // 
             this.gbxFuncionalidades.Controls.Add(this.chkTrackingEcologico);
             this.gbxFuncionalidades.Controls.Add(this.chkLotesCaducidad);
+            this.gbxFuncionalidades.Controls.Add(this.btnImpresoras);
             this.gbxFuncionalidades.Location = new System.Drawing.Point(10, 240);
             this.gbxFuncionalidades.Name = "gbxFuncionalidades";
             this.gbxFuncionalidades.Size = new System.Drawing.Size(370, 80);
@@ -268,6 +281,7 @@ namespace ValvaVan.View
         private System.Windows.Forms.GroupBox gbxFuncionalidades;
         private System.Windows.Forms.CheckBox chkTrackingEcologico;
         private System.Windows.Forms.CheckBox chkLotesCaducidad;
+        private System.Windows.Forms.Button btnImpresoras;
         private System.Windows.Forms.Button btnCancelar;
         private System.Windows.Forms.Button btnGuardar;
     }

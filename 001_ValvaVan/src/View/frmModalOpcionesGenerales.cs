@@ -49,7 +49,7 @@ namespace ValvaVan.View
                 obXml.getElemento("metroShell");
                 mshFormulario.BackColor = obXml.getColor("BackColor");
                 obXml.getElemento("button");
-                foreach (Button btn in new[] { btnGuardar, btnCancelar })
+                foreach (Button btn in new[] { btnGuardar, btnCancelar, btnImpresoras })
                 {
                     btn.BackColor = obXml.getColor("BackColor");
                     btn.ForeColor = obXml.getColor("ForeColor");
@@ -77,6 +77,11 @@ namespace ValvaVan.View
             guardado = true;
             DialogResult = DialogResult.OK;
             Close();
+        }
+
+        private void btnImpresoras_Click(object sender, EventArgs e)
+        {
+            Tools.abrirModal(new Herramientas.frmModalConfiguracionImpresoras());
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)

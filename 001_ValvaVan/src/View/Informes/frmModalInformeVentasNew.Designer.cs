@@ -1250,6 +1250,7 @@ namespace ValvaVan.View.Informes
             this.btnCliHasta.TabIndex = 98;
             this.btnCliHasta.Text = "...";
             this.btnCliHasta.UseVisualStyleBackColor = true;
+            this.btnCliHasta.Click += new System.EventHandler(this.btnCliHasta_Click);
             // 
             // btnCliDesde
             // 
@@ -1259,6 +1260,7 @@ namespace ValvaVan.View.Informes
             this.btnCliDesde.TabIndex = 97;
             this.btnCliDesde.Text = "...";
             this.btnCliDesde.UseVisualStyleBackColor = true;
+            this.btnCliDesde.Click += new System.EventHandler(this.btnCliDesde_Click);
             // 
             // intCodHasta
             // 

@@ -720,6 +720,7 @@ namespace ValvaVan.View.Pedidos
             this.cantidad_retirada = new DevComponents.DotNetBar.SuperGrid.GridColumn();
             this.tspMenu = new System.Windows.Forms.ToolStrip();
             this.tsbRecargar = new System.Windows.Forms.ToolStripLabel();
+            this.tsbNuevoCliente = new System.Windows.Forms.ToolStripLabel();
             this.tsbEdiciónAvanzada = new System.Windows.Forms.ToolStripLabel();
             this.btnAceptar = new System.Windows.Forms.ToolStripLabel();
             this.btnEliminar = new System.Windows.Forms.ToolStripLabel();
@@ -947,6 +948,7 @@ namespace ValvaVan.View.Pedidos
             this.tspMenu.ImeMode = System.Windows.Forms.ImeMode.Off;
             this.tspMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbRecargar,
+            this.tsbNuevoCliente,
             this.tsbEdiciónAvanzada,
             this.btnAceptar,
             this.btnEliminar,
@@ -972,6 +974,15 @@ namespace ValvaVan.View.Pedidos
             this.tsbRecargar.Click += new System.EventHandler(this.tsbRecargar_Click);
             this.tsbRecargar.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
             this.tsbRecargar.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
+            // 
+            // tsbNuevoCliente
+            // 
+            this.tsbNuevoCliente.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbNuevoCliente.Name = "tsbNuevoCliente";
+            this.tsbNuevoCliente.Text = "HER_NUEVO_TRACKING";
+            this.tsbNuevoCliente.Click += new System.EventHandler(this.tsbNuevoCliente_Click);
+            this.tsbNuevoCliente.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
+            this.tsbNuevoCliente.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
             // 
             // tsbEdiciónAvanzada
             // 
@@ -1143,6 +1154,7 @@ namespace ValvaVan.View.Pedidos
         private System.Windows.Forms.ToolStrip tspMenu;
         private System.Windows.Forms.ToolStripLabel tsbEdiciónAvanzada;
         private System.Windows.Forms.ToolStripLabel tsbRecargar;
+        private System.Windows.Forms.ToolStripLabel tsbNuevoCliente;
         private Velvavan.MetroBar mshFormulario;
         private DevComponents.DotNetBar.SuperGrid.SuperGridControl dgvPedidos;
         private System.Windows.Forms.Panel pnlPrincipal;

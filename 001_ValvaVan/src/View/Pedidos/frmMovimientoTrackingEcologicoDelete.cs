@@ -45,6 +45,8 @@ namespace ValvaVan.View.Pedidos
         private StyleManager stlGrid;
         private ToolStrip tspMenu;
         private ToolStripLabel tsbRecargar;
+        private ToolStripLabel tsbNuevoCliente;
+        private ToolStripLabel tsbEdiciónAvanzada;
         private Velvavan.MetroBar mshFormulario;
         private SuperGridControl dgvPedidos;
         private Panel pnlPrincipal;
@@ -443,6 +445,8 @@ namespace ValvaVan.View.Pedidos
             id_attribute = new GridColumn();
             tspMenu = new ToolStrip();
             tsbRecargar = new ToolStripLabel();
+            tsbNuevoCliente = new ToolStripLabel();
+            tsbEdiciónAvanzada = new ToolStripLabel();
             btnAceptar = new ToolStripLabel();
             mshFormulario = new Velvavan.MetroBar();
             pnlPrincipal.SuspendLayout();
@@ -642,7 +646,7 @@ namespace ValvaVan.View.Pedidos
             tspMenu.BackColor = System.Drawing.Color.Transparent;
             tspMenu.GripStyle = ToolStripGripStyle.Hidden;
             tspMenu.ImeMode = ImeMode.Off;
-            tspMenu.Items.AddRange(new ToolStripItem[] { tsbRecargar, btnAceptar });
+            tspMenu.Items.AddRange(new ToolStripItem[] { tsbRecargar, tsbNuevoCliente, tsbEdiciónAvanzada, btnAceptar });
             tspMenu.Location = new System.Drawing.Point(0, 26);
             tspMenu.Name = "tspMenu";
             tspMenu.Padding = new Padding(5, 4, 0, 4);
@@ -664,6 +668,22 @@ namespace ValvaVan.View.Pedidos
             tsbRecargar.Click += tsbRecargar_Click;
             tsbRecargar.MouseEnter += buttons_MouseEnter;
             tsbRecargar.MouseLeave += buttons_MouseLeave;
+
+            // tsbNuevoCliente
+            tsbNuevoCliente.Margin = new Padding(8, 2, 8, 0);
+            tsbNuevoCliente.Name = "tsbNuevoCliente";
+            tsbNuevoCliente.Text = "HER_NUEVO_TRACKING";
+            tsbNuevoCliente.Click += tsbNuevoCliente_Click;
+            tsbNuevoCliente.MouseEnter += buttons_MouseEnter;
+            tsbNuevoCliente.MouseLeave += buttons_MouseLeave;
+
+            // tsbEdiciónAvanzada
+            tsbEdiciónAvanzada.Margin = new Padding(8, 2, 8, 0);
+            tsbEdiciónAvanzada.Name = "tsbEdiciónAvanzada";
+            tsbEdiciónAvanzada.Text = "HER_EDITAR";
+            tsbEdiciónAvanzada.Click += tsbEdiciónAvanzada_Click;
+            tsbEdiciónAvanzada.MouseEnter += buttons_MouseEnter;
+            tsbEdiciónAvanzada.MouseLeave += buttons_MouseLeave;
 
             // btnAceptar
             btnAceptar.Image = (System.Drawing.Image)recursos.GetObject("btnAceptar.Image");

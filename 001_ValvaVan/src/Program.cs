@@ -18,6 +18,8 @@ namespace ValvaVan
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An exception no handler caught opens the program's error window: continue working or leave.
+            Application.ThreadException += (o, e) => new ValvaVan.View.Facturacion.frmModalExcepcionNoControlada(e.Exception).ShowDialog();
             Application.Run(new ValvaVan.View.frmInicio());
         }
     }

@@ -88,6 +88,47 @@ namespace ValvaVan.Integration.Tests
             Assert.IsFalse(abiertas.OfType<frmTerminales>().Any());
         }
 
+        /// <summary>The program as Program.Main starts it (here frmInicio ends at "no Internet"): an exception nothing caught opens frmModalExcepcionNoControlada with it, and "Continuar trabajando" goes on.</summary>
+        [TestMethod, Timeout(60000)]
+        public void ExcepcionNoControlada_AbreSuVentanaYSeSigueTrabajando()
+        {
+            // Application.ThreadException is one for the whole process under Mono: it is put back as it was.
+            var manejadores = typeof(Application).GetField("ThreadException", BindingFlags.Static | BindingFlags.NonPublic);
+            object antes = manejadores?.GetValue(null);
+            string vista = null;
+            // On a thread of its own, as the program's, so its Application.Exit ends only its own loop.
+            var programa = new System.Threading.Thread(() =>
+            {
+                // A fault in an event handler of the window in front (here its Paint), as in a click handler.
+                var fallo = new Timer { Interval = 50 };
+                fallo.Tick += (s, e) =>
+                {
+                    fallo.Stop();
+                    var frente = Application.OpenForms.Cast<Form>().Last(x => x.Visible);
+                    bool lanzado = false;
+                    frente.Paint += (o, p) => { if (!lanzado) { lanzado = true; throw new InvalidOperationException("fallo de prueba"); } };
+                    frente.Invalidate();
+                };
+                var ventana = new Timer { Interval = 100 };
+                ventana.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == "frmModalExcepcionNoControlada" && x.Visible);
+                    if (f == null) return;
+                    ventana.Stop();
+                    vista = ((Exception)f.GetType().GetField("exNoControlada", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Message;
+                    ((Button)f.Controls.Find("btnContinuar", true)[0]).PerformClick();
+                };
+                fallo.Start(); ventana.Start();
+                Programa.GetType("ValvaVan.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            });
+            programa.SetApartmentState(System.Threading.ApartmentState.STA);
+            try { programa.Start(); Assert.IsTrue(programa.Join(30000)); }
+            finally { manejadores?.SetValue(null, antes); }
+            Assert.AreEqual("fallo de prueba", vista);
+            Avisos.Tomar(); // frmInicio's own "no Internet" message, with which the program then ends
+
+        }
+
         /// <summary>Runs frmConexiones' Conectar on the test profile with the licence types frmInicio saved; returns the windows it opened.</summary>
         static List<Form> Conectar(string licencia)
         {

@@ -334,14 +334,13 @@ namespace ValvaVan.View
             }
         }
 
-        /// <summary>
-        /// With permission, this only marks the button active and opens nothing.
-        /// </summary>
         private void btnCaracteristicas_Click(object sender, EventArgs e)
         {
             if (permisoParaVer("--Características"))
             {
                 makeSublevelActive(sender);
+
+                abrirFormularioHijo(new frmGeneralCaracteristicas());
             }
             else
             {
@@ -472,6 +471,13 @@ namespace ValvaVan.View
         {
             makeActive(sender);
             ntbSubniveles.SelectedTab = ntpAlmacenes;
+        }
+
+        private void btnConsolidarStock_Click(object sender, EventArgs e)
+        {
+            makeSublevelActive(sender);
+            Cursor.Current = Cursors.WaitCursor;
+            Tools.abrirModal(new frmModalConsolidarStock());
         }
 
         private void btnEstadoExistencias_Click(object sender, EventArgs e)

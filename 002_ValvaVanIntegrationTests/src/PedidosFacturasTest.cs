@@ -35,8 +35,15 @@ namespace ValvaVan.Integration.Tests
             Sql($"INSERT INTO ps_warehouse_shop (id_warehouse,id_shop) VALUES ({idAlmacen},1)");
             idTransportista = Sql($"INSERT INTO ps_carrier (id_reference,name,active,deleted,is_free,shipping_method,url) VALUES (0,'Envio {marca}',1,0,0,2,''); SELECT LAST_INSERT_ID()");
             Sql($"INSERT INTO ps_carrier_lang (id_carrier,id_shop,id_lang,delay) VALUES ({idTransportista},1,1,'24h'); INSERT INTO ps_carrier_zone VALUES ({idTransportista},1); INSERT INTO ps_carrier_group VALUES ({idTransportista},3); INSERT INTO ps_carrier_shop VALUES ({idTransportista},1); INSERT INTO ps_range_price (id_carrier,delimiter1,delimiter2) VALUES ({idTransportista},0,100000); INSERT INTO ps_delivery (id_shop,id_shop_group,id_carrier,id_range_price,id_range_weight,id_zone,price) VALUES (0,0,{idTransportista},LAST_INSERT_ID(),0,1,5)");
-            idProducto = Sql($"INSERT INTO ps_product (id_category_default,id_tax_rules_group,id_shop_default,price,wholesale_price,active,text_fields,available_date,date_add,date_upd,reference) VALUES (2,0,1,10,5,1,0,'2000-01-01',NOW(),NOW(),'PF{marca}'); SELECT LAST_INSERT_ID()");
-            Sql($"INSERT INTO ps_product_shop (id_product,id_shop,id_category_default,id_tax_rules_group,price,wholesale_price,active,date_add,date_upd) VALUES ({idProducto},1,2,0,10,5,1,NOW(),NOW()); INSERT INTO ps_product_lang (id_product,id_shop,id_lang,name,link_rewrite) VALUES ({idProducto},1,1,'Producto {marca}','p{marca}'); INSERT INTO ps_stock_available (id_stock_available,id_product,id_product_attribute,id_shop,id_shop_group,quantity) SELECT IFNULL(MAX(id_stock_available),0)+1,{idProducto},0,1,0,100 FROM ps_stock_available");
+            idProducto = Producto("PF", "Producto " + marca);
+        }
+
+        /// <summary>A product at 10 (cost 5), no tax, 100 units in stock.</summary>
+        static string Producto(string referencia, string nombre)
+        {
+            string id = Sql($"INSERT INTO ps_product (id_category_default,id_tax_rules_group,id_shop_default,price,wholesale_price,active,text_fields,available_date,date_add,date_upd,reference) VALUES (2,0,1,10,5,1,0,'2000-01-01',NOW(),NOW(),'{referencia}{marca}'); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_product_shop (id_product,id_shop,id_category_default,id_tax_rules_group,price,wholesale_price,active,date_add,date_upd) VALUES ({id},1,2,0,10,5,1,NOW(),NOW()); INSERT INTO ps_product_lang (id_product,id_shop,id_lang,name,link_rewrite) VALUES ({id},1,1,'{nombre}','p{marca}'); INSERT INTO ps_stock_available (id_stock_available,id_product,id_product_attribute,id_shop,id_shop_group,quantity) SELECT IFNULL(MAX(id_stock_available),0)+1,{id},0,1,0,100 FROM ps_stock_available");
+            return id;
         }
 
         static string Estado(string nombre, int factura)
@@ -195,6 +202,17 @@ namespace ValvaVan.Integration.Tests
             using (var frm = new ValvaVan.View.Pedidos.frmGeneralPedidos()) Privado(frm, "factura", idPedido, carpeta);
             string pdf = System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "factura-" + numero + ".pdf"));
             StringAssert.Contains(pdf, "Producto " + marca);
+        }
+
+        /// <summary>The invoice (CFactura, as Descargar factura loads it) carries the tax record of each line of a two-line order.</summary>
+        [TestMethod]
+        public void Factura_DesgloseDeImpuestos_ConCadaLineaDelPedido()
+        {
+            string otro = Producto("PG", "Otro " + marca);
+            string idPedido = NuevoPedido(estado: estadoFacturado, antesDeGuardar: f => { ((ValvaVan.View.Pedidos.frmCrearPedido)f).addProduct(otro, "0", "Otro " + marca, 1); Privado(f, "calcularTotal"); });
+            var factura = new ValvaVan.Controller.Facturacion.CFactura();
+            factura.cargarFacturaOnlineFromOrderToDTO(idPedido);
+            Assert.AreEqual(Sql($"SELECT GROUP_CONCAT(id_order_detail ORDER BY id_order_detail) FROM ps_order_detail WHERE id_order={idPedido}"), string.Join(",", factura.obPedido.lstOrderDetailTaxDTO.Select(t => t.Id_order_detail).OrderBy(i => int.Parse(i))));
         }
 
         [TestMethod]

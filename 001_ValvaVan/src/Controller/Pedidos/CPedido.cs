@@ -357,7 +357,7 @@ namespace ValvaVan.Controller.Pedidos
                 }
                 else
                 {
-                    lstOrderDetailTaxDTO = Tools.ejecutaConsultaGenericoTabla<ps_order_detail_taxDTO>("SELECT * from " + Settings.Default.strBDPrefix + "order_detail_tax WHERE id_order_detail = '" + obOrdersDTO.Id_order + "' ;");
+                    lstOrderDetailTaxDTO = Tools.ejecutaConsultaGenericoTabla<ps_order_detail_taxDTO>("SELECT * from " + Settings.Default.strBDPrefix + "order_detail_tax WHERE id_order_detail IN (SELECT id_order_detail FROM " + Settings.Default.strBDPrefix + "order_detail WHERE id_order = '" + obOrdersDTO.Id_order + "') ;");
                     lstPagos = Tools.ejecutaConsultaGenericoTabla<LineaPago>("SELECT payment_method as strformadepago,amount as dblcantidadpago from " + Settings.Default.strBDPrefix + "order_payment as A INNER JOIN " + Settings.Default.strBDPrefix + "orders as B ON A.order_reference = B.reference WHERE B.id_order = '" + obOrdersDTO.Id_order + "'   ;");
                 }
                 if (lstPagos == null)
@@ -382,7 +382,7 @@ namespace ValvaVan.Controller.Pedidos
                 obOrdersDTO = obOrdersAux;
                 obOrdersDTO.Invoice_number = Tools.ejecutaConsultaGenericoCampo<string>("SELECT id_invoice FROM " + ps_ + "idx_order_invoice_simplified WHERE id_order = " + strID);
                 lstOrderDetailDTO = Tools.ejecutaConsultaGenericoTabla<ps_order_detailDTONew>("SELECT * from " + Settings.Default.strBDPrefix + "order_detail WHERE id_order = '" + obOrdersDTO.Id_order + "' ;");
-                lstOrderDetailTaxDTO = Tools.ejecutaConsultaGenericoTabla<ps_order_detail_taxDTO>("SELECT * from " + Settings.Default.strBDPrefix + "order_detail_tax WHERE id_order_detail = '" + obOrdersDTO.Id_order + "' ;");
+                lstOrderDetailTaxDTO = Tools.ejecutaConsultaGenericoTabla<ps_order_detail_taxDTO>("SELECT * from " + Settings.Default.strBDPrefix + "order_detail_tax WHERE id_order_detail IN (SELECT id_order_detail FROM " + Settings.Default.strBDPrefix + "order_detail WHERE id_order = '" + obOrdersDTO.Id_order + "') ;");
                 lstPagos = Tools.ejecutaConsultaGenericoTabla<LineaPago>("SELECT payment_method as strformadepago,amount as dblcantidadpago from " + Settings.Default.strBDPrefix + "order_payment as A INNER JOIN " + Settings.Default.strBDPrefix + "orders as B ON A.order_reference = B.reference WHERE B.id_order = '" + obOrdersDTO.Id_order + "'   ;");
                 if (lstPagos == null)
                 {

@@ -156,9 +156,10 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
-        public void Presupuesto_PasadoAPedido_CreaPedidoYEnlazaPresupuesto()
+        public void Presupuesto_PasadoAPedido_CreaPedidoYDescuentaStock()
         {
-            string idPresupuesto = NuevoPedido(presupuesto: true);
+            string idPresupuesto = NuevoPedido(presupuesto: true), stock = $"SELECT SUM(quantity) FROM ps_stock_available WHERE id_product={idProducto}";
+            int antes = int.Parse(Sql(stock));
             Assert.AreEqual("20.000000", Sql($"SELECT total_products FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}"));
             using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(idPresupuesto, true);
             frm.orderLoad();
@@ -166,6 +167,7 @@ namespace ValvaVan.Integration.Tests
             frm.crearPedido(null, true);
             string idPedido = Sql($"SELECT id_prestashop_order FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}");
             Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
+            Assert.AreEqual(antes - 2, int.Parse(Sql(stock)));
         }
 
         [TestMethod, Timeout(60000)]

@@ -1151,7 +1151,7 @@ namespace ValvaVan.Controller.Productos
             bool new_is_logable = newState.Logable == "1";
             bool old_is_logable = oldState.Logable == "1";
             bool new_is_error_or_canceled = error_or_canceled_statuses.Contains(newState.Id_order_state);
-            bool old_is_error_or_canceled = (oldState.Id_order_state == null ? true : error_or_canceled_statuses.Contains(oldState.Id_order_state)) || oldState.Module_name == "InnovaBudget";
+            bool old_is_error_or_canceled = (oldState.Id_order_state == null ? true : error_or_canceled_statuses.Contains(oldState.Id_order_state)) || oldState.Module_name == "LansatoBudget";
             bool new_is_physical = (newState.Shipped == "1");
             bool old_is_physical = (oldState.Shipped == "1");
             bool existswarehouse = false;
@@ -1193,7 +1193,7 @@ namespace ValvaVan.Controller.Productos
             {
                 updateQuantity(product, product.product_attribute_id, product.product_quantity, product.id_shop);
             }
-            else if ((string.IsNullOrEmpty(oldState.Id_order_state) && newState.Module_name != "InnovaBudget") || oldState.Module_name == "InnovaBudget")
+            else if ((string.IsNullOrEmpty(oldState.Id_order_state) && newState.Module_name != "LansatoBudget") || oldState.Module_name == "LansatoBudget")
             {
 
                 if (!obPackDAO.isPack(product.product_id))//the product-pack quantity was not updated when create order,only its components

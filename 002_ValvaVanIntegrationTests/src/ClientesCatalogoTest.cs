@@ -431,6 +431,25 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(ean + "|12.10", Valor("SELECT CONCAT(product_ean13, '|', ROUND(product_price, 2)) FROM ps_innova_labels WHERE product_name = '" + nombre + "'"), Avisos.Tomar());
         }
 
+        /// <summary>Label list (frmModalCrearEtiquetasVisualizar) → Etiqueta manual with 2 copies: both labels show in the list.</summary>
+        [TestMethod, Timeout(120000)]
+        public void EtiquetaManual_DosCopias_SalenEnLaListaDeEtiquetas()
+        {
+            string nombre = Nombre();
+            var f = new frmModalCrearEtiquetasVisualizar();
+            f.Show();
+            modales["frmModalAgregarEtiquetaManual"] = m =>
+            {
+                Campo<TextBox>(m, "TextBoxX1").Text = nombre;
+                Campo<TextBox>(m, "TextBoxX4").Text = "3";
+                Campo<DevComponents.Editors.IntegerInput>(m, "IntegerInput1").Value = 2;
+                Llamar(m, "ButtonX2_Click");
+            };
+            Llamar(f, "ToolStripButton1_Click");
+            var lista = (DataTable)Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "C1TrueDBGrid1").PrimaryGrid.DataSource;
+            Assert.AreEqual(2, lista.Select("product_name = '" + nombre + "'").Length, Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearFabricacion executed for 1 unit of a product made of 2 units of another: components out, made product in, run stored as done.</summary>
         [TestMethod, Timeout(180000)]
         public void Fabricacion_Ejecutada_MueveComponentesYFabricado()

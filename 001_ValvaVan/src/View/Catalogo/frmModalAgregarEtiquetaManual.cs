@@ -96,7 +96,7 @@ namespace ValvaVan.View.Catalogo
                 // 12.5 as "12,5", the comma is swapped for a dot so MySQL reads a number and not
                 // two values. The text fields are escaped before they are quoted. Reduction,
                 // from-quantity and both dates are fixed values.
-                ps_productDAO.ejecutarMainSQL("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "lansato_labels`" +
+                ps_productDAO.ejecutarMainSQL("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "innova_labels`" +
                                                 "(`product_name`," +
                                                 "`product_price`," +
                                                 "`product_reference`," +

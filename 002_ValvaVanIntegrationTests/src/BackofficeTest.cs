@@ -247,6 +247,30 @@ namespace ValvaVan.Integration.Tests
             Assert.IsTrue(t.listaTransportistasPedido("3", "1", "50", "1").Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && r[0].ToString() == transportista));
         }
 
+        /// <summary>frmModalCrearTransportista: a carrier saved with price ranges opens again for editing with price ranges.</summary>
+        [TestMethod]
+        public void Transportista_GuardadoPorPrecio_SeEditaPorPrecio()
+        {
+            string nombre = Nombre();
+            using (var f = new ValvaVan.View.Transporte.frmModalCrearTransportista())
+            {
+                f.Show(); Application.DoEvents();
+                ((TextBox)Campo(f, "txtNombre")).Text = nombre;
+                ((TextBox)Campo(f, "txtTiempoTransito")).Text = "24h";
+                ((RadioButton)Campo(f, "rbtRangoPrecio")).Checked = true;
+                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
+                ((TextBox)Campo(f, "txtDesde")).Text = "0"; ((TextBox)Campo(f, "txtHasta")).Text = "100";
+                Pulsar(f, "btnAnadir");
+                Pulsar(f, "btnGuardar");
+            }
+            string id = Valor("SELECT id_carrier FROM ps_carrier WHERE name = '" + nombre + "'");
+            using (var f = new ValvaVan.View.Transporte.frmModalCrearTransportista(id))
+            {
+                f.Show(); Application.DoEvents();
+                Assert.IsTrue(((RadioButton)Campo(f, "rbtRangoPrecio")).Checked);
+            }
+        }
+
         [TestMethod]
         public void ZonaPaisYEstado_Guardados_ElPaisQuedaEnSuZonaConSuEstado()
         {

@@ -182,6 +182,7 @@ namespace ValvaVan.View.Transporte
                 obTransportistas.obCarrierDTO.Is_module = "0";
                 obTransportistas.obCarrierDTO.Shipping_external = "0";
                 obTransportistas.obCarrierDTO.Need_range = "1";
+                obTransportistas.obCarrierDTO.Shipping_method = rbtRangoPeso.Checked ? "1" : "2";
                 obTransportistas.obCarrierDTO.Active = "1";
                 // SelectedValue is read without a null check, so a tax rule must be selected in
                 // cmbReglaImp before saving.

@@ -372,6 +372,26 @@ namespace ValvaVan.Integration.Tests
             StringAssert.Contains(clientes[0], apellido);
         }
 
+        /// <summary>Informes → Precios por cliente to a file, in a shop without specific-price priorities: the customer's products are written.</summary>
+        [TestMethod]
+        public void InformePreciosPorCliente_AArchivo_SinPrioridadesLlevaLosProductos()
+        {
+            Assert.AreEqual("0", Valor("SELECT COUNT(*) FROM ps_specific_price_priority"));
+            string producto = CrearProducto("0", "12"), cliente = CrearCliente(), fichero = Path.Combine(Path.GetTempPath(), Nombre() + ".pdf");
+            Sql("INSERT INTO ps_category_product (id_category, id_product, position) VALUES (2, " + producto + ", 0)");
+            Sql("INSERT INTO ps_address (id_country, id_customer, alias, lastname, firstname, address1, postcode, city, active, date_add, date_upd) VALUES (6, " + cliente + ", 'a', 'x', 'y', 'Calle 1', '28001', 'Madrid', 1, NOW(), NOW())");
+            using (var f = new ValvaVan.View.Informes.frmInformePreciosProductosCliente())
+            {
+                f.Show(); Avisos.Tomar();
+                f.GetType().GetField("clienteSeleccionado", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, new ps_customerDAO().GetCustomerById(cliente));
+                Llamar(f, "cambioCliente");
+                ((RadioButton)Campo(f, "rdArchivo")).Checked = true;
+                ((TextBox)Campo(f, "txtNombreArchivo")).Text = fichero;
+                Pulsar(f, "btnImprimir");
+            }
+            StringAssert.Contains(File.ReadAllText(fichero), Valor("SELECT name FROM ps_product_lang WHERE id_product = " + producto));
+        }
+
         [TestMethod]
         public void PlantillaHtml_Listado_RellenaSusMarcasYPartePorPaginas()
         {

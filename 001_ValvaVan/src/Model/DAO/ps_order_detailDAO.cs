@@ -1625,7 +1625,7 @@ namespace ValvaVan.Model.DAO
 
             ps_specific_price_priorityDTO generica = new ps_specific_price_priorityDTO();
             generica.Priority = priorityConfiguration.Value;
-            sqlUnion += "UNION";
+            if (z > 1) sqlUnion += "UNION";
             sqlUnion += "(";
             sqlUnion += getPreciosbyPriority(generica, id_shop, id_currency, customer, int.Parse(address.Id_country), "@rownum0", fechaini, fechafin, true);
             sqlUnion += ")";

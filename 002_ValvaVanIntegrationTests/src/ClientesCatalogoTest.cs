@@ -409,7 +409,8 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "textBox1").Text = "1";
             Llamar(f, "button1_Click_1");
 
-            Assert.AreEqual("0.150000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id), Avisos.Tomar());
+            // The two dates left equal (as the window opens) mean no date limit: the shop's zero date.
+            Assert.AreEqual("0.150000|percentage|-1.000000|0000-00-00 00:00:00|0000-00-00 00:00:00", Valor("SELECT CONCAT_WS('|', reduction, reduction_type, price, `from`, `to`) FROM ps_specific_price WHERE id_product = " + id), Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearEtiquetasNew with "whole catalogue": the label list gets the product with its price including tax, then the label list form opens.</summary>

@@ -275,9 +275,9 @@ namespace ValvaVan.View.Almacenes
                 string id_product = Row.Cells[0].Value.ToString();
                 string fdesde = CTime.toMysqlDate(DateTimePicker1.Value);
                 string fhasta = CTime.toMysqlDate(DateTimePicker2.Value);
-                // When both pickers give the same date, both bounds are replaced by the same fixed
-                // value, so no offer is stored with a zero-length period.
-                if (fdesde == fhasta) { fdesde = "01/01/0001 0:00:00"; fhasta = "01/01/0001 0:00:00"; }
+                // When both pickers give the same date, both bounds are replaced by the shop's zero
+                // date, which means no date limit.
+                if (fdesde == fhasta) { fdesde = "0000-00-00 00:00:00"; fhasta = "0000-00-00 00:00:00"; }
                 string cad_act_total = "";
                 decimal reduc;
                 reduc = 0;

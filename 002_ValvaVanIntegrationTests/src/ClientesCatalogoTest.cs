@@ -451,6 +451,26 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(2, lista.Select("product_name = '" + nombre + "'").Length, Avisos.Tomar());
         }
 
+        /// <summary>Vales descuento opened from the ERP (no terminal, no TPV customer loaded) → Nuevo vale: the voucher is saved with its code and amount.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ValeDescuento_NuevoDesdeElErp_SeGuarda()
+        {
+            S.Default.obClienteDefectoTPV = null; S.Default.obTPV = null;
+            var clientes = new CClientes(true);
+            if (!clientes.cargarUsuarioTPV()) clientes.crearUsuarioTpv(); // as the connection window does
+            string codigo = Nombre().ToUpper();
+            modales["frmModalGenerarVales"] = m =>
+            {
+                Campo<TextBox>(m, "txtCodigo").Text = codigo;
+                Campo<Velvavan.NumericUpDownButtons>(m, "nudPrecio").Value = 5;
+                Llamar(m, "btnGuardar_Click");
+                m.Close(); // the voucher's ticket can't be printed here (no printer): its error is shown and the dialog stays open
+            };
+            using (var f = new frmGeneralValesDescuento(false, null)) { f.Show(); Llamar(f, "NuevoVale_Click"); }
+            Avisos.Tomar();
+            Assert.AreEqual("5.00", Valor("SELECT ROUND(reduction_amount, 2) FROM ps_cart_rule WHERE code = '" + codigo + "'"));
+        }
+
         /// <summary>frmModalCrearFabricacion executed for 1 unit of a product made of 2 units of another: components out, made product in, run stored as done.</summary>
         [TestMethod, Timeout(180000)]
         public void Fabricacion_Ejecutada_MueveComponentesYFabricado()

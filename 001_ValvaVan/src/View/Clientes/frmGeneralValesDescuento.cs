@@ -380,6 +380,7 @@ namespace ValvaVan.View.Clientes
         private void NuevoVale_Click(object sender, EventArgs e)
         {
             ps_sellerDTO obVendedor = new ps_sellerDTO();
+            Tools.cargarClienteTPV();
             // With no customer, or the default TPV customer, the voucher is created for the
             // configured default customer. This writes id_customer, so later reloads filter by
             // that customer instead of showing all.

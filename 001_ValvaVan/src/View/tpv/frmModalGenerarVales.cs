@@ -77,7 +77,6 @@ namespace ValvaVan.View.Tpv
             this.txtCliente.Text = vendedorSeleccionado.nombreCliente;
 
             // Ponemos el nombre por defecto
-            String strNombreTPV = Settings.Default.obTPV.Name;
             // The default voucher name is the translated txtNombre text plus a suffix: " ERP" when
             // opened from the ERP, otherwise the terminal name.
             if(erp)

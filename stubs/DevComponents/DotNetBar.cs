@@ -324,8 +324,9 @@ namespace DevComponents.DotNetBar
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Style.Paint(e.Graphics, StyleArea, Text, Font, Color.Empty, ForeColor);
+            Style.Paint(e.Graphics, StyleArea, StyleText, Font, Color.Empty, ForeColor);
         }
+        protected virtual string StyleText => Text;
     }
 
     public class ExpandablePanel : PanelEx
@@ -334,6 +335,9 @@ namespace DevComponents.DotNetBar
         private string titleText = "";
         public ItemStyle TitleStyle { get; } = new ItemStyle();
         public string TitleText { get => titleText; set { titleText = value; Invalidate(); } }
+        /// <summary>The panel's text is its title (the forms translate a control through its Text).</summary>
+        public override string Text { get => TitleText; set => TitleText = value; }
+        protected override string StyleText => "";
         public override Rectangle DisplayRectangle { get { var r = base.DisplayRectangle; r.Y += TitleHeight; r.Height -= TitleHeight; return r; } }
         protected override Rectangle StyleArea => new Rectangle(0, TitleHeight, Width, Math.Max(0, Height - TitleHeight));
         protected override void OnPaint(PaintEventArgs e)

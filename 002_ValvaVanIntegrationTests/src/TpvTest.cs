@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
+using ValvaVan.Controller.Clientes;
 using ValvaVan.Controller.Generics;
 using ValvaVan.Controller.Pedidos;
 using ValvaVan.Controller.TPV;
@@ -49,6 +50,8 @@ namespace ValvaVan.Integration.Tests
             t.getConfiguracionEquipoTpv(idTpv, idEquipo);
             s.strIdEquipo = idEquipo; s.strNombreImpresora = Impresora;
             t.settingsToBd(idTpv, null);
+            // The TPV customer, as frmConexiones makes it on Conectar when it is missing.
+            if (!new CClientes().cargarUsuarioTPV()) new CClientes().crearUsuarioTpv();
             Tools.cargarClienteTPV();
         }
 
@@ -280,6 +283,67 @@ namespace ValvaVan.Integration.Tests
                     }
             }
             finally { CerrarSinInforme(idConexion); }
+        }
+
+        static string ProductoConStock(int unidades)
+        {
+            Sql("insert into ps_product (id_category_default,id_shop_default,id_tax_rules_group,price,active,date_add,date_upd) values (2,1,1,10,1,now(),now())");
+            string id = Sql("select max(id_product) from ps_product").Rows[0][0].ToString();
+            Sql("insert into ps_product_shop (id_product,id_shop,id_category_default,id_tax_rules_group,price,active,date_add,date_upd) values (" + id + ",1,2,1,10,1,now(),now())");
+            Sql("insert into ps_product_lang (id_product,id_shop,id_lang,name,link_rewrite) values (" + id + ",1,1,'Taza test','taza')");
+            Sql("insert into ps_stock_available (id_product,id_product_attribute,id_shop,id_shop_group,quantity) values (" + id + ",0,1,0," + unidades + ")");
+            return id;
+        }
+
+        // A product tapped on frmCydeNix's ticket, then Finalizar venta paid in cash in frmModalCobro (ticket printing off); returns the new order.
+        static string VenderEnTpv(frmCydeNix tpv, string producto, int unidades)
+        {
+            for (int i = 0; i < unidades; i++) tpv.addProduct(producto, "0", "Taza test");
+            Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
+            string antes = Sql("select ifnull(max(id_order),0) from ps_orders").Rows[0][0].ToString();
+            bool pagado = false;
+            using (new System.Threading.Timer(_ =>
+            {
+                var cobro = System.Windows.Forms.Application.OpenForms.OfType<frmModalCobro>().FirstOrDefault(f => f.Visible);
+                if (cobro == null || pagado) return;
+                pagado = true;
+                cobro.BeginInvoke((Action)(() =>
+                {
+                    Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
+                    Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = "50";
+                    Pulsar(cobro, "btnGuardar_Click");
+                }));
+            }, null, 300, 300))
+                Pulsar(tpv, "btnFinalizarVenta_Click");
+            return Sql("select max(id_order) from ps_orders where id_order>" + antes).Rows[0][0].ToString();
+        }
+
+        static void Llamar(object form, string metodo) => form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+
+        // Two tickets sold in a row on frmCydeNix: each sale empties the ticket, its temporary lines and its total, so the second order holds only its own line, stock falls by what each sold, and Cancelar ticket afterwards gives nothing back.
+        [TestMethod, Timeout(90000)]
+        public void DosVentasSeguidas_CadaPedidoConSuTotalYStock()
+        {
+            string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                FormaPago("Efectivo", "1", "1");
+                string producto = ProductoConStock(10);
+                using (var tpv = new frmCydeNix())
+                {
+                    tpv.Show();
+                    string primero = VenderEnTpv(tpv, producto, 2);
+                    string segundo = VenderEnTpv(tpv, producto, 1);
+                    Assert.AreEqual(24.2m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + primero).Rows[0][0]));
+                    Assert.AreEqual(12.1m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + segundo).Rows[0][0]));
+                    Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString());
+                    Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
+                    Llamar(tpv, "cancelarTicket");
+                }
+                Assert.AreEqual(7m, Convert.ToDecimal(Sql("select quantity from ps_stock_available where id_product=" + producto).Rows[0][0]));
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
 
         // frmCydeNix.10.cs: the name comes from frmAparcarTicket, the lines go to CTicketsXml; recall loads them and deletes the parked ticket.

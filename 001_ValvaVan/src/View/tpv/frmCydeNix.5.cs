@@ -146,12 +146,12 @@ namespace ValvaVan.View.Tpv
 
         #region Metodos
         /// <summary>
-        /// Clears the grid rows and the VAT breakdown, then recalculates the seller's total and the
-        /// stock buttons.
+        /// Binds the grid to a new empty list and clears the VAT breakdown, then recalculates the
+        /// seller's total (which empties the temporary ticket) and the stock buttons.
         /// </summary>
         private void limpiarTicket()
         {
-            dgvTicket.Rows.Clear();
+            dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
             lstDesgloseIva = new List<LineaIva>();
             this.calcularTotalVendedor_RecargaStock_buttons();
         }

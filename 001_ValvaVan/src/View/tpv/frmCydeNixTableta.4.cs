@@ -897,9 +897,9 @@ namespace ValvaVan.View.Tpv
         //Vacía la tabla
         private void limpiarTicket()
         {
-            // The tax breakdown is reset along with the rows, so the totals recalculated next
-            // start from zero.
-            this.dgvTicket.Rows.Clear();
+            // The grid gets a new empty list and the tax breakdown is reset with it, so the totals
+            // recalculated next start from zero and the temporary ticket is emptied.
+            this.dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
             this.lstDesgloseIva = new List<LineaIva>();
             calcularTotalVendedor_RecargaStock_buttons();
         }		

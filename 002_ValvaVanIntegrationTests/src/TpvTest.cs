@@ -295,25 +295,31 @@ namespace ValvaVan.Integration.Tests
             return id;
         }
 
+        // Answers the first modal form T that frmCydeNix opens, on its own thread, with what the cashier does in it.
+        static IDisposable Atender<T>(Action<T> cajero) where T : System.Windows.Forms.Form
+        {
+            bool hecho = false;
+            return new System.Threading.Timer(_ =>
+            {
+                T f = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null || hecho) return;
+                hecho = true;
+                f.BeginInvoke((Action)(() => cajero(f)));
+            }, null, 300, 300);
+        }
+
         // A product tapped on frmCydeNix's ticket, then Finalizar venta paid in cash in frmModalCobro (ticket printing off); returns the new order.
         static string VenderEnTpv(frmCydeNix tpv, string producto, int unidades)
         {
             for (int i = 0; i < unidades; i++) tpv.addProduct(producto, "0", "Taza test");
             Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
             string antes = Sql("select ifnull(max(id_order),0) from ps_orders").Rows[0][0].ToString();
-            bool pagado = false;
-            using (new System.Threading.Timer(_ =>
+            using (Atender<frmModalCobro>(cobro =>
             {
-                var cobro = System.Windows.Forms.Application.OpenForms.OfType<frmModalCobro>().FirstOrDefault(f => f.Visible);
-                if (cobro == null || pagado) return;
-                pagado = true;
-                cobro.BeginInvoke((Action)(() =>
-                {
-                    Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
-                    Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = "50";
-                    Pulsar(cobro, "btnGuardar_Click");
-                }));
-            }, null, 300, 300))
+                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
+                Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = "50";
+                Pulsar(cobro, "btnGuardar_Click");
+            }))
                 Pulsar(tpv, "btnFinalizarVenta_Click");
             return Sql("select max(id_order) from ps_orders where id_order>" + antes).Rows[0][0].ToString();
         }
@@ -442,6 +448,42 @@ namespace ValvaVan.Integration.Tests
                 Assert.AreEqual(12.1m, Convert.ToDecimal(ev[1]));
             }
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
+        }
+
+        // Cobrar deuda on frmCydeNix: the "Entrega a cuenta" line is recorded (and its slip printed) and then leaves the ticket, its temporary lines and its total.
+        [TestMethod, Timeout(90000)]
+        public void CobrarDeudaEnTpv_NoDejaLaEntregaEnElTicket()
+        {
+            string idConexion = AbrirCaja("0");
+            bool factura = S.Default.blGenerarFacturaTPV;
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                S.Default.blGenerarFacturaTPV = true;
+                FormaPago("Efectivo", "1", "1");
+                ps_sellerDTO cliente = ClienteRegistrado();
+                var cobro = Cobro(12.1m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), cliente, false);
+                cobro.simplificada = false;
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
+                using (var tpv = new frmCydeNix())
+                {
+                    tpv.Show();
+                    Pulsar(tpv, "btnImprimir_Click");
+                    var v = Campo<ps_sellerDTO>(tpv, "vendedorSeleccionado");
+                    v.idCustomer = cliente.idCustomer; v.idAddressCustomer = cliente.idAddressCustomer;
+                    using (Atender<frmModalCobrarDeuda>(d =>
+                    {
+                        Campo<System.Windows.Forms.TextBox>(d, "txtEntregado").Text = "12,10";
+                        Pulsar(d, "btnCobrar_Click");
+                        Pulsar(d, "btnGuardar_Click");
+                    }))
+                        Pulsar(tpv, "btnCobrarDeuda_Click");
+                    Assert.AreEqual(0m, new CCobrosACuenta().deudaCliente(cliente.idCustomer));
+                    Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString());
+                    Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
+                }
+            }
+            finally { S.Default.blGenerarFacturaTPV = factura; System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
 
         static frmModalDevolucionPedido Devolucion(string idPedido)

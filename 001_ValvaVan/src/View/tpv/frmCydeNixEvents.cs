@@ -420,7 +420,7 @@ namespace ValvaVan.View.Tpv
 
                     // The payment line is cleared once it has been recorded and printed, so the
                     // ticket is never finalized as a sale.
-                    dgvTicket.Rows.Clear();
+                    dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
 
                     calcularTotalVendedor();
 

@@ -404,7 +404,7 @@ namespace ValvaVan.View.Tpv
           } 
           // After the voucher prints, the rows are cleared and totals recomputed, so the payment
           // never stays on the ticket as a sale.
-          dgvTicket.Rows.Clear();
+          dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
           calcularTotalVendedor(false);          
 
             // The debt button stays enabled only while the customer still has a credit row with a

@@ -308,10 +308,10 @@ namespace ValvaVan.Integration.Tests
             }, null, 300, 300);
         }
 
-        // A product tapped on frmCydeNix's ticket, then Finalizar venta paid in cash in frmModalCobro (ticket printing off); returns the new order.
-        static string VenderEnTpv(frmCydeNix tpv, string producto, int unidades)
+        // A product tapped on the sale screen's ticket, then Finalizar venta paid in cash in frmModalCobro (ticket printing off); returns the new order.
+        static string VenderEnTpv(System.Windows.Forms.Form tpv, string producto, int unidades)
         {
-            for (int i = 0; i < unidades; i++) tpv.addProduct(producto, "0", "Taza test");
+            for (int i = 0; i < unidades; i++) tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { producto, "0", "Taza test" });
             Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
             string antes = Sql("select ifnull(max(id_order),0) from ps_orders").Rows[0][0].ToString();
             using (Atender<frmModalCobro>(cobro =>
@@ -326,7 +326,7 @@ namespace ValvaVan.Integration.Tests
 
         static void Llamar(object form, string metodo) => form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
 
-        // Two tickets sold in a row on frmCydeNix: each sale empties the ticket, its temporary lines and its total, so the second order holds only its own line, stock falls by what each sold, and Cancelar ticket afterwards gives nothing back.
+        // Two tickets sold in a row on the sale screen, normal and tablet: each sale empties the ticket, its temporary lines and its total, so the second order holds only its own line, stock falls by what each sold, and Cancelar ticket afterwards gives nothing back.
         [TestMethod, Timeout(90000)]
         public void DosVentasSeguidas_CadaPedidoConSuTotalYStock()
         {
@@ -335,19 +335,20 @@ namespace ValvaVan.Integration.Tests
             try
             {
                 FormaPago("Efectivo", "1", "1");
-                string producto = ProductoConStock(10);
-                using (var tpv = new frmCydeNix())
-                {
-                    tpv.Show();
-                    string primero = VenderEnTpv(tpv, producto, 2);
-                    string segundo = VenderEnTpv(tpv, producto, 1);
-                    Assert.AreEqual(24.2m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + primero).Rows[0][0]));
-                    Assert.AreEqual(12.1m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + segundo).Rows[0][0]));
-                    Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString());
-                    Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
-                    Llamar(tpv, "cancelarTicket");
-                }
-                Assert.AreEqual(7m, Convert.ToDecimal(Sql("select quantity from ps_stock_available where id_product=" + producto).Rows[0][0]));
+                foreach (var tpv in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (tpv)
+                    {
+                        string producto = ProductoConStock(10);
+                        tpv.Show();
+                        string primero = VenderEnTpv(tpv, producto, 2);
+                        string segundo = VenderEnTpv(tpv, producto, 1);
+                        Assert.AreEqual(24.2m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + primero).Rows[0][0]), tpv.Name);
+                        Assert.AreEqual(12.1m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + segundo).Rows[0][0]), tpv.Name);
+                        Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString(), tpv.Name);
+                        Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);
+                        Llamar(tpv, "cancelarTicket");
+                        Assert.AreEqual(7m, Convert.ToDecimal(Sql("select quantity from ps_stock_available where id_product=" + producto).Rows[0][0]), tpv.Name);
+                    }
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
@@ -450,7 +451,7 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
-        // Cobrar deuda on frmCydeNix: the "Entrega a cuenta" line is recorded (and its slip printed) and then leaves the ticket, its temporary lines and its total.
+        // Cobrar deuda on the sale screen, normal and tablet: the "Entrega a cuenta" line is recorded (and its slip printed) and then leaves the ticket, its temporary lines and its total.
         [TestMethod, Timeout(90000)]
         public void CobrarDeudaEnTpv_NoDejaLaEntregaEnElTicket()
         {
@@ -461,27 +462,28 @@ namespace ValvaVan.Integration.Tests
             {
                 S.Default.blGenerarFacturaTPV = true;
                 FormaPago("Efectivo", "1", "1");
-                ps_sellerDTO cliente = ClienteRegistrado();
-                var cobro = Cobro(12.1m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), cliente, false);
-                cobro.simplificada = false;
-                Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
-                using (var tpv = new frmCydeNix())
-                {
-                    tpv.Show();
-                    Pulsar(tpv, "btnImprimir_Click");
-                    var v = Campo<ps_sellerDTO>(tpv, "vendedorSeleccionado");
-                    v.idCustomer = cliente.idCustomer; v.idAddressCustomer = cliente.idAddressCustomer;
-                    using (Atender<frmModalCobrarDeuda>(d =>
+                foreach (var tpv in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (tpv)
                     {
-                        Campo<System.Windows.Forms.TextBox>(d, "txtEntregado").Text = "12,10";
-                        Pulsar(d, "btnCobrar_Click");
-                        Pulsar(d, "btnGuardar_Click");
-                    }))
-                        Pulsar(tpv, "btnCobrarDeuda_Click");
-                    Assert.AreEqual(0m, new CCobrosACuenta().deudaCliente(cliente.idCustomer));
-                    Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString());
-                    Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
-                }
+                        ps_sellerDTO cliente = ClienteRegistrado();
+                        var cobro = Cobro(12.1m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), cliente, false);
+                        cobro.simplificada = false;
+                        Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
+                        tpv.Show();
+                        Pulsar(tpv, "btnImprimir_Click");
+                        var v = Campo<ps_sellerDTO>(tpv, "vendedorSeleccionado");
+                        v.idCustomer = cliente.idCustomer; v.idAddressCustomer = cliente.idAddressCustomer;
+                        using (Atender<frmModalCobrarDeuda>(d =>
+                        {
+                            Campo<System.Windows.Forms.TextBox>(d, "txtEntregado").Text = "12,10";
+                            Pulsar(d, "btnCobrar_Click");
+                            Pulsar(d, "btnGuardar_Click");
+                        }))
+                            Pulsar(tpv, "btnCobrarDeuda_Click");
+                        Assert.AreEqual(0m, new CCobrosACuenta().deudaCliente(cliente.idCustomer), tpv.Name);
+                        Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString(), tpv.Name);
+                        Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);
+                    }
             }
             finally { S.Default.blGenerarFacturaTPV = factura; System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }

@@ -39,7 +39,8 @@ namespace Devart.Data.MySql
         public override string GetName(int ordinal) => r.GetName(ordinal);
         public override int GetOrdinal(string name) => r.GetOrdinal(name);
         // The program reads every column as text and never checks for NULL first: NULL reads as "".
-        public override string GetString(int ordinal) => r.IsDBNull(ordinal) ? "" : r.GetFieldType(ordinal) == typeof(DateTime) ? MySqlDate(r.GetMySqlDateTime(ordinal), r.GetDataTypeName(ordinal) == "DATE") : r.GetString(ordinal);
+        // Numbers come back as MySQL text too ("12.10"), which the program parses with '.' whatever the thread's culture (MySql.Data would format them in it: "12,10" once the TPV sets es-ES).
+        public override string GetString(int ordinal) => r.IsDBNull(ordinal) ? "" : r.GetFieldType(ordinal) == typeof(DateTime) ? MySqlDate(r.GetMySqlDateTime(ordinal), r.GetDataTypeName(ordinal) == "DATE") : r.GetValue(ordinal) is IConvertible n && !(n is string) ? n.ToString(System.Globalization.CultureInfo.InvariantCulture) : r.GetString(ordinal);
         public string GetString(string column) => GetString(r.GetOrdinal(column));
         // Dates come back as MySQL text, as the text protocol gives them, zero dates ('0000-00-00…') too: the callers write them back as read (MySql.Data would give the machine's culture, or throw on a zero date).
         private static string MySqlDate(global::MySql.Data.Types.MySqlDateTime d, bool date) => $"{d.Year:0000}-{d.Month:00}-{d.Day:00}" + (date ? "" : $" {d.Hour:00}:{d.Minute:00}:{d.Second:00}");

@@ -451,6 +451,36 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
+        // Changing the seller on the sale screen, normal and tablet, shows that seller's own ticket: the lines of the one left neither show nor go into the other's temporary ticket, and come back with their seller.
+        [TestMethod, Timeout(90000)]
+        public void CambioDeVendedor_CadaUnoConSuTicket()
+        {
+            string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                string marca = Guid.NewGuid().ToString("N").Substring(0, 6);
+                Sql("insert into ps_seller (nombre,apellidos,id_country) values ('Zz test','" + marca + "a',6),('Zz test','" + marca + "b',6)");
+                string a = Sql("select id_seller from ps_seller where apellidos='" + marca + "a'").Rows[0][0].ToString(), b = Sql("select id_seller from ps_seller where apellidos='" + marca + "b'").Rows[0][0].ToString();
+                foreach (var tpv in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (tpv)
+                    {
+                        tpv.Show();
+                        var vendedor = Campo<System.Windows.Forms.ComboBox>(tpv, "cmbVendedor");
+                        vendedor.SelectedValue = a;
+                        tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { ProductoConStock(10), "0", "Taza test" });
+                        Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
+                        vendedor.SelectedValue = b;
+                        Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_seller=" + b).Rows[0][0].ToString(), tpv.Name);
+                        Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);
+                        vendedor.SelectedValue = a;
+                        Assert.AreEqual("12,10 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);
+                        Llamar(tpv, "cancelarTicket");
+                    }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
+        }
+
         // Cobrar deuda on the sale screen, normal and tablet: the "Entrega a cuenta" line is recorded (and its slip printed) and then leaves the ticket, its temporary lines and its total.
         [TestMethod, Timeout(90000)]
         public void CobrarDeudaEnTpv_NoDejaLaEntregaEnElTicket()

@@ -522,7 +522,7 @@ namespace ValvaVan.View.Tpv
 
             // The grid is emptied before that seller's customer and ticket load, so lines from the
             // previous seller never carry over.
-            dgvTicket.Rows.Clear();
+            dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
 
             cargar_cliente_vendedor();
 

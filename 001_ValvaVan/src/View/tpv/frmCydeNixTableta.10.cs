@@ -483,7 +483,7 @@ public partial class frmCydeNixTableta : FormBase
             vendedorSeleccionado = ((BindingList<ps_sellerDTO>)cmbVendedor.DataSource).Where(r => r.id_seller == cmbVendedor.SelectedValue.ToString()).SingleOrDefault();
             // The grid is cleared before the new seller's customer and parked ticket are loaded,
             // so no lines carry over from one seller to the other.
-            dgvTicket.Rows.Clear();
+            dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
 
             //Cargamos el cliente del vendedor que apunte al vendedorSeleccionado
 

@@ -207,16 +207,22 @@ namespace ValvaVan.Integration.Tests
         }
         static bool Contiene(TreeNode n, string texto) { foreach (TreeNode h in n.Nodes) if (h.Text == texto || Contiene(h, texto)) return true; return false; }
 
-        /// <summary>frmModalCrearGrupo saves the group; deleting it (frmGeneralGrupos → CGrupos.borrar) moves its customers to group 1.</summary>
-        [TestMethod, Timeout(60000)]
-        public void CrearYBorrarGrupo_SusClientesPasanAlGrupo1()
+        /// <summary>A group made with frmModalCrearGrupo (name only); its id.</summary>
+        static string NuevoGrupo()
         {
             string nombre = Nombre();
             var f = new frmModalCrearGrupo();
             f.Show();
             Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
             Llamar(f, "btnGuardar_Click");
-            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            return Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+        }
+
+        /// <summary>frmModalCrearGrupo saves the group; deleting it (frmGeneralGrupos → CGrupos.borrar) moves its customers to group 1.</summary>
+        [TestMethod, Timeout(60000)]
+        public void CrearYBorrarGrupo_SusClientesPasanAlGrupo1()
+        {
+            string grupo = NuevoGrupo();
             Assert.IsNotNull(grupo, Avisos.Tomar());
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_group_shop WHERE id_shop = 1 AND id_group = " + grupo));
             string cliente = GuardarCliente(new frmModalCrearCliente(), Nombre(), grupo).id_customer;
@@ -232,12 +238,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void EditarGrupo_SinCambios_ConservaMostrarPreciosYModoDePrecio()
         {
-            string nombre = Nombre();
-            var f = new frmModalCrearGrupo();
-            f.Show();
-            Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
-            Llamar(f, "btnGuardar_Click");
-            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            string grupo = NuevoGrupo();
             var e = new frmModalCrearGrupo(grupo);
             e.Show();
             Llamar(e, "btnGuardar_Click");
@@ -248,12 +249,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void Grupos_EliminarElSeleccionado_LoBorra()
         {
-            string nombre = Nombre();
-            var c = new frmModalCrearGrupo();
-            c.Show();
-            Campo<TextBox>(c, "txtNombreGrupo").Text = nombre;
-            Llamar(c, "btnGuardar_Click");
-            string grupo = Valor("SELECT id_group FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            string grupo = NuevoGrupo();
             var f = new frmGeneralGrupos();
             f.Show();
             Llamar(f, "frmGeneralClientes_load");

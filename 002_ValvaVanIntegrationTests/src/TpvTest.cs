@@ -236,6 +236,26 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idConexion); }
         }
 
+        // frmModalCierre → Informe de desglose (btnInformeDesglose_Click, also sendVentasCierrre): the report loads the connection's template with the session's sold lines.
+        [TestMethod, Timeout(60000)]
+        public void CerrarCaja_InformeDeDesglose_LlevaLasVentasDeLaSesion()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                // The report lists the sales by seller: this one is made by a seller of its own.
+                S.Default.strVendedor = Sql("insert into ps_seller (nombre,apellidos) values ('Vendedor','Tpv'); select last_insert_id()").Rows[0][0].ToString();
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Pan test", 1, 5m) }, Cobro(6.05m, "Efectivo"));
+                var cierre = new frmModalCierre();
+                var informe = (Stimulsoft.Report.StiReport)cierre.GetType().GetMethod("generateInformeDesglose", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cierre, new object[] { "" });
+                Assert.AreEqual("", Avisos.Tomar());
+                string ruta = Path.GetTempFileName();
+                informe.ExportDocument(Stimulsoft.Report.StiExportFormat.Excel, ruta);
+                StringAssert.Contains(File.ReadAllText(ruta), "Pan test");
+            }
+            finally { S.Default.strVendedor = "0"; CerrarSinInforme(idConexion); }
+        }
+
         static void Pulsar(object form, string boton)
         {
             form.GetType().GetMethod(boton, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });

@@ -195,16 +195,8 @@ namespace ValvaVan.Integration.Tests
             string vendedor = CrearVendedor(CrearCliente(), "10");
             using var f = new ValvaVan.View.Vendedores.frmCrearVendedor();
             f.Show();
-            using var reloj = new Timer { Interval = 200 };
-            reloj.Tick += (o, e) =>
-            {
-                foreach (var lista in Application.OpenForms.OfType<ValvaVan.View.Vendedores.frmModalVendedores>().Where(x => x.Visible).ToList())
-                {
-                    reloj.Stop();
-                    ((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Campo(lista, "dgvClientes")).PrimaryGrid.Rows.Cast<DevComponents.DotNetBar.SuperGrid.GridRow>().First(r => r.Cells[0].Value.ToString() == vendedor).IsSelected = true;
-                }
-            };
-            reloj.Start();
+            using var reloj = Responder("frmModalVendedores", lista =>
+                ((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Campo(lista, "dgvClientes")).PrimaryGrid.Rows.Cast<DevComponents.DotNetBar.SuperGrid.GridRow>().First(r => r.Cells[0].Value.ToString() == vendedor).IsSelected = true);
             Pulsar(f, "btnAsociarVendedor");
             var vendedores = (DataGridView)Campo(f, "dgvVendedores");
             Assert.AreEqual(vendedor, vendedores.Rows[0].Cells[0].Value.ToString());

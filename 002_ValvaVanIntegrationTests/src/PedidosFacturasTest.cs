@@ -175,9 +175,7 @@ namespace ValvaVan.Integration.Tests
         {
             using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(int.Parse(idCliente), false);
             frm.Show();
-            using var reloj = new Timer { Interval = 200 };
-            reloj.Tick += (o, e) => { foreach (var b in Application.OpenForms.OfType<ValvaVan.View.Localizacion.frmBuscadorProductosNuevo>().Where(b => b.Visible).ToList()) { reloj.Stop(); Privado(b, "ButtonX3_Click", null, EventArgs.Empty); } };
-            reloj.Start();
+            using var reloj = Responder("frmBuscadorProductosNuevo", b => Privado(b, "ButtonX3_Click", null, EventArgs.Empty));
             Privado(frm, "btnAnadir_Click", null, EventArgs.Empty);
             Assert.IsTrue(frm.Enabled);
         }

@@ -315,26 +315,13 @@ namespace ValvaVan.Integration.Tests
             return id;
         }
 
-        // Answers the first modal form T that frmCydeNix opens, on its own thread, with what the cashier does in it.
-        static IDisposable Atender<T>(Action<T> cajero) where T : System.Windows.Forms.Form
-        {
-            bool hecho = false;
-            return new System.Threading.Timer(_ =>
-            {
-                T f = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null || hecho) return;
-                hecho = true;
-                f.BeginInvoke((Action)(() => cajero(f)));
-            }, null, 300, 300);
-        }
-
         // A product tapped on the sale screen's ticket, then Finalizar venta paid in cash in frmModalCobro (ticket printing off); returns the new order.
         static string VenderEnTpv(System.Windows.Forms.Form tpv, string producto, int unidades)
         {
             for (int i = 0; i < unidades; i++) tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { producto, "0", "Taza test" });
             Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
             string antes = Sql("select ifnull(max(id_order),0) from ps_orders").Rows[0][0].ToString();
-            using (Atender<frmModalCobro>(cobro =>
+            using (Responder(nameof(frmModalCobro), cobro =>
             {
                 Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
                 Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = "50";
@@ -523,7 +510,7 @@ namespace ValvaVan.Integration.Tests
                         Pulsar(tpv, "btnImprimir_Click");
                         var v = Campo<ps_sellerDTO>(tpv, "vendedorSeleccionado");
                         v.idCustomer = cliente.idCustomer; v.idAddressCustomer = cliente.idAddressCustomer;
-                        using (Atender<frmModalCobrarDeuda>(d =>
+                        using (Responder(nameof(frmModalCobrarDeuda), d =>
                         {
                             Campo<System.Windows.Forms.TextBox>(d, "txtEntregado").Text = "12,10";
                             Pulsar(d, "btnCobrar_Click");

@@ -207,8 +207,8 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(7.5m, Tools.ConvertToDecimal(vendedores.Rows[0].Cells[4].Value.ToString(), false));
         }
 
-        /// <summary>A carrier billed by order price with one range [0, 100) costing 5 in zone 1, saved as frmModalCrearTransportista does.</summary>
-        static string CrearTransportista(string gratuito = "0")
+        /// <summary>A carrier billed by order price with one range [0, 100) costing 5 (or precio, as typed) in zone 1, saved as frmModalCrearTransportista does.</summary>
+        static string CrearTransportista(string gratuito = "0", string precio = "5")
         {
             var t = new CTransportistas();
             t.obCarrierDTO = new ps_carrierDTO { Name = Nombre(), Url = "", Active = "1", Deleted = "0", Shipping_handling = "0", Range_behavior = "0", Is_module = "0", Is_free = gratuito, Shipping_external = "0", Need_range = "1", External_module_name = "", Shipping_method = "2", Max_width = "0", Max_height = "0", Max_depth = "0", Max_weight = "0", Grade = "0", Id_tax_rules_group = "0" };
@@ -217,7 +217,7 @@ namespace ValvaVan.Integration.Tests
             t.lstCarrierLangDTO.Add(new ps_carrier_langDTO { Id_lang = "1", Delay = "24h" });
             t.lstCarrierZoneDTO.Add(new ps_carrier_zoneDTO { Id_zone = "1" });
             var rango = new ps_range_priceDTO { Delimiter1 = "0", Delimiter2 = "100" };
-            rango.lstDeliveryDTO.Add(new ps_deliveryDTO { Id_zone = "1", Price = "5" });
+            rango.lstDeliveryDTO.Add(new ps_deliveryDTO { Id_zone = "1", Price = precio });
             t.lstRangePriceDTO.Add(rango);
             Assert.IsTrue(t.guardar());
             return t.obCarrierDTO.Id_carrier;
@@ -237,6 +237,13 @@ namespace ValvaVan.Integration.Tests
             Assert.IsTrue(ofrecidos.Any(r => r[0].ToString() == gratuito));
             Assert.AreEqual("0", t.precioTransportistasPedido(gratuito, "1", "50", "1"));
             Assert.IsTrue(t.listaTransportistasPedido("3", "1", "50", "1").Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && r[0].ToString() == transportista));
+        }
+
+        [TestMethod]
+        public void Transportista_PrecioDeRangoConComa_SeGuardaConSusDecimales()
+        {
+            string transportista = CrearTransportista(precio: "12,5");
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_delivery WHERE price = 12.5 AND id_carrier = " + transportista));
         }
 
         /// <summary>frmModalCrearTransportista: a carrier saved with price ranges opens again for editing with price ranges.</summary>
@@ -647,6 +654,22 @@ namespace ValvaVan.Integration.Tests
 
             Assert.AreEqual(4m, catalogo.precioBrutoProducto(producto, "1", "6", "12345", "1", "0", 1, 0, "1").DblIva);
             Assert.AreEqual(10m, catalogo.precioBrutoProducto(producto, "1", "6", "999", "1", "0", 1, 0, "1").DblIva);
+        }
+
+        /// <summary>frmModalCrearGrupoReglaImpuesto → Nueva regla: the default country's province list is filled, so the group is saved with the province chosen in it.</summary>
+        [TestMethod, Timeout(60000)]
+        public void ReglaImpuesto_ConProvinciaDeLaLista_SeGuardaConElla()
+        {
+            string nombre = Nombre(), provincia = Valor("SELECT MAX(id_state) FROM ps_state WHERE id_country = 6");
+            using (var f = new ValvaVan.View.Localizacion.frmModalCrearGrupoReglaImpuesto())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = nombre;
+                using (Responder("frmModalCrearReglaImpuesto", r => { Tools.seleccionarValor((ComboBox)Campo(r, "cmbEstado"), provincia); Pulsar(r, "btnGuardar"); }))
+                    Pulsar(f, "btnNuevaRegla");
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual(provincia, Valor("SELECT r.id_state FROM ps_tax_rule r JOIN ps_tax_rules_group g USING (id_tax_rules_group) WHERE g.name = '" + nombre + "'"));
         }
 
         [TestMethod]

@@ -140,13 +140,13 @@ namespace ValvaVan.Model.DAO
         {
             return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "currency` " +
                             "(`name`,`iso_code`,`iso_code_num`,`sign`,`blank`,`format`,`decimals`,`conversion_rate`,`deleted`,`active`) " +
-            "VALUES(" + "'" + Escape(obNuevo.Name) + "','" + Escape(obNuevo.Iso_code) + "','" + obNuevo.Iso_code_num + "','" + Escape(obNuevo.Sign) + "','" + obNuevo.Blank + "','" + Escape(obNuevo.Format) + "','" + obNuevo.Decimals + "','" + obNuevo.Conversion_rate + "','" + obNuevo.Deleted + "','" + obNuevo.Active + "');";
+            "VALUES(" + "'" + Escape(obNuevo.Name) + "','" + Escape(obNuevo.Iso_code) + "','" + obNuevo.Iso_code_num + "','" + Escape(obNuevo.Sign) + "','" + obNuevo.Blank + "','" + Escape(obNuevo.Format) + "','" + obNuevo.Decimals + "','" + obNuevo.Conversion_rate.Replace(',', '.') + "','" + obNuevo.Deleted + "','" + obNuevo.Active + "');";
         }
 
         //Update a spefic register on the database
         public string update(ps_currencyDTO obActualizar)
         {
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "currency` set `name`='" + Escape(obActualizar.Name) + "', `iso_code`='" + Escape(obActualizar.Iso_code) + "', `iso_code_num`='" + obActualizar.Iso_code_num + "', `sign`='" + Escape(obActualizar.Sign) + "', `blank`='" + obActualizar.Blank + "', `format`='" + Escape(obActualizar.Format) + "', `decimals`='" + obActualizar.Decimals + "', `conversion_rate`='" + obActualizar.Conversion_rate + "', `deleted`='" + obActualizar.Deleted + "', `active`='" + obActualizar.Active + "'  where `id_currency`= '" + obActualizar.Id_currency + "';";
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "currency` set `name`='" + Escape(obActualizar.Name) + "', `iso_code`='" + Escape(obActualizar.Iso_code) + "', `iso_code_num`='" + obActualizar.Iso_code_num + "', `sign`='" + Escape(obActualizar.Sign) + "', `blank`='" + obActualizar.Blank + "', `format`='" + Escape(obActualizar.Format) + "', `decimals`='" + obActualizar.Decimals + "', `conversion_rate`='" + obActualizar.Conversion_rate.Replace(',', '.') + "', `deleted`='" + obActualizar.Deleted + "', `active`='" + obActualizar.Active + "'  where `id_currency`= '" + obActualizar.Id_currency + "';";
         }
 
         public string updateinline(ps_currencyDTO obActualizar)

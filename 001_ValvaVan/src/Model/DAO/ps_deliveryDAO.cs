@@ -127,13 +127,13 @@ namespace ValvaVan.Model.DAO
             string valId_range_price = string.IsNullOrEmpty(obNuevo.Id_range_price) || obNuevo.Id_range_price == "0" ? "null" : "'" + obNuevo.Id_range_price + "'";
             string valId_range_weight = string.IsNullOrEmpty(obNuevo.Id_range_weight) || obNuevo.Id_range_weight == "0" ? "null" : "'" + obNuevo.Id_range_weight + "'";
 
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "delivery` (`id_shop`,`id_shop_group`,`id_carrier`,`id_range_price`,`id_range_weight`,`id_zone`,`price`) VALUES(" + valId_shop + "," + valId_shop_group + ",'" + obNuevo.Id_carrier + "'," + valId_range_price + "," + valId_range_weight + ",'" + obNuevo.Id_zone + "','" + obNuevo.Price + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "delivery` (`id_shop`,`id_shop_group`,`id_carrier`,`id_range_price`,`id_range_weight`,`id_zone`,`price`) VALUES(" + valId_shop + "," + valId_shop_group + ",'" + obNuevo.Id_carrier + "'," + valId_range_price + "," + valId_range_weight + ",'" + obNuevo.Id_zone + "','" + obNuevo.Price.Replace(',', '.') + "');";
         }
 
 
         public string update(ps_deliveryDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "delivery` set `id_shop`='" + obActualizar.Id_shop + "', `id_shop_group`='" + obActualizar.Id_shop_group + "', `id_carrier`='" + obActualizar.Id_carrier + "', `id_range_price`='" + obActualizar.Id_range_price + "', `id_range_weight`='" + obActualizar.Id_range_weight + "', `id_zone`='" + obActualizar.Id_zone + "', `price`='" + obActualizar.Price + "'  where `id_delivery`= '" + obActualizar.Id_delivery + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "delivery` set `id_shop`='" + obActualizar.Id_shop + "', `id_shop_group`='" + obActualizar.Id_shop_group + "', `id_carrier`='" + obActualizar.Id_carrier + "', `id_range_price`='" + obActualizar.Id_range_price + "', `id_range_weight`='" + obActualizar.Id_range_weight + "', `id_zone`='" + obActualizar.Id_zone + "', `price`='" + obActualizar.Price.Replace(',', '.') + "'  where `id_delivery`= '" + obActualizar.Id_delivery + "';";
         }
 
     }

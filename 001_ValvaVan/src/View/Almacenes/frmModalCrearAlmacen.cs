@@ -98,10 +98,10 @@ namespace ValvaVan.View.Almacenes
             obAlmacenes.obWarehouseDTO.Deleted = "0";
             
             obAlmacenes.obAddressDTO.Id_country = cmbPais.SelectedValue.ToString();
-            // Id_state is written only when the state combo is showing; otherwise the address
-            // keeps its previous Id_state, which on update may belong to the country picked
-            // before.
-            if(cmbEstado.Visible)
+            // Id_state is written only when the state combo is showing with a state chosen;
+            // otherwise the address keeps its previous Id_state, which on update may belong to
+            // the country picked before.
+            if(cmbEstado.Visible && cmbEstado.SelectedValue != null)
                 obAlmacenes.obAddressDTO.Id_state = cmbEstado.SelectedValue.ToString();
             // The address rows for a warehouse carry the fixed placeholder "warehouse" in the
             // person and company fields, and "0" for VAT and DNI.
@@ -406,6 +406,8 @@ namespace ValvaVan.View.Almacenes
             // Preselects the country from user settings; if that id is not in the list the
             // selection stays on the combo's default.
             Tools.seleccionarValor(cmbPais, Properties.Settings.Default.strIdCountry);
+            // Called by hand: a country already at index 0 fires no SelectedIndexChanged.
+            cmbPais_SelectedIndexChanged(null, null);
 
             cmbMoneda.DataSource = obCurrency.cargarResumen();
             cmbMoneda.DisplayMember = "name";
@@ -472,8 +474,8 @@ namespace ValvaVan.View.Almacenes
                 txtNombre.Text = obAlmacenes.obWarehouseDTO.Name;
                 txtTelefono.Text = obAlmacenes.obAddressDTO.Phone;
                 txtDireccion.Text = obAlmacenes.obAddressDTO.Address1;
-                // Setting the country fires cmbPais_SelectedIndexChanged, which reloads the state
-                // list; that is why the state is assigned after it, on line 415.
+                // Setting another country fires cmbPais_SelectedIndexChanged, which reloads the
+                // state list (Load filled it for the one selected); so the state is assigned after.
                 if(obAlmacenes.obAddressDTO.Id_country != null)
                     Tools.seleccionarValor(cmbPais, obAlmacenes.obAddressDTO.Id_country);
                 else

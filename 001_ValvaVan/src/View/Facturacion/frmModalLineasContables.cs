@@ -104,8 +104,8 @@ namespace ValvaVan.View.Facturacion
         }
 
         /// <summary>
-        /// The first full-row selection ends the dialog. DialogResult is set before Dispose so the
-        /// caller receives OK.
+        /// The first full-row selection ends the dialog: DialogResult OK closes it once the grid
+        /// has handled the click, and the caller reads strId after.
         /// </summary>
         private void dgvTerminales_SelectionChanged(object sender, EventArgs e)
         {
@@ -115,7 +115,6 @@ namespace ValvaVan.View.Facturacion
                 // Cell 0 is the id column, so the caller receives the line's id as text. A null
                 // value here would throw.
                 strId = dgvTerminales.SelectedRows[0].Cells[0].Value.ToString();
-                this.Dispose();
             }
         }
 

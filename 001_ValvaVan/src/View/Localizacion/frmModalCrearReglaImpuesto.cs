@@ -229,12 +229,13 @@ namespace ValvaVan.View.Localizacion
 
         private void frmModalCrearEstado_Load(object sender, EventArgs e)
         {
-            // Countries are bound before rates; binding cmbPais fires
-            // cmbPais_SelectedIndexChanged, which fills or hides the state list for the first
-            // country.
+            // Countries are bound before rates. Binding cmbPais fires its SelectedIndexChanged
+            // only with the DataRowView, which the handler skips, so it is called by hand to fill
+            // or hide the state list for the first country.
             cmbPais.DataSource = obCountry.cargarResumenPaisesConEstados();
             cmbPais.DisplayMember = "name";
             cmbPais.ValueMember = "id_country";
+            cmbPais_SelectedIndexChanged(null, null);
 
             cmbTasa.DataSource = obReglasImpuestos.cargarResumenImpuestos();
             cmbTasa.DisplayMember = "name";

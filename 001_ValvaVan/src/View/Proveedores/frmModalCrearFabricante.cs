@@ -109,8 +109,9 @@ namespace ValvaVan.View.Proveedores
                 obFabricante.obAdressDTO.Postcode = txtCP.Text;
                 obFabricante.obAdressDTO.Id_country = cmbPais.SelectedValue.ToString();
                 // Visible is the flag set by cmbPais_SelectedIndexChanged. A hidden combo may
-                // still hold another country's states, so its value is not used.
-                if (cmbEstado.Visible) obFabricante.obAdressDTO.Id_state = cmbEstado.SelectedValue.ToString();
+                // still hold another country's states, so its value is not used; nor is an empty
+                // choice (a record saved without a state).
+                if (cmbEstado.Visible && cmbEstado.SelectedValue != null) obFabricante.obAdressDTO.Id_state = cmbEstado.SelectedValue.ToString();
                 else obFabricante.obAdressDTO.Id_state = "0";
                 obFabricante.obAdressDTO.Date_add = CTime.toMysqlDateTime(DateTime.Now);
                 obFabricante.obAdressDTO.Date_upd = CTime.toMysqlDateTime(DateTime.Now);
@@ -360,6 +361,7 @@ namespace ValvaVan.View.Proveedores
             cmbPais.DataSource = obCountry.cargarResumen(true);
             cmbPais.DisplayMember = "name";
             cmbPais.ValueMember = "id_country";
+            cmbPais_SelectedIndexChanged(null, null);
             cmbLang.DataSource = obLang.getLangsDataTable();
             cmbLang.DisplayMember = "name";
             cmbLang.ValueMember = "id_lang";

@@ -46,10 +46,12 @@ namespace ValvaVan.View.Vendedores
             TranslateForm(this, SharedServices.Core.Classes.TranslationType.FullTranslation);
 
             // DataSource is assigned before ValueMember, so SelectedIndexChanged can fire while
-            // SelectedValue is still a whole row. The handler's numeric check covers that.
+            // SelectedValue is still a whole row. The handler's numeric check skips that, so it
+            // is called by hand once ValueMember is set.
             cmbPais.DataSource = obPaises.cargarNombre();
             cmbPais.DisplayMember = "name";
             cmbPais.ValueMember = "id_country";
+            cmbPais_SelectedIndexChanged(null, null);
 
             if(strId != null)
             {

@@ -237,6 +237,77 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("6|4", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
 
+        private static T Ver<T>(Form f, string nombre) where T : System.Windows.Forms.Control { var c = (T)Control(f, nombre); Assert.IsTrue(c.Visible, nombre + " no se ve"); return c; }
+        private static void Llamar(Form f, string metodo, EventArgs e = null) => f.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e ?? EventArgs.Empty });
+        private static void Almacen(Form f, string combo, string id) { var c = (ComboBox)Control(f, combo); c.SelectedIndex = ((DataTable)c.DataSource).Rows.IndexOf(((DataTable)c.DataSource).Select("id_warehouse = " + id)[0]); }
+
+        /// <summary>Answers frmBuscadorProductosNuevo as the user does: types the name, Enter, picks the row found, Aceptar.</summary>
+        private static Timer Elegir(string nombre) => Responder("frmBuscadorProductosNuevo", b =>
+        {
+            ((TextBox)Control(b, "TextBoxX1")).Text = nombre;
+            Llamar(b, "TextBoxX1_KeyDown", new KeyEventArgs(Keys.Return));
+            ((DevComponents.DotNetBar.SuperGrid.GridRow)((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Control(b, "SuperGridControl6")).PrimaryGrid.Rows[0]).IsSelected = true;
+            Llamar(b, "ButtonX1_Click");
+        });
+
+        /// <summary>
+        /// A new product with "Gestión avanzada de stock" shows Almacenar and the warehouse tree and is stored in A; Aumentar stock's
+        /// Guardar with no product does nothing, then adds 5; Mover stock shows each warehouse's own stock and moves 4 to B;
+        /// "Un traspaso" in the bulk-movement form shows both warehouse combos and moves 2 more from A to B.
+        /// </summary>
+        [TestMethod, Timeout(180000)]
+        public void ProductoNuevoEnAlmacen_AumentarMoverYTraspasar()
+        {
+            string nombre = Nombre();
+            var p = new ValvaVan.View.Catalogo.frmModalCrearProductoNew(false, "1");
+            p.Show();
+            ((TextBox)Control(p, "txtNombreProducto")).Text = nombre;
+            foreach (TreeNode n in ((TreeView)Control(p, "trvCategorias")).Nodes) n.Checked = true;
+            ((TabControl)Control(p, "ntcPestanas")).SelectedTab = (TabPage)Control(p, "tbpCantidadAlmacenes");
+            ((CheckBox)Control(p, "chkGestionAvanzadaStock")).Checked = true;
+            Ver<CheckBox>(p, "chkAlmacenar").Checked = true;
+            Ver<TreeView>(p, "trvAlmacenes").Nodes.Cast<TreeNode>().First(n => n.Tag.ToString() == almacenA).Checked = true;
+            ((DataGridView)Control(p, "dgvCantidades")).Rows[0].Cells[1].Value = "10";
+            Llamar(p, "btnGuardar_Click");
+            producto = bd.v("SELECT id_product FROM ps_product_lang WHERE name = '" + nombre + "'");
+            Assert.AreEqual("10|0", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+
+            using (var a = new frmModalAumentarStock())
+            {
+                a.Show();
+                Llamar(a, "btnGuardar_Click");
+                Almacen(a, "cmbAlmacen", almacenA);
+                using (Elegir(nombre)) Llamar(a, "btnSeleccionarProductoInicial_Click");
+                ((NumericUpDown)Control(a, "nudCantidadProducto")).Value = 5;
+                Llamar(a, "btnGuardar_Click");
+            }
+            Assert.AreEqual(15m, Stock(almacenA), Avisos.Tomar());
+
+            using (var m = new frmModalMoverStock())
+            {
+                m.Show();
+                Almacen(m, "cmbAlmacen", almacenA);
+                Almacen(m, "cmbAlmacenDest", almacenB);
+                using (Elegir(nombre)) Llamar(m, "btnSeleccionarProductoInicial_Click");
+                Assert.AreEqual("15|0", ((NumericUpDown)Control(m, "nudExistenciasTotalesAlmacenOrigen")).Value.ToString("0") + "|" + ((NumericUpDown)Control(m, "nudExistenciasTotalesAlmacenDestino")).Value.ToString("0"), Avisos.Tomar());
+                ((NumericUpDown)Control(m, "nudCantidadProducto")).Value = 4;
+                Llamar(m, "btnGuardar_Click");
+            }
+            Assert.AreEqual("11|4", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+
+            using (var f = new frmModalCrearMovimientoMasivo("0", false))
+            {
+                f.Show(); Application.DoEvents();
+                Llamar(f, "btnUnTraspaso_Click");
+                Ver<ComboBox>(f, "cmbAlmacenOrigen").SelectedValue = almacenA;
+                Ver<ComboBox>(f, "cmbAlmacenDestino").SelectedValue = almacenB;
+                ((CheckBox)Control(f, "chkYaTraspasado")).Checked = true;
+                f.nuevaLinea(producto, "0", "linea", 2, 2);
+                Llamar(f, "btnGuardar_Click");
+            }
+            Assert.AreEqual("9|6", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearAlmacen, frmModalCrearProveedor and frmModalCrearPasillo opened on saved records select their stored ids; Guardar keeps them.</summary>
         [TestMethod, Timeout(90000)]
         public void EditarAlmacenProveedorYPasillo_MuestranYConservanLoGuardado()

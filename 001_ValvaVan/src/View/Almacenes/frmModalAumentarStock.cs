@@ -86,11 +86,16 @@ namespace ValvaVan.View.Almacenes
 
         /// <summary>
         /// Builds the receipt line from the current inputs and saves it. If no product has been
-        /// picked, lntProducto is null and the exception goes to the catch. The catch rolls back
+        /// picked, lntProducto is null and saving does nothing. On an error the catch rolls back
         /// through obStock and shows the message, so the form stays open.
         /// </summary>
         private void btnGuardar_Click(System.Object sender, System.EventArgs e)
         {
+            if (lntProducto == null)
+            {
+                return;
+            }
+
             try
             {
                 // Quantity is stored as text. nudCantidadProducto allows 1 to 999999 with no

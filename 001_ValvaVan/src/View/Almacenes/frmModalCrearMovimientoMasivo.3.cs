@@ -296,11 +296,13 @@ namespace ValvaVan.View.Almacenes
         private void chkAlmacenOrigen_CheckedChanged(object sender, EventArgs e)
         {
             cmbMultitiendaOrigen.Enabled = cmbAlmacenOrigen.Enabled = chkAlmacenOrigen.Checked && !blTraspasosRealizados;
+            label2.Visible = panel1.Visible = label3.Visible = panel2.Visible = chkAlmacenOrigen.Checked;
         }
 
         private void chkAlmacenDestino_CheckedChanged(object sender, EventArgs e)
         {
             cmbMultitiendaDestino.Enabled = cmbAlmacenDestino.Enabled = chkAlmacenDestino.Checked && !blTraspasosRealizados;
+            lblMultitienda.Visible = pnlMultitienda.Visible = lblAlmacenes.Visible = pnlAlmacen.Visible = chkAlmacenDestino.Checked;
         }
 
         /// <summary>From "received" on, the received units are shown; matching is offered while matching.</summary>

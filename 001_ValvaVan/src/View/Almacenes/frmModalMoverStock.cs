@@ -322,7 +322,7 @@ namespace ValvaVan.View.Almacenes
 
                         ps_stockDAO obStock = new ps_stockDAO();
                         DataTable dtExistencias = new DataTable();
-                        dtExistencias = obStock.sumatorioCantidadTotalDesglosado(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(), "");
+                        dtExistencias = obStock.sumatorioCantidadTotalDesglosadoPorAlmacen(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(), "");
                         if (dtExistencias.Rows.Count > 0)
                         {
                             // Column 1 of the result is the total stock and column 0 the usable
@@ -335,7 +335,7 @@ namespace ValvaVan.View.Almacenes
 
                         // The same query is run for the target warehouse. If either query returns
                         // no rows, the previous product's figures stay in the boxes.
-                        dtExistencias = obStock.sumatorioCantidadTotalDesglosado(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacenDest.SelectedValue.ToString(), "");
+                        dtExistencias = obStock.sumatorioCantidadTotalDesglosadoPorAlmacen(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacenDest.SelectedValue.ToString(), "");
                         if (dtExistencias.Rows.Count > 0)
                         {
                             nudExistenciasTotalesAlmacenDestino.Value = Tools.ConvertToDecimal(dtExistencias.Rows[0][1]);
@@ -345,7 +345,7 @@ namespace ValvaVan.View.Almacenes
                         DataTable dt = new DataTable();
                         // The breakdown grid always shows the target warehouse. The grid columns
                         // bind to physical_quantity, usable_quantity and price_te.
-                        dt = obStock.selectStockResumeById(frmBuscador.idProductosSeleccionados[0], frmBuscador.nombresProductosSeleccionados[0], cmbAlmacenDest.SelectedValue.ToString());
+                        dt = obStock.selectStockResumeById(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacenDest.SelectedValue.ToString());
 
                         dgvExistencias.PrimaryGrid.AutoGenerateColumns = false;
                         dgvExistencias.PrimaryGrid.DataSource = dt;

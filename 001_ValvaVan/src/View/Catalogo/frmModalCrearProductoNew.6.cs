@@ -297,6 +297,7 @@ namespace ValvaVan.View.Catalogo
         private void chkGestionAvanzadaStock_CheckedChanged(object sender, EventArgs e)
         {
             chkAlmacenar.Enabled = trvAlmacenes.Enabled = chkGestionAvanzadaStock.Checked;
+            chkAlmacenar.Visible = trvAlmacenes.Visible = chkGestionAvanzadaStock.Checked;
             if (!chkGestionAvanzadaStock.Checked) chkAlmacenar.Checked = false;
         }
 

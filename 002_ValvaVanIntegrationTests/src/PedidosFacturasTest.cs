@@ -59,6 +59,8 @@ namespace ValvaVan.Integration.Tests
             using (var cmd = con.CreateCommand()) { cmd.CommandText = sql; return Convert.ToString(cmd.ExecuteScalar()); }
         }
 
+        static object Campo(object o, string campo) => o.GetType().GetField(campo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+
         static object Privado(object o, string metodo, params object[] args) => o.GetType().GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(o, args);
 
         /// <summary>Fills frmCrearPedido as a user does (customer, warehouse, one line, payment text) and saves through its Guardar button.</summary>
@@ -373,6 +375,77 @@ namespace ValvaVan.Integration.Tests
             }
             Assert.AreEqual($"1|{idCliente}|150.000000|181.500000", Sql($"SELECT CONCAT_WS('|',numero_factura,id_customer,base_imponible,tota_con_impuestos) FROM ps_invoice WHERE id_invoice_line={serie}"), Avisos.Tomar());
             Assert.AreEqual(1, ((System.Data.DataTable)rejilla.DataSource).Rows.Count);
+            // Descargar factura: the invoice has no order behind it (nota_privada 0) and is printed with its own lines.
+            string carpeta = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pf" + marca)).FullName;
+            Privado(facturas, "factura", "IN," + serie, 0, false, true, carpeta);
+            StringAssert.Contains(System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "S1.pdf")), "Servicio\t3");
+        }
+
+        /// <summary>Facturas offers Nueva factura and Editar factura (frmModalCrearFactura, on ps_invoice) only on an internal series, not on the online one.</summary>
+        [TestMethod]
+        public void Facturas_NuevaYEditar_SoloEnSeriesInternas()
+        {
+            string serie = Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','S',1,0,1,0); SELECT LAST_INSERT_ID()");
+            using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas();
+            facturas.Show(); Application.DoEvents();
+            var lineas = ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox;
+            var barra = ((ToolStrip)facturas.Controls.Find("tspMenu", true)[0]).Items;
+            foreach (string linea in new[] { "A,0", "IN," + serie })
+            {
+                lineas.SelectedValue = linea;
+                Assert.AreEqual(linea != "A,0", barra["tsbNuevoCliente"].Available, linea);
+                Assert.AreEqual(linea != "A,0", barra["tsbEdiciónAvanzada"].Available, linea);
+            }
+        }
+
+        /// <summary>An order still waiting for payment (cheque), edited from 2 to 3 units, holds 3 units of stock: its old lines are given back and the new ones taken as when it was made.</summary>
+        [TestMethod]
+        public void PedidoEnEspera_Editado_DescuentaSusNuevasUnidades()
+        {
+            string stock = $"SELECT SUM(quantity) FROM ps_stock_available WHERE id_product={idProducto}";
+            int antes = int.Parse(Sql(stock));
+            string idPedido = NuevoPedido(estado: Sql("SELECT value FROM ps_configuration WHERE name='PS_OS_CHEQUE'"));
+            using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(idPedido);
+            frm.orderLoad();
+            frm.addProduct(idProducto, "0", "Producto " + marca, 1);
+            Privado(frm, "calcularTotal");
+            frm.crearPedido();
+            Assert.AreEqual("3", Sql($"SELECT SUM(product_quantity) FROM ps_order_detail WHERE id_order={idPedido}"), Avisos.Tomar());
+            Assert.AreEqual(antes - 3, int.Parse(Sql(stock)));
+        }
+
+        /// <summary>Extras → Importar clientes gives the customer its shop's group, so Nuevo cliente with the same e-mail finds it (single-shop mode: the settings' group is 0).</summary>
+        [TestMethod, Timeout(60000)]
+        public void ImportadorClientes_ClienteImportado_LoEncuentraNuevoCliente()
+        {
+            string correo = $"imp{marca}@example.com", fichero = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"imp{marca}.csv");
+            System.IO.File.WriteAllText(fichero, $"Luis;Importado;{correo}\r\n");
+            Settings.Default.intIdShopGroup = 0;
+            try
+            {
+                using (var f = new ValvaVan.View.Extras.frmModalImportadorClientes())
+                {
+                    f.Show();
+                    using (Responder("DialogForm", d =>
+                    {
+                        var c = new List<Control> { d };
+                        for (int i = 0; i < c.Count; i++) c.AddRange(c[i].Controls.Cast<Control>());
+                        c.Last(x => x.GetType() == typeof(ComboBox)).Text = fichero;
+                        c.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+                    }))
+                        Privado(f, "btnSeleccionarFichero_Click", null, EventArgs.Empty);
+                    for (int i = 0; i < 3; i++) ((ComboBox)Campo(f, new[] { "cmbNombre", "cmbApellidos", "cmbEmail" }[i])).SelectedValue = i.ToString();
+                    Privado(f, "btnGuardar_Click", null, EventArgs.Empty);
+                }
+                Avisos.Tomar();
+                using var nuevo = new ValvaVan.View.Clientes.frmModalCrearCliente();
+                nuevo.Show();
+                foreach (var (campo, texto) in new[] { ("txtNombre", "Ana"), ("txtApellidos", "Nueva"), ("txtEmail", correo) }) ((TextBox)Campo(nuevo, campo)).Text = texto;
+                Privado(nuevo, "btnGuardar_Click", null, EventArgs.Empty);
+            }
+            finally { Settings.Default.intIdShopGroup = 1; }
+            StringAssert.Contains(Avisos.Tomar(), "El cliente ya existe");
+            Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_customer WHERE email='{correo}'"));
         }
 
         [TestMethod]

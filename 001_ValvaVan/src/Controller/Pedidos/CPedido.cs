@@ -2187,8 +2187,10 @@ namespace ValvaVan.Controller.Pedidos
 
                             if (Tools.ConvertToDecimal(product.product_id, false) > 0)
                             {
-                                // Partimos del estado cancelado para actualizar el stock.
-                                this.obStock.actualiza_stock_producto(product, oldState2, newState);
+                                // Partimos del estado cancelado para actualizar el stock. Hacia un estado no logable que no es de error
+                                // ni cancelado (en espera de pago) se parte de un estado vacío, como al crear el pedido, para que se descuente.
+                                bool blComoNuevo = newState.Logable != "1" && newState.Id_order_state != oldState2.Id_order_state && newState.Id_order_state != obConfiguration.getValueNew("PS_OS_ERROR");
+                                this.obStock.actualiza_stock_producto(product, blComoNuevo ? new ps_order_stateDTO() : oldState2, newState);
                                 if (blUpdateWarehouseItem)
                                 {
                                     string strTrackingDeveloper;

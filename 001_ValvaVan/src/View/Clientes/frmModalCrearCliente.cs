@@ -45,7 +45,7 @@ namespace ValvaVan.View.Clientes
             obClientes.cargarIdToDTO(strId);
             obDirecciones.cargarFirstIdClienteToDTO(strId);
             blTieneDireccion = !string.IsNullOrEmpty(obDirecciones.obAddressDTO.Id_address) && obDirecciones.obAddressDTO.Id_customer == strId;
-            mshFormulario.lblForm.Text = PerformTranslate("CLI_ACTUALIZAR_CLIENTE");
+            Text = PerformTranslate("CLI_ACTUALIZAR_CLIENTE"); // MetroBar copies the form's text into its label at Load
             btnCuentasBancarias.Visible = true;
         }
 
@@ -215,7 +215,9 @@ namespace ValvaVan.View.Clientes
                 a.Deleted = "0";
                 a.Date_upd = ahora;
                 if (!blTieneDireccion) a.Date_add = ahora;
-                if (!(blTieneDireccion ? obDirecciones.actualizar() : obDirecciones.guardar()))
+                // A new address is saved only where one was typed: a customer saved with only name and e-mail gets none.
+                bool blConDireccion = blTieneDireccion || (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text).Trim() != "";
+                if (blConDireccion && !(blTieneDireccion ? obDirecciones.actualizar() : obDirecciones.guardar()))
                     return;
 
                 id_customer = c.Id_customer;

@@ -131,7 +131,7 @@ namespace ValvaVan.View.Extras
                         {
                             #region CUSTOMER
                             obClientes = new CClientes(true);
-                            obClientes.obCustomerDTO.Id_shop_group = Settings.Default.intIdShopGroup.ToString();
+                            obClientes.obCustomerDTO.Id_shop_group = new Model.DAO.ps_shopDAO().getbyidShop(Settings.Default.intIdShop).Id_shop_group;
                             obClientes.obCustomerDTO.Id_shop = Settings.Default.intIdShop.ToString();
                             obClientes.obCustomerDTO.Id_lang = Settings.Default.strIdLang;
                             obClientes.obCustomerDTO.Id_gender = "0";

@@ -524,7 +524,7 @@ namespace ValvaVan.View.Facturacion
             }
             else
             {
-                dtInvoiceMaestro = obProductDAO.ejecutarMainSQL("SELECT nota_privada as id_order,numero_factura as number,b.total_products as total_products,tota_con_impuestos as total_paid_tax_incl,id_invoice_line,total_shipping_tax_excl,total_discounts_tax_excl as total_discount_tax_excl,total_wrapping_tax_excl,total_shipping_tax_incl,total_discounts_tax_incl as total_discount_tax_incl,total_wrapping_tax_incl,fecha_creacion as date_add FROM " + prefix + "invoice as a INNER JOIN " + prefix + "orders as b on(a.nota_privada = b. id_order) WHERE id_invoice = " + idOrder);
+                dtInvoiceMaestro = obProductDAO.ejecutarMainSQL("SELECT nota_privada as id_order,numero_factura as number,IFNULL(b.total_products,base_imponible) as total_products,tota_con_impuestos as total_paid_tax_incl,id_invoice_line,total_shipping_tax_excl,total_discounts_tax_excl as total_discount_tax_excl,total_wrapping_tax_excl,total_shipping_tax_incl,total_discounts_tax_incl as total_discount_tax_incl,total_wrapping_tax_incl,fecha_creacion as date_add FROM " + prefix + "invoice as a LEFT JOIN " + prefix + "orders as b on(a.nota_privada = b. id_order) WHERE id_invoice = " + idOrder);
                 if (dtInvoiceMaestro.Rows.Count > 0)
                 {
                     id_order_from_invoice = dtInvoiceMaestro.Rows[0]["id_order"].ToString();
@@ -549,6 +549,10 @@ namespace ValvaVan.View.Facturacion
             consultaPedidos = "SELECT o.*,ifnull(c.name,'No carrier') as carrier FROM " + prefix + "orders as o left join " + prefix + "carrier as c on (c.id_carrier=o.id_carrier) WHERE id_order = " + id_order_from_invoice;
 
             dtPedidosMaestro = obProductDAO.ejecutarMainSQL(consultaPedidos);
+            // An invoice of a series with no order behind it (Nueva factura saves nota_privada "0")
+            // takes its customer, address and lines from ps_invoice and ps_invoice_detail.
+            bool sinPedido = !online && dtPedidosMaestro.Rows.Count == 0;
+            if (sinPedido) dtPedidosMaestro = new CConsultasManuales().consultar("SELECT id_customer, id_address_invoice AS id_address_delivery, id_address_invoice, 'No carrier' AS carrier FROM " + prefix + "invoice WHERE id_invoice = :p0", idOrder);
 
             // With the eco-tax setting on, the detail query also joins the eco-tax tables and
             // pulls an invoice text per product.
@@ -581,6 +585,7 @@ namespace ValvaVan.View.Facturacion
                 dtPedidosDetalle = obProductDAO.ejecutarMainSQL("SELECT a.*, ifnull(b.rate,0) as rate, c.total_amount,o.reference as order_reference,DATE_FORMAT(o.`date_add`, '%d/%m/%Y') as `date_add` FROM " + prefix + "order_detail a INNER JOIN " + prefix + "orders as o on(a.id_order = o.id_order) LEFT JOIN " + prefix + "order_detail_tax c ON (a.id_order_detail = c.id_order_detail) LEFT JOIN " + prefix + "tax b ON (c.id_tax = b.id_tax) WHERE a.id_order = " + id_order_from_invoice);
             }
 
+            if (sinPedido) dtPedidosDetalle = new CConsultasManuales().consultar("SELECT id_product AS product_id, concepto AS product_name, unidades AS product_quantity, precio_unitario AS unit_price_tax_excl, descuento AS reduction_percent, tasa_impuesto AS rate, base_imponible AS total_price_tax_excl, total_linea AS total_price_tax_incl FROM " + prefix + "invoice_detail WHERE id_invoice = :p0", idOrder);
             dtDescuentos = obProductDAO.ejecutarMainSQL("SELECT * FROM " + prefix + "order_cart_rule WHERE id_order= " + id_order_from_invoice);
             // Rows[0] requires the order to exist. An empty result throws here, before the
             // template is loaded.
@@ -1510,6 +1515,9 @@ namespace ValvaVan.View.Facturacion
                 simplificada = (this.cmbLineasFacturacion.ComboBox.SelectedIndex == this.cmbLineasFacturacion.ComboBox.Items.Count - 1);
 
             }
+            // Nueva factura and Editar factura (frmModalCrearFactura) work on ps_invoice, so they are
+            // offered only on an internal series ("IN,id").
+            tsbNuevoCliente.Visible = tsbEdiciónAvanzada.Visible = strLineaFactura.StartsWith("IN,");
             cargar();
         }
         private void cmbLineasFacturacion_Click_1(object sender, EventArgs e)

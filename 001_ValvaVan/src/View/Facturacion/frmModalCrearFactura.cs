@@ -99,6 +99,8 @@ namespace ValvaVan.View.Facturacion
         private void dgvLineas_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewRow fila = dgvLineas.Rows[e.RowIndex];
+            // Under Mono a value typed into the new row is committed only after CellEndEdit: the row is read once the edit has ended.
+            if (fila.IsNewRow && sender != null) { BeginInvoke((MethodInvoker)(() => dgvLineas_CellEndEdit(null, e))); return; }
             if (e.ColumnIndex == colReferencia.Index && Convert.ToString(fila.Cells[colReferencia.Index].Value) != "")
             {
                 DataTable producto = consultar("SELECT p.id_product, pl.name, p.price FROM " + Settings.Default.strBDPrefix + "product AS p LEFT JOIN " + Settings.Default.strBDPrefix
@@ -107,7 +109,7 @@ namespace ValvaVan.View.Facturacion
                 {
                     fila.Cells[colIdProducto.Index].Value = producto.Rows[0]["id_product"].ToString();
                     fila.Cells[colConcepto.Index].Value = producto.Rows[0]["name"].ToString();
-                    fila.Cells[colPrecio.Index].Value = Math.Round(numero(producto.Rows[0]["price"]), 2).ToString(CultureInfo.InvariantCulture);
+                    fila.Cells[colPrecio.Index].Value = Tools.ps_round(numero(producto.Rows[0]["price"]), 2).ToString(CultureInfo.InvariantCulture);
                     if (fila.Cells[colUnidades.Index].Value == null) fila.Cells[colUnidades.Index].Value = "1";
                 }
             }
@@ -121,9 +123,9 @@ namespace ValvaVan.View.Facturacion
             {
                 if (fila.IsNewRow) continue;
                 decimal dblBaseLinea = numero(fila.Cells[colUnidades.Index].Value) * numero(fila.Cells[colPrecio.Index].Value) * (1 - numero(fila.Cells[colDescuento.Index].Value) / 100);
-                decimal dblTotalLinea = Math.Round(dblBaseLinea * (1 + numero(fila.Cells[colImpuesto.Index].Value) / 100), 2);
+                decimal dblTotalLinea = Tools.ps_round(dblBaseLinea * (1 + numero(fila.Cells[colImpuesto.Index].Value) / 100), 2);
                 fila.Cells[colTotal.Index].Value = dblTotalLinea.ToString(CultureInfo.InvariantCulture);
-                dblBase += Math.Round(dblBaseLinea, 2);
+                dblBase += Tools.ps_round(dblBaseLinea, 2);
                 dblTotal += dblTotalLinea;
             }
             lblBaseValor.Text = dblBase.ToString("0.00");
@@ -159,7 +161,7 @@ namespace ValvaVan.View.Facturacion
             foreach (DataGridViewRow fila in dgvLineas.Rows)
             {
                 if (fila.IsNewRow) continue;
-                decimal dblBaseLinea = Math.Round(numero(fila.Cells[colUnidades.Index].Value) * numero(fila.Cells[colPrecio.Index].Value) * (1 - numero(fila.Cells[colDescuento.Index].Value) / 100), 2);
+                decimal dblBaseLinea = Tools.ps_round(numero(fila.Cells[colUnidades.Index].Value) * numero(fila.Cells[colPrecio.Index].Value) * (1 - numero(fila.Cells[colDescuento.Index].Value) / 100), 2);
                 obFactura.lstInvoiceDetailDTO.Add(new ps_invoice_detailDTO
                 {
                     Unidades = numero(fila.Cells[colUnidades.Index].Value).ToString("0"),

@@ -458,6 +458,58 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
+        // Z close after a cash sale, a card sale, a registered customer's sale on account and 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales): the expected cash counts it once, and the registered customers' total shows.
+        [TestMethod, Timeout(60000)]
+        public void CerrarCaja_CobroDeDeudaUnaVezYTotalDeClientesRegistrados()
+        {
+            FormaPago("Efectivo", "1", "1"); FormaPago("Tarjeta", "1", "0");
+            string idConexion = AbrirCaja("150");
+            bool factura = S.Default.blGenerarFacturaTPV;
+            try
+            {
+                S.Default.blGenerarFacturaTPV = true;
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 1, 5m) }, Cobro(6.05m, "Efectivo"));
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 2, 5m) }, Cobro(12.1m, "Tarjeta"));
+                ps_sellerDTO cliente = ClienteRegistrado();
+                var cobro = Cobro(12.1m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), cliente, false);
+                cobro.simplificada = false;
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
+                var deuda = new frmModalCobrarDeuda(false, cliente);
+                Pulsar(deuda, "frmCobrar_Load");
+                Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "5,00";
+                Pulsar(deuda, "btnCobrar_Click");
+                Pulsar(deuda, "btnGuardar_Click");
+                var cierre = new frmModalCierre();
+                Pulsar(cierre, "frmCierre_Load");
+                Assert.AreEqual(161.05m, Tools.ConvertToDecimal(cierre.txtEfectivoCaja.Text, false));
+                Assert.AreEqual(17.1m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
+            }
+            finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
+        }
+
+        // The tablet sale screen: a line's units edited in the ticket grid (4 typed) are kept, and the total follows, as on frmCydeNix.
+        [TestMethod, Timeout(60000)]
+        public void TabletaEditarUnidades_SeMantienen()
+        {
+            string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                using var tpv = new frmCydeNixTableta();
+                tpv.Show();
+                tpv.addProduct(ProductoConStock(10), "0", "Taza test");
+                Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
+                var g = Campo<System.Windows.Forms.DataGridView>(tpv, "dgvTicket");
+                g.CurrentCell = g.Rows[0].Cells[0];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "4";
+                g.EndEdit();
+                Assert.AreEqual("48,40 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
+                Llamar(tpv, "cancelarTicket");
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
+        }
+
         // Changing the seller on the sale screen, normal and tablet, shows that seller's own ticket: the lines of the one left neither show nor go into the other's temporary ticket, and come back with their seller.
         [TestMethod, Timeout(90000)]
         public void CambioDeVendedor_CadaUnoConSuTicket()
@@ -488,7 +540,7 @@ namespace ValvaVan.Integration.Tests
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
 
-        // Cobrar deuda on the sale screen, normal and tablet: the "Entrega a cuenta" line is recorded (and its slip printed) and then leaves the ticket, its temporary lines and its total.
+        // Cobrar deuda on the sale screen, normal and tablet: the "Entrega a cuenta" line is recorded and leaves the ticket, its temporary lines and its total, though its slip can't be printed (no printer here).
         [TestMethod, Timeout(90000)]
         public void CobrarDeudaEnTpv_NoDejaLaEntregaEnElTicket()
         {
@@ -507,7 +559,6 @@ namespace ValvaVan.Integration.Tests
                         cobro.simplificada = false;
                         Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
                         tpv.Show();
-                        Pulsar(tpv, "btnImprimir_Click");
                         var v = Campo<ps_sellerDTO>(tpv, "vendedorSeleccionado");
                         v.idCustomer = cliente.idCustomer; v.idAddressCustomer = cliente.idAddressCustomer;
                         using (Responder(nameof(frmModalCobrarDeuda), d =>
@@ -517,6 +568,7 @@ namespace ValvaVan.Integration.Tests
                             Pulsar(d, "btnGuardar_Click");
                         }))
                             Pulsar(tpv, "btnCobrarDeuda_Click");
+                        Avisos.Tomar();
                         Assert.AreEqual(0m, new CCobrosACuenta().deudaCliente(cliente.idCustomer), tpv.Name);
                         Assert.AreEqual("0", Sql("select count(*) from ps_tpv_temp_ticket where id_tpv=" + idTpv).Rows[0][0].ToString(), tpv.Name);
                         Assert.AreEqual("0,00 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);

@@ -127,10 +127,11 @@ namespace DevComponents.DotNetBar.Controls
         private string format;
         public DataGridViewDoubleInputColumn() { CellTemplate = new DoubleInputCell(); ValueType = typeof(double); }
         // Mono parses an edited cell with the converter of the value it holds, so a 0 added as int took only whole numbers: these cells parse as double.
+        // A cell bound to a property keeps Mono's parse with the property's converter: a double can't be stored in a decimal property (the TPV tablet's units).
         private sealed class DoubleInputCell : DataGridViewTextBoxCell
         {
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
-                => base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter ?? System.ComponentModel.TypeDescriptor.GetConverter(typeof(double)));
+                => base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter ?? (DataGridView?.DataSource != null && !string.IsNullOrEmpty(OwningColumn.DataPropertyName) ? null : System.ComponentModel.TypeDescriptor.GetConverter(typeof(double))));
         }
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public string DisplayFormat { get => format; set { format = value; DefaultCellStyle.Format = value; } }

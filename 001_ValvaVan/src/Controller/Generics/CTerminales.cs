@@ -1373,7 +1373,7 @@ namespace ValvaVan.Controller.Generics
                 this.obTpvConnectionClosuresDTO.totalClientes = "0";
                 if (total_efectivos_total != null && total_efectivos_total.Rows.Count > 0 && total_efectivos.Rows.Count>0)
                 {
-                    for (int i = 0; i < total_efectivos_total.Rows.Count-1; i++)
+                    for (int i = 0; i < total_efectivos_total.Rows.Count; i++)
                     {
                         if (total_efectivos_total.Rows[i].ItemArray != null && total_efectivos_total.Rows[i].ItemArray[1].ToString() == "1")
                         {

@@ -409,17 +409,9 @@ namespace ValvaVan.View.Tpv
                     ((BindingList<ps_order_detailDTONew>)dgvTicket.DataSource).Add(invoicePayment);
 
                     calcularTotalVendedor();
-                    if (blImprimirTicket)
-                    {
-                        var cImprimirTicket = new CImprimirTicket(true)
-                        {
-                            DblTotalIva = invoicePayment.total_price_tax_incl,
-                        };
-                        cImprimirTicket.PrintJustificanteEntrega(vendedorSeleccionado, frm.idTransaction);
-                    }
-
-                    // The payment line is cleared once it has been recorded and printed, so the
-                    // ticket is never finalized as a sale.
+                    // The payment line is cleared once it has been recorded, before the slip is
+                    // printed (a print error must not leave it), so the ticket is never finalized
+                    // as a sale.
                     dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
 
                     calcularTotalVendedor();
@@ -433,6 +425,14 @@ namespace ValvaVan.View.Tpv
                     else
                     {
                         btnCobrarDeuda.Enabled = false;
+                    }
+                    if (blImprimirTicket)
+                    {
+                        var cImprimirTicket = new CImprimirTicket(true)
+                        {
+                            DblTotalIva = invoicePayment.total_price_tax_incl,
+                        };
+                        cImprimirTicket.PrintJustificanteEntrega(vendedorSeleccionado, frm.idTransaction);
                     }
                 }
             }

@@ -396,14 +396,8 @@ namespace ValvaVan.View.Tpv
           (((BindingList<ps_order_detailDTONew>)this.dgvTicket.DataSource)).Add(obLinea);
           calcularTotalVendedor(false);
           
-          if (blImprimirTicket)
-          {
-            CImprimirTicket obTicket = new CImprimirTicket(true);
-            obTicket.DblTotalIva = obLinea.total_price_tax_incl;
-            obTicket.PrintJustificanteEntrega(vendedorSeleccionado, FormCobroDeuda.idTransaction);
-          } 
-          // After the voucher prints, the rows are cleared and totals recomputed, so the payment
-          // never stays on the ticket as a sale.
+          // Before the voucher prints (a print error must not leave the payment), the rows are
+          // cleared and totals recomputed, so the payment never stays on the ticket as a sale.
           dgvTicket.DataSource = new BindingList<ps_order_detailDTONew>(new List<ps_order_detailDTONew>());
           calcularTotalVendedor(false);          
 
@@ -417,6 +411,12 @@ namespace ValvaVan.View.Tpv
             {
               btnCobrarDeuda.Enabled = false;
             }  
+          if (blImprimirTicket)
+          {
+            CImprimirTicket obTicket = new CImprimirTicket(true);
+            obTicket.DblTotalIva = obLinea.total_price_tax_incl;
+            obTicket.PrintJustificanteEntrega(vendedorSeleccionado, FormCobroDeuda.idTransaction);
+          }
         }
       }
       catch (Exception)

@@ -162,6 +162,21 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("7|7", Valor("SELECT CONCAT(p.quantity, '|', s.quantity) FROM ps_product p JOIN ps_stock_available s ON s.id_product = p.id_product AND s.id_product_attribute = 0 WHERE p.id_product = " + id), Avisos.Tomar());
         }
 
+        /// <summary>Minimum, maximum and location typed in "Cantidades en almacén" are stored with the new product, and the ones typed on editing it replace them.</summary>
+        [TestMethod, Timeout(120000)]
+        public void CantidadesEnAlmacen_MinimoMaximoYUbicacion_Guardados()
+        {
+            Action<Form, string> escribir = (f, texto) => { var celdas = Campo<DataGridView>(f, "dgvCantidades").Rows[0].Cells; for (int i = 0; i < 3; i++) celdas[i + 2].Value = texto.Split('|')[i]; };
+            string id = GuardarProducto(Nombre(), 10m, "", f => escribir(f, "2|9|A1"));
+            string control = "SELECT CONCAT_WS('|', ROUND(stock_minimo), ROUND(stock_maximo), ubicacion) FROM ps_innova_stock_control WHERE id_product_attribute = 0 AND id_product = " + id;
+            Assert.AreEqual("2|9|A1", Valor(control), Avisos.Tomar());
+            var e = new frmModalCrearProductoNew(id, false, "1");
+            e.Show();
+            escribir(e, "3|8|B2");
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual("3|8|B2", Valor(control), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearPrecioEspecifico opened from a product not yet saved (id 999999999): 10 % off the base price, attached to the product when it is saved.</summary>
         [TestMethod, Timeout(120000)]
         public void PrecioEspecifico_AntesDeGuardarElProducto_QuedaEnElProducto()
@@ -467,12 +482,22 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("5.00", Valor("SELECT ROUND(reduction_amount, 2) FROM ps_cart_rule WHERE code = '" + codigo + "'"));
         }
 
-        /// <summary>frmModalCrearFabricacion executed for 1 unit of a product made of 2 units of another: components out, made product in, run stored as done.</summary>
+        /// <summary>Fabricación → Configurar fabricación: the product picked gets 2 units of another as its component (frmModalFabricacion); frmModalCrearFabricacion executed for 1 unit of it: components out, made product in, run stored as done.</summary>
         [TestMethod, Timeout(180000)]
         public void Fabricacion_Ejecutada_MueveComponentesYFabricado()
         {
             string componente = GuardarProducto(Nombre(), 2m), fabricado = GuardarProducto(Nombre(), 10m), referencia = Nombre();
-            Sql("INSERT INTO ps_idx_fabricacion (id_product, id_product_attribute, id_product_componente, id_product_attribute_componente, cantidad_componente) VALUES (" + fabricado + ", 0, " + componente + ", 0, 2)");
+            // The product picker answered as the user's pick of one product.
+            Action<Form, string> elegir = (b, id) => { var p = (ValvaVan.View.Localizacion.frmBuscadorProductosNuevo)b; p.idProductosSeleccionados = new[] { id }; p.idCombinacionesSeleccionadas = new[] { "0" }; p.nombresProductosSeleccionados = new[] { "x" }; p.aceptado = true; p.Close(); };
+            modales["frmBuscadorProductosNuevo"] = b => elegir(b, fabricado);
+            modales["frmModalFabricacion"] = m => m.BeginInvoke((Action)(() =>
+            {
+                modales["frmBuscadorProductosNuevo"] = b => elegir(b, componente);
+                Llamar(m, "btnAniadirProducto_Click");
+                ((System.ComponentModel.BindingList<ValvaVan.Model.Object.ps_idx_fabricacionDTO>)Campo<DataGridView>(m, "dgvComponentes").DataSource)[0].cantidad_componente = 2;
+                Llamar(m, "btnGuardar_Click");
+            }));
+            using (var lista = new ValvaVan.View.Almacenes.frmGeneralMovimientosFabricacion()) { lista.Show(); Campo<ToolStripItem>(lista, "tsbConfigurarFabricacion").PerformClick(); }
             Func<string, string> stock = id => Valor("SELECT SUM(quantity) FROM ps_stock_available WHERE id_product_attribute = 0 AND id_product = " + id);
             string antesComponente = stock(componente), antesFabricado = stock(fabricado);
             var f = new frmModalCrearFabricacion("0", false);
@@ -510,12 +535,10 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(otra, Valor("SELECT GROUP_CONCAT(serial_number) FROM ps_in_serials WHERE id_product = " + id));
         }
 
-        /// <summary>Product form: a generated combination edited in frmModalCrearCombinacion (reference, 2.42 with tax = 2 without) is saved with the product.</summary>
-        [TestMethod, Timeout(180000)]
-        public void Combinacion_EditadaYGuardadaConElProducto()
+        /// <summary>A product saved with a generated combination of the value, edited in frmModalCrearCombinacion (reference, 2.42 with tax = 2 without); its id.</summary>
+        static string ProductoConCombinacion(string valor, string referencia)
         {
-            string valor = CrearAtributoYValor(Nombre(), Nombre()), referencia = Nombre();
-            string id = GuardarProducto(Nombre(), 10m, "", producto =>
+            return GuardarProducto(Nombre(), 10m, "", producto =>
             {
                 modales["frmModalGeneradorDeCombinaciones"] = g =>
                 {
@@ -535,9 +558,27 @@ namespace ValvaVan.Integration.Tests
                 Campo<DataGridView>(producto, "dgvCombinaciones").Rows[0].Selected = true;
                 Llamar(producto, "btnEditarCombinaciones_Click");
             });
+        }
 
+        /// <summary>Product form: a generated combination edited in frmModalCrearCombinacion is saved with the product.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Combinacion_EditadaYGuardadaConElProducto()
+        {
+            string valor = CrearAtributoYValor(Nombre(), Nombre()), referencia = Nombre();
+            string id = ProductoConCombinacion(valor, referencia);
             Assert.AreEqual(referencia + "|2.00|1", Valor("SELECT CONCAT(reference, '|', ROUND(price, 2), '|', default_on) FROM ps_product_attribute WHERE id_product = " + id), Avisos.Tomar());
             Assert.AreEqual(valor, Valor("SELECT c.id_attribute FROM ps_product_attribute_combination c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id));
+        }
+
+        /// <summary>frmModalCrearProductoNew(id) of a product with a combination, saved unchanged: the combination keeps its price impact.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Combinacion_ProductoEditado_ConservaSuPrecio()
+        {
+            string id = ProductoConCombinacion(CrearAtributoYValor(Nombre(), Nombre()), Nombre());
+            var f = new frmModalCrearProductoNew(id, false, "1");
+            f.Show();
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual("2.00", Valor("SELECT ROUND(price, 2) FROM ps_product_attribute WHERE id_product = " + id), Avisos.Tomar());
         }
 
         /// <summary>Product form with the 21 % group and two generated combinations, the second not the default: both saved, and the TPV finder (CProducto.cargarProductosFiltroEspecial) lists the product.</summary>
@@ -586,6 +627,60 @@ namespace ValvaVan.Integration.Tests
                 Assert.IsNotNull(Valor("SELECT position FROM ps_feature WHERE id_feature = " + id));
                 Assert.AreEqual(1, ((DataTable)Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(lista, "dgvPedidos").PrimaryGrid.DataSource).Select("id_feature = " + id).Length);
             }
+        }
+
+        /// <summary>A feature made with frmModalCrearCaracteristica and, if given, one value of it made with frmModalCrearValorCaracteristica; its id.</summary>
+        static string NuevaCaracteristica(string nombre, string valor = null)
+        {
+            var f = new frmModalCrearCaracteristica();
+            f.Show();
+            Campo<TextBox>(f, "txtNombre").Text = nombre;
+            Llamar(f, "btnGuardar_Click");
+            string id = Valor("SELECT id_feature FROM ps_feature_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
+            if (valor == null) return id;
+            var v = new frmModalCrearValorCaracteristica(id);
+            v.Show();
+            Campo<TextBox>(v, "txtValor").Text = valor;
+            Llamar(v, "btnGuardar_Click");
+            return id;
+        }
+
+        /// <summary>The product's Características tab: a value picked in one feature's list is stored by its id, a value typed for another is stored as a value of its own.</summary>
+        [TestMethod, Timeout(120000)]
+        public void Caracteristicas_DelProducto_ValorElegidoYValorEscrito()
+        {
+            string lana = Nombre(), escrito = Nombre();
+            string material = NuevaCaracteristica(Nombre(), lana), origen = NuevaCaracteristica(Nombre()), id = GuardarProducto(Nombre(), 10m);
+            using (var f = new frmModalCrearProductoNew(id, false, "1"))
+            {
+                f.Show();
+                Campo<TabControl>(f, "ntcPestanas").SelectedTab = Campo<TabPage>(f, "tbpFuncionalidades");
+                var rejilla = Campo<DataGridView>(f, "dgvCaracteristicas");
+                foreach (DataGridViewRow r in rejilla.Rows)
+                {
+                    string caracteristica = Convert.ToString(r.Cells["id_feature"].Value);
+                    if (caracteristica != material && caracteristica != origen) continue;
+                    rejilla.CurrentCell = r.Cells[caracteristica == material ? "combo_value" : "value"];
+                    rejilla.BeginEdit(true);
+                    if (caracteristica == material) ((ComboBox)rejilla.EditingControl).SelectedIndex = 1; else rejilla.EditingControl.Text = escrito;
+                    rejilla.EndEdit();
+                }
+                Llamar(f, "btnGuradarCambiosCaracteristicas_Click");
+            }
+            string producto = "SELECT l.value FROM ps_feature_product p JOIN ps_feature_value_lang l ON l.id_feature_value = p.id_feature_value AND l.id_lang = 1 WHERE p.id_product = " + id + " AND p.id_feature = ";
+            Assert.AreEqual(lana + "|" + escrito, Valor(producto + material) + "|" + Valor(producto + origen), Avisos.Tomar());
+        }
+
+        /// <summary>Características → Editar característica on a feature that has values: the new name is saved.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Caracteristica_ConValores_Renombrada()
+        {
+            string nombre = Nombre(), id = NuevaCaracteristica(Nombre(), Nombre());
+            var f = new frmModalCrearCaracteristica(id);
+            f.Show();
+            Campo<TextBox>(f, "txtNombre").Text = nombre;
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual(nombre, Valor("SELECT name FROM ps_feature_lang WHERE id_lang = 1 AND id_feature = " + id), Avisos.Tomar());
         }
 
         /// <summary>Clientes → Ofertas masivas: the product found is deleted with the Eliminar of its toolbar.</summary>
@@ -650,6 +745,26 @@ namespace ValvaVan.Integration.Tests
             }
             finally { S.Default.intIdShopGroup = 1; }
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer WHERE email = '" + nombre + "@example.com'"));
+        }
+
+        /// <summary>Herramientas → Importar / exportar: CSV chosen, a file of products with name, reference and category mapped; Ejecutar ahora inserts the product in that category.</summary>
+        [TestMethod, Timeout(120000)]
+        public void Importacion_Csv_ProductoEnLaCategoriaDelFichero()
+        {
+            string nombre = Nombre(), fichero = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(fichero, nombre + ";" + nombre + ";Inicio\n");
+            using (var f = new ValvaVan.View.Herramientas.frmModalImportaciones())
+            {
+                f.Show();
+                Campo<RadioButton>(f, "rdbFormatoFicheroPlantillaXML").Checked = true;
+                Campo<RadioButton>(f, "rdbFormatoFicheroPlantillaCSV").Checked = true;
+                // The template file the "..." button's file dialog returns.
+                f.GetType().GetMethod("cargar_plantilla", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { fichero, true });
+                foreach (DevComponents.DotNetBar.SuperGrid.GridRow r in Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "dgvCamposDisponibles").PrimaryGrid.Rows)
+                    r.GetCell(1).Value = Array.IndexOf(new[] { "name:1", "reference", "multivalue:category_product" }, r.GetCell(4).Value.ToString().ToLower()) is int i && i >= 0 ? i.ToString() : "";
+                Llamar(f, "btnEjecutarAhora_Click");
+            }
+            Assert.AreEqual("2", Valor("SELECT GROUP_CONCAT(c.id_category) FROM ps_category_product c JOIN ps_product_lang l USING (id_product) WHERE l.id_lang = 1 AND l.id_shop = 1 AND l.name = '" + nombre + "'"), Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearProductoNew refuses a barcode another product has, and a product without category.</summary>

@@ -290,16 +290,16 @@ namespace ValvaVan.Controller.Productos
         {
             try
             {
-                abrirConexion(false);
-                iniciarTransaccion();
-
                 //Borrar todos los valores de la caracteristica
                 CValoresCaracteristicas obValorCaracteristica = new CValoresCaracteristicas();
-                // The values are removed through another controller with its own connection and
-                // transaction, so they stay deleted even if the feature delete below rolls back.
+                // The values are removed through another controller with its own transaction, before
+                // the feature's own starts (the shared connection holds one at a time), so they stay
+                // deleted even if the feature delete below rolls back.
                 foreach (DataRow drw in obValorCaracteristica.cargarResumen(strId).Rows)
                     obValorCaracteristica.eliminar(drw[0].ToString());
 
+                abrirConexion(false);
+                iniciarTransaccion();
                 ejecutarComando(obFeatureDAO.delete(strId), true);
                 // Only the language text for lang is removed; other languages of the feature
                 // remain.

@@ -423,6 +423,12 @@ namespace ValvaVan.Controller.Productos
                         idx_logDAO.insert(Settings.Default.strIdEmpleado, "0", query, "CProducto actualizarNew");
                     }
 
+                    //Control de stock del producto (minimo, maximo y ubicacion)
+                    if (!obControlStock.existeRegistro(obProductDTO.Id_product, "0"))
+                        obControlStock.insert(this.obProductDTO.Id_product, "0", this.obProductShopDTO.Id_shop, strStockMinimo, strStockMaximo, strUbicacion);
+                    else
+                        obControlStock.update(this.obProductDTO.Id_product, "0", this.obProductShopDTO.Id_shop, strStockMinimo, strStockMaximo, strUbicacion);
+
                     if (!ismultishop)
                     {
                         ejecutarComando(obProductAttributeDAO.resetDefaultOn(obProductDTO.Id_product, lstCombinaciones, tiendas_seleccionadas));
@@ -468,6 +474,11 @@ namespace ValvaVan.Controller.Productos
                                     obProductAttributeDTO.Id_product_attribute = obCombinacion.obProductAttributeDTO.Id_product_attribute;
                                     obProductAttributeDTO.Quantity = obCombinacion.obProductAttributeDTO.Quantity;
                                     obProductAttributeDTO.Default_on = obCombinacion.obProductAttributeDTO.Default_on;
+                                    obProductAttributeDTO.Price = obCombinacion.obProductAttributeDTO.Price;
+                                    obProductAttributeDTO.Weight = obCombinacion.obProductAttributeDTO.Weight;
+                                    obProductAttributeDTO.Wholesale_price = obCombinacion.obProductAttributeDTO.Wholesale_price;
+                                    obProductAttributeDTO.Unit_price_impact = obCombinacion.obProductAttributeDTO.Unit_price_impact;
+                                    obProductAttributeDTO.Upc = obCombinacion.obProductAttributeDTO.Upc;
                                     try
                                     {
                                         ejecutarComando(obProductAttributeDAO.insert(obProductAttributeDTO));//Inserto en product_attribute
@@ -573,6 +584,11 @@ namespace ValvaVan.Controller.Productos
                                         obProductAttributeDTO.Ean13 = obCombinacion.obProductAttributeDTO.Ean13;
                                         obProductAttributeDTO.Id_product = obCombinacion.obProductAttributeDTO.Id_product;
                                         obProductAttributeDTO.Id_product_attribute = obCombinacion.obProductAttributeDTO.Id_product_attribute;
+                                        obProductAttributeDTO.Price = obCombinacion.obProductAttributeDTO.Price;
+                                        obProductAttributeDTO.Weight = obCombinacion.obProductAttributeDTO.Weight;
+                                        obProductAttributeDTO.Wholesale_price = obCombinacion.obProductAttributeDTO.Wholesale_price;
+                                        obProductAttributeDTO.Unit_price_impact = obCombinacion.obProductAttributeDTO.Unit_price_impact;
+                                        obProductAttributeDTO.Upc = obCombinacion.obProductAttributeDTO.Upc;
                                         try
                                         {
                                             this.ejecutarComando(this.obProductAttributeDAO.insert(this.obProductAttributeDTO));

@@ -449,6 +449,7 @@ namespace ValvaVan.Model.DAO
 
                 query = "SELECT pl.`name` from `ps_product_lang` as pl WHERE `id_product` = '" + id_product + "' AND pl.id_lang = '" + Settings.Default.strIdLang + "' AND pl.id_shop = '" + Settings.Default.intIdShop + "'";
                 prod.name = Tools.ejecutaConsultaGenericoCampo<string>(query);
+                prod.id_product_attribute = id_combination;
             }
             else
             {

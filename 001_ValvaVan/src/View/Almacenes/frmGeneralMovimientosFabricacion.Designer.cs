@@ -38,6 +38,7 @@ namespace ValvaVan.View.Almacenes
             this.tsbRecargar = new System.Windows.Forms.ToolStripLabel();
             this.tsbNuevoPedido = new System.Windows.Forms.ToolStripLabel();
             this.tsbEdiciónAvanzada = new System.Windows.Forms.ToolStripLabel();
+            this.tsbConfigurarFabricacion = new System.Windows.Forms.ToolStripLabel();
             this.tsbEliminar = new System.Windows.Forms.ToolStripLabel();
             this.mshFormulario = new Velvavan.MetroBar();
             this.pnlPrincipal.SuspendLayout();
@@ -166,6 +167,7 @@ namespace ValvaVan.View.Almacenes
             this.tsbRecargar,
             this.tsbNuevoPedido,
             this.tsbEdiciónAvanzada,
+            this.tsbConfigurarFabricacion,
             this.tsbEliminar});
             this.tspMenu.Location = new System.Drawing.Point(0, 26);
             this.tspMenu.Name = "tspMenu";
@@ -214,6 +216,15 @@ namespace ValvaVan.View.Almacenes
             this.tsbEdiciónAvanzada.Click += new System.EventHandler(this.tsbEdiciónAvanzada_Click);
             this.tsbEdiciónAvanzada.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
             this.tsbEdiciónAvanzada.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
+            // 
+            // tsbConfigurarFabricacion
+            // 
+            this.tsbConfigurarFabricacion.Margin = new System.Windows.Forms.Padding(8, 2, 8, 0);
+            this.tsbConfigurarFabricacion.Name = "tsbConfigurarFabricacion";
+            this.tsbConfigurarFabricacion.Text = "CONFIGURAR_FABRICACION";
+            this.tsbConfigurarFabricacion.Click += new System.EventHandler(this.tsbConfigurarFabricacion_Click);
+            this.tsbConfigurarFabricacion.MouseEnter += new System.EventHandler(this.buttons_MouseEnter);
+            this.tsbConfigurarFabricacion.MouseLeave += new System.EventHandler(this.buttons_MouseLeave);
             // 
             // tsbEliminar
             // 
@@ -280,5 +291,6 @@ namespace ValvaVan.View.Almacenes
         private DevComponents.DotNetBar.SuperGrid.GridColumn gridColumn8;
         private System.Windows.Forms.ImageList ImageList1;
         private System.Windows.Forms.ToolStripLabel tsbEliminar;
+        private System.Windows.Forms.ToolStripLabel tsbConfigurarFabricacion;
     }
 }

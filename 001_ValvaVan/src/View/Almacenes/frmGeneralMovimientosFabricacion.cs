@@ -150,6 +150,10 @@ namespace ValvaVan.View.Almacenes
                 this.tsbEdiciónAvanzada.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
                 this.tsbEdiciónAvanzada.ForeColor = (Color)obXml.getColor("ForeColor");
                 this.tsbEdiciónAvanzada.Image = Image.FromFile(obXml.getPropiedad("BackgroundImage"));
+                this.tsbConfigurarFabricacion.BackColor = this.tsbEdiciónAvanzada.BackColor;
+                this.tsbConfigurarFabricacion.Font = this.tsbEdiciónAvanzada.Font;
+                this.tsbConfigurarFabricacion.ForeColor = this.tsbEdiciónAvanzada.ForeColor;
+                this.tsbConfigurarFabricacion.Image = this.tsbEdiciónAvanzada.Image;
                 obXml.getElemento("btnAnadir");
                 this.tsbNuevoPedido.BackColor = (Color)obXml.getColor("BackColor");
                 this.tsbNuevoPedido.Font = new Font(obXml.getPropiedad("Font"), (float)obXml.getPropiedadNumerica("FontSize"), FontStyle.Bold);
@@ -216,6 +220,19 @@ namespace ValvaVan.View.Almacenes
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.Form), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
+        }
+
+        /// <summary>
+        /// Gives the products picked their manufacturing components (frmModalFabricacion), which a
+        /// run of this list then takes out of stock.
+        /// </summary>
+        private void tsbConfigurarFabricacion_Click(object sender, EventArgs e)
+        {
+            ValvaVan.View.Localizacion.frmBuscadorProductosNuevo buscador = new ValvaVan.View.Localizacion.frmBuscadorProductosNuevo(false, false, "", "", false);
+            Tools.abrirModal(buscador);
+            if (!buscador.aceptado) return;
+            for (int i = 0; i < buscador.idProductosSeleccionados.Length; i++)
+                Tools.abrirModal(new Informes.frmModalFabricacion(buscador.idProductosSeleccionados[i], buscador.idCombinacionesSeleccionadas[i]));
         }
 
         private void frmGeneralPresupuestos_Load(object sender, EventArgs e)

@@ -139,6 +139,7 @@ namespace ValvaVan.View.Catalogo
                 rellenarTransportistas();
 
                 string tiendaPrincipal = tiendas_seleccionadas.Split(',')[0];
+                DataGridViewCellCollection celdasCantidad = dgvCantidades.Rows[0].Cells;
 
                 if (!blUpdate)
                 {
@@ -152,7 +153,7 @@ namespace ValvaVan.View.Catalogo
                         if (cmbAlmacenInicial.SelectedValue != null)
                         {
                             string almacenInicial = cmbAlmacenInicial.SelectedValue.ToString();
-                            if (obProducto.guardarNew(tiendas_seleccionadas, blTPV, almacenInicial, "0", "0", ""))
+                            if (obProducto.guardarNew(tiendas_seleccionadas, blTPV, almacenInicial, celdasCantidad[2].Value.ToString(), celdasCantidad[3].Value.ToString(), celdasCantidad[4].Value.ToString()))
                             {
                                 Tools.ejecutarHookAccion_actionUpdateQuantity(obProducto.obProductDTO.Id_product, "0", tiendaPrincipal, "frmModalCrearProductoNew.Guardar_click.GestionAvanzada");
                                 Tools.ejecutarHookAccion_psStockSyncronize(obProducto.obProductDTO.Id_product, false, "CStock.actualiza_stock");
@@ -165,7 +166,7 @@ namespace ValvaVan.View.Catalogo
                             MessageBox.Show(PerformTranslate("COM_DEBES_ALMACENAR_ESTE_PRODUCTO_EN_AL_MENOS_UN_ALMACÉN_DE_LA_LISTA", TranslationType.Generic, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                     }
-                    else if (obProducto.guardarNew(tiendas_seleccionadas, blTPV, "", "0", "0", ""))
+                    else if (obProducto.guardarNew(tiendas_seleccionadas, blTPV, "", celdasCantidad[2].Value.ToString(), celdasCantidad[3].Value.ToString(), celdasCantidad[4].Value.ToString()))
                     {
                         Tools.ejecutarHookAccion_actionUpdateQuantity(obProducto.obProductDTO.Id_product, "0", tiendaPrincipal, "frmModalCrearProductoNew.Guardar_click.NOGestionAvanzada");
                         Tools.ejecutarHookAccion_psStockSyncronize(obProducto.obProductDTO.Id_product, false, "CStock.actualiza_stock");
@@ -182,7 +183,6 @@ namespace ValvaVan.View.Catalogo
 
                     bool guardarCombinaciones = !(tiendas_seleccionadas.Contains(",") && !chkGuardarCombinaciones.Checked);
 
-                    DataGridViewCellCollection celdasCantidad = dgvCantidades.Rows[0].Cells;
                     if (obProducto.actualizarNew(tiendas_seleccionadas, guardarCombinaciones, celdasCantidad[2].Value.ToString(), celdasCantidad[3].Value.ToString(), celdasCantidad[4].Value.ToString()))
                     {
                         Tools.ejecutarHookAccion_actionUpdateQuantity(obProducto.obProductDTO.Id_product, "0", tiendaPrincipal, "frmModalCrearProductoNew.Guardar_click.EditarProducto");
@@ -244,7 +244,7 @@ namespace ValvaVan.View.Catalogo
 
                 if (valorCombo != null && valorCombo.ToString() != "0" || valorTexto != null)
                 {
-                    if (valorCombo != null && valorCombo != fila.Cells["id_feature_value"].Value)
+                    if (valorCombo != null && Convert.ToString(valorCombo) != Convert.ToString(fila.Cells["id_feature_value"].Value))
                     {
                         obCaracteristicas.modificarCaracteristicasProductoUpdate(
                             Convert.ToString(fila.Cells["id_feature"].Value),

@@ -340,6 +340,10 @@ namespace ValvaVan.View.Catalogo
         {
             DataGridViewRow r = dgvCaracteristicas.Rows[e.RowIndex];
             string col = dgvCaracteristicas.Columns[e.ColumnIndex].Name;
+            // Under Mono the list cell keeps the text picked ("Lana"), not its id: the id is found in the cell's values by that text.
+            if (col == "combo_value" && r.Cells["combo_value"] is DataGridViewComboBoxCell lista)
+                foreach (DataRow v in ((DataTable)lista.DataSource).Rows)
+                    if (v["value"].ToString() == Convert.ToString(lista.Value)) { lista.Value = v["id_feature_value"].ToString(); break; }
             if (col == "combo_value" && !Equals(r.Cells["combo_value"].Value, dropdownValueCharacteristic) && Convert.ToString(r.Cells["combo_value"].Value) != "0")
                 r.Cells["value"].Value = null;
             else if (col == "value" && !Equals(r.Cells["value"].Value, textboxValueCharacteristic) && !string.IsNullOrEmpty(Convert.ToString(r.Cells["value"].Value)) && r.Cells["combo_value"] is DataGridViewComboBoxCell)

@@ -13,6 +13,7 @@ namespace ValvaVan.View.Herramientas
             this.lblEntidad = new System.Windows.Forms.Label();
             this.cmbEntidades = new System.Windows.Forms.ComboBox();
             this.lblFormato = new System.Windows.Forms.Label();
+            this.pnlFormato = new System.Windows.Forms.Panel();
             this.rdbFormatoFicheroPlantillaCSV = new System.Windows.Forms.RadioButton();
             this.rdbFormatoFicheroPlantillaXML = new System.Windows.Forms.RadioButton();
             this.txtSeparadorCSVPlantilla = new System.Windows.Forms.TextBox();
@@ -51,8 +52,7 @@ namespace ValvaVan.View.Herramientas
             this.pnlPrincipal.Controls.Add(this.lblEntidad);
             this.pnlPrincipal.Controls.Add(this.cmbEntidades);
             this.pnlPrincipal.Controls.Add(this.lblFormato);
-            this.pnlPrincipal.Controls.Add(this.rdbFormatoFicheroPlantillaCSV);
-            this.pnlPrincipal.Controls.Add(this.rdbFormatoFicheroPlantillaXML);
+            this.pnlPrincipal.Controls.Add(this.pnlFormato);
             this.pnlPrincipal.Controls.Add(this.txtSeparadorCSVPlantilla);
             this.pnlPrincipal.Controls.Add(this.cmbEsquemaXML);
             this.pnlPrincipal.Controls.Add(this.txtFicheroPlantilla);
@@ -116,9 +116,17 @@ namespace ValvaVan.View.Herramientas
             this.lblFormato.Name = "lblFormato";
             this.lblFormato.TabIndex = 4;
             // 
+            // pnlFormato: the file-type radios are a group of their own, apart from rdInsertarYActualizar
+            // 
+            this.pnlFormato.Controls.Add(this.rdbFormatoFicheroPlantillaCSV);
+            this.pnlFormato.Controls.Add(this.rdbFormatoFicheroPlantillaXML);
+            this.pnlFormato.Location = new System.Drawing.Point(445, 38);
+            this.pnlFormato.Size = new System.Drawing.Size(115, 20);
+            this.pnlFormato.Name = "pnlFormato";
+            // 
             // rdbFormatoFicheroPlantillaCSV
             // 
-            this.rdbFormatoFicheroPlantillaCSV.Location = new System.Drawing.Point(445, 38);
+            this.rdbFormatoFicheroPlantillaCSV.Location = new System.Drawing.Point(0, 0);
             this.rdbFormatoFicheroPlantillaCSV.Size = new System.Drawing.Size(55, 20);
             this.rdbFormatoFicheroPlantillaCSV.Checked = true;
             this.rdbFormatoFicheroPlantillaCSV.Text = "CSV";
@@ -127,7 +135,7 @@ namespace ValvaVan.View.Herramientas
             // 
             // rdbFormatoFicheroPlantillaXML
             // 
-            this.rdbFormatoFicheroPlantillaXML.Location = new System.Drawing.Point(505, 38);
+            this.rdbFormatoFicheroPlantillaXML.Location = new System.Drawing.Point(60, 0);
             this.rdbFormatoFicheroPlantillaXML.Size = new System.Drawing.Size(55, 20);
             this.rdbFormatoFicheroPlantillaXML.Text = "XML";
             this.rdbFormatoFicheroPlantillaXML.Name = "rdbFormatoFicheroPlantillaXML";
@@ -310,6 +318,7 @@ namespace ValvaVan.View.Herramientas
         private System.Windows.Forms.Label lblEntidad;
         private System.Windows.Forms.ComboBox cmbEntidades;
         private System.Windows.Forms.Label lblFormato;
+        private System.Windows.Forms.Panel pnlFormato;
         private System.Windows.Forms.RadioButton rdbFormatoFicheroPlantillaCSV;
         private System.Windows.Forms.RadioButton rdbFormatoFicheroPlantillaXML;
         private System.Windows.Forms.TextBox txtSeparadorCSVPlantilla;

@@ -66,7 +66,7 @@ namespace ValvaVan.View.Herramientas
                         dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("EMP_NOMBRE_INT") + " [" + dtTraducciones.Rows[c]["name"].ToString() + "]", "", 0, "", "name:" + dtTraducciones.Rows[c]["id_lang"].ToString(), dtTraducciones.Rows[c]["id_lang"].ToString(), 0, 0, "product_lang" }));
                     }
 
-                    dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("TOOL_CATEGORIAS_COMAS"), "", 0, "", "multiValue:category_product", strIdLang, 0, 0, "category_product" }));
+                    dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("TOOL_CATEGORIAS_COMAS"), "", 0, "", "multivalue:category_product", strIdLang, 0, 0, "category_product" }));
                     dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("TOOL_PRECIO_SIN_IVA_PRVENTA"), "", 0, "", "price", strIdLang, 0, 0, "product" }));
                     dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("TOOL_PRECIO_IVA_PRVENTA"), "", 0, "", "price_tax", strIdLang, 0, 0, "product" }));
                     dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("TOOL_ID_REGLA_IMPUESTOS"), "", 0, "", "id_tax_rules_group", strIdLang, 0, 0, "product" }));

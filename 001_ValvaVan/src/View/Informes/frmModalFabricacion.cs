@@ -34,7 +34,7 @@ namespace ValvaVan.View.Informes
             obXml = new CXml();
             cargarPlantilla();
             base.TranslateForm(this, TranslationType.DATABASE);
-            this.mshFormulario.lblForm.Text = base.PerformTranslate("CONFIGURAR_FABRICACION", TranslationType.DATABASE, 0);
+            this.Text = base.PerformTranslate("CONFIGURAR_FABRICACION", TranslationType.DATABASE, 0); // MetroBar copies the form's text into its label at Load
             // Must be loaded here, before Load fires, because CargarDatos and every button read
             // producto.
             producto = productDAO.getFullProduct(id_product, id_product_attribute);

@@ -487,6 +487,33 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
+        // Z close of a session with a partial close between two ticket sales: the first and last ticket cover both parts, not only the last one.
+        [TestMethod, Timeout(60000)]
+        public void CerrarCaja_TrasCierreParcial_PrimerYUltimoTicketDeLaSesion()
+        {
+            string idConexion = AbrirCaja("0"), idSegunda = idConexion;
+            // A sale to the default customer is a simplified ticket (frmModalCobro.ModificarInterfaz); returns its ticket number.
+            Func<string> venta = () => { var c = Cobro(6.05m, "Efectivo"); c.simplificada = true; return Sql("select id_invoice from ps_idx_order_invoice_simplified where id_order=" + Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 1, 5m) }, c).obOrdersDTO.Id_order).Rows[0][0].ToString(); };
+            try
+            {
+                string primero = venta();
+                var parcial = new frmModalCierre();
+                Pulsar(parcial, "frmCierre_Load");
+                Llamar(parcial, "CambioParcialGlobal");
+                parcial.txtTotalEnCaja.Text = "6,05";
+                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(parcial, "swcImpirmirTicket").Value = false;
+                Pulsar(parcial, "btnCerrarSesionParcial_Click");
+                S.Default.strIdConexion = idSegunda = new CTerminales().getConexion(idEquipo, idTpv);
+                string segundo = venta();
+                var cierre = new frmModalCierre();
+                Pulsar(cierre, "frmCierre_Load");
+                var filas = Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows;
+                Assert.AreEqual(primero, filas[0].Cells[1].Value.ToString());
+                Assert.AreEqual(segundo, filas[1].Cells[1].Value.ToString());
+            }
+            finally { CerrarSinInforme(idSegunda); CerrarSinInforme(idConexion); }
+        }
+
         // The tablet sale screen: a line's units edited in the ticket grid (4 typed) are kept, and the total follows, as on frmCydeNix.
         [TestMethod, Timeout(60000)]
         public void TabletaEditarUnidades_SeMantienen()

@@ -134,7 +134,8 @@ namespace ValvaVan.Model.DAO
                         "left join " + ps_ + "order_detail as od on(od.id_order = o.id_order) " +
                         "inner join " + ps_ + "tpv_connection_orders as tco on(tco.id_order = o.id_order) where(ocr.id_order_cart_rule > 0 or o.total_paid < 0 or od.product_id = 0) and id_tpv_connection in(" + strId + ")) as incidencia";
 
-                    strSql += " ,t.first,t.last ";
+                    // First and last ticket of the whole session: over all its parts, as the sums above.
+                    strSql += " ,MIN(t.first),MAX(t.last) ";
                     strSql += "from ( ";
 
                     strSql += "SELECT tcc.*, ois.id_invoice, MIN(ois.id_invoice) as first, MAX(ois.id_invoice) as last from " + ps_ + "tpv_connection_closures as tcc ";

@@ -177,6 +177,26 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("3|8|B2", Valor(control), Avisos.Tomar());
         }
 
+        /// <summary>A product with Gestión avanzada de stock, 15 units stored in a warehouse, opened as the product list does (no shop given): "Cantidades en almacén" shows the 15, without an error.</summary>
+        [TestMethod, Timeout(120000)]
+        public void EditarProducto_ConGestionAvanzada_MuestraElStockDelAlmacen()
+        {
+            string nombre = Nombre();
+            Sql("INSERT INTO ps_warehouse (id_currency, id_address, id_employee, reference, name, management_type, deleted) VALUES (1, 0, 1, 'R', '" + nombre + "', 'WA', 0)");
+            string almacen = Valor("SELECT id_warehouse FROM ps_warehouse WHERE name = '" + nombre + "'");
+            Sql("INSERT INTO ps_warehouse_shop (id_warehouse, id_shop) VALUES (" + almacen + ", 1)");
+            S.Default.strDefaultWarehouse = ""; // the ERP's: only a TPV terminal sets a default warehouse
+            string id = GuardarProducto(nombre, 10m, "", f =>
+            {
+                Campo<CheckBox>(f, "chkGestionAvanzadaStock").Checked = Campo<CheckBox>(f, "chkAlmacenar").Checked = true;
+                foreach (TreeNode n in Campo<TreeView>(f, "trvAlmacenes").Nodes) n.Checked = n.Tag.ToString() == almacen;
+                Campo<DataGridView>(f, "dgvCantidades").Rows[0].Cells[1].Value = "15";
+            });
+            var e = new frmModalCrearProductoNew(id, false, "");
+            e.Show();
+            Assert.AreEqual("15|", Convert.ToString(Campo<DataGridView>(e, "dgvCantidades").Rows[0].Cells[1].Value) + "|" + Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearPrecioEspecifico opened from a product not yet saved (id 999999999): 10 % off the base price, attached to the product when it is saved.</summary>
         [TestMethod, Timeout(120000)]
         public void PrecioEspecifico_AntesDeGuardarElProducto_QuedaEnElProducto()

@@ -153,7 +153,9 @@ namespace ValvaVan.View.Catalogo
                 string minimo = control[0] == "" ? "0" : control[0];
                 string maximo = control[1] == "" ? "0" : control[1];
                 string ubicacion = control[2];
-                dgvCantidades.Rows.Add(txtNombreProducto.Text, obStock.getStockProductoCrearProducto(strIdProducto, "0", "0", "0", "0", null, null, false, false), minimo, maximo, ubicacion);
+                // As in Recargar filas, a product stored in warehouses shows the stock they hold (the default warehouse is only a TPV terminal's).
+                bool almacenado = obProducto.lstWarehouseProductLocation != null && obProducto.lstWarehouseProductLocation.Count > 0;
+                dgvCantidades.Rows.Add(txtNombreProducto.Text, almacenado ? (object)obStock.sumatorioStockAlmacenes(strIdProducto, "0", tienda) : obStock.getStockProductoCrearProducto(strIdProducto, "0", "0", "0", "0", null, null, false, false), minimo, maximo, ubicacion);
 
                 if (obProducto.lstImagenes != null)
                     foreach (CImagenProducto img in obProducto.lstImagenes)

@@ -3112,7 +3112,7 @@ namespace ValvaVan.View.Catalogo
             // 
             this.combo_value.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.combo_value.FillWeight = 1F;
-            this.combo_value.HeaderText = "CAT_VALOR_PERSONALIZADO";
+            this.combo_value.HeaderText = "CAT_VALOR_PREDEFINIDO";
             this.combo_value.Name = "combo_value";
             this.combo_value.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
@@ -3129,7 +3129,7 @@ namespace ValvaVan.View.Catalogo
             dataGridViewCellStyle10.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.value.DefaultCellStyle = dataGridViewCellStyle10;
             this.value.FillWeight = 1F;
-            this.value.HeaderText = "CAT_VALOR_PREDEFINIDO";
+            this.value.HeaderText = "CAT_VALOR_PERSONALIZADO";
             this.value.Name = "value";
             // 
             // id_feature_value

@@ -8,7 +8,7 @@ dotnet build ValvaVan.sln -nologo -v q
 log=$(mktemp)
 status=0
 for t in $(grep -o '"[^"]*Test[^"]*\.csproj"' ValvaVan.sln | tr -d '"' | tr '\\' '/'); do
-  xvfb-run -a dotnet test "$t" --no-build -nologo 2>&1 | tee -a "$log" || status=1
+  xvfb-run -a dotnet test "$t" --no-build -nologo --blame-hang-timeout 10m 2>&1 | tee -a "$log" || status=1
 done
 passed=$(grep -oE 'Passed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')
 failed=$(grep -oE 'Failed: +[0-9]+' "$log" | awk '{s+=$2} END {print s+0}')

@@ -500,34 +500,14 @@ namespace ValvaVan.Integration.Tests
             }
         }
 
-        /// <summary>Answers the next open-file dialog with this file, as a user picking it.</summary>
-        static Timer ElegirFichero(string fichero)
-        {
-            var reloj = new Timer { Interval = 200 };
-            reloj.Tick += (o, e) =>
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().FullName.EndsWith("DialogForm")).ToList())
-                {
-                    var controles = new List<Control>();
-                    for (var pendientes = new Queue<Control>(new[] { (Control)d }); pendientes.Count > 0;) { var c = pendientes.Dequeue(); controles.Add(c); foreach (Control h in c.Controls) pendientes.Enqueue(h); }
-                    controles.Where(c => c.GetType() == typeof(ComboBox)).Last().Text = fichero;
-                    controles.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
-                    reloj.Stop();
-                }
-            };
-            reloj.Start();
-            return reloj;
-        }
-
         [TestMethod]
         public void ImportadorClientes_Csv_CreaClientesConGrupoYDireccion()
         {
-            string apellido = Nombre(), correo = apellido + "@example.com", fichero = Path.Combine(Path.GetTempPath(), apellido + ".csv");
-            File.WriteAllText(fichero, "nombre;apellidos;email;ciudad\r\nLuis;" + apellido + ";" + correo + ";Soria\r\n");
+            string apellido = Nombre(), correo = apellido + "@example.com";
             using (var f = new ValvaVan.View.Extras.frmModalImportadorClientes())
             {
                 f.Show();
-                using (ElegirFichero(fichero)) Pulsar(f, "btnSeleccionarFichero");
+                using (ElegirFichero(f, "nombre;apellidos;email;ciudad\r\nLuis;" + apellido + ";" + correo + ";Soria\r\n")) Pulsar(f, "btnSeleccionarFichero");
                 ((CheckBox)Campo(f, "chkIgnorarPrimerItem")).Checked = true;
                 Elegir((ComboBox)Campo(f, "cmbNombre"), "0"); Elegir((ComboBox)Campo(f, "cmbApellidos"), "1"); Elegir((ComboBox)Campo(f, "cmbEmail"), "2");
                 Elegir((ComboBox)Campo(f, "cmbCiudad"), "3"); Elegir((ComboBox)Campo(f, "cmbGrupoDef"), "cus"); Elegir((ComboBox)Campo(f, "cmbActivo"), "act");

@@ -104,5 +104,22 @@ namespace ValvaVan.Integration.Tests
             reloj.Start();
             return reloj;
         }
+
+        /// <summary>Answers the form's next open-file dialog with a file of this text, as a user picking it. The file lies in a folder of its own, where the dialog opens:
+        /// Mono's dialog hangs listing the temp folder, which holds the .NET runtime's named pipes.</summary>
+        protected static Timer ElegirFichero(Form formulario, string texto)
+        {
+            string carpeta = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "valvavan-" + Guid.NewGuid().ToString("N"))).FullName, fichero = Path.Combine(carpeta, "datos.csv");
+            File.WriteAllText(fichero, texto);
+            foreach (FieldInfo campo in formulario.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(c => typeof(FileDialog).IsAssignableFrom(c.FieldType)))
+                ((FileDialog)campo.GetValue(formulario)).InitialDirectory = carpeta;
+            return Responder("DialogForm", d =>
+            {
+                object dialogo = d.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                Func<string, object> control = nombre => typeof(FileDialog).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialogo);
+                ((ComboBox)control("fileNameComboBox")).Text = fichero;
+                ((Button)control("openSaveButton")).PerformClick();
+            });
+        }
     }
 }

@@ -418,21 +418,14 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void ImportadorClientes_ClienteImportado_LoEncuentraNuevoCliente()
         {
-            string correo = $"imp{marca}@example.com", fichero = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"imp{marca}.csv");
-            System.IO.File.WriteAllText(fichero, $"Luis;Importado;{correo}\r\n");
+            string correo = $"imp{marca}@example.com";
             Settings.Default.intIdShopGroup = 0;
             try
             {
                 using (var f = new ValvaVan.View.Extras.frmModalImportadorClientes())
                 {
                     f.Show();
-                    using (Responder("DialogForm", d =>
-                    {
-                        var c = new List<Control> { d };
-                        for (int i = 0; i < c.Count; i++) c.AddRange(c[i].Controls.Cast<Control>());
-                        c.Last(x => x.GetType() == typeof(ComboBox)).Text = fichero;
-                        c.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
-                    }))
+                    using (ElegirFichero(f, $"Luis;Importado;{correo}\r\n"))
                         Privado(f, "btnSeleccionarFichero_Click", null, EventArgs.Empty);
                     for (int i = 0; i < 3; i++) ((ComboBox)Campo(f, new[] { "cmbNombre", "cmbApellidos", "cmbEmail" }[i])).SelectedValue = i.ToString();
                     Privado(f, "btnGuardar_Click", null, EventArgs.Empty);

@@ -207,6 +207,27 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(7.5m, Tools.ConvertToDecimal(vendedores.Rows[0].Cells[4].Value.ToString(), false));
         }
 
+        /// <summary>frmCrearVendedor: a seller moved from España to a country without provinces (the list hidden, still holding Spain's) is saved with id_state 0.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Vendedor_EnPaisSinProvincias_SeGuardaSinProvincia()
+        {
+            var pais = new CCountry();
+            pais.obCountryDTO = new ps_countryDTO { Id_zone = "1", Id_currency = "1", Iso_code = "QP", Call_prefix = "98", Active = "1", Contains_states = "0", Need_identification_number = "0", Need_zip_code = "0", Zip_code_format = "", Display_tax_label = "1" };
+            pais.lstCountryLangDTO.Add(new ps_country_langDTO { Id_lang = "1", Name = Nombre() });
+            Assert.IsTrue(pais.guardar());
+            string apellidos = Nombre();
+            using (var f = new ValvaVan.View.Vendedores.frmCrearVendedor())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = "Vend";
+                ((TextBox)Campo(f, "txtApellidos")).Text = apellidos;
+                Elegir((ComboBox)Campo(f, "cmbPais"), "6");
+                Elegir((ComboBox)Campo(f, "cmbPais"), pais.obCountryDTO.Id_country);
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual("0", Valor("SELECT id_state FROM ps_seller WHERE apellidos = '" + apellidos + "'"));
+        }
+
         /// <summary>A carrier billed by order price with one range [0, 100) costing 5 (or precio, as typed) in zone 1, saved as frmModalCrearTransportista does.</summary>
         static string CrearTransportista(string gratuito = "0", string precio = "5")
         {
@@ -244,6 +265,25 @@ namespace ValvaVan.Integration.Tests
         {
             string transportista = CrearTransportista(precio: "12,5");
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_delivery WHERE price = 12.5 AND id_carrier = " + transportista));
+        }
+
+        /// <summary>frmModalCrearTransportista: a weight range typed 0 to 2,5 is stored up to 2.5.</summary>
+        [TestMethod]
+        public void Transportista_RangoDePesoConComa_SeGuardaConSusDecimales()
+        {
+            string nombre = Nombre();
+            using (var f = new ValvaVan.View.Transporte.frmModalCrearTransportista())
+            {
+                f.Show(); Application.DoEvents();
+                ((TextBox)Campo(f, "txtNombre")).Text = nombre;
+                ((TextBox)Campo(f, "txtTiempoTransito")).Text = "24h";
+                ((RadioButton)Campo(f, "rbtRangoPeso")).Checked = true;
+                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
+                ((TextBox)Campo(f, "txtDesde")).Text = "0"; ((TextBox)Campo(f, "txtHasta")).Text = "2,5";
+                Pulsar(f, "btnAnadir");
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_range_weight w JOIN ps_carrier c USING (id_carrier) WHERE w.delimiter2 = 2.5 AND c.name = '" + nombre + "'"));
         }
 
         /// <summary>frmModalCrearTransportista: a carrier saved with price ranges opens again for editing with price ranges.</summary>

@@ -51,16 +51,16 @@ namespace ValvaVan.Model.DAO
                                         "(`id_carrier`,`delimiter1`,`delimiter2`) " +
                                         "VALUES(" +
                                         "'" + obNuevo.Id_carrier + "'," +
-                                        "'" + obNuevo.Delimiter1 + "'," +
-                                        "'" + obNuevo.Delimiter2 + "');";
+                                        "'" + obNuevo.Delimiter1.Replace(',', '.') + "'," +
+                                        "'" + obNuevo.Delimiter2.Replace(',', '.') + "');";
         }
 
         public string update(ps_range_priceDTO obActualizar)
         {
             return "Update `" + Settings.Default.strBDPrefix + "range_price` set " +
                                         "`id_carrier`='" + obActualizar.Id_carrier + "', " +
-                                        "`delimiter1`='" + obActualizar.Delimiter1 + "', " +
-                                        "`delimiter2`='" + obActualizar.Delimiter2 + "'  where `id_range_price`= '" + obActualizar.Id_range_price + "';";
+                                        "`delimiter1`='" + obActualizar.Delimiter1.Replace(',', '.') + "', " +
+                                        "`delimiter2`='" + obActualizar.Delimiter2.Replace(',', '.') + "'  where `id_range_price`= '" + obActualizar.Id_range_price + "';";
         }
 
     }

@@ -98,11 +98,12 @@ namespace ValvaVan.View.Almacenes
             obAlmacenes.obWarehouseDTO.Deleted = "0";
             
             obAlmacenes.obAddressDTO.Id_country = cmbPais.SelectedValue.ToString();
-            // Id_state is written only when the state combo is showing with a state chosen;
-            // otherwise the address keeps its previous Id_state, which on update may belong to
-            // the country picked before.
+            // Id_state is read only when the state combo is showing with a state chosen; a
+            // hidden combo may still hold the states of the country picked before, so "0".
             if(cmbEstado.Visible && cmbEstado.SelectedValue != null)
                 obAlmacenes.obAddressDTO.Id_state = cmbEstado.SelectedValue.ToString();
+            else
+                obAlmacenes.obAddressDTO.Id_state = "0";
             // The address rows for a warehouse carry the fixed placeholder "warehouse" in the
             // person and company fields, and "0" for VAT and DNI.
             obAlmacenes.obAddressDTO.Alias = "warehouse";
@@ -440,8 +441,8 @@ namespace ValvaVan.View.Almacenes
                 obState.obStateDTO.Id_country = cmbPais.SelectedValue.ToString();
                 DataTable dtbEstado = obState.cargarNombre();
                 // The state combo, its panel and its label are shown only when the country has
-                // states. Save reads Visible to decide whether to write Id_state, so a hidden
-                // combo leaves whatever Id_state the address already held.
+                // states. Save reads Visible to decide whether to read Id_state, so a hidden
+                // combo saves Id_state "0".
                 if (dtbEstado != null && dtbEstado.Rows.Count > 0)
                 {
                     cmbEstado.Visible = true;

@@ -139,8 +139,8 @@ namespace ValvaVan.View.Facturacion
         }
 
         /// <summary>
-        /// The first full-row selection closes the dialog with OK. Cell 0 holds id_invoice_line, or
-        /// "0" for the online-orders row.
+        /// The first full-row selection ends the dialog: DialogResult OK closes it once the grid
+        /// has handled the click. Cell 0 holds id_invoice_line, or "0" for the online-orders row.
         /// </summary>
         private void dgvTerminales_SelectionChanged(object sender, EventArgs e)
         {
@@ -148,7 +148,6 @@ namespace ValvaVan.View.Facturacion
             {
                 this.DialogResult = DialogResult.OK;
                 StrId = dgvTerminales.SelectedRows[0].Cells[0].Value.ToString();
-                this.Dispose();
             }
         }
 

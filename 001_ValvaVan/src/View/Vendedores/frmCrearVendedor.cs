@@ -217,12 +217,13 @@ namespace ValvaVan.View.Vendedores
             {
                 obVendedores.obSellerDTO.id_country = cmbPais.SelectedValue.ToString();
             }
-            // The state combo may be empty or hidden for countries without states. In that case
-            // id_state is left untouched.
-            if (cmbEstados.Items.Count > 0 && cmbEstados.SelectedValue != null) 
+            // The state combo is hidden for countries without states, and may still hold another
+            // country's states; then id_state is "0".
+            if (cmbEstados.Visible && cmbEstados.SelectedValue != null) 
             {
                 obVendedores.obSellerDTO.id_state = cmbEstados.SelectedValue.ToString();
             }
+            else obVendedores.obSellerDTO.id_state = "0";
             obVendedores.obSellerDTO.telefono = txtTelefono.Text;
             // A saved seller is always marked as not deleted.
             obVendedores.obSellerDTO.delete = "0";            
@@ -493,7 +494,7 @@ namespace ValvaVan.View.Vendedores
                     DataTable dtbEstados = obEstados.cargarNombre();
 
                     // A null or empty result hides the state controls. cmbEstados keeps any
-                    // earlier DataSource, though btnGuardar_Click only reads it when it has items.
+                    // earlier DataSource, though btnGuardar_Click only reads it when it is shown.
                     if (dtbEstados != null && dtbEstados.Rows.Count > 0) 
                     { 
                         cmbEstados.DataSource = dtbEstados;

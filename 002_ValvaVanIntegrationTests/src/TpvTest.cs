@@ -458,7 +458,7 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
-        // Z close after a cash sale, a card sale, a registered customer's sale on account and 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales): the expected cash counts it once, and the registered customers' total shows.
+        // Z close after a cash sale, a card sale, a registered customer's sale on account, 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales) and 3,00 by card: the expected cash counts the cash once and not the card, and the registered customers' total shows.
         [TestMethod, Timeout(60000)]
         public void CerrarCaja_CobroDeDeudaUnaVezYTotalDeClientesRegistrados()
         {
@@ -479,10 +479,18 @@ namespace ValvaVan.Integration.Tests
                 Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "5,00";
                 Pulsar(deuda, "btnCobrar_Click");
                 Pulsar(deuda, "btnGuardar_Click");
+                deuda = new frmModalCobrarDeuda(false, cliente);
+                Pulsar(deuda, "frmCobrar_Load");
+                Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "3,00";
+                Pulsar(deuda, "btnCobrar_Click");
+                var formas = Campo<System.Windows.Forms.ComboBox>(deuda, "cmbFormasPago");
+                formas.SelectedIndex = formas.FindStringExact("Tarjeta");
+                Pulsar(deuda, "btnGuardar_Click");
                 var cierre = new frmModalCierre();
                 Pulsar(cierre, "frmCierre_Load");
+                Assert.AreEqual(3m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtCobroDeudaOtrasFormasPago").Text, false));
                 Assert.AreEqual(161.05m, Tools.ConvertToDecimal(cierre.txtEfectivoCaja.Text, false));
-                Assert.AreEqual(17.1m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
+                Assert.AreEqual(20.1m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
             }
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }

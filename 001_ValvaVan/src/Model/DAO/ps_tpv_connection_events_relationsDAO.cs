@@ -1,3 +1,4 @@
+using ValvaVan.AppResources.Operations;
 using ValvaVan.Model.BD;
 using ValvaVan.Model.Object;
 using ValvaVan.Properties;
@@ -137,6 +138,7 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
+        /// Sums only the debts collected in cash (event type 5) linked to these orders.
         /// Returns 0 for a null or empty list without touching the database. Non-numeric ids throw
         /// straight to the caller because there is no catch here.
         /// </summary>
@@ -146,7 +148,7 @@ namespace ValvaVan.Model.DAO
             if (!string.IsNullOrEmpty(idOrders)){
                 importe = Tools.ejecutaConsultaGenericoCampo<decimal>("SELECT sum(event_value) from " + ps_ + "tpv_connection_events_relation as tcer inner join " + ps_ +
                     "tpv_connection_events as tce on(tcer.id_tpv_connection_events=tce.id_tpv_connection_events)"
-                    + " WHERE tcer.id_order in (" + listaIds(idOrders) + ") ;");
+                    + " WHERE tcer.id_order in (" + listaIds(idOrders) + ") and tce.event_type=" + (int)TpvConnectionEvents.CobroDeudaEfectivo + ";");
             }
                 
             return importe;

@@ -646,7 +646,7 @@ namespace ValvaVan.View.Tpv
 
         /// <summary>
         /// Discrepancy = cash sales + cash in + opening balance + cash debt collected - withdrawals
-        /// - total in cash box - event value tied to this connection's orders. For example, 100 +
+        /// - total in cash box - cash debt collections tied to this connection's orders. For example, 100 +
         /// 10 + 50 + 5 - 20 - 140 - 0 = 5. Only strIdConexion (the last closing processed) and its
         /// partials feed the order-related term, even when several closings are selected.
         /// </summary>

@@ -234,8 +234,8 @@ namespace ValvaVan.View.Tpv
 
             // The expected cash is sales in cash + money in (including returns) + opening float +
             // debts collected in cash - money taken out. For example, 300 + 20 + 100 + 15 - 50 =
-            // 385. A debt collected on an order of this session is also in its sales (the payment
-            // is added to the order), so it is taken out again (sumatorioRetiradas).
+            // 385. A debt collected in cash on an order of this session is also in its cash sales
+            // (the payment is added to the order), so it is taken out again (sumatorioRetiradas).
             decimal efectivoCaja = Tools.ConvertToDecimal(txtTotalVentasEfectivo.Text, false)
                     + Tools.ConvertToDecimal(txtTotalIngreso.Text, false)
                     + Tools.ConvertToDecimal(txtEfectivoInicial.Text, false)

@@ -78,7 +78,7 @@ namespace ValvaVan.Integration.Tests
         [TestInitialize]
         public void Preparar() => producto = CrearProducto(10);
 
-        private decimal Stock(string almacen) => Convert.ToDecimal(bd.v("SELECT COALESCE(SUM(physical_quantity),0) FROM ps_stock WHERE id_product=" + producto + " AND id_warehouse=" + almacen));
+        private decimal Stock(string almacen, string id = null) => Convert.ToDecimal(bd.v("SELECT COALESCE(SUM(physical_quantity),0) FROM ps_stock WHERE id_product=" + (id ?? producto) + " AND id_warehouse=" + almacen));
 
         private CMercancia Linea(bool aumentar, string almacen, int unidades, decimal precio = 2)
         {
@@ -306,6 +306,46 @@ namespace ValvaVan.Integration.Tests
                 Llamar(f, "btnGuardar_Click");
             }
             Assert.AreEqual("9|6", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+        }
+
+        /// <summary>With 10 in A and 20 in B, Reducir stock in B shows B's 20 and takes 15 from B.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ReducirStock_EnElSegundoAlmacen_UsaSusExistencias()
+        {
+            bd.q("INSERT INTO ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) VALUES (" + producto + ", 0, " + almacenB + ", '')");
+            Assert.IsTrue(Linea(true, almacenB, 20).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            using (var r = new frmModalReducirStock())
+            {
+                r.Show();
+                Almacen(r, "cmbAlmacen", almacenB);
+                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
+                Assert.AreEqual(20m, ((NumericUpDown)Control(r, "nudExistenciasTotales")).Value);
+                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 15;
+                Llamar(r, "btnGuardar_Click");
+            }
+            Assert.AreEqual("10|5", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+        }
+
+        /// <summary>"Una entrada" in A with two lines, the first deleted with Eliminar línea: only the kept line enters, logged with reason 1 (entry).</summary>
+        [TestMethod, Timeout(120000)]
+        public void MovimientoMasivoEntrada_LineaEliminada_NoEntraYSeAnotaComoEntrada()
+        {
+            string borrado = CrearProducto(10);
+            using (var f = new frmModalCrearMovimientoMasivo("0", false))
+            {
+                f.Show(); Application.DoEvents();
+                Llamar(f, "btnUnaEntrada_Click");
+                Ver<ComboBox>(f, "cmbAlmacenDestino").SelectedValue = almacenA;
+                ((CheckBox)Control(f, "chkYaTraspasado")).Checked = true;
+                f.nuevaLinea(borrado, "0", "borrada", 3, 2);
+                f.nuevaLinea(producto, "0", "linea", 5, 2);
+                var dgv = (DataGridView)Control(f, "dgvProductos");
+                dgv.CurrentCell = dgv.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Llamar(f, "btnEliminar_Click");
+                Llamar(f, "btnGuardar_Click");
+            }
+            Assert.AreEqual("10|15", Stock(almacenA, borrado).ToString("0") + "|" + Stock(almacenA).ToString("0"), Avisos.Tomar());
+            Assert.AreEqual("1", bd.v("SELECT m.id_stock_mvt_reason FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " ORDER BY m.id_stock_mvt DESC LIMIT 1"));
         }
 
         /// <summary>frmModalCrearAlmacen, frmModalCrearProveedor and frmModalCrearPasillo opened on saved records select their stored ids; Guardar keeps them.</summary>

@@ -300,7 +300,7 @@ namespace ValvaVan.View.Almacenes
                     ps_stockDAO obsStockDAO = new ps_stockDAO();
 
                     DataTable dt = new DataTable();
-                    dt = obsStockDAO.sumatorioCantidadTotalDesglosado(formulario.idProductosSeleccionados[0], formulario.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(), "");
+                    dt = obsStockDAO.sumatorioCantidadTotalDesglosadoPorAlmacen(formulario.idProductosSeleccionados[0], formulario.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(), "");
                     
                     // Row 0 holds usable stock in column 0 and total stock in column 1. Both
                     // controls have a Maximum of 500, so a larger value throws and the empty catch

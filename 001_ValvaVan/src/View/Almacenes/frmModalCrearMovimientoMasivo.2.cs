@@ -268,7 +268,7 @@ namespace ValvaVan.View.Almacenes
                     Cursor.Current = Cursors.WaitCursor;
 
                     // Removes only the row of the first selected cell, then recounts the totals.
-                    dgvProductos.Rows.RemoveAt(dgvProductos.SelectedCells[0].RowIndex);
+                    lineas.RemoveAt(dgvProductos.SelectedCells[0].RowIndex);
 
                     calcularTotal();
                 }

@@ -163,7 +163,7 @@ namespace ValvaVan.View.Almacenes
                     id_warehouse = id_warehouse
                 });
             }
-            return obMercancia.lstLineasMercancia.Count == 0 || obMercancia.actualizar(idOperacion, true, 0, "0", Settings.Default.strIdEmpleado);
+            return obMercancia.lstLineasMercancia.Count == 0 || obMercancia.actualizar(idOperacion, chkAlmacenOrigen.Checked && chkAlmacenDestino.Checked, 0, "0", Settings.Default.strIdEmpleado);
         }
 
         private void cargarTiendas(ComboBox cmb)

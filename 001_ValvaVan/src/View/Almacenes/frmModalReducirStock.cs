@@ -246,7 +246,7 @@ namespace ValvaVan.View.Almacenes
                     DataTable dtStock = new DataTable();
                     // The last argument is left empty. Column 1 of the first row is read as total
                     // stock and column 0 as usable stock.
-                    dtStock = ps_stockDAO.sumatorioCantidadTotalDesglosado(frmBP.idProductosSeleccionados[0], frmBP.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(),"");
+                    dtStock = ps_stockDAO.sumatorioCantidadTotalDesglosadoPorAlmacen(frmBP.idProductosSeleccionados[0], frmBP.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(),"");
                     if (dtStock.Rows.Count > 0) {
                         // Both read-only boxes have a Maximum of 500. A value outside 0 to 500
                         // makes the Value assignment throw, and the empty catch absorbs it, so the

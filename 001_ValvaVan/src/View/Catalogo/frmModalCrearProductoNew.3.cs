@@ -164,6 +164,7 @@ namespace ValvaVan.View.Catalogo
                         else
                         {
                             MessageBox.Show(PerformTranslate("COM_DEBES_ALMACENAR_ESTE_PRODUCTO_EN_AL_MENOS_UN_ALMACÉN_DE_LA_LISTA", TranslationType.Generic, 0), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                         }
                     }
                     else if (obProducto.guardarNew(tiendas_seleccionadas, blTPV, "", celdasCantidad[2].Value.ToString(), celdasCantidad[3].Value.ToString(), celdasCantidad[4].Value.ToString()))

@@ -381,6 +381,46 @@ namespace ValvaVan.Integration.Tests
             StringAssert.Contains(System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "S1.pdf")), "Servicio\t3");
         }
 
+        /// <summary>Descargar factura of an invoice made with Nueva factura (no order behind it) prints its "Impuestos" table: a row per rate with its base and tax.</summary>
+        [TestMethod]
+        public void Facturas_NuevaFacturaDescargada_DesglosaCadaTipoDeImpuesto()
+        {
+            string serie = Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','D',1,0,1,0); SELECT LAST_INSERT_ID()");
+            using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas();
+            facturas.Show(); Application.DoEvents();
+            ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox.SelectedValue = "IN," + serie;
+            using (Responder("frmModalCrearFactura", f =>
+            {
+                Privado(f, "cargarCliente", idCliente, "");
+                var lineas = (DataGridView)f.Controls.Find("dgvLineas", true)[0];
+                lineas.Rows.Add("", "", "Servicio", "2", "50", "0", "21", "");
+                lineas.Rows.Add("", "", "Comida", "1", "30", "0", "10", "");
+                Privado(f, "btnGuardar_Click", null, EventArgs.Empty);
+            }))
+                ((ToolStrip)facturas.Controls.Find("tspMenu", true)[0]).Items["tsbNuevoCliente"].PerformClick();
+            string carpeta = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pd" + marca)).FullName;
+            Privado(facturas, "factura", "IN," + serie, 0, false, true, carpeta);
+            // The stand-in's export: the registered "Impuestos" table, its header and then one line per row.
+            string[] filas = System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "D1.pdf"), System.Text.Encoding.UTF8).Split(new[] { "[Impuestos]" + Environment.NewLine }, StringSplitOptions.None)[1]
+                .Split(new[] { Environment.NewLine + Environment.NewLine }, StringSplitOptions.None)[0].Trim().Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            var columnas = filas[0].Split('\t').ToList();
+            Assert.AreEqual("21|100|21 10|30|3", string.Join(" ", filas.Skip(1).Select(f => f.Split('\t')).Select(c => string.Join("|", new[] { "tax_rate", "total_price_tax_excl", "total_tax_amount" }.Select(n => decimal.Parse(c[columnas.IndexOf(n)]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))))), Avisos.Tomar());
+        }
+
+        /// <summary>Clientes → edit of a customer with no address, typing only DNI and phone: both are kept (on a new address of the customer).</summary>
+        [TestMethod, Timeout(60000)]
+        public void Cliente_SinDireccionEditadoConDniYTelefono_LosGuarda()
+        {
+            string id = Sql($"INSERT INTO ps_customer (id_shop_group,id_shop,id_gender,id_default_group,id_lang,id_risk,firstname,lastname,email,passwd,birthday,last_passwd_gen,newsletter_date_add,secure_key,active,date_add,date_upd) VALUES (1,1,1,3,1,0,'Sin','{marca}','sd{marca}@example.com','x','1980-01-01',NOW(),NOW(),'k',1,NOW(),NOW()); SELECT LAST_INSERT_ID()");
+            using var frm = new ValvaVan.View.Clientes.frmModalCrearCliente(id);
+            frm.Show();
+            ((TextBox)Campo(frm, "txtDni")).Text = "12345678Z";
+            ((TextBox)Campo(frm, "txtTelefono")).Text = "600111222";
+            Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
+            Assert.AreEqual(DialogResult.OK, frm.DialogResult, Avisos.Tomar());
+            Assert.AreEqual("12345678Z|600111222", Sql($"SELECT GROUP_CONCAT(CONCAT_WS('|',dni,phone)) FROM ps_address WHERE id_customer={id} AND deleted=0"));
+        }
+
         /// <summary>Facturas offers Nueva factura and Editar factura (frmModalCrearFactura, on ps_invoice) only on an internal series, not on the online one.</summary>
         [TestMethod]
         public void Facturas_NuevaYEditar_SoloEnSeriesInternas()
@@ -398,7 +438,8 @@ namespace ValvaVan.Integration.Tests
             }
         }
 
-        /// <summary>An order still waiting for payment (cheque), edited from 2 to 3 units, holds 3 units of stock: its old lines are given back and the new ones taken as when it was made.</summary>
+        /// <summary>An order still waiting for payment (cheque), edited from 2 to 3 units in its grid, holds 3 units of stock: its old lines are given back and the new ones taken as when it was made.
+        /// The quantity's edit ends as Enter ends it (DataGridView.EndEdit), with no exception.</summary>
         [TestMethod]
         public void PedidoEnEspera_Editado_DescuentaSusNuevasUnidades()
         {
@@ -406,9 +447,13 @@ namespace ValvaVan.Integration.Tests
             int antes = int.Parse(Sql(stock));
             string idPedido = NuevoPedido(estado: Sql("SELECT value FROM ps_configuration WHERE name='PS_OS_CHEQUE'"));
             using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(idPedido);
-            frm.orderLoad();
-            frm.addProduct(idProducto, "0", "Producto " + marca, 1);
-            Privado(frm, "calcularTotal");
+            frm.Show();
+            var lineas = (DataGridView)frm.Controls.Find("dgvPedido", true)[0];
+            lineas.CurrentCell = lineas.Rows[0].Cells[0];
+            lineas.BeginEdit(true);
+            lineas.EditingControl.Text = "3";
+            lineas.EndEdit();
+            Application.DoEvents();
             frm.crearPedido();
             Assert.AreEqual("3", Sql($"SELECT SUM(product_quantity) FROM ps_order_detail WHERE id_order={idPedido}"), Avisos.Tomar());
             Assert.AreEqual(antes - 3, int.Parse(Sql(stock)));

@@ -215,8 +215,8 @@ namespace ValvaVan.View.Clientes
                 a.Deleted = "0";
                 a.Date_upd = ahora;
                 if (!blTieneDireccion) a.Date_add = ahora;
-                // A new address is saved only where one was typed: a customer saved with only name and e-mail gets none.
-                bool blConDireccion = blTieneDireccion || (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text).Trim() != "";
+                // A new address is saved only where one was typed (DNI and phone are kept on it): a customer saved with only name and e-mail gets none.
+                bool blConDireccion = blTieneDireccion || (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text + txtDni.Text + txtTelefono.Text).Trim() != "";
                 if (blConDireccion && !(blTieneDireccion ? obDirecciones.actualizar() : obDirecciones.guardar()))
                     return;
 

@@ -483,16 +483,14 @@ namespace ValvaVan.View.Pedidos
                                     p.product_quantity = cantidad;
                                     Tools.redondea_por_linea(p, false);
                                 }
-                                dgvPedido.Refresh();
-                                dgvPedido.ClearSelection();
-                                calcularTotal();
+                                // Run once the grid has ended the edit: calcularTotal clears the current cell, which under Mono makes DataGridView.EndEdit throw.
+                                BeginInvoke((MethodInvoker)(() => { dgvPedido.Refresh(); dgvPedido.ClearSelection(); calcularTotal(); }));
                                 break;
                             }
                         case 1:
                             {
                                 p.product_name = grid.Rows[e.RowIndex].Cells[1].Value.ToString();
-                                dgvPedido.Refresh();
-                                dgvPedido.ClearSelection();
+                                BeginInvoke((MethodInvoker)(() => { dgvPedido.Refresh(); dgvPedido.ClearSelection(); }));
                                 break;
                             }
                         // The untaxed unit price was edited, so the taxed price is derived from
@@ -508,9 +506,7 @@ namespace ValvaVan.View.Pedidos
                                     p.unit_tax_amount = p.unit_price_tax_excl * (p.tax_rate / 100);
                                     p.unit_req_amount = p.unit_price_tax_excl * (p.req_rate / 100);
                                     Tools.redondea_por_linea(p, false);
-                                    dgvPedido.Refresh();
-                                    dgvPedido.ClearSelection();
-                                    calcularTotal();
+                                    BeginInvoke((MethodInvoker)(() => { dgvPedido.Refresh(); dgvPedido.ClearSelection(); calcularTotal(); }));
                      
                                 break;
                             }
@@ -526,9 +522,7 @@ namespace ValvaVan.View.Pedidos
                                     p.unit_tax_amount = p.unit_price_tax_excl * (p.tax_rate / 100);
                                     p.unit_req_amount = p.unit_price_tax_excl * (p.req_rate / 100);
                                     Tools.redondea_por_linea(p, false);
-                                    dgvPedido.Refresh();
-                                    dgvPedido.ClearSelection();
-                                    calcularTotal();
+                                    BeginInvoke((MethodInvoker)(() => { dgvPedido.Refresh(); dgvPedido.ClearSelection(); calcularTotal(); }));
                        
                                 break;
                             }
@@ -549,9 +543,7 @@ namespace ValvaVan.View.Pedidos
                                     p.unit_tax_amount = p.unit_price_tax_excl * (p.tax_rate / 100);
                                     p.unit_req_amount = p.unit_price_tax_excl * (p.req_rate / 100);
                                     Tools.redondea_por_linea(p, false);
-                                    dgvPedido.Refresh();
-                                    dgvPedido.ClearSelection();
-                                    calcularTotal();
+                                    BeginInvoke((MethodInvoker)(() => { dgvPedido.Refresh(); dgvPedido.ClearSelection(); calcularTotal(); }));
                                 }
                                 break;
                             }

@@ -601,6 +601,50 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("2.00", Valor("SELECT ROUND(price, 2) FROM ps_product_attribute WHERE id_product = " + id), Avisos.Tomar());
         }
 
+        // "Recargar filas" of "Cantidades en almacén", its question answered Yes; the grid with a row per combination.
+        static DataGridView RecargarFilas(Form f)
+        {
+            Campo<TabControl>(f, "ntcPestanas").SelectedTab = Campo<TabPage>(f, "tbpCantidadAlmacenes");
+            Avisos.Respuesta = DialogResult.Yes;
+            Llamar(f, "btnRecargarFilas_Click");
+            StringAssert.Contains(Avisos.Tomar(), "recargar las filas");
+            return Campo<DataGridView>(f, "dgvCantidades");
+        }
+
+        /// <summary>"Cantidades en almacén" of a product with a generated combination: minimum, maximum and location typed on the combination's row are stored for it, and shown on its row again when the product is edited.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Combinacion_StockMinimoYMaximo_GuardadosYMostradosAlEditar()
+        {
+            string valor = CrearAtributoYValor(Nombre(), Nombre());
+            string id = GuardarProducto(Nombre(), 10m, "", producto =>
+            {
+                modales["frmModalGeneradorDeCombinaciones"] = g =>
+                {
+                    var c = new CCombinacion { strDescripcion = "Talla: M" };
+                    c.obProductAttributeDTO.Default_on = "1";
+                    c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
+                    ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
+                    g.DialogResult = DialogResult.OK;
+                };
+                Llamar(producto, "btnGenerarCombinaciones_Click");
+                var rejilla = RecargarFilas(producto);
+                foreach (string celda in new[] { "2=2", "3=9", "4=A1" })
+                {
+                    rejilla.CurrentCell = rejilla.Rows[0].Cells[int.Parse(celda.Split('=')[0])];
+                    rejilla.BeginEdit(true);
+                    rejilla.EditingControl.Text = celda.Split('=')[1];
+                    rejilla.EndEdit();
+                }
+            });
+            Assert.AreEqual("2|9|A1", Valor("SELECT CONCAT_WS('|', ROUND(c.stock_minimo), ROUND(c.stock_maximo), c.ubicacion) FROM ps_innova_stock_control c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id), Avisos.Tomar());
+            using (var e = new frmModalCrearProductoNew(id, false, "1"))
+            {
+                e.Show();
+                var celdas = RecargarFilas(e).Rows[0].Cells;
+                Assert.AreEqual("2.00|9.00|A1", celdas[2].Value + "|" + celdas[3].Value + "|" + celdas[4].Value);
+            }
+        }
+
         /// <summary>Product form with the 21 % group and two generated combinations, the second not the default: both saved, and the TPV finder (CProducto.cargarProductosFiltroEspecial) lists the product.</summary>
         [TestMethod, Timeout(180000)]
         public void DosCombinaciones_GuardadasYEncontradasPorElBuscadorTpv()
@@ -665,13 +709,10 @@ namespace ValvaVan.Integration.Tests
             return id;
         }
 
-        /// <summary>The product's Características tab: a value picked in one feature's list is stored by its id, a value typed for another is stored as a value of its own.</summary>
-        [TestMethod, Timeout(120000)]
-        public void Caracteristicas_DelProducto_ValorElegidoYValorEscrito()
+        /// <summary>The product's Características tab as the user fills it: the first listed value picked for one feature and, if given, a text typed for another as a value of its own; the tab's Guardar saves.</summary>
+        static void CaracteristicasDelProducto(string producto, string elegida, string escrita = null, string texto = null)
         {
-            string lana = Nombre(), escrito = Nombre();
-            string material = NuevaCaracteristica(Nombre(), lana), origen = NuevaCaracteristica(Nombre()), id = GuardarProducto(Nombre(), 10m);
-            using (var f = new frmModalCrearProductoNew(id, false, "1"))
+            using (var f = new frmModalCrearProductoNew(producto, false, "1"))
             {
                 f.Show();
                 Campo<TabControl>(f, "ntcPestanas").SelectedTab = Campo<TabPage>(f, "tbpFuncionalidades");
@@ -679,28 +720,40 @@ namespace ValvaVan.Integration.Tests
                 foreach (DataGridViewRow r in rejilla.Rows)
                 {
                     string caracteristica = Convert.ToString(r.Cells["id_feature"].Value);
-                    if (caracteristica != material && caracteristica != origen) continue;
-                    rejilla.CurrentCell = r.Cells[caracteristica == material ? "combo_value" : "value"];
+                    if (caracteristica != elegida && caracteristica != escrita) continue;
+                    rejilla.CurrentCell = r.Cells[caracteristica == elegida ? "combo_value" : "value"];
                     rejilla.BeginEdit(true);
-                    if (caracteristica == material) ((ComboBox)rejilla.EditingControl).SelectedIndex = 1; else rejilla.EditingControl.Text = escrito;
+                    if (caracteristica == elegida) ((ComboBox)rejilla.EditingControl).SelectedIndex = 1; else rejilla.EditingControl.Text = texto;
                     rejilla.EndEdit();
                 }
                 Llamar(f, "btnGuradarCambiosCaracteristicas_Click");
             }
-            string producto = "SELECT l.value FROM ps_feature_product p JOIN ps_feature_value_lang l ON l.id_feature_value = p.id_feature_value AND l.id_lang = 1 WHERE p.id_product = " + id + " AND p.id_feature = ";
-            Assert.AreEqual(lana + "|" + escrito, Valor(producto + material) + "|" + Valor(producto + origen), Avisos.Tomar());
+        }
+        // The text of the value the product has for the feature.
+        static string ValorDelProducto(string producto, string caracteristica) => Valor("SELECT l.value FROM ps_feature_product p JOIN ps_feature_value_lang l ON l.id_feature_value = p.id_feature_value AND l.id_lang = 1 WHERE p.id_product = " + producto + " AND p.id_feature = " + caracteristica);
+
+        /// <summary>The product's Características tab: a value picked in one feature's list is stored by its id, a value typed for another is stored as a value of its own.</summary>
+        [TestMethod, Timeout(120000)]
+        public void Caracteristicas_DelProducto_ValorElegidoYValorEscrito()
+        {
+            string lana = Nombre(), escrito = Nombre();
+            string material = NuevaCaracteristica(Nombre(), lana), origen = NuevaCaracteristica(Nombre()), id = GuardarProducto(Nombre(), 10m);
+            CaracteristicasDelProducto(id, material, origen, escrito);
+            Assert.AreEqual(lana + "|" + escrito, ValorDelProducto(id, material) + "|" + ValorDelProducto(id, origen), Avisos.Tomar());
         }
 
-        /// <summary>Características → Editar característica on a feature that has values: the new name is saved.</summary>
-        [TestMethod, Timeout(60000)]
-        public void Caracteristica_ConValores_Renombrada()
+        /// <summary>Características → Editar característica on a feature with a value a product has: the new name is saved, the feature keeps its value and the product its link to it.</summary>
+        [TestMethod, Timeout(120000)]
+        public void Caracteristica_ConValores_Renombrada_ConservaSusValores()
         {
-            string nombre = Nombre(), id = NuevaCaracteristica(Nombre(), Nombre());
+            string nombre = Nombre(), valor = Nombre(), id = NuevaCaracteristica(Nombre(), valor), producto = GuardarProducto(Nombre(), 10m);
+            CaracteristicasDelProducto(producto, id);
             var f = new frmModalCrearCaracteristica(id);
             f.Show();
             Campo<TextBox>(f, "txtNombre").Text = nombre;
             Llamar(f, "btnGuardar_Click");
             Assert.AreEqual(nombre, Valor("SELECT name FROM ps_feature_lang WHERE id_lang = 1 AND id_feature = " + id), Avisos.Tomar());
+            Assert.AreEqual(valor + "|" + valor, Valor("SELECT GROUP_CONCAT(l.value) FROM ps_feature_value v JOIN ps_feature_value_lang l USING (id_feature_value) WHERE v.id_feature = " + id) + "|" + ValorDelProducto(producto, id));
         }
 
         /// <summary>Clientes → Ofertas masivas: the product found is deleted with the Eliminar of its toolbar.</summary>

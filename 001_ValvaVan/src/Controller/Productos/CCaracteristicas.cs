@@ -286,7 +286,7 @@ namespace ValvaVan.Controller.Productos
             finally { cerrarConexion(); }
         }
         /*======================================================================================*/
-        public bool delete(string strId, string lang)
+        public bool delete(string strId, string lang, bool blValores = true)
         {
             try
             {
@@ -294,9 +294,10 @@ namespace ValvaVan.Controller.Productos
                 CValoresCaracteristicas obValorCaracteristica = new CValoresCaracteristicas();
                 // The values are removed through another controller with its own transaction, before
                 // the feature's own starts (the shared connection holds one at a time), so they stay
-                // deleted even if the feature delete below rolls back.
-                foreach (DataRow drw in obValorCaracteristica.cargarResumen(strId).Rows)
-                    obValorCaracteristica.eliminar(drw[0].ToString());
+                // deleted even if the feature delete below rolls back. An edit (blValores false) keeps them.
+                if (blValores)
+                    foreach (DataRow drw in obValorCaracteristica.cargarResumen(strId).Rows)
+                        obValorCaracteristica.eliminar(drw[0].ToString());
 
                 abrirConexion(false);
                 iniciarTransaccion();

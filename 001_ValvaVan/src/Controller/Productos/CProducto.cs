@@ -2883,6 +2883,10 @@ namespace ValvaVan.Controller.Productos
                             obProductAttributeCombination.Id_product_attribute = drProductAttributeCombination["id_product_attribute"].ToString();
                             obCombinacion.obProductAttributeDTO.LstProductAttributeCombination.Add(obProductAttributeCombination);
                         }
+                        List<string> listaControl = obControlStock.getControlStock(id_product, obCombinacion.obProductAttributeDTO.Id_product_attribute);
+                        obCombinacion.stockMinimo = listaControl[0];
+                        obCombinacion.stockMaximo = listaControl[1];
+                        obCombinacion.ubicacion = listaControl[2];
 
                         this.lstCombinaciones.Add(obCombinacion);
                     }

@@ -83,10 +83,10 @@ namespace ValvaVan.View.Catalogo
         {
             if (blUpdate)
             {
-                // The update path first deletes the stored data for this id and current language,
-                // then rebuilds every DTO from the form and saves it again. Any field not set
-                // below is therefore not carried over from the loaded record.
-                obCaracteristicas.delete(id, strLenguajeActual);
+                // The update path first deletes the stored data for this id and current language
+                // (the feature's values stay), then rebuilds every DTO from the form and saves it
+                // again. Any field not set below is therefore not carried over from the loaded record.
+                obCaracteristicas.delete(id, strLenguajeActual, false);
                 obCaracteristicas.obFeatureDTO = new ps_featureDTO();
                 obCaracteristicas.obFeatureDTO.Id_feature = id;
                 // The position is the feature id plus one, so id "7" is stored with position 8.

@@ -139,7 +139,11 @@ namespace ValvaVan.View.Catalogo
                 rellenarTransportistas();
 
                 string tiendaPrincipal = tiendas_seleccionadas.Split(',')[0];
-                DataGridViewCellCollection celdasCantidad = dgvCantidades.Rows[0].Cells;
+                // Row 0 holds the product's own minimum, maximum and location only without combinations:
+                // with them every row is a combination's, and the product's own row gets none.
+                DataGridViewRow filaProducto = new DataGridViewRow();
+                filaProducto.CreateCells(dgvCantidades, "", "0", "0", "0", "");
+                DataGridViewCellCollection celdasCantidad = (dgvCombinaciones.Rows.Count == 0 ? dgvCantidades.Rows[0] : filaProducto).Cells;
 
                 if (!blUpdate)
                 {
@@ -405,11 +409,11 @@ namespace ValvaVan.View.Catalogo
                 }
                 else if (usaAlmacenes)
                 {
-                    dgvCantidades.Rows.Add(combinacion.strDescripcion, obStock.sumatorioStockAlmacenesCombinacion(idProducto, idAtributo, tiendas[0]), "0", "0", "");
+                    dgvCantidades.Rows.Add(combinacion.strDescripcion, obStock.sumatorioStockAlmacenesCombinacion(idProducto, idAtributo, tiendas[0]), combinacion.stockMinimo, combinacion.stockMaximo, combinacion.ubicacion);
                 }
                 else
                 {
-                    dgvCantidades.Rows.Add(combinacion.strDescripcion, obStock.getStockProductoCrearProducto(idProducto, idAtributo, "0", "0", "0", null, null, false, false), "0", "0", "");
+                    dgvCantidades.Rows.Add(combinacion.strDescripcion, obStock.getStockProductoCrearProducto(idProducto, idAtributo, "0", "0", "0", null, null, false, false), combinacion.stockMinimo, combinacion.stockMaximo, combinacion.ubicacion);
                 }
             }
         }

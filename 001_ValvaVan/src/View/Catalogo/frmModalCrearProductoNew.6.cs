@@ -352,6 +352,14 @@ namespace ValvaVan.View.Catalogo
                 r.Cells["combo_value"].Value = "0";
         }
 
+        /// <summary>The list cell holds the value's id, which Mono shows as it is: the text of that id is shown instead.</summary>
+        private void dgvCaracteristicas_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex >= 0 && dgvCaracteristicas.Columns[e.ColumnIndex].Name == "combo_value" && dgvCaracteristicas.Rows[e.RowIndex].Cells[e.ColumnIndex] is DataGridViewComboBoxCell lista && lista.DataSource is DataTable valores)
+                foreach (DataRow v in valores.Rows)
+                    if (v["id_feature_value"].ToString() == Convert.ToString(e.Value)) { e.Value = v["value"].ToString(); e.FormattingApplied = true; break; }
+        }
+
         private void dgvCombinaciones_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0) dgvCombinaciones.Rows[e.RowIndex].Selected = true;

@@ -3087,6 +3087,7 @@ namespace ValvaVan.View.Catalogo
             this.dgvCaracteristicas.TabIndex = 74;
             this.dgvCaracteristicas.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvCaracteristicas_CellBeginEdit);
             this.dgvCaracteristicas.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCaracteristicas_CellEndEdit);
+            this.dgvCaracteristicas.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvCaracteristicas_CellFormatting);
             // 
             // id_feature
             // 

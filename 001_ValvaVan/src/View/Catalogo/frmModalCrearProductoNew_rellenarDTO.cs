@@ -266,11 +266,14 @@ namespace ValvaVan.View.Catalogo
                         {
                             // Rows are paired with combinations by their description text. A
                             // combination whose description is absent from the quantities grid
-                            // keeps its previous quantity.
+                            // keeps its previous quantity, minimum, maximum and location.
                             if (row.Cells[0].Value.ToString() == combinacion.strDescripcion.ToString())
                             {
                                 dblQuantity += Tools.ConvertToDecimal(row.Cells[1].Value.ToString(), false);
                                 combinacion.obProductAttributeDTO.Quantity = row.Cells[1].Value.ToString();
+                                combinacion.stockMinimo = Convert.ToString(row.Cells[2].Value);
+                                combinacion.stockMaximo = Convert.ToString(row.Cells[3].Value);
+                                combinacion.ubicacion = Convert.ToString(row.Cells[4].Value);
                             }
                         }
                         // This runs once per combination, so the product quantity ends as the

@@ -228,6 +228,35 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("0", Valor("SELECT id_state FROM ps_seller WHERE apellidos = '" + apellidos + "'"));
         }
 
+        /// <summary>frmCrearVendedor and frmModalCrearFabricante saved with a province while another tab is selected (the list not on screen) keep it.</summary>
+        [TestMethod, Timeout(60000)]
+        public void VendedorYFabricante_GuardadosDesdeOtraPestana_ConservanLaProvincia()
+        {
+            string provincia = Valor("SELECT MAX(id_state) FROM ps_state WHERE id_country = 6"), apellidos = Nombre(), fabricante = Nombre();
+            using (var f = new ValvaVan.View.Vendedores.frmCrearVendedor())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = "Vend";
+                ((TextBox)Campo(f, "txtApellidos")).Text = apellidos;
+                Elegir((ComboBox)Campo(f, "cmbPais"), "6");
+                Elegir((ComboBox)Campo(f, "cmbEstados"), provincia);
+                ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
+                Pulsar(f, "btnGuardar");
+            }
+            using (var f = new ValvaVan.View.Proveedores.frmModalCrearFabricante())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = fabricante;
+                Elegir((ComboBox)Campo(f, "cmbPais"), "6");
+                Elegir((ComboBox)Campo(f, "cmbEstado"), provincia);
+                ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
+                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual(provincia, Valor("SELECT id_state FROM ps_seller WHERE apellidos = '" + apellidos + "'"));
+            Assert.AreEqual(provincia, Valor("SELECT a.id_state FROM ps_address a JOIN ps_manufacturer m USING (id_manufacturer) WHERE m.name = '" + fabricante + "'"), Avisos.Tomar());
+        }
+
         /// <summary>A carrier billed by order price with one range [0, 100) costing 5 (or precio, as typed) in zone 1, saved as frmModalCrearTransportista does.</summary>
         static string CrearTransportista(string gratuito = "0", string precio = "5")
         {

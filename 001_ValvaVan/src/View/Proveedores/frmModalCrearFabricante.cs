@@ -23,6 +23,9 @@ namespace ValvaVan.View.Proveedores
         private string strLenguajeActual;
         private string strIdManufacturer;
         private Boolean blUpdate = false;
+        // Whether the chosen country shows the state list, as cmbPais_SelectedIndexChanged sets it
+        // (Visible is false while the list's tab page is not the selected one).
+        private Boolean blEstados = false;
         [DllImport("user32")]
         public static extern int SetForegroundWindow(IntPtr hwnd);
         #region "Objetos"
@@ -108,10 +111,10 @@ namespace ValvaVan.View.Proveedores
                 obFabricante.obAdressDTO.Phone = txtTelefono.Text;
                 obFabricante.obAdressDTO.Postcode = txtCP.Text;
                 obFabricante.obAdressDTO.Id_country = cmbPais.SelectedValue.ToString();
-                // Visible is the flag set by cmbPais_SelectedIndexChanged. A hidden combo may
+                // blEstados is the flag set by cmbPais_SelectedIndexChanged. A hidden combo may
                 // still hold another country's states, so its value is not used; nor is an empty
                 // choice (a record saved without a state).
-                if (cmbEstado.Visible && cmbEstado.SelectedValue != null) obFabricante.obAdressDTO.Id_state = cmbEstado.SelectedValue.ToString();
+                if (blEstados && cmbEstado.SelectedValue != null) obFabricante.obAdressDTO.Id_state = cmbEstado.SelectedValue.ToString();
                 else obFabricante.obAdressDTO.Id_state = "0";
                 obFabricante.obAdressDTO.Date_add = CTime.toMysqlDateTime(DateTime.Now);
                 obFabricante.obAdressDTO.Date_upd = CTime.toMysqlDateTime(DateTime.Now);
@@ -434,13 +437,13 @@ namespace ValvaVan.View.Proveedores
                 obState.obStateDTO.Id_country = cmbPais.SelectedValue.ToString();
                 var dtEstados = obState.cargarNombre();
                 // Countries with no states hide the state combo, its panel and its label.
-                // btnGuardar_Click reads cmbEstado.Visible to decide whether to save Id_state as
-                // "0".
+                // btnGuardar_Click reads blEstados to decide whether to save Id_state as "0".
                 if (dtEstados != null && dtEstados.Rows.Count > 0)
                 {
                     cmbEstado.Visible = true;
                     pnlEstados.Visible = true;
                     lblEstado.Visible = true;
+                    blEstados = true;
                     cmbEstado.DataSource = dtEstados;
                     cmbEstado.DisplayMember = "name";
                     cmbEstado.ValueMember = "id_state";
@@ -450,6 +453,7 @@ namespace ValvaVan.View.Proveedores
                     cmbEstado.Visible = false;
                     pnlEstados.Visible = false;
                     lblEstado.Visible = false;
+                    blEstados = false;
                 }
             }
         }

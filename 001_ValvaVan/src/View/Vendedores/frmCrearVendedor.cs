@@ -27,6 +27,11 @@ namespace ValvaVan.View.Vendedores
         /// </summary>
         private bool blUpdate = false;
         /// <summary>
+        /// Whether the chosen country shows the state list, as cmbPais_SelectedIndexChanged sets it.
+        /// Visible is not used: it is false while the list's tab page is not the selected one.
+        /// </summary>
+        private bool blEstados = false;
+        /// <summary>
         /// A second controller, used only to look up names and emails of child sellers. Using it
         /// keeps those lookups from overwriting the seller being edited in obVendedores.
         /// </summary>
@@ -219,7 +224,7 @@ namespace ValvaVan.View.Vendedores
             }
             // The state combo is hidden for countries without states, and may still hold another
             // country's states; then id_state is "0".
-            if (cmbEstados.Visible && cmbEstados.SelectedValue != null) 
+            if (blEstados && cmbEstados.SelectedValue != null) 
             {
                 obVendedores.obSellerDTO.id_state = cmbEstados.SelectedValue.ToString();
             }
@@ -488,13 +493,14 @@ namespace ValvaVan.View.Vendedores
                     lblEstado.Visible = true;
                     cmbEstados.Visible = true;
                     pnlEstados.Visible = true;
+                    blEstados = true;
                     // The country id is set on the state DTO before cargarNombre, which loads
                     // states for that country.
                     obEstados.obStateDTO.Id_country = cmbPais.SelectedValue.ToString();
                     DataTable dtbEstados = obEstados.cargarNombre();
 
                     // A null or empty result hides the state controls. cmbEstados keeps any
-                    // earlier DataSource, though btnGuardar_Click only reads it when it is shown.
+                    // earlier DataSource, though btnGuardar_Click only reads it when blEstados is set.
                     if (dtbEstados != null && dtbEstados.Rows.Count > 0) 
                     { 
                         cmbEstados.DataSource = dtbEstados;
@@ -505,12 +511,14 @@ namespace ValvaVan.View.Vendedores
                         lblEstado.Visible = false;
                         cmbEstados.Visible = false;
                         pnlEstados.Visible = false;
+                        blEstados = false;
                     }
                 } else
                 {
                     lblEstado.Visible = false;
                     cmbEstados.Visible = false;
                     pnlEstados.Visible = false;
+                    blEstados = false;
                 }
             }
             catch { }

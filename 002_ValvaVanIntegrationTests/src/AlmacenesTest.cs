@@ -326,6 +326,45 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("10|5", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
 
+        /// <summary>With 10 in A and 5 in B, Reducir stock with the product picked in A and then B chosen shows B's 5, refuses 8 and takes 4 from B.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ReducirStock_CambiarDeAlmacen_UsaLasExistenciasDelNuevo()
+        {
+            bd.q("INSERT INTO ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) VALUES (" + producto + ", 0, " + almacenB + ", '')");
+            Assert.IsTrue(Linea(true, almacenB, 5).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            using (var r = new frmModalReducirStock())
+            {
+                r.Show();
+                Almacen(r, "cmbAlmacen", almacenA);
+                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
+                Almacen(r, "cmbAlmacen", almacenB);
+                Assert.AreEqual(5m, ((NumericUpDown)Control(r, "nudExistenciasTotales")).Value);
+                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 8;
+                Llamar(r, "btnGuardar_Click");
+                StringAssert.Contains(Avisos.Tomar(), "mayor que las existencias");
+                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 4;
+                Llamar(r, "btnGuardar_Click");
+            }
+            Assert.AreEqual("10|1", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+        }
+
+        /// <summary>With 508 in A, Reducir stock shows 508 and takes 20.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ReducirStock_MasDe500Existencias_QuitaLaCantidad()
+        {
+            Assert.IsTrue(Linea(true, almacenA, 498).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            using (var r = new frmModalReducirStock())
+            {
+                r.Show();
+                Almacen(r, "cmbAlmacen", almacenA);
+                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
+                Assert.AreEqual(508m, ((NumericUpDown)Control(r, "nudExistenciasTotales")).Value);
+                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 20;
+                Llamar(r, "btnGuardar_Click");
+            }
+            Assert.AreEqual(488m, Stock(almacenA), Avisos.Tomar());
+        }
+
         /// <summary>"Una entrada" in A with two lines, the first deleted with Eliminar línea: only the kept line enters, logged with reason 1 (entry).</summary>
         [TestMethod, Timeout(120000)]
         public void MovimientoMasivoEntrada_LineaEliminada_NoEntraYSeAnotaComoEntrada()

@@ -297,27 +297,7 @@ namespace ValvaVan.View.Almacenes
                         txtProductoInicial.Text = lntProducto.StrProducto;                        
                     }
 
-                    ps_stockDAO obsStockDAO = new ps_stockDAO();
-
-                    DataTable dt = new DataTable();
-                    dt = obsStockDAO.sumatorioCantidadTotalDesglosadoPorAlmacen(formulario.idProductosSeleccionados[0], formulario.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(), "");
-                    
-                    // Row 0 holds usable stock in column 0 and total stock in column 1. Both
-                    // controls have a Maximum of 500, so a larger value throws and the empty catch
-                    // below skips the grid and id updates.
-                    if(dt.Rows.Count > 0)
-                    {
-                        this.nudExistenciasTotales.Value = Tools.ConvertToDecimal(dt.Rows[0][1]);
-                        this.nudExistenciasUtilizablesTotales.Value = Tools.ConvertToDecimal(dt.Rows[0][0]);
-                    }
-
-                    DataTable dt2 = new DataTable();
-
-                    dt2 = obsStockDAO.selectStockResumeById(formulario.idProductosSeleccionados[0], formulario.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString());
-                    // Columns are predefined and bound by name to physical_quantity,
-                    // usable_quantity and price_te.
-                    this.dgvExistencias.PrimaryGrid.AutoGenerateColumns = false;
-                    this.dgvExistencias.PrimaryGrid.DataSource = dt2;
+                    cargarExistencias(formulario.idProductosSeleccionados[0], formulario.idCombinacionesSeleccionadas[0]);
                     
                     // Ids are stored last, so they are only kept when every earlier step
                     // succeeded.
@@ -328,6 +308,30 @@ namespace ValvaVan.View.Almacenes
                 {
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows the product's stock totals and breakdown in the selected warehouse. A warehouse
+        /// without stock rows for it shows 0.
+        /// </summary>
+        private void cargarExistencias(string strIdProducto, string strIdCombinacion)
+        {
+            ps_stockDAO obsStockDAO = new ps_stockDAO();
+
+            DataTable dt = new DataTable();
+            dt = obsStockDAO.sumatorioCantidadTotalDesglosadoPorAlmacen(strIdProducto, strIdCombinacion, cmbAlmacen.SelectedValue.ToString(), "");
+
+            // Row 0 holds usable stock in column 0 and total stock in column 1.
+            this.nudExistenciasTotales.Value = dt.Rows.Count > 0 ? Tools.ConvertToDecimal(dt.Rows[0][1]) : 0;
+            this.nudExistenciasUtilizablesTotales.Value = dt.Rows.Count > 0 ? Tools.ConvertToDecimal(dt.Rows[0][0]) : 0;
+
+            DataTable dt2 = new DataTable();
+
+            dt2 = obsStockDAO.selectStockResumeById(strIdProducto, strIdCombinacion, cmbAlmacen.SelectedValue.ToString());
+            // Columns are predefined and bound by name to physical_quantity,
+            // usable_quantity and price_te.
+            this.dgvExistencias.PrimaryGrid.AutoGenerateColumns = false;
+            this.dgvExistencias.PrimaryGrid.DataSource = dt2;
         }
 
         /// <summary>
@@ -369,8 +373,9 @@ namespace ValvaVan.View.Almacenes
         }
 
         /// <summary>
-        /// Shows the management_type of the selected warehouse, or "N/A" if it has no row. The
-        /// count guard covers the binding events raised while the list is still empty.
+        /// Shows the management_type of the selected warehouse, or "N/A" if it has no row, and the
+        /// picked product's stock there. The count guard covers the binding events raised while
+        /// the list is still empty.
         /// </summary>
         private void cmbAlmacen_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -384,6 +389,10 @@ namespace ValvaVan.View.Almacenes
 
             if (this.cmbAlmacen.SelectedValue != null)
             {
+                if (strIdProduct != null)
+                {
+                    cargarExistencias(strIdProduct, strIdProductAttribute);
+                }
                 dtDatosTipoGestion = obAlmacenesDao.select(this.cmbAlmacen.SelectedValue.ToString());
 
                 if(dtDatosTipoGestion.Rows.Count > 0)
@@ -528,7 +537,7 @@ namespace ValvaVan.View.Almacenes
             this.nudExistenciasUtilizablesTotales.Dock = System.Windows.Forms.DockStyle.Fill;
             this.nudExistenciasUtilizablesTotales.Enabled = false;
             this.nudExistenciasUtilizablesTotales.Location = new System.Drawing.Point(4, 4);
-            this.nudExistenciasUtilizablesTotales.Maximum = new decimal(new int[] { 500, 0, 0, 0 });
+            this.nudExistenciasUtilizablesTotales.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
             this.nudExistenciasUtilizablesTotales.Name = "nudExistenciasUtilizablesTotales";
             this.nudExistenciasUtilizablesTotales.ReadOnly = true;
             this.nudExistenciasUtilizablesTotales.Size = new System.Drawing.Size(73, 20);
@@ -585,7 +594,7 @@ namespace ValvaVan.View.Almacenes
             this.nudExistenciasTotales.Dock = System.Windows.Forms.DockStyle.Fill;
             this.nudExistenciasTotales.Enabled = false;
             this.nudExistenciasTotales.Location = new System.Drawing.Point(4, 4);
-            this.nudExistenciasTotales.Maximum = new decimal(new int[] { 500, 0, 0, 0 });
+            this.nudExistenciasTotales.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
             this.nudExistenciasTotales.Name = "nudExistenciasTotales";
             this.nudExistenciasTotales.ReadOnly = true;
             this.nudExistenciasTotales.Size = new System.Drawing.Size(73, 20);

@@ -70,9 +70,9 @@ namespace ValvaVan.View.Almacenes
             if (lntProducto == null) {
                 return;
             }
-            // The quantity is checked against total stock, not usable stock. If no stock row was
-            // found for the product, the total stays at whatever it last held, which is 0 on a
-            // fresh dialog, so any quantity above 0 is refused.
+            // The quantity is checked against total stock, not usable stock, of the chosen
+            // warehouse. If no stock row was found for the product there, the total is 0, so any
+            // quantity above 0 is refused.
             if (nudCantidadProducto.Value > nudExistenciasTotales.Value) {
                 MessageBox.Show(PerformTranslate("COM_CANTIDAD_PARA_QUITAR_DEL_INVENTARIO"), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -242,22 +242,26 @@ namespace ValvaVan.View.Almacenes
                     if (lntProducto != null) {
                         txtProductoInicial.Text = lntProducto.StrProducto;
                     }
-                    ps_stockDAO ps_stockDAO = new ps_stockDAO();
-                    DataTable dtStock = new DataTable();
-                    // The last argument is left empty. Column 1 of the first row is read as total
-                    // stock and column 0 as usable stock.
-                    dtStock = ps_stockDAO.sumatorioCantidadTotalDesglosadoPorAlmacen(frmBP.idProductosSeleccionados[0], frmBP.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(),"");
-                    if (dtStock.Rows.Count > 0) {
-                        // Both read-only boxes have a Maximum of 500. A value outside 0 to 500
-                        // makes the Value assignment throw, and the empty catch absorbs it, so the
-                        // boxes keep their previous values.
-                        nudExistenciasTotales.Value = Tools.ConvertToDecimal(dtStock.Rows[0][1]);
-                        nudExistenciasUtilizablesTotales.Value = Tools.ConvertToDecimal(dtStock.Rows[0][0]);
-                    }
+                    cargarExistencias(frmBP.idProductosSeleccionados[0], frmBP.idCombinacionesSeleccionadas[0]);
                 }
                 catch (Exception Ex) {
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads the product's stock in the selected warehouse into the two read-only boxes, which
+        /// btnGuardar_Click checks against. A warehouse without stock rows for it shows 0.
+        /// </summary>
+        private void cargarExistencias(string strIdProducto, string strIdCombinacion)
+        {
+            ps_stockDAO ps_stockDAO = new ps_stockDAO();
+            DataTable dtStock = new DataTable();
+            // The last argument is left empty. Column 1 of the first row is read as total
+            // stock and column 0 as usable stock.
+            dtStock = ps_stockDAO.sumatorioCantidadTotalDesglosadoPorAlmacen(strIdProducto, strIdCombinacion, cmbAlmacen.SelectedValue.ToString(),"");
+            nudExistenciasTotales.Value = dtStock.Rows.Count > 0 ? Tools.ConvertToDecimal(dtStock.Rows[0][1]) : 0;
+            nudExistenciasUtilizablesTotales.Value = dtStock.Rows.Count > 0 ? Tools.ConvertToDecimal(dtStock.Rows[0][0]) : 0;
         }
 
         /// <summary>
@@ -302,6 +306,10 @@ namespace ValvaVan.View.Almacenes
             // SelectedValue can be null before ValueMember is set. In that case the label keeps
             // its current text.
             if (cmbAlmacen.SelectedValue != null) {
+                // With a product picked, its stock is read again for the chosen warehouse.
+                if (lntProducto != null) {
+                    cargarExistencias(lntProducto.StrIdProducto, lntProducto.StrIdCombinacion);
+                }
                 dtWarehouse = warehouse.select(cmbAlmacen.SelectedValue.ToString());
                 if (dtWarehouse.Rows.Count > 0) {
                     lblTipoGestion.Text = dtWarehouse.Rows[0]["management_type"].ToString();
@@ -430,7 +438,7 @@ namespace ValvaVan.View.Almacenes
             nudExistenciasUtilizablesTotales.Dock = DockStyle.Fill;
             nudExistenciasUtilizablesTotales.Enabled = false;
             nudExistenciasUtilizablesTotales.Location = new Point(4, 4);
-            nudExistenciasUtilizablesTotales.Maximum = new decimal(new int[] { 500, 0, 0, 0 });
+            nudExistenciasUtilizablesTotales.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
             nudExistenciasUtilizablesTotales.Name = "nudExistenciasUtilizablesTotales";
             nudExistenciasUtilizablesTotales.ReadOnly = true;
             nudExistenciasUtilizablesTotales.Size = new Size(73, 20);
@@ -463,7 +471,7 @@ namespace ValvaVan.View.Almacenes
             nudExistenciasTotales.Dock = DockStyle.Fill;
             nudExistenciasTotales.Enabled = false;
             nudExistenciasTotales.Location = new Point(4, 4);
-            nudExistenciasTotales.Maximum = new decimal(new int[] { 500, 0, 0, 0 });
+            nudExistenciasTotales.Maximum = new decimal(new int[] { 9999999, 0, 0, 0 });
             nudExistenciasTotales.Name = "nudExistenciasTotales";
             nudExistenciasTotales.ReadOnly = true;
             nudExistenciasTotales.Size = new Size(73, 20);

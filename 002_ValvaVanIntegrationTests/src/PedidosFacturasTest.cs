@@ -407,7 +407,7 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("21|100|21 10|30|3", string.Join(" ", filas.Skip(1).Select(f => f.Split('\t')).Select(c => string.Join("|", new[] { "tax_rate", "total_price_tax_excl", "total_tax_amount" }.Select(n => decimal.Parse(c[columnas.IndexOf(n)]).ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))))), Avisos.Tomar());
         }
 
-        /// <summary>Clientes → edit of a customer with no address, typing only DNI and phone: both are kept (on a new address of the customer).</summary>
+        /// <summary>Clientes → edit of a customer with no address, typing only DNI and phone: both are kept (on a new address of the customer), with no province (none of street, postcode or city typed).</summary>
         [TestMethod, Timeout(60000)]
         public void Cliente_SinDireccionEditadoConDniYTelefono_LosGuarda()
         {
@@ -418,7 +418,26 @@ namespace ValvaVan.Integration.Tests
             ((TextBox)Campo(frm, "txtTelefono")).Text = "600111222";
             Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
             Assert.AreEqual(DialogResult.OK, frm.DialogResult, Avisos.Tomar());
-            Assert.AreEqual("12345678Z|600111222", Sql($"SELECT GROUP_CONCAT(CONCAT_WS('|',dni,phone)) FROM ps_address WHERE id_customer={id} AND deleted=0"));
+            Assert.AreEqual("12345678Z|600111222|0", Sql($"SELECT GROUP_CONCAT(CONCAT_WS('|',dni,phone,id_state)) FROM ps_address WHERE id_customer={id} AND deleted=0"));
+        }
+
+        /// <summary>Pedidos → Cambiar estado to "Pago aceptado" of an order waiting for a cheque makes it valid, so it counts in its customer's total spent (Clientes' Ventas).</summary>
+        [TestMethod, Timeout(60000)]
+        public void CambiarEstado_APagoAceptado_ValidaElPedidoYSumaEnLasVentasDelCliente()
+        {
+            Func<decimal> ventas = () => new ValvaVan.Model.DAO.ps_customerDAO().selectShort(1, 1, "Todos", false).Select("id_customer = " + idCliente)[0]["total_spent"] as decimal? ?? 0m;
+            decimal antes = ventas();
+            string idPedido = NuevoPedido(estado: Sql("SELECT value FROM ps_configuration WHERE name='PS_OS_CHEQUE'"));
+            using var frm = new ValvaVan.View.Pedidos.frmGeneralPedidos();
+            frm.Show();
+            foreach (DevComponents.DotNetBar.SuperGrid.GridRow r in ((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Campo(frm, "dgvPedidos")).PrimaryGrid.Rows) r.IsSelected = r.Cells[0].Value.ToString() == idPedido;
+            var estados = ((ToolStripComboBox)Campo(frm, "cmbEstados")).ComboBox;
+            estados.SelectedIndex = estados.FindStringExact("Pago aceptado");
+            Avisos.Respuesta = DialogResult.Yes;
+            ((ToolStrip)Campo(frm, "tspMenu")).Items["tsbValidarInline"].PerformClick();
+            StringAssert.Contains(Avisos.Tomar(), "actualizar");
+            Assert.AreEqual(Sql("SELECT value FROM ps_configuration WHERE name='PS_OS_PAYMENT'") + "|1", Sql($"SELECT CONCAT_WS('|',current_state,valid) FROM ps_orders WHERE id_order={idPedido}"));
+            Assert.AreEqual(antes + 25, ventas());
         }
 
         /// <summary>Facturas offers Nueva factura and Editar factura (frmModalCrearFactura, on ps_invoice) only on an internal series, not on the online one.</summary>

@@ -2436,6 +2436,7 @@ namespace ValvaVan.Controller.Pedidos
 
 
                     obOrdersDTO.Current_state = newState.Id_order_state;
+                    obOrdersDTO.Valid = newState.Logable;
                     obOrdersDTO.Date_upd = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(DateTime.Now);
                     ejecutarComando(obOrdersDAO.update(obOrdersDTO), true);
 

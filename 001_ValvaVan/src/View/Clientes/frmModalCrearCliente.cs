@@ -210,7 +210,7 @@ namespace ValvaVan.View.Clientes
                 a.Other = a.Other ?? "";
                 a.Vat_number = a.Vat_number ?? "";
                 a.Id_country = cmbPais.SelectedValue == null ? "0" : cmbPais.SelectedValue.ToString();
-                a.Id_state = cmbEstado.Visible && cmbEstado.SelectedValue != null ? cmbEstado.SelectedValue.ToString() : "0";
+                a.Id_state = cmbEstado.Visible && cmbEstado.SelectedValue != null && (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text).Trim() != "" ? cmbEstado.SelectedValue.ToString() : "0";
                 a.Active = "1";
                 a.Deleted = "0";
                 a.Date_upd = ahora;

@@ -633,7 +633,7 @@ namespace ValvaVan.View.Facturacion
 
             // An invoice with no order takes its breakdown from its own lines, one row per rate, in the columns of an order's breakdown.
             if (sinPedido) dtImpuestosDesglose = Tools.ToDataTable(new CConsultasManuales().consultar("SELECT tasa_impuesto, ROUND(SUM(base_imponible), 2) AS base, ROUND(SUM(total_linea), 2) AS total FROM " + prefix + "invoice_detail WHERE id_invoice = :p0 GROUP BY tasa_impuesto ORDER BY tasa_impuesto DESC", idOrder).Rows.Cast<DataRow>()
-                .Select(r => new ps_order_detailDTONew { tax_rate = Convert.ToDecimal(r["tasa_impuesto"]), total_price_tax_excl = Convert.ToDecimal(r["base"]), total_price_tax_excl_desglose = Convert.ToDouble(r["base"]), total_tax_amount = Convert.ToDecimal(r["total"]) - Convert.ToDecimal(r["base"]), total_price_tax_incl = Convert.ToDecimal(r["total"]) }).ToList());
+                .Select(r => new ps_order_detailDTONew { tax_rate = Tools.ps_round(Convert.ToDecimal(r["tasa_impuesto"]), 2), total_price_tax_excl = Convert.ToDecimal(r["base"]), total_price_tax_excl_desglose = Convert.ToDouble(r["base"]), total_tax_amount = Convert.ToDecimal(r["total"]) - Convert.ToDecimal(r["base"]), total_price_tax_incl = Convert.ToDecimal(r["total"]) }).ToList());
             else dtImpuestosDesglose = Tools.ToDataTable(Tools.GeneraDesgloses(id_order_from_invoice, false, false, true));
 
             CTrackingEcologico obTrazabilidad = new CTrackingEcologico();

@@ -458,41 +458,74 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
-        // Z close after a cash sale, a card sale, a registered customer's sale on account, 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales) and 3,00 by card: the expected cash counts the cash once and not the card, and the registered customers' total shows.
-        [TestMethod, Timeout(60000)]
+        // Z close after a cash sale, a card sale, a registered customer's sale on account, 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales) and 3,00 by card, then one cash collection for two orders on account of the session and one for another customer's orders of this and an earlier session: the expected cash counts each cash collection once and not the card, the registered customers' total shows, and the Histórico shows Descuadre 0 for both sessions.
+        [TestMethod, Timeout(90000)]
         public void CerrarCaja_CobroDeDeudaUnaVezYTotalDeClientesRegistrados()
         {
             FormaPago("Efectivo", "1", "1"); FormaPago("Tarjeta", "1", "0");
-            string idConexion = AbrirCaja("150");
             bool factura = S.Default.blGenerarFacturaTPV;
+            ps_sellerDTO cliente = ClienteRegistrado(), otro = ClienteRegistrado();
+            Action<ps_sellerDTO> aCuenta = c =>
+            {
+                var cobro = Cobro(6.05m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), c, false);
+                cobro.simplificada = false;
+                Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 5m) }, cobro, true);
+            };
+            Func<ps_sellerDTO, string, frmModalCobrarDeuda> cobrar = (c, importe) =>
+            {
+                var d = new frmModalCobrarDeuda(false, c);
+                Pulsar(d, "frmCobrar_Load");
+                Campo<System.Windows.Forms.TextBox>(d, "txtEntregado").Text = importe;
+                Pulsar(d, "btnCobrar_Click");
+                return d;
+            };
+            Action<frmModalCierre, string> cerrar = (c, caja) =>
+            {
+                c.txtTotalEnCaja.Text = caja;
+                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(c, "swcImpirmirTicket").Value = false;
+                Pulsar(c, "btnCerrarSesion_Click");
+            };
+            string idAnterior = AbrirCaja("20"), idConexion = idAnterior;
             try
             {
                 S.Default.blGenerarFacturaTPV = true;
+                aCuenta(otro);
+                var anterior = new frmModalCierre();
+                Pulsar(anterior, "frmCierre_Load");
+                cerrar(anterior, "20,00");
+                idConexion = AbrirCaja("150");
                 Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 1, 5m) }, Cobro(6.05m, "Efectivo"));
                 Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 2, 5m) }, Cobro(12.1m, "Tarjeta"));
-                ps_sellerDTO cliente = ClienteRegistrado();
                 var cobro = Cobro(12.1m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), cliente, false);
                 cobro.simplificada = false;
                 Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 10m) }, cobro, true);
-                var deuda = new frmModalCobrarDeuda(false, cliente);
-                Pulsar(deuda, "frmCobrar_Load");
-                Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "5,00";
-                Pulsar(deuda, "btnCobrar_Click");
-                Pulsar(deuda, "btnGuardar_Click");
-                deuda = new frmModalCobrarDeuda(false, cliente);
-                Pulsar(deuda, "frmCobrar_Load");
-                Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "3,00";
-                Pulsar(deuda, "btnCobrar_Click");
+                Pulsar(cobrar(cliente, "5,00"), "btnGuardar_Click");
+                var deuda = cobrar(cliente, "3,00");
                 var formas = Campo<System.Windows.Forms.ComboBox>(deuda, "cmbFormasPago");
                 formas.SelectedIndex = formas.FindStringExact("Tarjeta");
                 Pulsar(deuda, "btnGuardar_Click");
+                aCuenta(cliente); aCuenta(otro);
+                Pulsar(cobrar(cliente, "10,15"), "btnGuardar_Click");
+                Pulsar(cobrar(otro, "12,10"), "btnGuardar_Click");
                 var cierre = new frmModalCierre();
                 Pulsar(cierre, "frmCierre_Load");
                 Assert.AreEqual(3m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtCobroDeudaOtrasFormasPago").Text, false));
-                Assert.AreEqual(161.05m, Tools.ConvertToDecimal(cierre.txtEfectivoCaja.Text, false));
-                Assert.AreEqual(20.1m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
+                // 150 + 6,05 in cash sales + 5,00 + 10,15 + 12,10 collected in cash.
+                Assert.AreEqual(183.3m, Tools.ConvertToDecimal(cierre.txtEfectivoCaja.Text, false));
+                Assert.AreEqual(48.4m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
+                cerrar(cierre, "183,30");
+                Assert.AreEqual("", Avisos.Tomar());
+                using var historico = new frmHistorico(idTpv);
+                historico.Show();
+                Pulsar(historico, "btnConsultar_Click");
+                var cierres = Campo<System.Windows.Forms.DataGridView>(historico, "dgvCierres");
+                foreach (string id in new[] { idAnterior, idConexion })
+                {
+                    cierres.CurrentCell = cierres.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Cells[1].Value.ToString() == id).Cells[1];
+                    Assert.AreEqual(0m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(historico, "txtDescuadre").Text, false), id);
+                }
             }
-            finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
+            finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); CerrarSinInforme(idAnterior); }
         }
 
         // Z close of a session with a partial close between two ticket sales: the first and last ticket cover both parts, not only the last one.
@@ -522,7 +555,7 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idSegunda); CerrarSinInforme(idConexion); }
         }
 
-        // The tablet sale screen: a line's units edited in the ticket grid (4 typed) are kept, and the total follows, as on frmCydeNix.
+        // The tablet sale screen: a line's units edited in the ticket grid (4 typed) are kept, and the total follows, as on frmCydeNix; also for a manual line (Nueva línea, not in the catalogue) taken to 3 units.
         [TestMethod, Timeout(60000)]
         public void TabletaEditarUnidades_SeMantienen()
         {
@@ -540,6 +573,19 @@ namespace ValvaVan.Integration.Tests
                 g.EditingControl.Text = "4";
                 g.EndEdit();
                 Assert.AreEqual("48,40 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
+                using (Responder(nameof(frmNuevaLineaManual), f =>
+                {
+                    Campo<System.Windows.Forms.TextBox>(f, "txtProducto").Text = "Cuenco de barro";
+                    Campo<Velvavan.NumericUpDownButtons>(f, "nudPrecio").Value = 6;
+                    Pulsar(f, "btnGuardar_Click");
+                }))
+                    Pulsar(tpv, "btnNuevaLinea_Click");
+                Assert.AreEqual("54,40 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
+                g.CurrentCell = g.Rows[1].Cells[0];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "3";
+                g.EndEdit();
+                Assert.AreEqual("66,40 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text);
                 Llamar(tpv, "cancelarTicket");
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }

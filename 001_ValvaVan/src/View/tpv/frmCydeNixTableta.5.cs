@@ -64,7 +64,14 @@ namespace ValvaVan.View.Tpv
                                     // quantity. A returned name of "$$$" means the new quantity
                                     // was refused, and the old one is restored.
                                     ps_order_detailDTONew obLinea = recalcularTotalLinea(obProducto, unidades, false);
-                                    if (obLinea.product_name != "$$$")
+                                    // A line not in the catalogue (a manual line) gets no price
+                                    // back: its quantity is set and its totals follow it.
+                                    if (obLinea == null)
+                                    {
+                                        obProducto.product_quantity = unidades;
+                                        Tools.redondea_por_linea(obProducto);
+                                    }
+                                    else if (obLinea.product_name != "$$$")
                                     {
                                         // Copies the repriced fields onto the bound line except
                                         // product_quantity, which is set only after stock has

@@ -611,38 +611,54 @@ namespace ValvaVan.Integration.Tests
             return Campo<DataGridView>(f, "dgvCantidades");
         }
 
+        // A combination of the value generated on the product form, then "Recargar filas" and its minimum, maximum and location typed on its row.
+        static void CombinacionConStock(Form producto, string valor, string minimoMaximoUbicacion)
+        {
+            modales["frmModalGeneradorDeCombinaciones"] = g =>
+            {
+                var c = new CCombinacion { strDescripcion = "Talla: M" };
+                c.obProductAttributeDTO.Default_on = "1";
+                c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
+                ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
+                g.DialogResult = DialogResult.OK;
+            };
+            Llamar(producto, "btnGenerarCombinaciones_Click");
+            var rejilla = RecargarFilas(producto);
+            for (int i = 0; i < 3; i++)
+            {
+                rejilla.CurrentCell = rejilla.Rows[0].Cells[i + 2];
+                rejilla.BeginEdit(true);
+                rejilla.EditingControl.Text = minimoMaximoUbicacion.Split('|')[i];
+                rejilla.EndEdit();
+            }
+        }
+        static string StockDeCombinacion(string producto) => Valor("SELECT CONCAT_WS('|', ROUND(c.stock_minimo), ROUND(c.stock_maximo), c.ubicacion) FROM ps_innova_stock_control c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + producto);
+
         /// <summary>"Cantidades en almacén" of a product with a generated combination: minimum, maximum and location typed on the combination's row are stored for it, and shown on its row again when the product is edited.</summary>
         [TestMethod, Timeout(180000)]
         public void Combinacion_StockMinimoYMaximo_GuardadosYMostradosAlEditar()
         {
             string valor = CrearAtributoYValor(Nombre(), Nombre());
-            string id = GuardarProducto(Nombre(), 10m, "", producto =>
-            {
-                modales["frmModalGeneradorDeCombinaciones"] = g =>
-                {
-                    var c = new CCombinacion { strDescripcion = "Talla: M" };
-                    c.obProductAttributeDTO.Default_on = "1";
-                    c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
-                    ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
-                    g.DialogResult = DialogResult.OK;
-                };
-                Llamar(producto, "btnGenerarCombinaciones_Click");
-                var rejilla = RecargarFilas(producto);
-                foreach (string celda in new[] { "2=2", "3=9", "4=A1" })
-                {
-                    rejilla.CurrentCell = rejilla.Rows[0].Cells[int.Parse(celda.Split('=')[0])];
-                    rejilla.BeginEdit(true);
-                    rejilla.EditingControl.Text = celda.Split('=')[1];
-                    rejilla.EndEdit();
-                }
-            });
-            Assert.AreEqual("2|9|A1", Valor("SELECT CONCAT_WS('|', ROUND(c.stock_minimo), ROUND(c.stock_maximo), c.ubicacion) FROM ps_innova_stock_control c JOIN ps_product_attribute a USING (id_product_attribute) WHERE a.id_product = " + id), Avisos.Tomar());
+            string id = GuardarProducto(Nombre(), 10m, "", producto => CombinacionConStock(producto, valor, "2|9|A1"));
+            Assert.AreEqual("2|9|A1", StockDeCombinacion(id), Avisos.Tomar());
             using (var e = new frmModalCrearProductoNew(id, false, "1"))
             {
                 e.Show();
                 var celdas = RecargarFilas(e).Rows[0].Cells;
                 Assert.AreEqual("2.00|9.00|A1", celdas[2].Value + "|" + celdas[3].Value + "|" + celdas[4].Value);
             }
+        }
+
+        /// <summary>Editing a saved product: a combination generated then, with minimum, maximum and location typed on its row, is stored with them.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Combinacion_NuevaAlEditar_GuardaStockMinimoYMaximo()
+        {
+            string valor = CrearAtributoYValor(Nombre(), Nombre()), id = GuardarProducto(Nombre(), 10m);
+            var e = new frmModalCrearProductoNew(id, false, "1");
+            e.Show();
+            CombinacionConStock(e, valor, "1|10|P9-5L");
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual("1|10|P9-5L", StockDeCombinacion(id), Avisos.Tomar());
         }
 
         /// <summary>Product form with the 21 % group and two generated combinations, the second not the default: both saved, and the TPV finder (CProducto.cargarProductosFiltroEspecial) lists the product.</summary>
@@ -693,19 +709,21 @@ namespace ValvaVan.Integration.Tests
             }
         }
 
-        /// <summary>A feature made with frmModalCrearCaracteristica and, if given, one value of it made with frmModalCrearValorCaracteristica; its id.</summary>
-        static string NuevaCaracteristica(string nombre, string valor = null)
+        /// <summary>A feature made with frmModalCrearCaracteristica and the values given, each made with frmModalCrearValorCaracteristica; its id.</summary>
+        static string NuevaCaracteristica(string nombre, params string[] valores)
         {
             var f = new frmModalCrearCaracteristica();
             f.Show();
             Campo<TextBox>(f, "txtNombre").Text = nombre;
             Llamar(f, "btnGuardar_Click");
             string id = Valor("SELECT id_feature FROM ps_feature_lang WHERE id_lang = 1 AND name = '" + nombre + "'");
-            if (valor == null) return id;
-            var v = new frmModalCrearValorCaracteristica(id);
-            v.Show();
-            Campo<TextBox>(v, "txtValor").Text = valor;
-            Llamar(v, "btnGuardar_Click");
+            foreach (string valor in valores)
+            {
+                var v = new frmModalCrearValorCaracteristica(id);
+                v.Show();
+                Campo<TextBox>(v, "txtValor").Text = valor;
+                Llamar(v, "btnGuardar_Click");
+            }
             return id;
         }
 
@@ -715,22 +733,27 @@ namespace ValvaVan.Integration.Tests
             using (var f = new frmModalCrearProductoNew(producto, false, "1"))
             {
                 f.Show();
-                Campo<TabControl>(f, "ntcPestanas").SelectedTab = Campo<TabPage>(f, "tbpFuncionalidades");
-                var rejilla = Campo<DataGridView>(f, "dgvCaracteristicas");
-                foreach (DataGridViewRow r in rejilla.Rows)
-                {
-                    string caracteristica = Convert.ToString(r.Cells["id_feature"].Value);
-                    if (caracteristica != elegida && caracteristica != escrita) continue;
-                    rejilla.CurrentCell = r.Cells[caracteristica == elegida ? "combo_value" : "value"];
-                    rejilla.BeginEdit(true);
-                    if (caracteristica == elegida) ((ComboBox)rejilla.EditingControl).SelectedIndex = 1; else rejilla.EditingControl.Text = texto;
-                    rejilla.EndEdit();
-                }
-                Llamar(f, "btnGuradarCambiosCaracteristicas_Click");
+                Caracteristicas(f, elegida, escrita, texto);
             }
         }
-        // The text of the value the product has for the feature.
-        static string ValorDelProducto(string producto, string caracteristica) => Valor("SELECT l.value FROM ps_feature_product p JOIN ps_feature_value_lang l ON l.id_feature_value = p.id_feature_value AND l.id_lang = 1 WHERE p.id_product = " + producto + " AND p.id_feature = " + caracteristica);
+        // The same on an open product form: the listed value at position indice picked.
+        static void Caracteristicas(Form f, string elegida, string escrita, string texto, int indice = 1)
+        {
+            Campo<TabControl>(f, "ntcPestanas").SelectedTab = Campo<TabPage>(f, "tbpFuncionalidades");
+            var rejilla = Campo<DataGridView>(f, "dgvCaracteristicas");
+            foreach (DataGridViewRow r in rejilla.Rows)
+            {
+                string caracteristica = Convert.ToString(r.Cells["id_feature"].Value);
+                if (caracteristica != elegida && caracteristica != escrita) continue;
+                rejilla.CurrentCell = r.Cells[caracteristica == elegida ? "combo_value" : "value"];
+                rejilla.BeginEdit(true);
+                if (caracteristica == elegida) ((ComboBox)rejilla.EditingControl).SelectedIndex = indice; else rejilla.EditingControl.Text = texto;
+                rejilla.EndEdit();
+            }
+            Llamar(f, "btnGuradarCambiosCaracteristicas_Click");
+        }
+        // The text of the value the product has for the feature (none if the value itself is gone).
+        static string ValorDelProducto(string producto, string caracteristica) => Valor("SELECT l.value FROM ps_feature_product p JOIN ps_feature_value v USING (id_feature_value) JOIN ps_feature_value_lang l ON l.id_feature_value = p.id_feature_value AND l.id_lang = 1 WHERE p.id_product = " + producto + " AND p.id_feature = " + caracteristica);
 
         /// <summary>The product's Características tab: a value picked in one feature's list is stored by its id, a value typed for another is stored as a value of its own.</summary>
         [TestMethod, Timeout(120000)]
@@ -740,6 +763,24 @@ namespace ValvaVan.Integration.Tests
             string material = NuevaCaracteristica(Nombre(), lana), origen = NuevaCaracteristica(Nombre()), id = GuardarProducto(Nombre(), 10m);
             CaracteristicasDelProducto(id, material, origen, escrito);
             Assert.AreEqual(lana + "|" + escrito, ValorDelProducto(id, material) + "|" + ValorDelProducto(id, origen), Avisos.Tomar());
+        }
+
+        /// <summary>A product with a value of its own for a feature; another, on the feature's first value, switched to its second, to a typed one and back to the first, saved each time on the same open form: the first keeps its value, the second ends on the first listed one, with no error.</summary>
+        [TestMethod, Timeout(120000)]
+        public void Caracteristicas_OtroProductoCambiaVariasVeces_ConservaElValorPropio()
+        {
+            string propio = Nombre(), espana = Nombre(), origen = NuevaCaracteristica(Nombre(), espana, Nombre());
+            string otro = GuardarProducto(Nombre(), 10m), id = GuardarProducto(Nombre(), 10m);
+            CaracteristicasDelProducto(otro, null, origen, propio);
+            CaracteristicasDelProducto(id, origen);
+            using (var f = new frmModalCrearProductoNew(id, false, "1"))
+            {
+                f.Show();
+                Caracteristicas(f, origen, null, null, 2);
+                Caracteristicas(f, null, origen, Nombre());
+                Caracteristicas(f, origen, null, null);
+            }
+            Assert.AreEqual(propio + "|" + espana + "|", ValorDelProducto(otro, origen) + "|" + ValorDelProducto(id, origen) + "|" + Avisos.Tomar());
         }
 
         /// <summary>Características → Editar característica on a feature with a value a product has: the new name is saved, the feature keeps its value and the product its link to it.</summary>

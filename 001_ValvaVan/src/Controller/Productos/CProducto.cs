@@ -623,6 +623,7 @@ namespace ValvaVan.Controller.Productos
                                     obPASd.Price = obCombinacion.obProductAttributeDTO.Price;
                                     obPASd.Default_on = obCombinacion.obProductAttributeDTO.Default_on;
                                     this.ejecutarComando(this.obProductAttributeShopDAO.insert(obPASd));
+                                    obControlStock.insert(this.obProductDTO.Id_product, obCombinacion.obProductAttributeDTO.Id_product_attribute, tiendas_seleccionadas, obCombinacion.stockMinimo, obCombinacion.stockMaximo, obCombinacion.ubicacion);
 
                                     obStockAvailableDTO.Id_product = this.obProductDTO.Id_product;
                                     obStockAvailableDTO.Id_product_attribute = obCombinacion.obProductAttributeDTO.Id_product_attribute;
@@ -661,6 +662,7 @@ namespace ValvaVan.Controller.Productos
                                             obPASd.Price = obCombinacion.obProductAttributeDTO.Price;
                                             obPASd.Default_on = obCombinacion.obProductAttributeDTO.Default_on;
                                             ejecutarComando(obProductAttributeShopDAO.insert(obPASd));
+                                            obControlStock.insert(this.obProductDTO.Id_product, obCombinacion.obProductAttributeDTO.Id_product_attribute, str, obCombinacion.stockMinimo, obCombinacion.stockMaximo, obCombinacion.ubicacion);
                                         }
                                     }
                                 }

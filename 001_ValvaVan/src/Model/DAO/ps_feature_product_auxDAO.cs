@@ -134,24 +134,18 @@ namespace ValvaVan.Model.DAO
    { 
     abrirConexion(false,false); 
     // With no dropdown choice and no current value id, the feature is cleared for the product.
-    // Custom values are deleted for the whole feature, not only for this product.
     if (string.IsNullOrEmpty(combo_value) && string.IsNullOrEmpty(id_feature_value))
     {
-     ejecutarComando("delete from "+Properties.Settings.Default.strBDPrefix+"feature_value where custom = '1' and id_feature = '"+escaparTexto(id_feature)+"';",true);
      ejecutarComando("delete from "+Properties.Settings.Default.strBDPrefix+"feature_product where id_feature = '"+escaparTexto(id_feature)+"' and id_product = '"+escaparTexto(id_product)+"';",true);
     }
     else
     {
-     // A dropdown choice with no typed text switches the product to a preset value. Its old custom
-     // rows are dropped before the new link is inserted.
+     // A dropdown choice with no typed text switches the product to a preset value. The custom
+     // value it leaves, if any, is dropped with its text before the new link is inserted.
      if (!string.IsNullOrEmpty(combo_value) && string.IsNullOrEmpty(value))
      {
-      ejecutarComando("delete from "+Properties.Settings.Default.strBDPrefix+"feature_value where custom = '1' and id_feature = '"+escaparTexto(id_feature)+"';",true);
       ejecutarComando("delete from "+Properties.Settings.Default.strBDPrefix+"feature_product where id_feature = '"+escaparTexto(id_feature)+"' and id_product = '"+escaparTexto(id_product)+"';",true);
-      if (!string.IsNullOrEmpty(id_feature_value))
-      {
-       ejecutarComando("delete fvl.* from "+Properties.Settings.Default.strBDPrefix+"feature_value_lang as fvl INNER JOIN "+Properties.Settings.Default.strBDPrefix+"feature_value as fv on (fvl.id_feature_value = fv.id_feature_value) where fvl.id_feature_value = '"+escaparTexto(id_feature_value)+"' and fvl.id_lang = '"+Properties.Settings.Default.strIdLang+"' and fv.custom = '1';",true);
-      }
+      deleteAll(id_feature, id_product, id_feature_value);
       try
       {
        ejecutarComando("insert into "+Properties.Settings.Default.strBDPrefix+"feature_product values ('"+escaparTexto(id_feature)+"','"+escaparTexto(id_product)+"','"+escaparTexto(combo_value)+"')",true); 
@@ -165,9 +159,10 @@ namespace ValvaVan.Model.DAO
      }
      else if (!string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(id_feature_value))
      {
-      // Typed text together with an existing value id rewrites that custom value in place.
-      // Convert.ToInt32 throws on non-numeric text, and the outer catch shows that message.
-      deleteInsertIdFeatureValueLang(id_feature, id_product, Convert.ToInt32(id_feature_value), value);
+      // Typed text together with an existing value id gives the product a new custom value; the
+      // value it leaves is dropped with its text if it was custom (a preset value stays).
+      deleteAll(id_feature, id_product, id_feature_value);
+      deleteInsertIdFeatureValueLang(id_feature, id_product, deleteInsertIdFeatureValue(id_feature, 1, null), value);
      }
     }
     return retorno;

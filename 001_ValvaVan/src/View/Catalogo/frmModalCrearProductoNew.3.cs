@@ -290,6 +290,7 @@ namespace ValvaVan.View.Catalogo
                     obCaracteristicas.borrarTodo(fila.Cells["id_feature"].Value.ToString(), fila.Cells["id_product"].Value.ToString(), fila.Cells["id_feature_value"].Value.ToString());
                 }
             }
+            cargarCaracteristicas();
         }
 
         private void btnIceCat_Click(object sender, EventArgs e)

@@ -228,11 +228,11 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("0", Valor("SELECT id_state FROM ps_seller WHERE apellidos = '" + apellidos + "'"));
         }
 
-        /// <summary>frmCrearVendedor and frmModalCrearFabricante saved with a province while another tab is selected (the list not on screen) keep it.</summary>
+        /// <summary>frmCrearVendedor, frmModalCrearFabricante and frmModalCrearProveedor saved with a province while another tab is selected (the list not on screen) keep it.</summary>
         [TestMethod, Timeout(60000)]
-        public void VendedorYFabricante_GuardadosDesdeOtraPestana_ConservanLaProvincia()
+        public void VendedorFabricanteYProveedor_GuardadosDesdeOtraPestana_ConservanLaProvincia()
         {
-            string provincia = Valor("SELECT MAX(id_state) FROM ps_state WHERE id_country = 6"), apellidos = Nombre(), fabricante = Nombre();
+            string provincia = Valor("SELECT MAX(id_state) FROM ps_state WHERE id_country = 6"), apellidos = Nombre(), fabricante = Nombre(), proveedor = Nombre();
             using (var f = new ValvaVan.View.Vendedores.frmCrearVendedor())
             {
                 f.Show();
@@ -253,6 +253,17 @@ namespace ValvaVan.Integration.Tests
                 foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
                 Pulsar(f, "btnGuardar");
             }
+            using (var f = new ValvaVan.View.Proveedores.frmModalCrearProveedor())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = proveedor;
+                Elegir((ComboBox)Campo(f, "cmbPais"), "6");
+                Elegir((ComboBox)Campo(f, "cmbEstado"), provincia);
+                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
+                ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual(provincia, Valor("SELECT a.id_state FROM ps_address a JOIN ps_supplier s USING (id_supplier) WHERE s.name = '" + proveedor + "'"));
             Assert.AreEqual(provincia, Valor("SELECT id_state FROM ps_seller WHERE apellidos = '" + apellidos + "'"));
             Assert.AreEqual(provincia, Valor("SELECT a.id_state FROM ps_address a JOIN ps_manufacturer m USING (id_manufacturer) WHERE m.name = '" + fabricante + "'"), Avisos.Tomar());
         }

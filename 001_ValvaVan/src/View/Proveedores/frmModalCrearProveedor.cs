@@ -39,6 +39,11 @@ namespace ValvaVan.View.Proveedores
         /// </summary>
         private CStates obState = new CStates();
         /// <summary>
+        /// Whether the chosen country shows the province list, as cmbPais_SelectedIndexChanged sets it.
+        /// Visible is not used: it is false while the list's tab page is not the selected one.
+        /// </summary>
+        private bool blEstados = false;
+        /// <summary>
         /// Controlador de la logica de los transportistas
         /// </summary>
         private CTransportistas obTransportistas = new CTransportistas();
@@ -187,9 +192,9 @@ namespace ValvaVan.View.Proveedores
                     obProveedores.obAdressDTO.Phone = txtTelefono.Text;
                     obProveedores.obAdressDTO.Postcode = txtCP.Text;
                     obProveedores.obAdressDTO.Id_country = cmbPais.SelectedValue.ToString();
-                    // The province combo is visible only when the chosen country has provinces.
+                    // blEstados is set only when the chosen country has provinces.
                     // Otherwise the province is stored as "0".
-                    if (cmbEstado.Visible)
+                    if (blEstados)
                     {
                         obProveedores.obAdressDTO.Id_state = cmbEstado.SelectedValue.ToString();
                     }
@@ -609,6 +614,7 @@ namespace ValvaVan.View.Proveedores
                 {
                     cmbEstado.Visible = true;
                     lblEstado.Visible = true;
+                    blEstados = true;
                     cmbEstado.DataSource = dtbEstados;
                     cmbEstado.DisplayMember = "name";
                     cmbEstado.ValueMember = "id_state";
@@ -617,12 +623,14 @@ namespace ValvaVan.View.Proveedores
                 {
                     cmbEstado.Visible = false;
                     lblEstado.Visible = false;
+                    blEstados = false;
                 }
             }
             else
             {
                 cmbEstado.Visible = false;
                 lblEstado.Visible = false;
+                blEstados = false;
             }
         }
 

@@ -241,6 +241,17 @@ namespace ValvaVan.Integration.Tests
         private static void Llamar(Form f, string metodo, EventArgs e = null) => f.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e ?? EventArgs.Empty });
         private static void Almacen(Form f, string combo, string id) { var c = (ComboBox)Control(f, combo); c.SelectedIndex = ((DataTable)c.DataSource).Rows.IndexOf(((DataTable)c.DataSource).Select("id_warehouse = " + id)[0]); }
 
+        /// <summary>Reducir stock opened in the warehouse with the product picked.</summary>
+        private frmModalReducirStock Reducir(string almacen)
+        {
+            var r = new frmModalReducirStock();
+            r.Show();
+            Almacen(r, "cmbAlmacen", almacen);
+            using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
+            return r;
+        }
+        private static void Quitar(Form r, int cantidad) { ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = cantidad; Llamar(r, "btnGuardar_Click"); }
+
         /// <summary>Answers frmBuscadorProductosNuevo as the user does: types the name, Enter, picks the row found, Aceptar.</summary>
         private static Timer Elegir(string nombre) => Responder("frmBuscadorProductosNuevo", b =>
         {
@@ -314,14 +325,10 @@ namespace ValvaVan.Integration.Tests
         {
             bd.q("INSERT INTO ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) VALUES (" + producto + ", 0, " + almacenB + ", '')");
             Assert.IsTrue(Linea(true, almacenB, 20).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
-            using (var r = new frmModalReducirStock())
+            using (var r = Reducir(almacenB))
             {
-                r.Show();
-                Almacen(r, "cmbAlmacen", almacenB);
-                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
                 Assert.AreEqual(20m, ((NumericUpDown)Control(r, "nudExistenciasTotales")).Value);
-                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 15;
-                Llamar(r, "btnGuardar_Click");
+                Quitar(r, 15);
             }
             Assert.AreEqual("10|5", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
@@ -332,18 +339,13 @@ namespace ValvaVan.Integration.Tests
         {
             bd.q("INSERT INTO ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) VALUES (" + producto + ", 0, " + almacenB + ", '')");
             Assert.IsTrue(Linea(true, almacenB, 5).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
-            using (var r = new frmModalReducirStock())
+            using (var r = Reducir(almacenA))
             {
-                r.Show();
-                Almacen(r, "cmbAlmacen", almacenA);
-                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
                 Almacen(r, "cmbAlmacen", almacenB);
                 Assert.AreEqual(5m, ((NumericUpDown)Control(r, "nudExistenciasTotales")).Value);
-                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 8;
-                Llamar(r, "btnGuardar_Click");
+                Quitar(r, 8);
                 StringAssert.Contains(Avisos.Tomar(), "mayor que las existencias");
-                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 4;
-                Llamar(r, "btnGuardar_Click");
+                Quitar(r, 4);
             }
             Assert.AreEqual("10|1", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
@@ -353,14 +355,10 @@ namespace ValvaVan.Integration.Tests
         public void ReducirStock_MasDe500Existencias_QuitaLaCantidad()
         {
             Assert.IsTrue(Linea(true, almacenA, 498).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
-            using (var r = new frmModalReducirStock())
+            using (var r = Reducir(almacenA))
             {
-                r.Show();
-                Almacen(r, "cmbAlmacen", almacenA);
-                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
                 Assert.AreEqual(508m, ((NumericUpDown)Control(r, "nudExistenciasTotales")).Value);
-                ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = 20;
-                Llamar(r, "btnGuardar_Click");
+                Quitar(r, 20);
             }
             Assert.AreEqual(488m, Stock(almacenA), Avisos.Tomar());
         }

@@ -307,9 +307,8 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_delivery WHERE price = 12.5 AND id_carrier = " + transportista));
         }
 
-        /// <summary>frmModalCrearTransportista: a weight range typed 0 to 2,5 is stored up to 2.5.</summary>
-        [TestMethod]
-        public void Transportista_RangoDePesoConComa_SeGuardaConSusDecimales()
+        /// <summary>A carrier saved through frmModalCrearTransportista with one range from 0 to hasta, by weight or price (the radio button); its name.</summary>
+        static string TransportistaConRango(string rango, string hasta)
         {
             string nombre = Nombre();
             using (var f = new ValvaVan.View.Transporte.frmModalCrearTransportista())
@@ -317,12 +316,20 @@ namespace ValvaVan.Integration.Tests
                 f.Show(); Application.DoEvents();
                 ((TextBox)Campo(f, "txtNombre")).Text = nombre;
                 ((TextBox)Campo(f, "txtTiempoTransito")).Text = "24h";
-                ((RadioButton)Campo(f, "rbtRangoPeso")).Checked = true;
+                ((RadioButton)Campo(f, rango)).Checked = true;
                 foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
-                ((TextBox)Campo(f, "txtDesde")).Text = "0"; ((TextBox)Campo(f, "txtHasta")).Text = "2,5";
+                ((TextBox)Campo(f, "txtDesde")).Text = "0"; ((TextBox)Campo(f, "txtHasta")).Text = hasta;
                 Pulsar(f, "btnAnadir");
                 Pulsar(f, "btnGuardar");
             }
+            return nombre;
+        }
+
+        /// <summary>frmModalCrearTransportista: a weight range typed 0 to 2,5 is stored up to 2.5.</summary>
+        [TestMethod]
+        public void Transportista_RangoDePesoConComa_SeGuardaConSusDecimales()
+        {
+            string nombre = TransportistaConRango("rbtRangoPeso", "2,5");
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_range_weight w JOIN ps_carrier c USING (id_carrier) WHERE w.delimiter2 = 2.5 AND c.name = '" + nombre + "'"));
         }
 
@@ -330,18 +337,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void Transportista_GuardadoPorPrecio_SeEditaPorPrecio()
         {
-            string nombre = Nombre();
-            using (var f = new ValvaVan.View.Transporte.frmModalCrearTransportista())
-            {
-                f.Show(); Application.DoEvents();
-                ((TextBox)Campo(f, "txtNombre")).Text = nombre;
-                ((TextBox)Campo(f, "txtTiempoTransito")).Text = "24h";
-                ((RadioButton)Campo(f, "rbtRangoPrecio")).Checked = true;
-                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
-                ((TextBox)Campo(f, "txtDesde")).Text = "0"; ((TextBox)Campo(f, "txtHasta")).Text = "100";
-                Pulsar(f, "btnAnadir");
-                Pulsar(f, "btnGuardar");
-            }
+            string nombre = TransportistaConRango("rbtRangoPrecio", "100");
             string id = Valor("SELECT id_carrier FROM ps_carrier WHERE name = '" + nombre + "'");
             using (var f = new ValvaVan.View.Transporte.frmModalCrearTransportista(id))
             {

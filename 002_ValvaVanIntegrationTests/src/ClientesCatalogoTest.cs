@@ -560,21 +560,13 @@ namespace ValvaVan.Integration.Tests
         {
             return GuardarProducto(Nombre(), 10m, "", producto =>
             {
-                modales["frmModalGeneradorDeCombinaciones"] = g =>
-                {
-                    var c = new CCombinacion { strDescripcion = "Talla: M" };
-                    c.obProductAttributeDTO.Default_on = "1";
-                    c.obProductAttributeDTO.LstProductAttributeCombination.Add(new ValvaVan.Model.Object.ps_product_attribute_combinationDTO { Id_attribute = valor });
-                    ((frmModalGeneradorDeCombinaciones)g).lstProductAttribute.Add(c);
-                    g.DialogResult = DialogResult.OK;
-                };
+                GenerarCombinacion(producto, valor);
                 modales["frmModalCrearCombinacion"] = c =>
                 {
                     Campo<TextBox>(c, "txtReferencia").Text = referencia;
                     Campo<NumericUpDown>(c, "nudImpactoPrecioIva").Value = 2.42m;
                     Llamar(c, "btnGuardar_Click");
                 };
-                Llamar(producto, "btnGenerarCombinaciones_Click");
                 Campo<DataGridView>(producto, "dgvCombinaciones").Rows[0].Selected = true;
                 Llamar(producto, "btnEditarCombinaciones_Click");
             });
@@ -611,8 +603,8 @@ namespace ValvaVan.Integration.Tests
             return Campo<DataGridView>(f, "dgvCantidades");
         }
 
-        // A combination of the value generated on the product form, then "Recargar filas" and its minimum, maximum and location typed on its row.
-        static void CombinacionConStock(Form producto, string valor, string minimoMaximoUbicacion)
+        // The default combination "Talla: M" of the value, generated on the product form.
+        static void GenerarCombinacion(Form producto, string valor)
         {
             modales["frmModalGeneradorDeCombinaciones"] = g =>
             {
@@ -623,6 +615,12 @@ namespace ValvaVan.Integration.Tests
                 g.DialogResult = DialogResult.OK;
             };
             Llamar(producto, "btnGenerarCombinaciones_Click");
+        }
+
+        // A combination of the value generated on the product form, then "Recargar filas" and its minimum, maximum and location typed on its row.
+        static void CombinacionConStock(Form producto, string valor, string minimoMaximoUbicacion)
+        {
+            GenerarCombinacion(producto, valor);
             var rejilla = RecargarFilas(producto);
             for (int i = 0; i < 3; i++)
             {

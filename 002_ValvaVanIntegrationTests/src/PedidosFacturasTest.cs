@@ -53,6 +53,11 @@ namespace ValvaVan.Integration.Tests
             return id;
         }
 
+        /// <summary>A new internal invoice series with this prefix; its id.</summary>
+        static string NuevaSerie(string prefijo) => Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','{prefijo}',1,0,1,0); SELECT LAST_INSERT_ID()");
+        /// <summary>The series list of Facturación → Facturas.</summary>
+        static ComboBox ListaDeSeries(Form facturas) => ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox;
+
         static string Sql(string sql)
         {
             using (var con = BaseDatos.Abrir())
@@ -352,10 +357,10 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void Facturas_NuevaYEditadaDesdeLaBarra_SeGuardanEnLaSerie()
         {
-            string serie = Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','S',1,0,1,0); SELECT LAST_INSERT_ID()");
+            string serie = NuevaSerie("S");
             using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas();
             facturas.Show(); Application.DoEvents();
-            ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox.SelectedValue = "IN," + serie;
+            ListaDeSeries(facturas).SelectedValue = "IN," + serie;
             var rejilla = ((DevComponents.DotNetBar.SuperGrid.SuperGridControl)facturas.Controls.Find("dgvPedidos", true)[0]).PrimaryGrid;
             foreach (string boton in new[] { "tsbNuevoCliente", "tsbEdiciónAvanzada" })
             {
@@ -385,10 +390,10 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void Facturas_NuevaFacturaDescargada_DesglosaCadaTipoDeImpuesto()
         {
-            string serie = Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','D',1,0,1,0); SELECT LAST_INSERT_ID()");
+            string serie = NuevaSerie("D");
             using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas();
             facturas.Show(); Application.DoEvents();
-            ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox.SelectedValue = "IN," + serie;
+            ListaDeSeries(facturas).SelectedValue = "IN," + serie;
             using (Responder("frmModalCrearFactura", f =>
             {
                 Privado(f, "cargarCliente", idCliente, "");
@@ -444,10 +449,10 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void Facturas_NuevaYEditar_SoloEnSeriesInternas()
         {
-            string serie = Sql($"INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie {marca}','','S',1,0,1,0); SELECT LAST_INSERT_ID()");
+            string serie = NuevaSerie("S");
             using var facturas = new ValvaVan.View.Facturacion.frmGeneralFacturas();
             facturas.Show(); Application.DoEvents();
-            var lineas = ((ToolStripComboBox)((ToolStrip)facturas.Controls.Find("tspMenu2", true)[0]).Items["cmbLineasFacturacion"]).ComboBox;
+            var lineas = ListaDeSeries(facturas);
             var barra = ((ToolStrip)facturas.Controls.Find("tspMenu", true)[0]).Items;
             foreach (string linea in new[] { "A,0", "IN," + serie })
             {

@@ -141,7 +141,7 @@ namespace ValvaVan.Integration.Tests
             o.Total_discounts_tax_excl = dtoSin.ToString(); o.Total_discounts = o.Total_discounts_tax_incl = dtoIva.ToString();
             o.Current_state = tpv.Id_default_order_state; o.Id_carrier = tpv.selected_transportista.ToString();
             p.lstPagos = cobro.lstPagos; p.obFrmModalCobro = cobro;
-            Assert.IsTrue(p.guardarPedido(lineas, cancelado, vendido, 0, false, true, "0", false, blFactura && !cobro.simplificada, null, cobro));
+            Assert.IsTrue(p.guardarPedido(lineas, cancelado, vendido, 0, false, true, cobro.strIdLineaFacturacion ?? "0", false, blFactura && !cobro.simplificada, null, cobro));
             foreach (LineaPago pago in p.lstPagos.Where(x => !x.BlPagado))
             {
                 var cuenta = new CCobrosACuenta();
@@ -458,23 +458,25 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
-        // Z close after a cash sale, a card sale, a registered customer's sale on account, 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales) and 3,00 by card, then one cash collection for two orders on account of the session and one for another customer's orders of this and an earlier session: the expected cash counts each cash collection once and not the card, the registered customers' total shows, and the Histórico shows Descuadre 0 for both sessions.
+        // Z close after a cash sale, a card sale, a registered customer's sale on account, 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales) and 3,00 by card, then one cash collection for two orders on account of the session, one for another customer's orders of this and an earlier session and one on the invoices tab for a sale invoiced in a series: the expected cash counts each cash collection once and not the card, the registered customers' total shows, and the Histórico shows Descuadre 0 for both sessions.
         [TestMethod, Timeout(90000)]
         public void CerrarCaja_CobroDeDeudaUnaVezYTotalDeClientesRegistrados()
         {
             FormaPago("Efectivo", "1", "1"); FormaPago("Tarjeta", "1", "0");
             bool factura = S.Default.blGenerarFacturaTPV;
             ps_sellerDTO cliente = ClienteRegistrado(), otro = ClienteRegistrado();
-            Action<ps_sellerDTO> aCuenta = c =>
+            Action<ps_sellerDTO, string> aCuenta = (c, serie) =>
             {
                 var cobro = Cobro(6.05m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), c, false);
-                cobro.simplificada = false;
+                cobro.simplificada = false; cobro.strIdLineaFacturacion = serie;
                 Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 5m) }, cobro, true);
             };
+            int pestana = 0;
             Func<ps_sellerDTO, string, frmModalCobrarDeuda> cobrar = (c, importe) =>
             {
                 var d = new frmModalCobrarDeuda(false, c);
                 Pulsar(d, "frmCobrar_Load");
+                Campo<DevComponents.DotNetBar.SuperTabControl>(d, "SuperTabControl1").SelectedTabIndex = pestana;
                 Campo<System.Windows.Forms.TextBox>(d, "txtEntregado").Text = importe;
                 Pulsar(d, "btnCobrar_Click");
                 return d;
@@ -489,7 +491,7 @@ namespace ValvaVan.Integration.Tests
             try
             {
                 S.Default.blGenerarFacturaTPV = true;
-                aCuenta(otro);
+                aCuenta(otro, "0");
                 var anterior = new frmModalCierre();
                 Pulsar(anterior, "frmCierre_Load");
                 cerrar(anterior, "20,00");
@@ -504,16 +506,20 @@ namespace ValvaVan.Integration.Tests
                 var formas = Campo<System.Windows.Forms.ComboBox>(deuda, "cmbFormasPago");
                 formas.SelectedIndex = formas.FindStringExact("Tarjeta");
                 Pulsar(deuda, "btnGuardar_Click");
-                aCuenta(cliente); aCuenta(otro);
+                aCuenta(cliente, "0"); aCuenta(otro, "0");
                 Pulsar(cobrar(cliente, "10,15"), "btnGuardar_Click");
                 Pulsar(cobrar(otro, "12,10"), "btnGuardar_Click");
+                // A sale on account invoiced in a series of its own, collected in cash on the invoices tab.
+                aCuenta(cliente, Sql("INSERT INTO ps_invoice_line (nombre,descripcion,prefijo,siguiente_numero,deleted,active,simplified) VALUES ('Serie tpv','','T',1,0,1,0); SELECT LAST_INSERT_ID()").Rows[0][0].ToString());
+                pestana = 1;
+                Pulsar(cobrar(cliente, "6,05"), "btnGuardar_Click");
                 var cierre = new frmModalCierre();
                 Pulsar(cierre, "frmCierre_Load");
                 Assert.AreEqual(3m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtCobroDeudaOtrasFormasPago").Text, false));
-                // 150 + 6,05 in cash sales + 5,00 + 10,15 + 12,10 collected in cash.
-                Assert.AreEqual(183.3m, Tools.ConvertToDecimal(cierre.txtEfectivoCaja.Text, false));
-                Assert.AreEqual(48.4m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
-                cerrar(cierre, "183,30");
+                // 150 + 6,05 in cash sales + 5,00 + 10,15 + 12,10 + 6,05 collected in cash.
+                Assert.AreEqual(189.35m, Tools.ConvertToDecimal(cierre.txtEfectivoCaja.Text, false));
+                Assert.AreEqual(60.5m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.DataGridView>(cierre, "dgvDatos").Rows[3].Cells[1].Value.ToString(), false));
+                cerrar(cierre, "189,35");
                 Assert.AreEqual("", Avisos.Tomar());
                 using var historico = new frmHistorico(idTpv);
                 historico.Show();

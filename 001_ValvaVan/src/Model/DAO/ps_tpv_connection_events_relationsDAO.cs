@@ -139,10 +139,11 @@ namespace ValvaVan.Model.DAO
 
         /// <summary>
         /// Sums what the debts collected in cash (event type 5) paid into these orders: the cash
-        /// ps_order_payment rows each collection wrote for an order linked to it, under its
-        /// transaction id (the end of the event's description). Each payment counts once, so a
-        /// collection for several orders, or for orders of another session, gives only the share
-        /// paid into these orders, as the cash sales hold it. Returns 0 for a null or empty list
+        /// ps_order_payment rows each collection wrote under its transaction id (the end of the
+        /// event's description), matched by that id alone, as a collection from the invoices tab
+        /// links no order to its event. Each payment counts once, so a collection for several
+        /// orders, or for orders of another session, gives only the share paid into these orders,
+        /// as the cash sales hold it. Returns 0 for a null or empty list
         /// without touching the database. Non-numeric ids throw straight to the caller because
         /// there is no catch here.
         /// </summary>
@@ -152,8 +153,7 @@ namespace ValvaVan.Model.DAO
             if (!string.IsNullOrEmpty(idOrders)){
                 importe = Tools.ejecutaConsultaGenericoCampo<decimal>("SELECT sum(op.amount) from " + ps_ + "order_payment as op WHERE op.transaction_id<>''"
                     + " and op.payment_method in (SELECT name from " + ps_ + "in_payment_method WHERE is_cash=1) and exists (SELECT 1 from " + ps_ + "orders as o inner join " + ps_
-                    + "tpv_connection_events_relation as tcer on(tcer.id_order=o.id_order) inner join " + ps_ +
-                    "tpv_connection_events as tce on(tcer.id_tpv_connection_events=tce.id_tpv_connection_events)"
+                    + "tpv_connection_events as tce"
                     + " WHERE o.reference=op.order_reference and o.id_order in (" + listaIds(idOrders) + ") and tce.event_type=" + (int)TpvConnectionEvents.CobroDeudaEfectivo
                     + " and tce.event_description like concat('%',op.transaction_id));");
             }

@@ -80,10 +80,10 @@ namespace ValvaVan.Integration.Tests
 
         private decimal Stock(string almacen, string id = null) => Convert.ToDecimal(bd.v("SELECT COALESCE(SUM(physical_quantity),0) FROM ps_stock WHERE id_product=" + (id ?? producto) + " AND id_warehouse=" + almacen));
 
-        private CMercancia Linea(bool aumentar, string almacen, int unidades, decimal precio = 2)
+        private CMercancia Linea(bool aumentar, string almacen, int unidades, decimal precio = 2, string combinacion = "0")
         {
             var m = new CMercancia { aumentar = aumentar };
-            m.lstMercancia.Add(new LineaTicket { StrIdProducto = producto, StrIdCombinacion = "0", StrProducto = almacen, StrUnidades = unidades.ToString(), DblPrecioSinIva = precio });
+            m.lstMercancia.Add(new LineaTicket { StrIdProducto = producto, StrIdCombinacion = combinacion, StrProducto = almacen, StrUnidades = unidades.ToString(), DblPrecioSinIva = precio });
             return m;
         }
 
@@ -242,22 +242,22 @@ namespace ValvaVan.Integration.Tests
         private static void Almacen(Form f, string combo, string id) { var c = (ComboBox)Control(f, combo); c.SelectedIndex = ((DataTable)c.DataSource).Rows.IndexOf(((DataTable)c.DataSource).Select("id_warehouse = " + id)[0]); }
 
         /// <summary>Reducir stock opened in the warehouse with the product picked.</summary>
-        private frmModalReducirStock Reducir(string almacen)
+        private frmModalReducirStock Reducir(string almacen, int fila = 0)
         {
             var r = new frmModalReducirStock();
             r.Show();
             Almacen(r, "cmbAlmacen", almacen);
-            using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
+            using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto), fila)) Llamar(r, "btnSeleccionarProductoInicial_Click");
             return r;
         }
         private static void Quitar(Form r, int cantidad) { ((NumericUpDown)Control(r, "nudCantidadProducto")).Value = cantidad; Llamar(r, "btnGuardar_Click"); }
 
         /// <summary>Answers frmBuscadorProductosNuevo as the user does: types the name, Enter, picks the row found, Aceptar.</summary>
-        private static Timer Elegir(string nombre) => Responder("frmBuscadorProductosNuevo", b =>
+        private static Timer Elegir(string nombre, int fila = 0) => Responder("frmBuscadorProductosNuevo", b =>
         {
             ((TextBox)Control(b, "TextBoxX1")).Text = nombre;
             Llamar(b, "TextBoxX1_KeyDown", new KeyEventArgs(Keys.Return));
-            ((DevComponents.DotNetBar.SuperGrid.GridRow)((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Control(b, "SuperGridControl6")).PrimaryGrid.Rows[0]).IsSelected = true;
+            ((DevComponents.DotNetBar.SuperGrid.GridRow)((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Control(b, "SuperGridControl6")).PrimaryGrid.Rows[fila]).IsSelected = true;
             Llamar(b, "ButtonX1_Click");
         });
 
@@ -348,6 +348,40 @@ namespace ValvaVan.Integration.Tests
                 Quitar(r, 4);
             }
             Assert.AreEqual("10|1", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+        }
+
+        /// <summary>With combinations M and L holding 6 and 8 in A, Reducir stock of L takes 3 from L's lot, not from the product's or M's.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ReducirStock_Combinacion_QuitaDeEsaCombinacion()
+        {
+            bd.q("INSERT INTO ps_product_attribute (id_product, reference) VALUES (" + producto + ", 'M'), (" + producto + ", 'L')");
+            foreach (string t in new[] { "ps_product_attribute_shop (id_product_attribute, id_shop, id_product) SELECT id_product_attribute, 1, id_product", "ps_product_attribute_combination (id_attribute, id_product_attribute) SELECT 0, id_product_attribute", "ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) SELECT id_product, id_product_attribute, " + almacenA + ", ''" })
+                bd.q("INSERT INTO " + t + " FROM ps_product_attribute WHERE id_product = " + producto);
+            string m = bd.v("SELECT MIN(id_product_attribute) FROM ps_product_attribute WHERE id_product = " + producto), l = bd.v("SELECT MAX(id_product_attribute) FROM ps_product_attribute WHERE id_product = " + producto);
+            Assert.IsTrue(Linea(true, almacenA, 6, 2, m).guardar("0", false, 0, "0", "0") && Linea(true, almacenA, 8, 2, l).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            using (var r = Reducir(almacenA, 1)) Quitar(r, 3);
+            string porCombinacion = "SELECT GROUP_CONCAT(q ORDER BY a) FROM (SELECT id_product_attribute a, SUM(physical_quantity) q FROM ps_stock WHERE id_product = " + producto + " GROUP BY a) t";
+            Assert.AreEqual("10,6,5", bd.v(porCombinacion), Avisos.Tomar());
+        }
+
+        /// <summary>With 508 in A, Mover stock from A to B shows 508|0; with B then chosen as source and A as target, 0|508 and A's lots.</summary>
+        [TestMethod, Timeout(120000)]
+        public void MoverStock_MasDe500YAlmacenesCambiados_MuestraLosElegidos()
+        {
+            Assert.IsTrue(Linea(true, almacenA, 498).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            using (var m = new frmModalMoverStock())
+            {
+                m.Show();
+                Almacen(m, "cmbAlmacen", almacenA);
+                Almacen(m, "cmbAlmacenDest", almacenB);
+                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(m, "btnSeleccionarProductoInicial_Click");
+                Func<string> cajas = () => ((NumericUpDown)Control(m, "nudExistenciasTotalesAlmacenOrigen")).Value.ToString("0") + "|" + ((NumericUpDown)Control(m, "nudExistenciasTotalesAlmacenDestino")).Value.ToString("0");
+                Assert.AreEqual("508|0", cajas(), Avisos.Tomar());
+                Almacen(m, "cmbAlmacen", almacenB);
+                Almacen(m, "cmbAlmacenDest", almacenA);
+                Assert.AreEqual("0|508", cajas(), Avisos.Tomar());
+                Assert.AreEqual("508", ((DataTable)((DevComponents.DotNetBar.SuperGrid.SuperGridControl)Control(m, "dgvExistencias")).PrimaryGrid.DataSource).Compute("SUM(physical_quantity)", "").ToString());
+            }
         }
 
         /// <summary>With 508 in A, Reducir stock shows 508 and takes 20.</summary>

@@ -320,41 +320,40 @@ namespace ValvaVan.View.Almacenes
                             txtProductoInicial.Text = lntProducto.StrProducto;
                         }
 
-                        ps_stockDAO obStock = new ps_stockDAO();
-                        DataTable dtExistencias = new DataTable();
-                        dtExistencias = obStock.sumatorioCantidadTotalDesglosadoPorAlmacen(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString(), "");
-                        if (dtExistencias.Rows.Count > 0)
-                        {
-                            // Column 1 of the result is the total stock and column 0 the usable
-                            // stock. These boxes have a maximum of 500, so a larger value throws,
-                            // and the catch below returns silently, leaving the rest of the
-                            // display unfilled.
-                            nudExistenciasTotalesAlmacenOrigen.Value = Tools.ConvertToDecimal(dtExistencias.Rows[0][1]);
-                            nudExistenciasUtilizablesTotalesAlmacenOrigen.Value = Tools.ConvertToDecimal(dtExistencias.Rows[0][0]);
-                        }
-
-                        // The same query is run for the target warehouse. If either query returns
-                        // no rows, the previous product's figures stay in the boxes.
-                        dtExistencias = obStock.sumatorioCantidadTotalDesglosadoPorAlmacen(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacenDest.SelectedValue.ToString(), "");
-                        if (dtExistencias.Rows.Count > 0)
-                        {
-                            nudExistenciasTotalesAlmacenDestino.Value = Tools.ConvertToDecimal(dtExistencias.Rows[0][1]);
-                            nudExistenciasUtilizablesTotalesAlmacenDestino.Value = Tools.ConvertToDecimal(dtExistencias.Rows[0][0]);
-                        }
-
-                        DataTable dt = new DataTable();
-                        // The breakdown grid always shows the target warehouse. The grid columns
-                        // bind to physical_quantity, usable_quantity and price_te.
-                        dt = obStock.selectStockResumeById(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacenDest.SelectedValue.ToString());
-
-                        dgvExistencias.PrimaryGrid.AutoGenerateColumns = false;
-                        dgvExistencias.PrimaryGrid.DataSource = dt;
+                        cargarExistencias(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0]);
                     }
                     catch (Exception)
                     {
                         return;
                     }
             }
+        }
+
+        /// <summary>
+        /// Shows the product's stock in the selected source and target warehouses and the target's
+        /// breakdown. A warehouse without stock rows for it shows 0.
+        /// </summary>
+        private void cargarExistencias(string strIdProducto, string strIdCombinacion)
+        {
+            ps_stockDAO obStock = new ps_stockDAO();
+            DataTable dtExistencias = new DataTable();
+            dtExistencias = obStock.sumatorioCantidadTotalDesglosadoPorAlmacen(strIdProducto, strIdCombinacion, cmbAlmacen.SelectedValue.ToString(), "");
+            // Column 1 of the result is the total stock and column 0 the usable stock.
+            nudExistenciasTotalesAlmacenOrigen.Value = dtExistencias.Rows.Count > 0 ? Tools.ConvertToDecimal(dtExistencias.Rows[0][1]) : 0;
+            nudExistenciasUtilizablesTotalesAlmacenOrigen.Value = dtExistencias.Rows.Count > 0 ? Tools.ConvertToDecimal(dtExistencias.Rows[0][0]) : 0;
+
+            // The same query is run for the target warehouse.
+            dtExistencias = obStock.sumatorioCantidadTotalDesglosadoPorAlmacen(strIdProducto, strIdCombinacion, cmbAlmacenDest.SelectedValue.ToString(), "");
+            nudExistenciasTotalesAlmacenDestino.Value = dtExistencias.Rows.Count > 0 ? Tools.ConvertToDecimal(dtExistencias.Rows[0][1]) : 0;
+            nudExistenciasUtilizablesTotalesAlmacenDestino.Value = dtExistencias.Rows.Count > 0 ? Tools.ConvertToDecimal(dtExistencias.Rows[0][0]) : 0;
+
+            DataTable dt = new DataTable();
+            // The breakdown grid always shows the target warehouse. The grid columns
+            // bind to physical_quantity, usable_quantity and price_te.
+            dt = obStock.selectStockResumeById(strIdProducto, strIdCombinacion, cmbAlmacenDest.SelectedValue.ToString());
+
+            dgvExistencias.PrimaryGrid.AutoGenerateColumns = false;
+            dgvExistencias.PrimaryGrid.DataSource = dt;
         }
 
         /// <summary>
@@ -403,7 +402,7 @@ namespace ValvaVan.View.Almacenes
 
         /// <summary>
         /// Shows the management type of the selected source warehouse, or "N/A" when the warehouse
-        /// has no row.
+        /// has no row, and the picked product's stock in the chosen warehouses.
         /// </summary>
         private void cmbAlmacen_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -416,6 +415,10 @@ namespace ValvaVan.View.Almacenes
 
             if (cmbAlmacen.SelectedValue != null)
             {
+                if (lntProducto != null)
+                {
+                    cargarExistencias(lntProducto.StrIdProducto, lntProducto.StrIdCombinacion);
+                }
                 dt = obWarehouseDAO.select(cmbAlmacen.SelectedValue.ToString());
 
                 if (dt.Rows.Count > 0)
@@ -441,6 +444,10 @@ namespace ValvaVan.View.Almacenes
 
             if (cmbAlmacenDest.SelectedValue != null)
             {
+                if (lntProducto != null)
+                {
+                    cargarExistencias(lntProducto.StrIdProducto, lntProducto.StrIdCombinacion);
+                }
                 dt = obWarehouseDAO.select(cmbAlmacenDest.SelectedValue.ToString());
 
                 if (dt.Rows.Count > 0)
@@ -692,7 +699,7 @@ namespace ValvaVan.View.Almacenes
             this.nudExistenciasUtilizablesTotalesAlmacenDestino.Enabled = false;
             this.nudExistenciasUtilizablesTotalesAlmacenDestino.Location = new System.Drawing.Point(4, 4);
             this.nudExistenciasUtilizablesTotalesAlmacenDestino.Maximum = new decimal(new int[] {
-            500,
+            9999999,
             0,
             0,
             0});
@@ -729,7 +736,7 @@ namespace ValvaVan.View.Almacenes
             this.nudExistenciasTotalesAlmacenDestino.Enabled = false;
             this.nudExistenciasTotalesAlmacenDestino.Location = new System.Drawing.Point(4, 4);
             this.nudExistenciasTotalesAlmacenDestino.Maximum = new decimal(new int[] {
-            500,
+            9999999,
             0,
             0,
             0});
@@ -790,7 +797,7 @@ namespace ValvaVan.View.Almacenes
             this.nudExistenciasUtilizablesTotalesAlmacenOrigen.Enabled = false;
             this.nudExistenciasUtilizablesTotalesAlmacenOrigen.Location = new System.Drawing.Point(4, 4);
             this.nudExistenciasUtilizablesTotalesAlmacenOrigen.Maximum = new decimal(new int[] {
-            500,
+            9999999,
             0,
             0,
             0});
@@ -827,7 +834,7 @@ namespace ValvaVan.View.Almacenes
             this.nudExistenciasTotalesAlmacenOrigen.Enabled = false;
             this.nudExistenciasTotalesAlmacenOrigen.Location = new System.Drawing.Point(4, 4);
             this.nudExistenciasTotalesAlmacenOrigen.Maximum = new decimal(new int[] {
-            500,
+            9999999,
             0,
             0,
             0});

@@ -278,6 +278,7 @@ namespace ValvaVan.View.Almacenes
                 if (lntProducto.StrProducto == "") {
                     lntProducto.StrProducto = strNombreProducto;
                 }
+                lntProducto.StrIdCombinacion = strIdCombinacion;
                 if (lntProducto.StrIdCombinacion == null)
                 {
                     lntProducto.StrIdCombinacion = "0";

@@ -350,18 +350,19 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("10|1", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
 
-        /// <summary>With combinations M and L holding 6 and 8 in A, Reducir stock of L takes 3 from L's lot, not from the product's or M's.</summary>
+        /// <summary>With combinations M and L holding 6 and 8 in A, Reducir stock of L takes 3 from L's lot, not from the product's or M's, and from L's and the product's shop stock.</summary>
         [TestMethod, Timeout(120000)]
         public void ReducirStock_Combinacion_QuitaDeEsaCombinacion()
         {
             bd.q("INSERT INTO ps_product_attribute (id_product, reference) VALUES (" + producto + ", 'M'), (" + producto + ", 'L')");
-            foreach (string t in new[] { "ps_product_attribute_shop (id_product_attribute, id_shop, id_product) SELECT id_product_attribute, 1, id_product", "ps_product_attribute_combination (id_attribute, id_product_attribute) SELECT 0, id_product_attribute", "ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) SELECT id_product, id_product_attribute, " + almacenA + ", ''" })
+            foreach (string t in new[] { "ps_product_attribute_shop (id_product_attribute, id_shop, id_product) SELECT id_product_attribute, 1, id_product", "ps_product_attribute_combination (id_attribute, id_product_attribute) SELECT 0, id_product_attribute", "ps_warehouse_product_location (id_product, id_product_attribute, id_warehouse, location) SELECT id_product, id_product_attribute, " + almacenA + ", ''", "ps_stock_available (id_product, id_product_attribute, id_shop, id_shop_group, quantity, depends_on_stock, out_of_stock) SELECT id_product, id_product_attribute, 1, 0, 0, 1, 2" })
                 bd.q("INSERT INTO " + t + " FROM ps_product_attribute WHERE id_product = " + producto);
             string m = bd.v("SELECT MIN(id_product_attribute) FROM ps_product_attribute WHERE id_product = " + producto), l = bd.v("SELECT MAX(id_product_attribute) FROM ps_product_attribute WHERE id_product = " + producto);
             Assert.IsTrue(Linea(true, almacenA, 6, 2, m).guardar("0", false, 0, "0", "0") && Linea(true, almacenA, 8, 2, l).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
             using (var r = Reducir(almacenA, 1)) Quitar(r, 3);
             string porCombinacion = "SELECT GROUP_CONCAT(q ORDER BY a) FROM (SELECT id_product_attribute a, SUM(physical_quantity) q FROM ps_stock WHERE id_product = " + producto + " GROUP BY a) t";
             Assert.AreEqual("10,6,5", bd.v(porCombinacion), Avisos.Tomar());
+            Assert.AreEqual("5|11", bd.v("SELECT CONCAT(FORMAT(SUM(quantity * (id_product_attribute = " + l + ")), 0), '|', FORMAT(SUM(quantity * (id_product_attribute = 0)), 0)) FROM ps_stock_available WHERE id_product = " + producto));
         }
 
         /// <summary>With 508 in A, Mover stock from A to B shows 508|0; with B then chosen as source and A as target, 0|508 and A's lots.</summary>

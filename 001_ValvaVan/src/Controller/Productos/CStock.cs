@@ -449,7 +449,7 @@ namespace ValvaVan.Controller.Productos
                     if (strCombinacion != "0")
                     {
                         //Tambien actualizo el Total
-                        TablaStock = obStockAvailableDAO.selectStock(strIdProducto, strCombinacion, "0");
+                        TablaStock = obStockAvailableDAO.selectStock(strIdProducto, strCombinacion, Properties.Settings.Default.intIdShop.ToString());
                         if (TablaStock != null && TablaStock.Rows.Count > 0)
                         {
                             strCantidad = TablaStock.Rows[0].ItemArray[0].ToString();

@@ -243,26 +243,17 @@ namespace ValvaVan.Integration.Tests
                 ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
                 Pulsar(f, "btnGuardar");
             }
-            using (var f = new ValvaVan.View.Proveedores.frmModalCrearFabricante())
-            {
-                f.Show();
-                ((TextBox)Campo(f, "txtNombre")).Text = fabricante;
-                Elegir((ComboBox)Campo(f, "cmbPais"), "6");
-                Elegir((ComboBox)Campo(f, "cmbEstado"), provincia);
-                ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
-                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
-                Pulsar(f, "btnGuardar");
-            }
-            using (var f = new ValvaVan.View.Proveedores.frmModalCrearProveedor())
-            {
-                f.Show();
-                ((TextBox)Campo(f, "txtNombre")).Text = proveedor;
-                Elegir((ComboBox)Campo(f, "cmbPais"), "6");
-                Elegir((ComboBox)Campo(f, "cmbEstado"), provincia);
-                foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
-                ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
-                Pulsar(f, "btnGuardar");
-            }
+            foreach (var (f, nombre) in new (Form, string)[] { (new ValvaVan.View.Proveedores.frmModalCrearFabricante(), fabricante), (new ValvaVan.View.Proveedores.frmModalCrearProveedor(), proveedor) })
+                using (f)
+                {
+                    f.Show();
+                    ((TextBox)Campo(f, "txtNombre")).Text = nombre;
+                    Elegir((ComboBox)Campo(f, "cmbPais"), "6");
+                    Elegir((ComboBox)Campo(f, "cmbEstado"), provincia);
+                    ((TabControl)Campo(f, "ntcPestanas")).SelectedIndex = 1;
+                    foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
+                    Pulsar(f, "btnGuardar");
+                }
             Assert.AreEqual(provincia, Valor("SELECT a.id_state FROM ps_address a JOIN ps_supplier s USING (id_supplier) WHERE s.name = '" + proveedor + "'"));
             Assert.AreEqual(provincia, Valor("SELECT id_state FROM ps_seller WHERE apellidos = '" + apellidos + "'"));
             Assert.AreEqual(provincia, Valor("SELECT a.id_state FROM ps_address a JOIN ps_manufacturer m USING (id_manufacturer) WHERE m.name = '" + fabricante + "'"), Avisos.Tomar());

@@ -210,13 +210,14 @@ namespace ValvaVan.View.Clientes
                 a.Other = a.Other ?? "";
                 a.Vat_number = a.Vat_number ?? "";
                 a.Id_country = cmbPais.SelectedValue == null ? "0" : cmbPais.SelectedValue.ToString();
-                a.Id_state = cmbEstado.Visible && cmbEstado.SelectedValue != null && (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text).Trim() != "" ? cmbEstado.SelectedValue.ToString() : "0";
+                bool blDireccionEscrita = (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text).Trim() != "";
+                a.Id_state = cmbEstado.Visible && cmbEstado.SelectedValue != null && blDireccionEscrita ? cmbEstado.SelectedValue.ToString() : "0";
                 a.Active = "1";
                 a.Deleted = "0";
                 a.Date_upd = ahora;
                 if (!blTieneDireccion) a.Date_add = ahora;
                 // A new address is saved only where one was typed (DNI and phone are kept on it): a customer saved with only name and e-mail gets none.
-                bool blConDireccion = blTieneDireccion || (txtDireccion.Text + txtCodigoPostal.Text + txtCiudad.Text + txtDni.Text + txtTelefono.Text).Trim() != "";
+                bool blConDireccion = blTieneDireccion || blDireccionEscrita || (txtDni.Text + txtTelefono.Text).Trim() != "";
                 if (blConDireccion && !(blTieneDireccion ? obDirecciones.actualizar() : obDirecciones.guardar()))
                     return;
 

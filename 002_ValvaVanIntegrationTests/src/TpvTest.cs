@@ -201,26 +201,35 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idConexion); }
         }
 
-        // frmModalCierre (Z): loads the session totals by payment method and cash events, saves the closure and closes the session.
+        // Cierre on frmTerminales opens frmModalCierre (Z): it loads the session totals by payment method and cash events, saves the closure, closes the session and gives frmTerminales back.
         [TestMethod, Timeout(60000)]
         public void CerrarCaja_GuardaCierreConTotalesYCierraSesion()
         {
             FormaPago("Efectivo", "1", "1"); FormaPago("Tarjeta", "1", "0");
             string idConexion = AbrirCaja("30");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
             try
             {
                 Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 1, 5m) }, Cobro(6.05m, "Efectivo"));
                 Vender(new List<ps_order_detailDTONew> { LineaManual("Te test", 2, 5m) }, Cobro(12.1m, "Tarjeta"));
-                var cierre = new frmModalCierre();
-                Pulsar(cierre, "frmCierre_Load");
-                Assert.AreEqual(6.05m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtTotalVentasEfectivo").Text, false));
-                Assert.AreEqual(12.1m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtTotalOtrasFormasPago").Text, false));
-                Assert.AreEqual(30m, Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, "txtEfectivoInicial").Text, false));
-                cierre.txtTotalEnCaja.Text = "36,05";
-                cierre.txtCambio2.Text = "30";
-                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cierre, "swcImpirmirTicket").Value = false;
-                Pulsar(cierre, "btnCerrarSesion_Click");
+                using var terminales = new frmTerminales();
+                terminales.Show();
+                var lista = Campo<System.Windows.Forms.DataGridView>(terminales, "dgvTerminales");
+                lista.CurrentCell = lista.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == idTpv).Cells[0];
+                decimal[] totales = null;
+                using (Responder(nameof(frmModalCierre), f =>
+                {
+                    var cierre = (frmModalCierre)f;
+                    totales = new[] { "txtTotalVentasEfectivo", "txtTotalOtrasFormasPago", "txtEfectivoInicial" }.Select(t => Tools.ConvertToDecimal(Campo<System.Windows.Forms.TextBox>(cierre, t).Text, false)).ToArray();
+                    cierre.txtTotalEnCaja.Text = (36.05m).ToString();
+                    cierre.txtCambio2.Text = "30";
+                    Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cierre, "swcImpirmirTicket").Value = false;
+                    Pulsar(cierre, "btnCerrarSesion_Click");
+                }))
+                    Pulsar(terminales, "tsmCierre_Click");
                 Assert.AreEqual("", Avisos.Tomar());
+                CollectionAssert.AreEqual(new[] { 6.05m, 12.1m, 30m }, totales);
+                Assert.IsTrue(terminales.Enabled, "frmTerminales stays disabled after the Z close");
 
                 Assert.AreEqual("0", new CTerminales().getConexion(idEquipo, idTpv));
                 Assert.IsTrue(new ps_tpv_connectionsDAO().CheckConexionAbierta(idConexion), "frmCydeNix.btnFinalizarVenta must refuse to sell on a closed session");
@@ -233,7 +242,7 @@ namespace ValvaVan.Integration.Tests
                 siguiente.cargarUltimoCierreToDTO(idTpv, idEquipo);
                 Assert.AreEqual(30m, Convert.ToDecimal(siguiente.obTpvConnectionClosuresDTO.cambio));
             }
-            finally { CerrarSinInforme(idConexion); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
 
         // frmModalCierre → Informe de desglose (btnInformeDesglose_Click, also sendVentasCierrre): the report loads the connection's template with the session's sold lines.
@@ -671,40 +680,43 @@ namespace ValvaVan.Integration.Tests
             return f;
         }
 
-        // Return of one of two units: frmModalDevolucionPedido picks it, frmCydeNixEvents negates it and the return ticket is saved.
-        [TestMethod, Timeout(60000)]
+        // Return of one of two units on the sale screen, normal and tablet: frmModalDevolucionPedido picks it, the screen negates it and links it to the order's line, and the refund is paid in frmModalCobro; one unit stays pending.
+        [TestMethod, Timeout(90000)]
         public void Devolucion_ParcialQuedaPendienteElResto()
         {
             string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
             try
             {
-                CPedido venta = Vender(new List<ps_order_detailDTONew> { LineaManual("Camisa test", 2, 10m) }, Cobro(24.2m, "Efectivo"));
-                var f = Devolucion(venta.obOrdersDTO.Id_order);
-                var filas = Campo<System.Windows.Forms.DataGridView>(f, "dgvProductos").Rows;
-                Assert.AreEqual(1, filas.Count);
-                filas[0].Cells[Campo<System.Windows.Forms.DataGridViewColumn>(f, "dgcDevolver").Index].Value = 1m;
-                Pulsar(f, "btnGuardar_Click");
-                ps_order_detailDTONew item = f.lstDevolucion.Single();
-                Assert.AreEqual(1m, item.product_quantity);
-                Assert.AreEqual(12.1m, item.total_price_tax_incl);
-
-                item.product_quantity = -item.product_quantity;
-                item.unit_price_tax_excl = -item.unit_price_tax_excl;
-                item.unit_price_tax_incl = -item.unit_price_tax_incl - item.unit_req_amount;
-                item.total_price_tax_excl = -item.total_price_tax_excl;
-                item.total_price_tax_incl = -item.total_price_tax_incl - item.total_req_amount;
-                item.unit_tax_amount = -item.unit_tax_amount; item.unit_req_amount = -item.unit_req_amount;
-                item.total_tax_amount = -item.total_tax_amount; item.total_req_amount = -item.total_req_amount;
-                item.returned_order_detail = int.Parse(item.id_order_detail);
-                CPedido abono = Vender(new List<ps_order_detailDTONew> { item }, Cobro(-12.1m, "Efectivo"));
-                Assert.AreEqual(-12.1m, Convert.ToDecimal(Sql("select total_paid_tax_incl from ps_orders where id_order=" + abono.obOrdersDTO.Id_order).Rows[0][0]));
-                Assert.AreEqual(venta.obOrdersDTO.Id_order, Sql("select id_rectificado from ps_tpv_connection_orders where id_order=" + abono.obOrdersDTO.Id_order).Rows[0][0].ToString());
-
-                var otra = Devolucion(venta.obOrdersDTO.Id_order);
-                var fila = Campo<System.Windows.Forms.DataGridView>(otra, "dgvProductos").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single();
-                Assert.AreEqual(1m, Convert.ToDecimal(fila.Cells[Campo<System.Windows.Forms.DataGridViewColumn>(otra, "dgcPendiente").Index].Value));
+                FormaPago("Efectivo", "1", "1");
+                foreach (var tpv in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (tpv)
+                    {
+                        string venta = Vender(new List<ps_order_detailDTONew> { LineaManual("Camisa test", 2, 10m) }, Cobro(24.2m, "Efectivo")).obOrdersDTO.Id_order;
+                        tpv.Show();
+                        using (Responder(nameof(frmModalDevolucionPedido), f =>
+                        {
+                            ((frmModalDevolucionPedido)f).txtBuscador.Text = venta;
+                            Pulsar(f, "btnBuscar_Click");
+                            Campo<System.Windows.Forms.DataGridView>(f, "dgvProductos").Rows[0].Cells[Campo<System.Windows.Forms.DataGridViewColumn>(f, "dgcDevolver").Index].Value = 1m;
+                            Pulsar(f, "btnGuardar_Click");
+                        }))
+                        using (Responder(nameof(frmModalCobro), cobro =>
+                        {
+                            Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
+                            Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = (-12.1m).ToString();
+                            Pulsar(cobro, "btnGuardar_Click");
+                        }))
+                            Pulsar(tpv, "btnDevoluciones_Click");
+                        DataRow abono = Sql("select o.total_paid_tax_incl, c.id_rectificado from ps_orders o join ps_tpv_connection_orders c on c.id_order=o.id_order order by o.id_order desc limit 1").Rows[0];
+                        Assert.AreEqual(-12.1m, Convert.ToDecimal(abono[0]), tpv.Name);
+                        Assert.AreEqual(venta, abono[1].ToString(), tpv.Name);
+                        var otra = Devolucion(venta);
+                        var fila = Campo<System.Windows.Forms.DataGridView>(otra, "dgvProductos").Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single();
+                        Assert.AreEqual(1m, Convert.ToDecimal(fila.Cells[Campo<System.Windows.Forms.DataGridViewColumn>(otra, "dgcPendiente").Index].Value), tpv.Name);
+                    }
             }
-            finally { CerrarSinInforme(idConexion); }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
 
         static string Vale(string condiciones, string valores)

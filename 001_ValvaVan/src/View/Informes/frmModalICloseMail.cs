@@ -128,8 +128,8 @@ namespace ValvaVan.View.Informes
             // The warning does not stop the save: choices are stored even when no SMTP user is
             // configured, so the message is only advice.
             obEmployeeDAO.Update(lista, idTpv);
-            // Dispose closes the dialog without setting a DialogResult, so callers get no signal
-            // of whether anything was saved.
+            // The dialog ends with a DialogResult, so the window that opened it is given back.
+            this.DialogResult = DialogResult.OK;
             this.Dispose();
         }
     }

@@ -202,6 +202,8 @@ namespace ValvaVan.View.Tpv
               obLineaDevolucion.unit_req_amount = -obLineaDevolucion.unit_req_amount;
               obLineaDevolucion.total_tax_amount = -obLineaDevolucion.total_tax_amount;
               obLineaDevolucion.total_req_amount = -obLineaDevolucion.total_req_amount;
+              // Links the negative line to the detail being returned, as frmCydeNixEvents does.
+              obLineaDevolucion.returned_order_detail = int.Parse(obLineaDevolucion.id_order_detail);
             }
             (((BindingList<ps_order_detailDTONew>)this.dgvTicket.DataSource)).Add(obLineaDevolucion);
             

@@ -790,6 +790,7 @@ namespace ValvaVan.View.Tpv
                 }
 
                 // The form is disposed only after saving, mailing and printing have all finished.
+                this.DialogResult = DialogResult.OK;
                 this.Dispose();
             }
             catch (Exception ex)
@@ -800,6 +801,7 @@ namespace ValvaVan.View.Tpv
                 if (ex.Source == "System.Drawing")
                 {
                     MessageBox.Show(PerformTranslate("ERROR_IMPRIMIR_CIERRE", TranslationType.Frontend), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.DialogResult = DialogResult.OK;
                     this.Dispose();
                 }
                 else if (ex.Message == "Error cierre caja")
@@ -936,6 +938,7 @@ namespace ValvaVan.View.Tpv
                         }
 
                     }
+                    this.DialogResult = DialogResult.OK;
                     this.Dispose();
                 }
             }
@@ -944,6 +947,7 @@ namespace ValvaVan.View.Tpv
                 if (ex.Source == "System.Drawing")
                 {
                     MessageBox.Show(PerformTranslate("ERROR_IMPRIMIR_CIERRE", TranslationType.Frontend), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.DialogResult = DialogResult.OK;
                     this.Dispose();
                 }
                 else if (ex.Message == "Error cierre caja")

@@ -330,15 +330,18 @@ namespace ValvaVan.Integration.Tests
             for (int i = 0; i < unidades; i++) tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { producto, "0", "Taza test" });
             Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
             string antes = Sql("select ifnull(max(id_order),0) from ps_orders").Rows[0][0].ToString();
-            using (Responder(nameof(frmModalCobro), cobro =>
-            {
-                Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
-                Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = "50";
-                Pulsar(cobro, "btnGuardar_Click");
-            }))
+            using (Pagar("50"))
                 Pulsar(tpv, "btnFinalizarVenta_Click");
             return Sql("select max(id_order) from ps_orders where id_order>" + antes).Rows[0][0].ToString();
         }
+
+        // frmModalCobro answered with this amount in its first payment method, ticket printing off.
+        static System.Windows.Forms.Timer Pagar(string importe) => Responder(nameof(frmModalCobro), cobro =>
+        {
+            Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
+            Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = importe;
+            Pulsar(cobro, "btnGuardar_Click");
+        });
 
         static void Llamar(object form, string metodo) => form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
 
@@ -701,12 +704,7 @@ namespace ValvaVan.Integration.Tests
                             Campo<System.Windows.Forms.DataGridView>(f, "dgvProductos").Rows[0].Cells[Campo<System.Windows.Forms.DataGridViewColumn>(f, "dgcDevolver").Index].Value = 1m;
                             Pulsar(f, "btnGuardar_Click");
                         }))
-                        using (Responder(nameof(frmModalCobro), cobro =>
-                        {
-                            Campo<DevComponents.DotNetBar.Controls.SwitchButton>(cobro, "swcImprimirTicket").Value = false;
-                            Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>().First().Controls[0].Text = (-12.1m).ToString();
-                            Pulsar(cobro, "btnGuardar_Click");
-                        }))
+                        using (Pagar((-12.1m).ToString()))
                             Pulsar(tpv, "btnDevoluciones_Click");
                         DataRow abono = Sql("select o.total_paid_tax_incl, c.id_rectificado from ps_orders o join ps_tpv_connection_orders c on c.id_order=o.id_order order by o.id_order desc limit 1").Rows[0];
                         Assert.AreEqual(-12.1m, Convert.ToDecimal(abono[0]), tpv.Name);

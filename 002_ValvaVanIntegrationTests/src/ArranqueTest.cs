@@ -99,15 +99,17 @@ namespace ValvaVan.Integration.Tests
             // On a thread of its own, as the program's, so its Application.Exit ends only its own loop.
             var programa = new System.Threading.Thread(() =>
             {
-                // A fault in an event handler of the window in front (here its Paint), as in a click handler.
+                // A fault in an event handler of the window in front (here the Paint of frmInicio's "no Internet" message), as in a click handler;
+                // painted at once, before the box is closed.
                 var fallo = new Timer { Interval = 50 };
                 fallo.Tick += (s, e) =>
                 {
+                    var frente = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.GetType().Name.Contains("MessageBox"));
+                    if (frente == null) return;
                     fallo.Stop();
-                    var frente = Application.OpenForms.Cast<Form>().Last(x => x.Visible);
                     bool lanzado = false;
                     frente.Paint += (o, p) => { if (!lanzado) { lanzado = true; throw new InvalidOperationException("fallo de prueba"); } };
-                    frente.Invalidate();
+                    frente.Refresh();
                 };
                 var ventana = new Timer { Interval = 100 };
                 ventana.Tick += (s, e) =>

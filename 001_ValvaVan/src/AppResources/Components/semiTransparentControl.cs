@@ -57,6 +57,7 @@ namespace ValvaVan.AppResources.Components
                     }
                     else
                     {
+                        createBmp.Dispose();
                         createBmp = (Bitmap)back.Clone();
                     }
                     
@@ -66,7 +67,7 @@ namespace ValvaVan.AppResources.Components
                     createBmp.Dispose();
                 }
                 // Alpha 128 gives about 50 percent black over the snapshot.
-                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(128, 0, 0, 0)), this.Bounds);
+                e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(128, 0, 0, 0)), this.ClientRectangle);
             }
         }
     }

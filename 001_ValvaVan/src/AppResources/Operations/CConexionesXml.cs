@@ -313,6 +313,7 @@ namespace ValvaVan.AppResources.Operations
                 Settings.Default.intFtpPort = Convert.ToInt32(xnlElementoActual["puertoFtp"].InnerText);
                 Settings.Default.blFtpPassive = Convert.ToBoolean(xnlElementoActual["utilizarModoPasivo"].InnerText);
                 Settings.Default.blFtpSFTP = Convert.ToBoolean(xnlElementoActual["utilizarSFTP"].InnerText);
+                Settings.Default.blFtpExplicit = Convert.ToBoolean(xnlElementoActual["utilizarTLS"].InnerText);
                 Settings.Default.blSelfSigned = Convert.ToBoolean(xnlElementoActual["certificadoAutofirmado"].InnerText);
                 Settings.Default.strFtpRoute = xnlElementoActual["rutaFtp"].InnerText;
                 Settings.Default.strServer = xnlElementoActual["servidorMysql"].InnerText;
@@ -371,6 +372,7 @@ namespace ValvaVan.AppResources.Operations
                 settingsService.intFtpPort = Convert.ToInt32(xnlElementoActual["puertoFtp"].InnerText);
                 settingsService.blFtpPassive = Convert.ToBoolean(xnlElementoActual["utilizarModoPasivo"].InnerText);
                 settingsService.blFtpSFTP = Convert.ToBoolean(xnlElementoActual["utilizarSFTP"].InnerText);
+                settingsService.blFtpExplicit = Convert.ToBoolean(xnlElementoActual["utilizarTLS"].InnerText);
                 settingsService.blSelfSigned = Convert.ToBoolean(xnlElementoActual["certificadoAutofirmado"].InnerText);
                 settingsService.strFtpRoute = xnlElementoActual["rutaFtp"].InnerText;
                 settingsService.strServer = xnlElementoActual["servidorMysql"].InnerText;
@@ -419,6 +421,7 @@ namespace ValvaVan.AppResources.Operations
                 settingsService.strUrlShop = Settings.Default.strUrlShop;
 
                 Settings.Default.Save();
+                blResultado = true;
             }
             catch (Exception ex)
             {
@@ -456,6 +459,7 @@ namespace ValvaVan.AppResources.Operations
                 xnlElementoActual["puertoFtp"].InnerText = Settings.Default.intFtpPort.ToString();
                 xnlElementoActual["utilizarModoPasivo"].InnerText = Settings.Default.blFtpPassive.ToString();
                 xnlElementoActual["utilizarSFTP"].InnerText = Settings.Default.blFtpSFTP.ToString();
+                xnlElementoActual["utilizarTLS"].InnerText = Settings.Default.blFtpExplicit.ToString();
                 xnlElementoActual["certificadoAutofirmado"].InnerText = Settings.Default.blSelfSigned.ToString();
                 xnlElementoActual["rutaFtp"].InnerText = Settings.Default.strFtpRoute;
                 xnlElementoActual["servidorMysql"].InnerText = Settings.Default.strServer;
@@ -486,6 +490,7 @@ namespace ValvaVan.AppResources.Operations
                 writer.Close();
                 updateFileEncryp();
                 deleteFileDrecypt();
+                blResultado = true;
             }
             catch (Exception ec)
             {
@@ -528,6 +533,7 @@ namespace ValvaVan.AppResources.Operations
                 writer.Close();
                 updateFileEncryp();
                 deleteFileDrecypt();
+                blResultado = true;
                 return blResultado;
             }
             catch (Exception ec)

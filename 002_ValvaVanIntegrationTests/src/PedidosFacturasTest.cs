@@ -211,6 +211,23 @@ namespace ValvaVan.Integration.Tests
             StringAssert.Contains(pdf, "Producto " + marca);
         }
 
+        /// <summary>An order without per-line tax records whose first line is a discount (negative rate) prints its invoice like any other.</summary>
+        [TestMethod]
+        public void Factura_Pdf_ConDescuentoEnLaPrimeraLinea()
+        {
+            string idPedido = NuevoPedido(estado: estadoFacturado);
+            string linea = Sql($"SELECT id_order_detail FROM ps_order_detail WHERE id_order={idPedido}");
+            // The product line is copied after itself and the first one becomes a discount of 2.
+            Sql($"DELETE FROM ps_order_detail_tax WHERE id_order_detail={linea}; CREATE TEMPORARY TABLE copia SELECT * FROM ps_order_detail WHERE id_order_detail={linea}; UPDATE copia SET id_order_detail=0; INSERT INTO ps_order_detail SELECT * FROM copia; DROP TEMPORARY TABLE copia");
+            Sql($"UPDATE ps_order_detail SET product_name='Descuento {marca}', product_quantity=1, tax_rate=-1, unit_price_tax_excl=-2, unit_price_tax_incl=-2, total_price_tax_excl=-2, total_price_tax_incl=-2 WHERE id_order_detail={linea}");
+            string numero = Sql($"SELECT invoice_number FROM ps_orders WHERE id_order={idPedido}");
+            string carpeta = System.IO.Path.GetTempPath();
+            using (var frm = new ValvaVan.View.Pedidos.frmGeneralPedidos()) Privado(frm, "factura", idPedido, carpeta);
+            string pdf = System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "factura-" + numero + ".pdf"));
+            StringAssert.Contains(pdf, "Descuento " + marca);
+            StringAssert.Contains(pdf, "Producto " + marca);
+        }
+
         /// <summary>The invoice (CFactura, as Descargar factura loads it) carries the tax record of each line of a two-line order.</summary>
         [TestMethod]
         public void Factura_DesgloseDeImpuestos_ConCadaLineaDelPedido()

@@ -217,9 +217,8 @@ namespace ValvaVan.AppResources.Operations
                         // tax group so far is scaled down by it. Example: earlier lines total 200
                         // and the discount line is -20, so the fraction is 20 * 100 / 200 / 100 =
                         // 0.10 and each group keeps 90%. Lines after the discount are not scaled,
-                        // and a discount coming before any other line divides by a zero total and
-                        // throws.
-                        decimal decDescuentoUnitario = (Math.Abs(lntLinea.DblTotalIva) * 100) / decTotal / 100;
+                        // and a discount measured against a zero total scales nothing.
+                        decimal decDescuentoUnitario = decTotal != 0 ? (Math.Abs(lntLinea.DblTotalIva) * 100) / decTotal / 100 : 0;
                         foreach (ValvaVan.Controller.TPV.LineaIva objIva in lstIva)
                         {
                             objIva.Importe = objIva.Importe * (1 - decDescuentoUnitario);
@@ -516,8 +515,8 @@ namespace ValvaVan.AppResources.Operations
                         // amount| over the running total of earlier lines (e.g. 20 over 200 gives
                         // 0.10), and each existing tax group is multiplied by 1 - 0.10. Only
                         // groups that already exist are scaled, so line order changes the result,
-                        // and a zero running total makes the division throw.
-                        decimal decDescuentoUnitario = (Math.Abs(lntLinea.DblTotalIva) * 100) / decTotal / 100;
+                        // and a zero running total leaves the groups unscaled.
+                        decimal decDescuentoUnitario = decTotal != 0 ? (Math.Abs(lntLinea.DblTotalIva) * 100) / decTotal / 100 : 0;
                         foreach (ValvaVan.Controller.TPV.LineaIva objIva in lstIva)
                         {
                             objIva.Importe = objIva.Importe * (1 - decDescuentoUnitario);

@@ -704,7 +704,7 @@ namespace ValvaVan.Controller.Pedidos
                 //Descuento
                 if (lntLinea.DblIva < 0)
                 {
-                    decimal dblPorcentaje = (Math.Abs(lntLinea.DblTotalIva) * 100) / dblTotalTicket;
+                    decimal dblPorcentaje = dblTotalTicket != 0 ? (Math.Abs(lntLinea.DblTotalIva) * 100) / dblTotalTicket : 0;
                     foreach (LineaIva lntIva in lstDesgloseIva)
                     {
                         lntIva.Importe = lntIva.Importe * (1 - (dblPorcentaje / 100));

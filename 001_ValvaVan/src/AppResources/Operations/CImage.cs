@@ -470,7 +470,10 @@ namespace ValvaVan.AppResources.Operations
             {
                 using (FileStream stream = new FileStream(strUrl, FileMode.Open, FileAccess.Read))
                 {
-                    img = Image.FromStream(stream);
+                    using (Image imgTemp = Image.FromStream(stream))
+                    {
+                        img = new Bitmap(imgTemp);
+                    }
                     stream.Close();
                 }
             }
@@ -532,8 +535,8 @@ namespace ValvaVan.AppResources.Operations
             }
             else if (Type == CImagesType.CARRIER)
             {
-                strStoreLocal = System.IO.Directory.GetCurrentDirectory() + "\\" + Properties.Settings.Default.strIdNombreConexion + Properties.Settings.Default.strIdNombreConexion + RUTA_CARRIER;
-                strStoreFtp = Properties.Settings.Default.strFtpRoute + RUTA_CATEGORY_WEB;
+                strStoreLocal = System.IO.Directory.GetCurrentDirectory() + "\\" + Properties.Settings.Default.strIdNombreConexion + RUTA_CARRIER;
+                strStoreFtp = Properties.Settings.Default.strFtpRoute + RUTA_CARRIER_WEB;
             }
             else
             {

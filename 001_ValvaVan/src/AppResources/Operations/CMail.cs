@@ -87,6 +87,11 @@ namespace ValvaVan.AppResources.Operations
                 MessageBox.Show("Email error: [" + (lstDestinatarios.Count > 0 ? lstDestinatarios[0].Address : "") + "]" + exc.Message);
                 return false;
             }
+            finally
+            {
+                //--> Liberamos el mensaje y sus ficheros adjuntos.
+                mmsMensaje.Dispose();
+            }
         }
 
 

@@ -535,7 +535,7 @@ namespace ValvaVan.AppResources.Operations
             {
                 string nombreTicket = nombresTickets[i];
 
-                this.xnlElementoActual = root.GetElementsByTagName(nombreTicket)[0];
+                this.xnlElementoActual = root.ChildNodes[i];
                 List<ps_order_detailDTONew> lista = new List<ps_order_detailDTONew>();
                 XmlNodeList lineasXML = this.xnlElementoActual.ChildNodes;
                 if (lineasXML != null)
@@ -557,7 +557,7 @@ namespace ValvaVan.AppResources.Operations
                         pod.product_id = linea["id_product"].InnerText;
                         pod.product_attribute_id = linea["id_product_combination"].InnerText;
                         // Older lines may lack "iva". The null element then throws here and the
-                        // rate is derived from the two unit prices instead. If pvp_iva is zero,
+                        // rate is derived from the two unit prices instead. If pvp is zero,
                         // that division can throw as well, and it is not caught.
                         try
                         {
@@ -565,16 +565,20 @@ namespace ValvaVan.AppResources.Operations
                         }
                         catch(Exception)
                         {
-                            pod.tax_rate = ((pod.unit_price_tax_excl / pod.unit_price_tax_incl)-1)*100;
+                            pod.tax_rate = ((pod.unit_price_tax_incl / pod.unit_price_tax_excl)-1)*100;
                         }
 
                         lista.Add(pod);
                     }
                 }
 
-                // The result is not checked. A ticket that fails to save is left out of the
-                // temporary file, yet the file still replaces the live one.
-                this.nuevoTicketTEMPORAL(nombreTicket, lista);
+                // If a ticket fails to save, the temporary file is discarded and the live file
+                // is left as it was.
+                if (!this.nuevoTicketTEMPORAL(nombreTicket, lista))
+                {
+                    System.IO.File.Delete(temp);
+                    return;
+                }
             }
 
             // File.Move does not overwrite an existing file, so the old file has to be deleted
@@ -631,7 +635,7 @@ namespace ValvaVan.AppResources.Operations
                         }
                         catch (Exception)
                         {
-                            lineaTicket.DblIva = ((lineaTicket.DblPrecioSinIva / lineaTicket.DblPrecioIva) - 1) * 100;
+                            lineaTicket.DblIva = ((lineaTicket.DblPrecioIva / lineaTicket.DblPrecioSinIva) - 1) * 100;
                         }
                         
                         lstLineasTicket.Add(lineaTicket);
@@ -781,6 +785,7 @@ namespace ValvaVan.AppResources.Operations
                 XmlTextWriter tw = new XmlTextWriter(this.strNombreArchivo, System.Text.Encoding.UTF8);
                 xmlDoc.WriteTo(tw);
                 tw.Close();
+                blnIsDone = true;
                 return blnIsDone;
 
             }

@@ -22,7 +22,9 @@ namespace ValvaVan.AppResources.Operations
 
             var objRecords = from objRecord in xeRecordsList.Descendants() select objRecord;
 
-            XElement objFirstRecord = objRecords.First();
+            XElement objFirstRecord = objRecords.FirstOrDefault();
+            if (objFirstRecord == null)
+                return new DataSet("RECORDLIST") { Tables = { new DataTable("RECORD") } };
 
             //Add data table columns based on the name of record elements inside a <record>
             foreach (XElement xeColumn in objFirstRecord.Descendants())

@@ -288,7 +288,7 @@ namespace ValvaVan.AppResources.Validations
 
                             for (int d = 0; d < drLines.Length; d++)
                             {
-                                if (d + i % Default.intQuantityBreak != 0 || d + i == 0)
+                                if (d + i % Default.intQuantityBreak != 0 || d == 0)
                                 {
                                     strHTML += "<tr>";
                                     for (int j = 1; j < dtAnidatedTable.Columns.Count; j++)

@@ -15,7 +15,7 @@ namespace ValvaVan.Controller.Alertas
         private List<IAlertas> lstAlertas;
         private NotifyIcon obNotifyIcon;
         private IAlertas AlertaActual;
-        private Boolean blSiguiente = true;
+        private volatile Boolean blSiguiente = true;
 
         public CAlertas()
         {
@@ -51,6 +51,7 @@ namespace ValvaVan.Controller.Alertas
                     Stopwatch sw = Stopwatch.StartNew();
                     while (!blSiguiente)
                     {
+                        Application.DoEvents();
                         if (sw.ElapsedMilliseconds / 1000 > 15)
                         {
                             blSiguiente = true;                            

@@ -439,6 +439,26 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(almacen, bd.v("SELECT id_warehouse FROM ps_in_aisle WHERE id_aisle = " + u.obInAisleDTO.Id_aisle));
         }
 
+        /// <summary>frmModalCrearAlmacen opened on a warehouse served by two carriers and saved: both carriers stay linked.</summary>
+        [TestMethod, Timeout(90000)]
+        public void EditarAlmacen_ConDosTransportistas_LosConserva()
+        {
+            string almacen = CrearAlmacen();
+            bd.q("UPDATE ps_warehouse SET reference = 'R' WHERE id_warehouse = " + almacen); // the form requires one
+            var transportistas = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                transportistas.Add(bd.v("INSERT INTO ps_carrier (id_reference, name, active, deleted, is_free, shipping_method, url) VALUES (0, '" + Nombre() + "', 1, 0, 0, 2, ''); SELECT LAST_INSERT_ID()"));
+                bd.q("INSERT INTO ps_carrier_lang (id_carrier, id_shop, id_lang, delay) VALUES (" + transportistas[i] + ", 1, 1, '24h'); INSERT INTO ps_warehouse_carrier (id_carrier, id_warehouse) VALUES (" + transportistas[i] + ", " + almacen + ")");
+            }
+            using (var f = new frmModalCrearAlmacen(almacen))
+            {
+                f.Show(); Application.DoEvents();
+                Llamar(f, "btnGuardar_Click");
+            }
+            Assert.AreEqual(string.Join(",", transportistas), bd.v("SELECT GROUP_CONCAT(id_carrier ORDER BY id_carrier) FROM ps_warehouse_carrier WHERE id_warehouse = " + almacen), Avisos.Tomar());
+        }
+
         [TestMethod, Timeout(60000)]
         public void CrearProveedor_GuardaIdiomaTiendaYPlazo()
         {

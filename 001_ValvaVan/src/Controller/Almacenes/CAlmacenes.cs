@@ -186,13 +186,15 @@ namespace ValvaVan.Controller.Almacenes
                 obWarehouseDTO.Deleted = dtTemporal.Rows[0]["deleted"].ToString();
 
                 dtTemporal = obWarehouseCarrierDAO.select(strId);
-                // Only the first carrier row is loaded, even when several are returned.
                 if (dtTemporal != null && dtTemporal.Rows.Count > 0)
                 {
-                    obWarehouseCarrierDTO = new ps_warehouse_carrierDTO();
-                    obWarehouseCarrierDTO.Id_carrier = dtTemporal.Rows[0]["id_carrier"].ToString();
-                    obWarehouseCarrierDTO.Id_warehouse = dtTemporal.Rows[0]["id_warehouse"].ToString();
-                    lstWarehouseCarrierDTO.Add(obWarehouseCarrierDTO);
+                    foreach (DataRow row in dtTemporal.Rows)
+                    {
+                        obWarehouseCarrierDTO = new ps_warehouse_carrierDTO();
+                        obWarehouseCarrierDTO.Id_carrier = row["id_carrier"].ToString();
+                        obWarehouseCarrierDTO.Id_warehouse = row["id_warehouse"].ToString();
+                        lstWarehouseCarrierDTO.Add(obWarehouseCarrierDTO);
+                    }
                 }
 
                 dtTemporal = obWarehouseShopDAO.select(strId);

@@ -137,6 +137,15 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(3m, Stock(almacenA));
         }
 
+        /// <summary>An exit line of -2 units (a returned item, as an invoice line with negative units gives) puts 2 back in A and logs them as -2, not as 2 taken out.</summary>
+        [TestMethod, Timeout(60000)]
+        public void ReducirStock_LineaNegativa_DevuelveAlAlmacenYLoAnota()
+        {
+            Assert.IsTrue(Linea(false, almacenA, -2).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            Assert.AreEqual(12m, Stock(almacenA), Avisos.Tomar());
+            Assert.AreEqual("-2|-1", bd.v("SELECT CONCAT(m.physical_quantity, '|', m.sign) FROM ps_stock_mvt m JOIN ps_stock s ON s.id_stock=m.id_stock WHERE s.id_product=" + producto + " ORDER BY m.id_stock_mvt DESC LIMIT 1"));
+        }
+
         [TestMethod, Timeout(60000)]
         public void MoverStock_PasaDeUnAlmacenAOtro()
         {

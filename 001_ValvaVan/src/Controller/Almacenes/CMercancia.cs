@@ -157,9 +157,11 @@ namespace ValvaVan.Controller.Almacenes
                     }
                     else
                     {
-                        // The absolute value is used, so an exit line with negative units removes
-                        // the same amount as a positive one.
+                        // The lots are walked with the absolute value. A line with negative units
+                        // gives stock back (restarStock below adds it), so its movements keep the
+                        // negative sign.
                         decimal intUnidadesDescontar = Math.Abs(Tools.ConvertToDecimal(oLinea.StrUnidades));
+                        decimal dcmSigno = Math.Sign(Tools.ConvertToDecimal(oLinea.StrUnidades));
 
                         ps_stock_mvtDAO obStockMvtDAO = new ps_stock_mvtDAO();
                         ps_productDAO obProductoDAO = new ps_productDAO();
@@ -220,7 +222,7 @@ namespace ValvaVan.Controller.Almacenes
                                         {
                                             obStockMvtDTO.Id_stock_mvt_reason = "2";
                                         }
-                                        obStockMvtDTO.Physical_quantity = intUnidadesDescontar.ToString().Replace(",", ".");
+                                        obStockMvtDTO.Physical_quantity = (dcmSigno * intUnidadesDescontar).ToString().Replace(",", ".");
                                         // This reads the price from Rows[pRow], so it is only
                                         // reached when pRow < Rows.Count. When pRow equals
                                         // Rows.Count, the quantity read is 0, and this branch
@@ -264,7 +266,7 @@ namespace ValvaVan.Controller.Almacenes
                                             {
                                                 obStockMvtDTO.Id_stock_mvt_reason = "2";
                                             }
-                                            obStockMvtDTO.Physical_quantity = dcmPhysicalQuantity.ToString().Replace(",", ".");
+                                            obStockMvtDTO.Physical_quantity = (dcmSigno * dcmPhysicalQuantity).ToString().Replace(",", ".");
                                             obStockMvtDTO.Price_te = Tools.ConvertToDecimal(dtbLotesValidosMovimiento.Rows[pRow]["price_te"]).ToString().Replace(",", ".");
                                             obStockMvtDTO.Sign = "-1";
                                             obStockMvtDTO.Id_stock = id_stock.ToString();
@@ -420,6 +422,7 @@ namespace ValvaVan.Controller.Almacenes
                     else
                     {
                         decimal intUnidadesDescontar = Math.Abs(oLinea.product_quantity);
+                        decimal dcmSigno = Math.Sign(oLinea.product_quantity);
 
                         ps_stock_mvtDAO obStockMvtDAO = new ps_stock_mvtDAO();
                         ps_productDAO obProductoDAO = new ps_productDAO();
@@ -474,7 +477,7 @@ namespace ValvaVan.Controller.Almacenes
                                         {
                                             obStockMvtDTO.Id_stock_mvt_reason = "2";
                                         }
-                                        obStockMvtDTO.Physical_quantity = intUnidadesDescontar.ToString().Replace(",", ".");
+                                        obStockMvtDTO.Physical_quantity = (dcmSigno * intUnidadesDescontar).ToString().Replace(",", ".");
                                         obStockMvtDTO.Price_te = Tools.ConvertToDecimal(dtbLotesValidosMovimiento.Rows[pRow]["price_te"]).ToString().Replace(",", ".");
                                         obStockMvtDTO.Sign = "-1";
                                         obStockMvtDTO.Id_stock = id_stock.ToString();
@@ -511,7 +514,7 @@ namespace ValvaVan.Controller.Almacenes
                                             {
                                                 obStockMvtDTO.Id_stock_mvt_reason = "2";
                                             }
-                                            obStockMvtDTO.Physical_quantity = dcmPhysicalQuantity.ToString().Replace(",", ".");
+                                            obStockMvtDTO.Physical_quantity = (dcmSigno * dcmPhysicalQuantity).ToString().Replace(",", ".");
                                             obStockMvtDTO.Price_te = Tools.ConvertToDecimal(dtbLotesValidosMovimiento.Rows[pRow]["price_te"]).ToString().Replace(",", ".");
                                             obStockMvtDTO.Sign = "-1";
                                             obStockMvtDTO.Id_stock = id_stock.ToString();

@@ -87,8 +87,8 @@ namespace ValvaVan.Controller.Facturacion
             return r;
         }
         /// <summary>
-        /// Loads the header, then its lines. The line list is replaced only when lines are found,
-        /// so an entry with no lines keeps the list from a previous load.
+        /// Loads the header, then its lines. The line list is emptied first, so an entry with no
+        /// lines ends with an empty list.
         /// </summary>
         public Boolean cargarIdToDTO(String strFactura)
         {
@@ -110,6 +110,7 @@ namespace ValvaVan.Controller.Facturacion
                         // obTable is reused here, so from this point it holds the lines and no
                         // longer the header.
                         obTable = obAccountingEntryLineDAO.select(obAccountingEntryDTO.Id_accounting_entry);
+                        lstAccountingEntryLineDTO = new System.Collections.Generic.List<ValvaVan.Model.Object.ps_accounting_entry_lineDTO>();
                         if (obTable != null)
                         {
                             if (obTable.Rows.Count > 0)

@@ -89,7 +89,7 @@ namespace ValvaVan.Controller.Facturacion
             {
                 obTablas = new VMTablas();
                 return obTablas.cargaN1(
-                             new PSupplier()
+                             new PAccountingTab()
                              {
                                  param1 = "fichaTienda",
 

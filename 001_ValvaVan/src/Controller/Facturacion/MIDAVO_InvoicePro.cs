@@ -119,10 +119,11 @@ namespace ValvaVan.Controller.Facturacion
                 return 0;
             }
 
-            // A non-zero starting_number overrides the counting below. For example, 500 gives 501.
+            // A non-zero starting_number sets the lowest number the counting below may give. For example, 500 gives at least 501.
+            int numero_minimo = 1;
             if ((int)obTable.Rows[0]["starting_number"]!=0)
             {
-                return (int)obTable.Rows[0]["starting_number"]+1;
+                numero_minimo = (int)obTable.Rows[0]["starting_number"]+1;
             }
             int id_serie = (int)obTable.Rows[0]["id_serie"];
 
@@ -150,13 +151,13 @@ namespace ValvaVan.Controller.Facturacion
                 abrirConexion(false, false);
                 data_number = ejecutarConsulta(sql, true);
                 // MAX over no rows returns one row with NULL, so DBNull means the series is empty
-                // and numbering starts at 1.
+                // and numbering starts at the lowest number.
                 if (data_number.Rows.Count > 0 && data_number.Rows[0]["num"] != DBNull.Value)
                 {
-                    return ((int)data_number.Rows[0]["num"]) + 1;
+                    return Math.Max(((int)data_number.Rows[0]["num"]) + 1, numero_minimo);
                 }
 
-                return 1;
+                return numero_minimo;
             }
             catch (Exception e)
             {

@@ -57,6 +57,11 @@ namespace ValvaVan.Controller.Generics
                         strColumnas += col.ColumnName + " | ";
                     }
 
+                    if (encrypt)
+                        sw.WriteLine(Tools.encryptString(strColumnas, "LOG_ENCRYPTION_KEY"));
+                    else
+                        sw.WriteLine(strColumnas);
+
                     foreach (DataRow row in dtbRespuesta.Rows)
                     {
                         String strSalida = "";
@@ -64,6 +69,11 @@ namespace ValvaVan.Controller.Generics
                         {
                             strSalida += row.ItemArray[i].ToString() + " | ";
                         }
+
+                        if (encrypt)
+                            sw.WriteLine(Tools.encryptString(strSalida, "LOG_ENCRYPTION_KEY"));
+                        else
+                            sw.WriteLine(strSalida);
                     }
 
 

@@ -161,7 +161,7 @@ namespace ValvaVan.Controller.Generics
                 result = obConfigurationDAO.selectValue(strNombre);
                 if (result != null && result.Rows.Count > 0)
                 {
-                    strValor = result.Rows[0].ItemArray[0].ToString();
+                    strValor = result.Rows[0].ItemArray[1].ToString();
                 }
             }
             return strValor;

@@ -203,13 +203,14 @@ namespace ValvaVan.Controller.Generics
                     obDeluxetrackingDTO.Id_product = strIdProduct;
                     obDeluxetrackingDTO.Combination_reference = strProductReference;
                     ejecutarComando(obDeluxetrackingDAO.updateProduct(obDeluxetrackingDTO, strCantidad, id_status));
+                    cerrarConexion();
                 }
                 return true;
             }
             catch (Exception ex)
             {
                 // No transaction is opened on this path, so there is nothing to roll back; the
-                // connection is closed here only, as there is no finally block.
+                // connection is also closed here, as there is no finally block.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
                 cerrarConexion();
                 return false; ;

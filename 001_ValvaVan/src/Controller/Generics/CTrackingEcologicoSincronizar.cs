@@ -117,10 +117,20 @@ namespace ValvaVan.Controller.Generics
             }
         }
 
+        private static string fechaMysqlLocal(object valor)
+        {
+            string strValor = valor.ToString();
+            if (string.IsNullOrWhiteSpace(strValor))
+            {
+                return string.Empty;
+            }
+            return AppResources.Operations.CTime.toMysqlDateTime(Convert.ToDateTime(strValor));
+        }
+
         /// <summary>
         /// Builds the DTO from a local row, turning its four date columns into MySQL date-time
-        /// text. Convert.ToDateTime throws on an empty or unparsable value, so every one of those
-        /// dates must be set.
+        /// text. An empty date is passed on as empty text; Convert.ToDateTime throws on an
+        /// unparsable value.
         /// </summary>
         public void cargarIdProductToDTOLocal(DataRow dtbDato)
         {
@@ -129,19 +139,19 @@ namespace ValvaVan.Controller.Generics
             obDeluxetrackingDTO.Id_order = dtbDato["id_order"].ToString();
             // Convert.ToDateTime reads the text with the current culture, so the local row's date
             // format must match the machine's regional settings.
-            obDeluxetrackingDTO.Date_entry = AppResources.Operations.CTime.toMysqlDateTime(Convert.ToDateTime(dtbDato["date_entry"].ToString()));
+            obDeluxetrackingDTO.Date_entry = fechaMysqlLocal(dtbDato["date_entry"]);
             obDeluxetrackingDTO.Id_supplier = dtbDato["id_supplier"].ToString();
             obDeluxetrackingDTO.Id_product = dtbDato["id_product"].ToString();
             obDeluxetrackingDTO.Combination_reference = dtbDato["combination_reference"].ToString();
             obDeluxetrackingDTO.Product_entry = dtbDato["product_entry"].ToString();
             obDeluxetrackingDTO.Product_sold = dtbDato["product_sold"].ToString();
             obDeluxetrackingDTO.Entry_invoice = dtbDato["entry_invoice"].ToString();
-            obDeluxetrackingDTO.Date_entry_invoice = AppResources.Operations.CTime.toMysqlDateTime(Convert.ToDateTime(dtbDato["date_entry_invoice"].ToString()));
-            obDeluxetrackingDTO.Date_expiry = AppResources.Operations.CTime.toMysqlDateTime(Convert.ToDateTime(dtbDato["date_expiry"].ToString()));
+            obDeluxetrackingDTO.Date_entry_invoice = fechaMysqlLocal(dtbDato["date_entry_invoice"]);
+            obDeluxetrackingDTO.Date_expiry = fechaMysqlLocal(dtbDato["date_expiry"]);
             obDeluxetrackingDTO.Entry_lot = dtbDato["entry_lot"].ToString();
             obDeluxetrackingDTO.Manipulation = dtbDato["manipulation"].ToString();
             obDeluxetrackingDTO.Out_lot = dtbDato["out_lot"].ToString();
-            obDeluxetrackingDTO.Date_out_invoice = AppResources.Operations.CTime.toMysqlDateTime(Convert.ToDateTime(dtbDato["date_out_invoice"].ToString()));
+            obDeluxetrackingDTO.Date_out_invoice = fechaMysqlLocal(dtbDato["date_out_invoice"]);
             obDeluxetrackingDTO.Out_invoice = dtbDato["out_invoice"].ToString();
         }
 

@@ -171,13 +171,14 @@ namespace ValvaVan.Controller.Localizacion
                 // above.
                 ps_shopDAO objShopDAO = new ps_shopDAO();
                 DataTable dtbRecordDAO = objShopDAO.selectResume();
+                lstCountryShopDTO = new List<ps_country_shopDTO>();
                 foreach (DataRow row in dtbRecordDAO.Rows)
                 {
                     obCountryShopDTO = new ps_country_shopDTO();
                     obCountryShopDTO.Id_shop = row.ItemArray[0].ToString();
                     obCountryShopDTO.Id_country = obCountryDTO.Id_country;
-                    // Shop links are appended to lstCountryShopDTO, which is never cleared. A
-                    // second guardar on the same instance inserts the earlier links again.
+                    // Shop links are appended to lstCountryShopDTO, which is cleared before each
+                    // save.
                     lstCountryShopDTO.Add(obCountryShopDTO);
                 }
                 //Completar las tiendas de acuerdo a las existentes

@@ -115,7 +115,7 @@ namespace ValvaVan.Controller.Localizacion
                                 @" AND A.`active` = 1 AND A.`deleted` = 0" +
                                 @" INNER JOIN `" + Properties.Settings.Default.strBDPrefix + @"tax_rule` AS C " +
                                 @" ON A.`id_tax_rules_group` = C.`id_tax_rules_group` " +
-                                @" and C.id_country=6  " +
+                                @" and C.id_country=(select value from " + Properties.Settings.Default.strBDPrefix + "configuration where name ='PS_COUNTRY_DEFAULT' group by name)" +
                                 @" INNER JOIN `" + Properties.Settings.Default.strBDPrefix + @"tax` AS D " +
                                 @" ON C.`id_tax` = D.`id_tax` " +
                                 @" AND D.`active` = 1 AND D.`deleted` = 0 ";

@@ -328,9 +328,14 @@ namespace ValvaVan.Controller.Pedidos
             }
             #endregion
 
-            guardar();
+            if (!guardar())
+            {
+                return false;
+            }
 
-            return cargarEstadoParcialmenteEnviado();
+            Properties.Settings.Default.strIdParcialmenteEnviado = obOrderStateDTO.Id_order_state;
+            Properties.Settings.Default.Save();
+            return true;
         }
 
         public String crearEstadoPendienteVencimientos()

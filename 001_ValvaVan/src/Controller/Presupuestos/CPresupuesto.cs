@@ -52,18 +52,19 @@ namespace ValvaVan.Controller.Presupuestos
         public void cargarIdToDTO(string strId)
         {
             DataTable dtbPresupuestos = obBudgetDAO.select(strId);
+            bool blnEncontrado = dtbPresupuestos != null && dtbPresupuestos.Rows.Count > 0;
 
-            if (dtbPresupuestos != null && dtbPresupuestos.Rows.Count > 0)
+            if (blnEncontrado)
             {
                 this.rellenarDTO(dtbPresupuestos);
             }
 
             dtbPresupuestos = obBudgetProductDAO.select(strId);
 
-            if (dtbPresupuestos != null && dtbPresupuestos.Rows.Count > 0)
+            if (blnEncontrado && dtbPresupuestos != null)
             {
-                // Lines are replaced only when at least one row comes back; a quote with no lines
-                // keeps the previous list.
+                // Lines are replaced whenever the quote was found; a quote with no lines
+                // leaves an empty list.
                 this.rellenarDTOList(dtbPresupuestos);
             }
         }

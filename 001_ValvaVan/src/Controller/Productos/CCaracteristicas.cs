@@ -177,9 +177,8 @@ namespace ValvaVan.Controller.Productos
             DataTable dt = obFeatureLangDAO.select(id_feature);
             if (dt != null && dt.Rows.Count != 0)
             {
-                // Resets the layered lang value DTO, not obFeatureLangDTO, which keeps any fields
-                // the last row does not overwrite.
-                obLayeredIndexableFeatureLangValueDTO = new ps_layered_indexable_feature_lang_valueDTO();
+                // Resets obFeatureLangDTO; with several rows, only the last row's values remain.
+                obFeatureLangDTO = new ps_feature_langDTO();
                 foreach (DataRow drw in dt.Rows)
                 {
                     obFeatureLangDTO.Id_feature = drw["id_feature"].ToString();

@@ -61,6 +61,7 @@ namespace ValvaVan.Controller.Productos
             try
             {
                 abrirConexion();
+                iniciarTransaccion();
                 int intResultado = ejecutarComando(obCategoryDAO.update(obCategoryDTO));
                 intResultado.ToString();
 
@@ -105,12 +106,14 @@ namespace ValvaVan.Controller.Productos
                 }
                
                 //Finalmente
+                aceptarTransaccion();
                 return true;
             }
             catch (Exception ex)
             {
                 // Errors are reported to the user here and turned into a false return, so callers
                 // only see the bool.
+                rechazarTransaccion();
                 MessageBox.Show(ex.Message);
                 return false;
             }

@@ -445,6 +445,9 @@ namespace ValvaVan.Controller.Productos
                     }
                     //Combinaciones
                     int val = 0;
+                    // With a single shop the locations were already deleted above, before the
+                    // product's own ones were inserted.
+                    bool ubicacionesBorradas = !ismultishop;
                     foreach (CCombinacion obCombinacion in lstCombinaciones)
                     {
 
@@ -676,7 +679,11 @@ namespace ValvaVan.Controller.Productos
 
                                 if (lstWarehouseProductLocation != null && lstWarehouseProductLocation.Count > 0)
                                 {
-                                    ejecutarComando(this.obWarehouseProductLocationDAO.deleteByShop(obProductDTO.Id_product, obStockAvailableDTO.Id_shop));
+                                    if (!ubicacionesBorradas)
+                                    {
+                                        ejecutarComando(this.obWarehouseProductLocationDAO.deleteByShop(obProductDTO.Id_product, obStockAvailableDTO.Id_shop));
+                                        ubicacionesBorradas = true;
+                                    }
                                     foreach (ps_warehouse_product_locationDTO obWar in this.lstWarehouseProductLocation)
                                     {
                                         obWar.Id_product = obProductDTO.Id_product;
@@ -2520,7 +2527,7 @@ namespace ValvaVan.Controller.Productos
                 else
                 {
                     string strBDPrefix = Settings.Default.strBDPrefix;
-                    obLine.DblTotalIva = Tools.ejecutaConsultaGenericoCampo<decimal>("Select wholesale_price from " + strBDPrefix + "product_shop where id_product=" + strIdProducto + " and id_shop=" + idshop);
+                    obLine.DblPrecioSinIva = Tools.ejecutaConsultaGenericoCampo<decimal>("Select wholesale_price from " + strBDPrefix + "product_shop where id_product=" + strIdProducto + " and id_shop=" + idshop);
                 }
             }
             else

@@ -501,6 +501,21 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(antes, bd.v(alta));
         }
 
+        /// <summary>A manufacturer with no address row (as the shop's web makes them), edited in frmModalCrearFabricante with a city: the address is stored.</summary>
+        [TestMethod, Timeout(60000)]
+        public void EditarFabricanteSinDireccion_GuardaLaDireccion()
+        {
+            string id = CrearFabricante().obManufacturerDTO.Id_manufacturer;
+            bd.q("DELETE FROM ps_address WHERE id_manufacturer = " + id);
+            using (var f = new ValvaVan.View.Proveedores.frmModalCrearFabricante(id))
+            {
+                f.Show(); Application.DoEvents();
+                ((TextBox)Control(f, "txtCiudad")).Text = "Sevilla";
+                Llamar(f, "btnGuardar_Click");
+            }
+            Assert.AreEqual("Sevilla", bd.v("SELECT city FROM ps_address WHERE deleted = 0 AND id_manufacturer = " + id), Avisos.Tomar());
+        }
+
         [TestMethod, Timeout(60000)]
         public void AlertaStock_SeAbreSinStockYSeCierraAlRecibir()
         {

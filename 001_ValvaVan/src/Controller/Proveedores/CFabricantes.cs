@@ -193,6 +193,8 @@ namespace ValvaVan.Controller.Proveedores
         {
             try
             {
+                DataTable dtbAdress = this.obAdressDAO.selectManufacturer(this.obManufacturerDTO.Id_manufacturer);
+
                 abrirConexion(false, false);
                 
                 iniciarTransaccion();
@@ -218,9 +220,16 @@ namespace ValvaVan.Controller.Proveedores
                 }
 
                 this.obAdressDTO.Id_manufacturer = this.obManufacturerDTO.Id_manufacturer;
-                // The address is updated rather than inserted, so it depends on an address row for
-                // this manufacturer already existing.
-                this.ejecutarComando(this.obAdressDAO.updateManufacturer(this.obAdressDTO), true);
+                // The address is updated when a row for this manufacturer already exists, and
+                // inserted otherwise.
+                if (dtbAdress != null && dtbAdress.Rows.Count > 0)
+                {
+                    this.ejecutarComando(this.obAdressDAO.updateManufacturer(this.obAdressDTO), true);
+                }
+                else
+                {
+                    this.ejecutarComando(this.obAdressDAO.insert(this.obAdressDTO), true);
+                }
 
                 // The commit comes before the logo upload here, so a failed upload goes to the
                 // catch after the data is already saved.

@@ -259,9 +259,14 @@ namespace ValvaVan.Controller.Transporte
                 obCarrierDTO.Max_weight           = dtTransportista.Rows[0]["max_weight"].ToString();
                 obCarrierDTO.Grade                = dtTransportista.Rows[0]["grade"].ToString();
 
+                this.lstCarrierGroupDTO = new List<ps_carrier_groupDTO>();
+                this.lstCarrierShopDTO = new List<ps_carrier_shopDTO>();
+                this.lstCarrierLangDTO = new List<ps_carrier_langDTO>();
+                this.lstCarrierZoneDTO = new List<ps_carrier_zoneDTO>();
+
                 dtTransportista = this.obCarrierGroupDAO.select(strId);
-                // The group, shop, language and zone lists are only replaced when rows are found.
-                // When a table has no rows, that list keeps its previous contents.
+                // The group, shop, language and zone lists are cleared first and filled from the rows found.
+                // When a table has no rows, that list stays empty.
                 if(dtTransportista != null && dtTransportista.Rows.Count > 0)
                 {
                     this.lstCarrierGroupDTO = new List<ps_carrier_groupDTO>();

@@ -46,9 +46,8 @@ namespace ValvaVan.Model.DAO
                     od.Tax_rate = "21.000";
                     od.Id_tax_rules_group = "2";
                     od.Total_price_tax_excl = Tools.decimalFormatToString(decimal.Parse(od.Total_price_tax_incl.Replace('.', ',')) / iva);
-                    // The unit price is derived from the line total, so it equals the total only
-                    // when the quantity is 1.
-                    od.Unit_price_tax_excl = Tools.decimalFormatToString(decimal.Parse(od.Total_price_tax_incl.Replace('.', ',')) / iva);
+                    // The unit price is derived from the unit price including tax.
+                    od.Unit_price_tax_excl = Tools.decimalFormatToString(decimal.Parse(od.Unit_price_tax_incl.Replace('.', ',')) / iva);
 
                     ps_order_detail_taxDTO opT = Tools.ejecutaConsultaGenericoObjeto<ps_order_detail_taxDTO>("Select * from " + Settings.Default.strBDPrefix + "order_detail_tax where id_order_detail = " + od.Id_order_detail);
                     decimal precioConIva = decimal.Parse(od.Unit_price_tax_incl.Replace('.', ','));

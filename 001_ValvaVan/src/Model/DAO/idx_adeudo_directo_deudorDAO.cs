@@ -131,7 +131,7 @@ namespace ValvaVan.Model.DAO
                 {
                     Id = Convert.ToInt32(rw["Id"]),
                     Dbtr_Nm = Convert.ToString(rw["Name"]),
-                    Dbtr_Cpny = Convert.ToString(rw["Name"]),
+                    Dbtr_Cpny = Convert.ToString(rw["Company"]),
                     Dbtr_Ctry = Convert.ToString(rw["Country"]),
                     Dbtr_AdrLine = Convert.ToString(rw["Address"]),
                     Dbtr_City = Convert.ToString(rw["City"]),

@@ -74,10 +74,14 @@ namespace ValvaVan.Model.DAO
         {
             lastInvoicesnewDTO numeros = Settings.Default.serLastInvoice;
             bool guardado = false;
-            // When numeros exists but listaSimplificadas is null, the foreach throws. Only a null
+            // When numeros exists but listaSimplificadas is null, an empty list is created first. A null
             // numeros gets a fresh list further down.
             if (numeros != null)
             {
+                if (numeros.listaSimplificadas == null)
+                {
+                    numeros.listaSimplificadas = new List<ps_tpvDTO>();
+                }
                 foreach (ps_tpvDTO simplificada in numeros.listaSimplificadas)
                 {
                     if (simplificada.Id_tpv == id_TPV)
@@ -130,7 +134,7 @@ namespace ValvaVan.Model.DAO
             return devolver;
         }
         /// <summary>
-        /// Unlike setLasSimplificada, this creates both the container and listaExternas when they
+        /// Like setLasSimplificada, this creates both the container and listaExternas when they
         /// are null, so the very first call works on empty settings.
         /// </summary>
         public bool setLasExternal(string id_linea_externa, string newNumero)

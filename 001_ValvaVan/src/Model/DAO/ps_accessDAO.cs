@@ -92,9 +92,9 @@ namespace ValvaVan.Model.DAO
                 abrirConexion();
 
                 iniciarTransaccion();
-                // The WHERE clause matches on id_profile only, so every row of the profile gets
-                // the same tab and rights values.
-                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "access` set `id_tab`='" + valorSQL(obActualizar.Id_tab) + "', `view`='" + valorSQL(obActualizar.View) + "', `add`='" + valorSQL(obActualizar.Add) + "', `edit`='" + valorSQL(obActualizar.Edit) + "', `delete`='" + valorSQL(obActualizar.Delete) + "'  where `id_profile`= '" + valorSQL(obActualizar.Id_profile) + "';", true);
+                // The WHERE clause matches on id_profile and id_tab, so only that tab's row of the
+                // profile gets the new rights values.
+                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "access` set `id_tab`='" + valorSQL(obActualizar.Id_tab) + "', `view`='" + valorSQL(obActualizar.View) + "', `add`='" + valorSQL(obActualizar.Add) + "', `edit`='" + valorSQL(obActualizar.Edit) + "', `delete`='" + valorSQL(obActualizar.Delete) + "'  where `id_profile`= '" + valorSQL(obActualizar.Id_profile) + "' and `id_tab`= '" + valorSQL(obActualizar.Id_tab) + "';", true);
                 aceptarTransaccion();
                 return true;
             }

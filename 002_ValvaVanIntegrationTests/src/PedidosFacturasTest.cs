@@ -287,6 +287,20 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
+        public void CuentaContable_ConApostrofo_SeGuardaYSeEditaIgual()
+        {
+            var c = new ValvaVan.Controller.Facturacion.CCuentaAsientoContable();
+            c.obAccountingAccountDTO.Reference = "43" + marca.Substring(0, 5); c.obAccountingAccountDTO.Name = "Cliente O'Brien " + marca; c.obAccountingAccountDTO.Description = "Cuenta de cliente";
+            Assert.IsTrue(c.guardar(), Avisos.Tomar());
+            c.obAccountingAccountDTO.Description = "Cuenta d'O'Brien";
+            Assert.IsTrue(c.actualizar(), Avisos.Tomar());
+            var leida = new ValvaVan.Controller.Facturacion.CCuentaAsientoContable();
+            leida.cargarIdToDTO(c.obAccountingAccountDTO.Id_accounting_account);
+            Assert.AreEqual("Cliente O'Brien " + marca, leida.obAccountingAccountDTO.Name);
+            Assert.AreEqual("Cuenta d'O'Brien", leida.obAccountingAccountDTO.Description);
+        }
+
+        [TestMethod]
         public void AsientosDeVentaYCompra_EntranEnElModelo303()
         {
             var fecha = new DateTime(2090, 1, 1).AddMinutes(new Random().Next(5000000));

@@ -115,13 +115,18 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "in_accounting_account` " +
                         "(`reference`,`name`,`description`,`deleted`) " +
                     "VALUES" +
-                        "('" + obNuevo.Reference + "','" + obNuevo.Name + "','" + obNuevo.Description + "','" + obNuevo.Deleted + "');";
+                        "('" + escaparTexto(obNuevo.Reference) + "','" + escaparTexto(obNuevo.Name) + "','" + escaparTexto(obNuevo.Description) + "','" + obNuevo.Deleted + "');";
         }
 
         public String update(ps_accounting_accountDTO obActualizar)
         {
             return "Update `" + Settings.Default.strBDPrefix + "in_accounting_account` set " +
-                        "`reference`='" + obActualizar.Reference + "', `name`='" + obActualizar.Name + "', `description`='" + obActualizar.Description + "', `deleted`='" + obActualizar.Deleted +"'  where `id_accounting_account`= '" + obActualizar.Id_accounting_account + "';";
+                        "`reference`='" + escaparTexto(obActualizar.Reference) + "', `name`='" + escaparTexto(obActualizar.Name) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `deleted`='" + obActualizar.Deleted +"'  where `id_accounting_account`= '" + obActualizar.Id_accounting_account + "';";
+        }
+
+        private static String escaparTexto(object valor)
+        {
+            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public String delete(String strId)

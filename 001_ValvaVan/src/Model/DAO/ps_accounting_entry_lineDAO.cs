@@ -147,9 +147,9 @@ namespace ValvaVan.Model.DAO
             try
             {
                 this.abrirConexion(false, false);
-                // References starting with 430 are matched by prefix; without GROUP BY, SUM
-                // collapses all matching rows into a single row.
-                return this.ejecutarConsulta("select distinct A.accounting_account_reference, sum(A.debe) as suma from "+ Settings.Default.strBDPrefix + "in_accounting_entry_line as A where A.accounting_account_reference LIKE '430%' ", true);
+                // References starting with 430 are matched by prefix; GROUP BY gives one
+                // SUM row per account reference.
+                return this.ejecutarConsulta("select distinct A.accounting_account_reference, sum(A.debe) as suma from "+ Settings.Default.strBDPrefix + "in_accounting_entry_line as A where A.accounting_account_reference LIKE '430%' group by A.accounting_account_reference", true);
             }
             catch (Exception exc)
             {

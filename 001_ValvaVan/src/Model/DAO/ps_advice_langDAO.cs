@@ -56,9 +56,9 @@ namespace ValvaVan.Model.DAO
 
         public String update(ps_advice_langDTO obActualizar)
         {
-            // The WHERE uses only id_advice while id_lang is changed, so with several languages
-            // for one tip every row of that tip gets the same language and html.
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "advice_lang` set `id_lang`='" + SqlTexto.Escapar(obActualizar.Id_lang) + "', `html`='" + SqlTexto.Escapar(obActualizar.Html) + "'  where `id_advice`= '" + SqlTexto.Escapar(obActualizar.Id_advice) + "';";
+            // The WHERE matches both id_advice and id_lang, so only the row of that
+            // language of the tip is changed.
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "advice_lang` set `id_lang`='" + SqlTexto.Escapar(obActualizar.Id_lang) + "', `html`='" + SqlTexto.Escapar(obActualizar.Html) + "'  where `id_advice`= '" + SqlTexto.Escapar(obActualizar.Id_advice) + "' and `id_lang`= '" + SqlTexto.Escapar(obActualizar.Id_lang) + "';";
         }
        
     }

@@ -57,9 +57,9 @@ namespace ValvaVan.Model.DAO
 
         public String update(ps_attachment_langDTO obActualizar)
         {
-            // The WHERE uses only id_attachment, so every language row of that attachment gets the
-            // same id_lang, name and description.
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "attachment_lang` set `id_lang`='" + SqlTexto.Escapar(obActualizar.Id_lang) + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `description`='" + SqlTexto.Escapar(obActualizar.Description) + "'  where `id_attachment`= '" + SqlTexto.Escapar(obActualizar.Id_attachment) + "';";
+            // The WHERE uses id_attachment and id_lang, so only the row of that language gets the
+            // new name and description.
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "attachment_lang` set `id_lang`='" + SqlTexto.Escapar(obActualizar.Id_lang) + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `description`='" + SqlTexto.Escapar(obActualizar.Description) + "'  where `id_attachment`= '" + SqlTexto.Escapar(obActualizar.Id_attachment) + "' and `id_lang`= '" + SqlTexto.Escapar(obActualizar.Id_lang) + "';";
         }
        
     }

@@ -64,7 +64,7 @@ namespace ValvaVan.Model.DAO
         public string update(ps_attribute_group_langDTO obActualizar)
         {
             string strSQL = "Update `" + Settings.Default.strBDPrefix + "attribute_group_lang` " +
-                "set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "', `public_name`='" + escaparTexto(obActualizar.Public_name) + "'  where `id_attribute_group`= '" + obActualizar.Id_attribute_group + "';";
+                "set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "', `public_name`='" + escaparTexto(obActualizar.Public_name) + "'  where `id_attribute_group`= '" + obActualizar.Id_attribute_group + "' and `id_lang`='" + obActualizar.Id_lang + "';";
             return strSQL;
         }
 

@@ -63,7 +63,7 @@ namespace ValvaVan.Model.DAO
         public string update(ps_attribute_langDTO obActualizar)
         {
             string strSQL = "Update `" + Settings.Default.strBDPrefix + "attribute_lang` " +
-                "set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_attribute`= '" + obActualizar.Id_attribute + "';";
+                "set `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_attribute`= '" + obActualizar.Id_attribute + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
             return strSQL;
         }
 

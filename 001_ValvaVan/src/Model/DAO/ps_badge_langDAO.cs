@@ -34,7 +34,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 this.abrirConexion(false, false);
-                DataTable tbLista = this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "badge_lang WHERE id_badge = '"+strId+"' ;", true);
+                DataTable tbLista = this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "badge_lang WHERE id_badge = '"+escaparTexto(strId)+"' ;", true);
                 return tbLista;
             }
             catch (Exception e)
@@ -65,7 +65,7 @@ namespace ValvaVan.Model.DAO
         public string update(ps_badge_langDTO obActualizar)
         {
             string strSQL = "Update `" + Settings.Default.strBDPrefix + "badge_lang` " +
-                "set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `group_name`='" + escaparTexto(obActualizar.Group_name) + "'  where `id_badge`= '" + obActualizar.Id_badge + "';";
+                "set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `group_name`='" + escaparTexto(obActualizar.Group_name) + "'  where `id_badge`= '" + obActualizar.Id_badge + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
             return strSQL;
         }
 

@@ -260,13 +260,13 @@ namespace ValvaVan.Integration.Tests
         }
 
         /// <summary>A carrier billed by order price with one range [0, 100) costing 5 (or precio, as typed) in zone 1, saved as frmModalCrearTransportista does.</summary>
-        static string CrearTransportista(string gratuito = "0", string precio = "5")
+        static string CrearTransportista(string gratuito = "0", string precio = "5", string plazo = "24h")
         {
             var t = new CTransportistas();
             t.obCarrierDTO = new ps_carrierDTO { Name = Nombre(), Url = "", Active = "1", Deleted = "0", Shipping_handling = "0", Range_behavior = "0", Is_module = "0", Is_free = gratuito, Shipping_external = "0", Need_range = "1", External_module_name = "", Shipping_method = "2", Max_width = "0", Max_height = "0", Max_depth = "0", Max_weight = "0", Grade = "0", Id_tax_rules_group = "0" };
             t.lstCarrierGroupDTO.Add(new ps_carrier_groupDTO { Id_group = "3" });
             t.lstCarrierShopDTO.Add(new ps_carrier_shopDTO { Id_shop = "1" });
-            t.lstCarrierLangDTO.Add(new ps_carrier_langDTO { Id_lang = "1", Delay = "24h" });
+            t.lstCarrierLangDTO.Add(new ps_carrier_langDTO { Id_lang = "1", Delay = plazo });
             t.lstCarrierZoneDTO.Add(new ps_carrier_zoneDTO { Id_zone = "1" });
             var rango = new ps_range_priceDTO { Delimiter1 = "0", Delimiter2 = "100" };
             rango.lstDeliveryDTO.Add(new ps_deliveryDTO { Id_zone = "1", Price = precio });
@@ -296,6 +296,13 @@ namespace ValvaVan.Integration.Tests
         {
             string transportista = CrearTransportista(precio: "12,5");
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_delivery WHERE price = 12.5 AND id_carrier = " + transportista));
+        }
+
+        [TestMethod]
+        public void Transportista_PlazoConApostrofo_SeGuardaTalCual()
+        {
+            string transportista = CrearTransportista(plazo: "Entrega l'endemà");
+            Assert.AreEqual("Entrega l'endemà", Valor("SELECT delay FROM ps_carrier_lang WHERE id_carrier = " + transportista));
         }
 
         /// <summary>A carrier saved through frmModalCrearTransportista with one range from 0 to hasta, by weight or price (the radio button); its name.</summary>

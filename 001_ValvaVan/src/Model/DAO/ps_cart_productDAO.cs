@@ -108,7 +108,13 @@ namespace ValvaVan.Model.DAO
 
         public string insertOnlyValues(ps_cart_productDTO obNuevo)
         {
-            return ", ('" + obNuevo.Id_cart + "','" + obNuevo.Id_product + "','" + obNuevo.Id_address_delivery + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_product_attribute + "','" + obNuevo.Quantity + "','" + obNuevo.Date_add + "')";
+            string strValorFracciones = "'" + obNuevo.Quantity + "'";
+            if (Settings.Default.moduloPpropeties)
+            {
+                Dictionary<string, string> fraccion = Tools.calculateFractional(obNuevo.Quantity);
+                strValorFracciones = "'" + fraccion["intValue"] + "','" + fraccion["fractionalValue"] + "'";
+            }
+            return ", ('" + obNuevo.Id_cart + "','" + obNuevo.Id_product + "','" + obNuevo.Id_address_delivery + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_product_attribute + "'," + strValorFracciones + ",'" + obNuevo.Date_add + "')";
         }
 
         public string update(ps_cart_productDTO obActualizar)

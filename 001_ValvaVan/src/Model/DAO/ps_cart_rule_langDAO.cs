@@ -65,9 +65,9 @@ namespace ValvaVan.Model.DAO
 
         public string update(ps_cart_rule_langDTO obActualizar)
         {
-           // Only id_cart_rule is matched, so every language row of that rule gets the same
-           // id_lang and name.
-           return "Update `" + Settings.Default.strBDPrefix + "cart_rule_lang` set `id_lang`='" + Escape(obActualizar.Id_lang) + "', `name`='" + Escape(obActualizar.Name) + "'  where `id_cart_rule`= '" + Escape(obActualizar.Id_cart_rule) + "';";
+           // The row is matched by id_cart_rule and id_lang, so only the name of that
+           // language changes.
+           return "Update `" + Settings.Default.strBDPrefix + "cart_rule_lang` set `name`='" + Escape(obActualizar.Name) + "'  where `id_cart_rule`= '" + Escape(obActualizar.Id_cart_rule) + "' AND `id_lang`= '" + Escape(obActualizar.Id_lang) + "';";
         }
 
         /// <summary>

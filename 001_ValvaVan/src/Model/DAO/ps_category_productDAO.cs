@@ -112,9 +112,8 @@ namespace ValvaVan.Model.DAO
 
         public string update(ps_category_productDTO obActualizar)
         {
-            // Matching on id_category alone gives every product in that category the same product
-            // and position.
-            return "Update `" + Settings.Default.strBDPrefix + "category_product` set `id_product`='" + Escape(obActualizar.Id_product) + "', `position`='" + Escape(obActualizar.Position) + "'  where `id_category`= '" + Escape(obActualizar.Id_category) + "';";
+            // Matches the single link identified by id_category and id_product.
+            return "Update `" + Settings.Default.strBDPrefix + "category_product` set `id_product`='" + Escape(obActualizar.Id_product) + "', `position`='" + Escape(obActualizar.Position) + "'  where `id_category`= '" + Escape(obActualizar.Id_category) + "' and `id_product`= '" + Escape(obActualizar.Id_product) + "';";
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
             return "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms_block_lang` set " +
 				"`id_lang`='" + obActualizar.Id_lang + "'," +
 				"`name`='" + obActualizar.Name + "' " +
-				" where `id_cms_block`= '" + obActualizar.Id_cms_block+ "';";
+				" where `id_cms_block`= '" + obActualizar.Id_cms_block+ "' and `id_lang`='" + obActualizar.Id_lang + "';";
 		}
     }
 }

@@ -49,24 +49,28 @@ namespace ValvaVan.Model.DAO
 				"VALUES(" +
 				"'" + obNuevo.Id_cms_category + "'," +
 				"'" + obNuevo.Id_lang + "'," +
-				"'" + obNuevo.Name + "'," +
-				"'" + obNuevo.Description + "'," +
-				"'" + obNuevo.Link_rewrite + "'," +
-				"'" + obNuevo.Meta_title + "'," +
-				"'" + obNuevo.Meta_keywords + "'," +
-				"'" + obNuevo.Meta_description + "');";
+				"'" + escaparSql(obNuevo.Name) + "'," +
+				"'" + escaparSql(obNuevo.Description) + "'," +
+				"'" + escaparSql(obNuevo.Link_rewrite) + "'," +
+				"'" + escaparSql(obNuevo.Meta_title) + "'," +
+				"'" + escaparSql(obNuevo.Meta_keywords) + "'," +
+				"'" + escaparSql(obNuevo.Meta_description) + "');";
 		}
         public string update(ps_cms_category_langDTO obActualizar)
         {
             return "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms_category_lang` set " +
 				"`id_lang`='" + obActualizar.Id_lang + "'," +
-				"`name`='" + obActualizar.Name + "'," +
-				"`description`='" + obActualizar.Description + "'," +
-				"`link_rewrite`='" + obActualizar.Link_rewrite + "'," +
-				"`meta_title`='" + obActualizar.Meta_title + "'," +
-				"`meta_keywords`='" + obActualizar.Meta_keywords + "'," +
-				"`meta_description`='" + obActualizar.Meta_description + "' " +
-				" where `id_cms_category`= '" + obActualizar.Id_cms_category+ "';";
+				"`name`='" + escaparSql(obActualizar.Name) + "'," +
+				"`description`='" + escaparSql(obActualizar.Description) + "'," +
+				"`link_rewrite`='" + escaparSql(obActualizar.Link_rewrite) + "'," +
+				"`meta_title`='" + escaparSql(obActualizar.Meta_title) + "'," +
+				"`meta_keywords`='" + escaparSql(obActualizar.Meta_keywords) + "'," +
+				"`meta_description`='" + escaparSql(obActualizar.Meta_description) + "' " +
+				" where `id_cms_category`= '" + obActualizar.Id_cms_category+ "' and `id_lang`= '" + obActualizar.Id_lang + "';";
 		}
+        private static string escaparSql(object valor)
+        {
+            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+        }
     }
 }

@@ -49,22 +49,26 @@ namespace ValvaVan.Model.DAO
 				"VALUES(" +
 				"'" + obNuevo.Id_cms + "'," +
 				"'" + obNuevo.Id_lang + "'," +
-				"'" + obNuevo.Meta_title + "'," +
-				"'" + obNuevo.Meta_description + "'," +
-				"'" + obNuevo.Meta_keywords + "'," +
-				"'" + obNuevo.Content + "'," +
-				"'" + obNuevo.Link_rewrite + "');";
+				"'" + escapar(obNuevo.Meta_title) + "'," +
+				"'" + escapar(obNuevo.Meta_description) + "'," +
+				"'" + escapar(obNuevo.Meta_keywords) + "'," +
+				"'" + escapar(obNuevo.Content) + "'," +
+				"'" + escapar(obNuevo.Link_rewrite) + "');";
 		}
         public string update(ps_cms_langDTO obActualizar)
         {
             return "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms_lang` set " +
 				"`id_lang`='" + obActualizar.Id_lang + "'," +
-				"`meta_title`='" + obActualizar.Meta_title + "'," +
-				"`meta_description`='" + obActualizar.Meta_description + "'," +
-				"`meta_keywords`='" + obActualizar.Meta_keywords + "'," +
-				"`content`='" + obActualizar.Content + "'," +
-				"`link_rewrite`='" + obActualizar.Link_rewrite + "' " +
-				" where `id_cms`= '" + obActualizar.Id_cms+ "';";
+				"`meta_title`='" + escapar(obActualizar.Meta_title) + "'," +
+				"`meta_description`='" + escapar(obActualizar.Meta_description) + "'," +
+				"`meta_keywords`='" + escapar(obActualizar.Meta_keywords) + "'," +
+				"`content`='" + escapar(obActualizar.Content) + "'," +
+				"`link_rewrite`='" + escapar(obActualizar.Link_rewrite) + "' " +
+				" where `id_cms`= '" + obActualizar.Id_cms+ "' and `id_lang`= '" + obActualizar.Id_lang + "';";
 		}
+        private static string escapar(object valor)
+        {
+            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+        }
     }
 }

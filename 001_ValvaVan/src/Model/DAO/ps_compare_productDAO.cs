@@ -58,7 +58,7 @@ namespace ValvaVan.Model.DAO
 				"`id_product`='" + obActualizar.Id_product + "'," +
 				"`date_add`='" + obActualizar.Date_add + "'," +
 				"`date_upd`='" + obActualizar.Date_upd + "' " +
-				" where `id_compare`= '" + obActualizar.Id_compare+ "';";
+				" where `id_compare`= '" + obActualizar.Id_compare+ "' and `id_product`= '" + obActualizar.Id_product + "';";
 		}
     }
 }

@@ -56,7 +56,8 @@ namespace ValvaVan.Model.DAO
             return "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "condition_advice` set " +
 				"`id_advice`='" + obActualizar.Id_advice + "'," +
 				"`display`='" + obActualizar.Display + "' " +
-				" where `id_condition`= '" + obActualizar.Id_condition+ "';";
+				" where `id_condition`= '" + obActualizar.Id_condition+ "'" +
+				" and `id_advice`= '" + obActualizar.Id_advice + "';";
 		}
     }
 }

@@ -82,7 +82,7 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "configuration_lang` (`id_configuration`,`id_lang`,`value`,`date_upd`) VALUES('"
                                                                          + obNuevo.Id_configuration + "','"
                                                                          + obNuevo.Id_lang + "','"
-                                                                         + obNuevo.Value + "','"
+                                                                         + escaparTexto(obNuevo.Value) + "','"
                                                                         
                                                                          + obNuevo.Date_upd + "');";
         }
@@ -91,8 +91,13 @@ namespace ValvaVan.Model.DAO
         {
 
             return "Update `" + Settings.Default.strBDPrefix + "configuration_lang` set `id_lang`='" + obActualizar.Id_lang
-                         + "', `value`='" + obActualizar.Value
-                         + "', `date_upd`='" + obActualizar.Date_upd + "'  where `id_configuration`= '" + obActualizar.Id_configuration + "';";
+                         + "', `value`='" + escaparTexto(obActualizar.Value)
+                         + "', `date_upd`='" + obActualizar.Date_upd + "'  where `id_configuration`= '" + obActualizar.Id_configuration + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
+        }
+
+        private static string escaparTexto(string strTexto)
+        {
+            return strTexto == null ? null : strTexto.Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 }

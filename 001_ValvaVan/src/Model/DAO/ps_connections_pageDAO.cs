@@ -66,7 +66,9 @@ namespace ValvaVan.Model.DAO
             return "Update `" + Settings.Default.strBDPrefix + "connections_page` set `id_page`='" + obActualizar.Id_page
                                                               + "', `time_start`='" + obActualizar.Time_start
                                                               + "', `time_end`='" + obActualizar.Time_end
-                         + "'  where `id_connections`= '" + obActualizar.Id_connections + "';";
+                         + "'  where `id_connections`= '" + obActualizar.Id_connections
+                         + "' and `id_page`= '" + obActualizar.Id_page
+                         + "' and `time_start`= '" + obActualizar.Time_start + "';";
         }
     }
 }

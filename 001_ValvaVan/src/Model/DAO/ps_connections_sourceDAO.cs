@@ -55,19 +55,28 @@ namespace ValvaVan.Model.DAO
 
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "connections_source` (`id_connections`,`http_referer`,`request_uri`,`keywords`,`date_add`) VALUES('"
                                                                          + obNuevo.Id_connections + "','"
-                                                                         + obNuevo.Http_referer + "','"
-                                                                         + obNuevo.Request_uri + "','"
-                                                                         + obNuevo.Keywords + "','"
+                                                                         + escaparTexto(obNuevo.Http_referer) + "','"
+                                                                         + escaparTexto(obNuevo.Request_uri) + "','"
+                                                                         + escaparTexto(obNuevo.Keywords) + "','"
                                                                          + obNuevo.Date_add + "');";
+        }
+
+        private static string escaparTexto(object valor)
+        {
+            if (valor == null)
+            {
+                return "";
+            }
+            return valor.ToString().Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public string update(ps_connections_sourceDTO obActualizar)
         {
 
             return "Update `" + Settings.Default.strBDPrefix + "connections_source` set `id_connections`='" + obActualizar.Id_connections
-                                                                 + "', `http_referer`='" + obActualizar.Http_referer
-                                                                 + "', `request_uri`='" + obActualizar.Request_uri
-                                                                 + "', `keywords`='" + obActualizar.Keywords
+                                                                 + "', `http_referer`='" + escaparTexto(obActualizar.Http_referer)
+                                                                 + "', `request_uri`='" + escaparTexto(obActualizar.Request_uri)
+                                                                 + "', `keywords`='" + escaparTexto(obActualizar.Keywords)
                                                                  + "', `date_add`='" + obActualizar.Date_add
                          + "'  where `id_connections_source`= '" + obActualizar.Id_connections_source + "';";
         }

@@ -56,17 +56,22 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('"
                                                                          + obNuevo.Id_contact + "','"
                                                                          + obNuevo.Id_lang + "','"
-                                                                         + obNuevo.Name + "','"
-                                                                         + obNuevo.Description + "');";
+                                                                         + escapar(obNuevo.Name) + "','"
+                                                                         + escapar(obNuevo.Description) + "');";
+        }
+
+        private static string escapar(string texto)
+        {
+            return texto == null ? null : texto.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public string update(ps_contact_langDTO obActualizar)
         {
 
             return "Update `" + Settings.Default.strBDPrefix + "contact_lang` set `id_lang`='" + obActualizar.Id_lang
-                                                       + "', `name`='" + obActualizar.Name
-                                                       + "', `description`='" + obActualizar.Description
-                         + "'  where `id_contact`= '" + obActualizar.Id_contact + "';";
+                                                       + "', `name`='" + escapar(obActualizar.Name)
+                                                       + "', `description`='" + escapar(obActualizar.Description)
+                         + "'  where `id_contact`= '" + obActualizar.Id_contact + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
     }
 }

@@ -375,6 +375,28 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(estado.obStateDTO.Id_state, estados.cargarNombre().Rows.Cast<DataRow>().Single()["id_state"].ToString());
         }
 
+        /// <summary>frmModalCrearPais: a country named with an apostrophe is saved, and renamed with another, under its names.</summary>
+        [TestMethod]
+        public void Pais_NombreConApostrofo_SeGuardaYSeRenombra()
+        {
+            string nombre = "Côte d'Ivoire " + Nombre(), otro = "Costa d'Ivori " + Nombre();
+            using (var f = new ValvaVan.View.Localizacion.frmModalCrearPais())
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = nombre;
+                Pulsar(f, "btnGuardar");
+            }
+            string pais = Valor("SELECT id_country FROM ps_country_lang WHERE id_lang = 1 AND name = '" + nombre.Replace("'", "''") + "'");
+            Assert.IsNotNull(pais, Avisos.Tomar());
+            using (var f = new ValvaVan.View.Localizacion.frmModalCrearPais(pais))
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtNombre")).Text = otro;
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual(otro, Valor("SELECT name FROM ps_country_lang WHERE id_lang = 1 AND id_country = " + pais), Avisos.Tomar());
+        }
+
         [TestMethod]
         public void Moneda_GuardadaSeListaEnLaTiendaYEliminadaNo()
         {

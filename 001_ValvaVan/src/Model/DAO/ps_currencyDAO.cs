@@ -84,6 +84,7 @@ namespace ValvaVan.Model.DAO
                 {
                     dataresult = this.ejecutarConsulta(sqlMore, true);
                 }catch (Exception) {
+                    if (minimiced) throw;
                     dataresult = this.selectResume(true);
                 }
                 return dataresult;

@@ -140,7 +140,7 @@ namespace ValvaVan.Model.DAO
                 if (!simplified)
                 {
                     dt = this.ejecutarConsulta("SELECT A.id_customer,`id_gender`,`firstname`,`lastname`,`email`,IF (YEAR(`birthday`) = 0, '' - '',(YEAR(CURRENT_DATE)-YEAR(`birthday`)) - (RIGHT(CURRENT_DATE, 5) < RIGHT(`birthday`, 5))) AS `age`,`active`,`newsletter`,`date_add`,`id_default_group`" +
-                    ",( SELECT SUM(total_paid_real / conversion_rate) FROM " + Settings.Default.strBDPrefix + "orders o WHERE o.id_customer = A.id_customer AND o.id_shop IN (" + Settings.Default.strTiendasSeleccionadas + ") AND o.valid = 1 ) as total_spent, ( SELECT c.date_add FROM " + Settings.Default.strBDPrefix + "guest g LEFT JOIN " + Settings.Default.strBDPrefix + "connections c ON c.id_guest = g.id_guest WHERE g.id_customer = A.id_customer ORDER BY c.date_add DESC LIMIT 1 ) as connect" +
+                    ",( SELECT SUM(total_paid_real / conversion_rate) FROM " + Settings.Default.strBDPrefix + "orders o WHERE o.id_customer = A.id_customer AND o.id_shop IN (" + ((string.IsNullOrEmpty(Settings.Default.strTiendasSeleccionadas)) ? "0" : Settings.Default.strTiendasSeleccionadas) + ") AND o.valid = 1 ) as total_spent, ( SELECT c.date_add FROM " + Settings.Default.strBDPrefix + "guest g LEFT JOIN " + Settings.Default.strBDPrefix + "connections c ON c.id_guest = g.id_guest WHERE g.id_customer = A.id_customer ORDER BY c.date_add DESC LIMIT 1 ) as connect" +
                     " from " + Settings.Default.strBDPrefix + "customer as A" + " inner join " + Settings.Default.strBDPrefix + "customer_group as B on A.id_customer = B.id_customer and B.id_group = '" + Escapar(id_group) + "' where `deleted` = 0 " + filtroEspecial + " ORDER BY id_customer DESC " + limitRegistros + ";", true);
                 }
                 else
@@ -308,10 +308,10 @@ namespace ValvaVan.Model.DAO
                     + obNuevo.Id_lang + "','"
                     + obNuevo.Id_risk + "','"
                     + (obNuevo.Company == null ? "" : obNuevo.Company.Replace("'", "''")) + "','"
-                    + obNuevo.Siret + "','"
-                    + obNuevo.Ape + "','"
-                    + obNuevo.Firstname.Replace("'", "''") + "','"
-                    + obNuevo.Lastname.Replace("'", "''") + "','"
+                    + Escapar(obNuevo.Siret) + "','"
+                    + Escapar(obNuevo.Ape) + "','"
+                    + Escapar(obNuevo.Firstname) + "','"
+                    + Escapar(obNuevo.Lastname) + "','"
                     + Escapar(obNuevo.Email) + "','"
                     + obNuevo.Passwd + "','"
                     + obNuevo.Last_passwd_gen + "','"
@@ -320,7 +320,7 @@ namespace ValvaVan.Model.DAO
                     + obNuevo.Ip_registration_newsletter + "','"
                     + obNuevo.Newsletter_date_add + "','"
                     + obNuevo.Optin + "','"
-                    + obNuevo.Website + "','"
+                    + Escapar(obNuevo.Website) + "','"
                     + obNuevo.Outstanding_allow_amount + "','"
                     + obNuevo.Show_public_prices + "','"
                     + obNuevo.Max_payment_days + "','"
@@ -342,11 +342,11 @@ namespace ValvaVan.Model.DAO
                     + obNuevo.Id_default_group + "','"
                     + obNuevo.Id_lang + "','"
                     + obNuevo.Id_risk + "','"
-                    + obNuevo.Company.Replace("'", "''") + "','"
-                    + obNuevo.Siret + "','"
-                    + obNuevo.Ape + "','"
-                    + obNuevo.Firstname.Replace("'", "''") + "','"
-                    + obNuevo.Lastname.Replace("'", "''") + "','"
+                    + Escapar(obNuevo.Company) + "','"
+                    + Escapar(obNuevo.Siret) + "','"
+                    + Escapar(obNuevo.Ape) + "','"
+                    + Escapar(obNuevo.Firstname) + "','"
+                    + Escapar(obNuevo.Lastname) + "','"
                     + Escapar(obNuevo.Email) + "','"
                     + obNuevo.Passwd + "','"
                     + obNuevo.Last_passwd_gen + "','"
@@ -355,7 +355,7 @@ namespace ValvaVan.Model.DAO
                     + obNuevo.Ip_registration_newsletter + "','"
                     + obNuevo.Newsletter_date_add + "','"
                     + obNuevo.Optin + "','"
-                    + obNuevo.Website + "','"
+                    + Escapar(obNuevo.Website) + "','"
                     + obNuevo.Outstanding_allow_amount + "','"
                     + obNuevo.Show_public_prices + "','"
                     + obNuevo.Max_payment_days + "','"
@@ -378,11 +378,11 @@ namespace ValvaVan.Model.DAO
                 "', `id_default_group`='" + obActualizar.Id_default_group +
                 "', `id_lang`='" + obActualizar.Id_lang +
                 "', `id_risk`='" + obActualizar.Id_risk +
-                "', `company`='" + obActualizar.Company.Replace("'", "''") +
-                "', `siret`='" + obActualizar.Siret +
-                "', `ape`='" + obActualizar.Ape +
-                "', `firstname`='" + obActualizar.Firstname.Replace("'", "''") +
-                "', `lastname`='" + obActualizar.Lastname.Replace("'", "''") +
+                "', `company`='" + Escapar(obActualizar.Company) +
+                "', `siret`='" + Escapar(obActualizar.Siret) +
+                "', `ape`='" + Escapar(obActualizar.Ape) +
+                "', `firstname`='" + Escapar(obActualizar.Firstname) +
+                "', `lastname`='" + Escapar(obActualizar.Lastname) +
                 "', `email`='" + Escapar(obActualizar.Email) +
                 "', `passwd`='" + obActualizar.Passwd +
                 "', `last_passwd_gen`='" + obActualizar.Last_passwd_gen +
@@ -391,7 +391,7 @@ namespace ValvaVan.Model.DAO
                 "', `ip_registration_newsletter`='" + obActualizar.Ip_registration_newsletter +
                 "', `newsletter_date_add`='" + obActualizar.Newsletter_date_add +
                 "', `optin`='" + obActualizar.Optin +
-                "', `website`='" + obActualizar.Website +
+                "', `website`='" + Escapar(obActualizar.Website) +
                 "', `outstanding_allow_amount`='" + obActualizar.Outstanding_allow_amount +
                 "', `show_public_prices`='" + obActualizar.Show_public_prices +
                 "', `max_payment_days`='" + obActualizar.Max_payment_days +
@@ -491,7 +491,7 @@ namespace ValvaVan.Model.DAO
                     int Digitos = 14;     // cantidad dígitos a verificar
                     for (int i = 0; i != Digitos; i++)
                     {
-                        int n = (i + 1) % 2 * siret[i];
+                        int n = ((i + 1) % 2 + 1) * (siret[i] - '0');
                         if (n >= 10)
                         {
                             n -= 9;

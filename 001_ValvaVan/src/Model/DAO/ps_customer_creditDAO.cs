@@ -208,7 +208,7 @@ namespace ValvaVan.Model.DAO
             "PRIMARY KEY (`id_customer`)" +
             ") ;";
 
-        private String strCrearTablaLansatoShop = "CREATE TABLE IF NOT EXISTS `" + Properties.Settings.Default.strBDPrefix + "customer_credit` SELECT a.`id_customer`,a.`outstanding_allow_amount` as 'credit_max',SUM(b.`d_amount`) - SUM(b.`h_amount`)  as 'balance_actual' from `" + Properties.Settings.Default.strBDPrefix + "customer` as a, `" + Properties.Settings.Default.strBDPrefix + "customer_credit_history` as b where a.`outstanding_allow_amount` > 0 AND a.`id_customer` = b.`id_customer`;";
+        private String strCrearTablaLansatoShop = "CREATE TABLE IF NOT EXISTS `" + Properties.Settings.Default.strBDPrefix + "customer_credit` SELECT a.`id_customer`,a.`outstanding_allow_amount` as 'credit_max',SUM(b.`d_amount`) - SUM(b.`h_amount`)  as 'balance_actual' from `" + Properties.Settings.Default.strBDPrefix + "customer` as a, `" + Properties.Settings.Default.strBDPrefix + "customer_credit_history` as b where a.`outstanding_allow_amount` > 0 AND a.`id_customer` = b.`id_customer` GROUP BY a.`id_customer`;";
 
         public bool create()
         {

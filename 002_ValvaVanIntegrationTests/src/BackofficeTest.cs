@@ -568,6 +568,22 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("0", Valor("SELECT COUNT(*) FROM ps_customer_message WHERE id_customer_thread = " + hilo));
         }
 
+        /// <summary>frmModalCrearMensaje: a reply with an apostrophe is sent and kept with its text.</summary>
+        [TestMethod]
+        public void TicketCliente_RespuestaConApostrofo_SeGuardaConSuTexto()
+        {
+            Sql("INSERT INTO ps_customer_thread (id_shop, id_lang, id_contact, id_customer, id_order, id_product, status, email, token, date_add, date_upd) VALUES (1, 1, 0, " + CrearCliente() + ", 0, 0, 'open', '', 't', NOW(), NOW())");
+            string hilo = Valor("SELECT MAX(id_customer_thread) FROM ps_customer_thread"), texto = "Le enviamos l'albarán mañana";
+            using (var f = new ValvaVan.View.Almacenes.frmModalCrearMensaje(hilo))
+            {
+                f.Show();
+                ((TextBox)Campo(f, "txtMensaje")).Text = texto;
+                Pulsar(f, "btnEnviar");
+                Assert.AreEqual(DialogResult.OK, f.DialogResult, Avisos.Tomar());
+            }
+            Assert.AreEqual(texto, Valor("SELECT message FROM ps_customer_message WHERE id_customer_thread = " + hilo));
+        }
+
         [TestMethod]
         public void ImportarCsvDeProductos_CreaCadaProductoConSuNombreEnLaTienda()
         {

@@ -77,6 +77,10 @@ namespace ValvaVan.Model.DAO
             {
                 return "";
             }
+            finally
+            {
+                cerrarConexion();
+            }
         }
 
         public string insert(ps_customerDTO obNuevo)

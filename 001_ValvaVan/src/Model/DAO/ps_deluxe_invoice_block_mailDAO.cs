@@ -91,7 +91,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                // No connection is closed on this path. Any error returns an empty string, the
+                // The connection is closed on every path. Any error returns an empty string, the
                 // same value returned for a customer with no blocked mail.
                 return View.Tools.ejecutaConsultaGenericoCampo<string>("SELECT email from " + global::ValvaVan.Properties.Settings.Default.strBDPrefix + "deluxe_invoice_block_mail WHERE id_customer = '" + MySqlHelper.EscapeString(strId ?? "")+"' ;");
                
@@ -100,6 +100,10 @@ namespace ValvaVan.Model.DAO
             catch (Exception)
             {
                 return "";
+            }
+            finally
+            {
+                cerrarConexion();
             }
         }
         /// <summary>

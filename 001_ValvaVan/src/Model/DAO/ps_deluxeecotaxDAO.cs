@@ -87,6 +87,10 @@ namespace ValvaVan.Model.DAO
             {
                 return null;
             }
+            finally
+            {
+                cerrarConexion();
+            }
         }
 
         public string inserta_ecotasa(ps_order_detailDTONew product)
@@ -95,7 +99,7 @@ namespace ValvaVan.Model.DAO
             ps_idx_logDAO.insert(Properties.Settings.Default.strIdEmpleado, Properties.Settings.Default.strIdEmpleado, "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "deluxeecotax_order_detail` (`id_order_detail`,`ecotax_unit`,`ecotax_unit_wt`,`ecotax_total`,`ecotax_total_wt`,`ecotax_text_invoice`) VALUES (" + product.id_order_detail + "," + product.ecotax_unit.ToString().Replace(",", ".") + "," + product.ecotax_unit_wt.ToString().Replace(",", ".") + "," + product.ecotax_total.ToString().Replace(",", ".") + "," + product.ecotax_total_wt.ToString().Replace(",", ".") + ",'" + product.ecotax_text_invoice + "');", "ps_deluxeecotaxDAO inserta_ecotasa");
 
             return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "deluxeecotax_order_detail` (`id_order_detail`,`ecotax_unit`,`ecotax_unit_wt`,`ecotax_total`,`ecotax_total_wt`,`ecotax_text_invoice`) VALUES (" +
-                product.id_order_detail + "," + product.ecotax_unit.ToString().Replace(",",".") + "," + product.ecotax_unit_wt.ToString().Replace(",", ".") + "," + product.ecotax_total.ToString().Replace(",", ".") + "," + product.ecotax_total_wt.ToString().Replace(",", ".") + ",'" + product.ecotax_text_invoice + "');";
+                product.id_order_detail + "," + product.ecotax_unit.ToString().Replace(",",".") + "," + product.ecotax_unit_wt.ToString().Replace(",", ".") + "," + product.ecotax_total.ToString().Replace(",", ".") + "," + product.ecotax_total_wt.ToString().Replace(",", ".") + ",'" + (product.ecotax_text_invoice ?? "").Replace("\\", "\\\\").Replace("'", "''") + "');";
         }
         public string borrar_ecotasa_pedido(string id_order)
         {

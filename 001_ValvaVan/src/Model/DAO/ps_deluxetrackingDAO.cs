@@ -93,6 +93,7 @@ namespace ValvaVan.Model.DAO
                     "  `out_lot` varchar(12) NOT NULL," +
                     "  `date_out_invoice` int(12) NOT NULL," +
                     "  `out_invoice` varchar(12) NOT NULL, `id_certificate` int(12) DEFAULT NULL, `id_status` int(12) DEFAULT NULL," +
+                    "  `id_shop` int(12) DEFAULT NULL, `id_shop_group` int(12) DEFAULT NULL," +
                     "  PRIMARY KEY (`id_tracking`) " +
                     ") ENGINE=InnoDB AUTO_INCREMENT=1 DEFAULT CHARSET=latin1;");
 
@@ -473,7 +474,7 @@ namespace ValvaVan.Model.DAO
         /// <returns>Datos de los trackings</returns>
         public System.Data.DataTable LoadByProductLote()
         {
-            string query = "Select id_product, id_attribute, product_entry, product_sold, combination_reference,count(1) as quantity,out_lot from "+ps_+this.tableName+" where id_status =1 and id_product <> 0 group by id_product,id_attribute,entry_lot";
+            string query = "Select id_product, id_attribute, product_entry, product_sold, combination_reference,count(1) as quantity,out_lot from "+ps_+this.tableName+" where id_status =1 and id_product <> 0 group by id_product,id_attribute,out_lot";
             return this.ejecutarConsulta(query, true);
         }
 
@@ -598,8 +599,8 @@ namespace ValvaVan.Model.DAO
         public System.Data.DataTable LoadProductQuantitysByStatus(int id_product,string id_product_attribute)
         {
             string query = "select " +
-                "(select count(1) from "+ps_+this.tableName+" where id_product=7 and id_attribute=37 and out_lot='vbnm' and id_status=1) as disponible," +
-                "(select count(1) as en_pedido from "+ps_+this.tableName+" where id_product = 7 and id_attribute = 37 and out_lot = 'vbnm' and id_status = 3) as en_pedido";
+                "(select count(1) from "+ps_+this.tableName+" where id_product=" + id_product + " and id_attribute='" + escapar(id_product_attribute) + "' and id_status=1) as disponible," +
+                "(select count(1) as en_pedido from "+ps_+this.tableName+" where id_product = " + id_product + " and id_attribute = '" + escapar(id_product_attribute) + "' and id_status = 3) as en_pedido";
             return this.ejecutarConsulta(query, true);
         }
 
@@ -612,7 +613,7 @@ namespace ValvaVan.Model.DAO
             int initial = 0;
             while (initial <= total + 1)
             {
-                dt_part = this.ejecutarConsulta(query + (string.Format(" and A.id_product between {0} and {1} ", initial, initial + interval)) + extra, true);
+                dt_part = this.ejecutarConsulta(query + (string.Format(" and A.id_product between {0} and {1} ", initial, initial + interval - 1)) + extra, true);
                 if (dt_load.Rows == null || dt_load.Rows.Count == 0) dt_load = dt_part;
                 else dt_load.Merge(dt_part);
                 initial += interval;

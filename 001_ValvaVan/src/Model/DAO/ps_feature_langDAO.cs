@@ -60,9 +60,9 @@ namespace ValvaVan.Model.DAO
         }
         public string update(ps_feature_langDTO obActualizar)
         {
-            // Keyed on id_feature alone, so every language row for the feature gets the same
-            // id_lang and name.
-            return "Update `" + Settings.Default.strBDPrefix + "feature_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + MySqlHelper.EscapeString(obActualizar.Name ?? "") + "'  where `id_feature`= '" + obActualizar.Id_feature + "';";
+            // Keyed on id_feature and id_lang, so only that language's row for the feature
+            // gets the new name.
+            return "Update `" + Settings.Default.strBDPrefix + "feature_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + MySqlHelper.EscapeString(obActualizar.Name ?? "") + "'  where `id_feature`= '" + obActualizar.Id_feature + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
         public string delete(string strId, string lang)
         {

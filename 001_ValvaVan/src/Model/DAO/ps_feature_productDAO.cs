@@ -55,9 +55,9 @@ namespace ValvaVan.Model.DAO
         }
         public string update(ps_feature_productDTO obActualizar)
         {
-            // Keyed on id_feature alone, so every product row for the feature is rewritten with
-            // the same product and value.
-            return "Update `" + Settings.Default.strBDPrefix + "feature_product` set `id_product`='" + obActualizar.Id_product + "', `id_feature_value`='" + obActualizar.Id_feature_value + "'  where `id_feature`= '" + obActualizar.Id_feature + "';";
+            // Keyed on id_feature and id_product, so only that product's row for the feature is
+            // rewritten.
+            return "Update `" + Settings.Default.strBDPrefix + "feature_product` set `id_product`='" + obActualizar.Id_product + "', `id_feature_value`='" + obActualizar.Id_feature_value + "'  where `id_feature`= '" + obActualizar.Id_feature + "' and `id_product`= '" + obActualizar.Id_product + "';";
         }
         public string delete(string strId)
         {

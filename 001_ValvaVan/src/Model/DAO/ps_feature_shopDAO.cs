@@ -18,9 +18,8 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                // Filters on id_lang, which this statement assumes exists in feature_shop; the
-                // value goes in unquoted.
-                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "feature_shop where id_lang = " + Settings.Default.strIdLang + ";", true);
+                // feature_shop has no language column, so all rows are returned.
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "feature_shop;", true);
             }
             catch (Exception ex)
             {

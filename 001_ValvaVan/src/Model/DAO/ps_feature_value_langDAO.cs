@@ -79,9 +79,9 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                // Filters feature_value_lang by id_feature, which this query expects to be a
-                // column of that table.
-                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "feature_value_lang WHERE id_feature = '" + MySqlHelper.EscapeString(strId ?? "") + "' and id_lang = " + Settings.Default.strIdLang + ";", true);
+                // Filters feature_value_lang by id_feature, through the value ids of that feature in
+                // feature_value.
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "feature_value_lang WHERE id_feature_value in (select id_feature_value from " + Settings.Default.strBDPrefix + "feature_value where id_feature = '" + MySqlHelper.EscapeString(strId ?? "") + "') and id_lang = " + Settings.Default.strIdLang + ";", true);
             }
             catch (Exception ex)
             {
@@ -99,9 +99,9 @@ namespace ValvaVan.Model.DAO
         }
         public string update(ps_feature_value_langDTO obActualizar)
         {
-            // Keyed on id_feature_value only, so every translation of the value gets this id_lang
-            // and text.
-            return "Update `" + Settings.Default.strBDPrefix + "feature_value_lang` set `id_lang`='" + obActualizar.Id_lang + "', `value`='" + MySqlHelper.EscapeString(obActualizar.Value ?? "") + "'  where `id_feature_value`= '" + obActualizar.Id_feature_value + "';";
+            // Keyed on id_feature_value and id_lang, so only the translation in this language gets
+            // the text.
+            return "Update `" + Settings.Default.strBDPrefix + "feature_value_lang` set `id_lang`='" + obActualizar.Id_lang + "', `value`='" + MySqlHelper.EscapeString(obActualizar.Value ?? "") + "'  where `id_feature_value`= '" + obActualizar.Id_feature_value + "' and `id_lang`='" + obActualizar.Id_lang + "';";
         }
         public string delete(string strId)
         {

@@ -55,9 +55,9 @@ namespace ValvaVan.Model.DAO
         }
         public string update(ps_gender_langDTO obActualizar)
         {
-            // Keyed on id_gender only, so every language row for the gender gets this id_lang and
+            // Keyed on id_gender and id_lang, so only the row for this language gets the new
             // name.
-            return "Update `" + Settings.Default.strBDPrefix + "gender_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + MySqlHelper.EscapeString(obActualizar.Name ?? "") + "'  where `id_gender`= '" + obActualizar.Id_gender + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "gender_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + MySqlHelper.EscapeString(obActualizar.Name ?? "") + "'  where `id_gender`= '" + obActualizar.Id_gender + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
     }
 }

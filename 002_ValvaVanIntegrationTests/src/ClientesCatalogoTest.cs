@@ -269,6 +269,18 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("1", Valor("SELECT id_default_group FROM ps_customer WHERE id_customer = " + cliente));
         }
 
+        /// <summary>frmModalCrearGrupo: a group named with an apostrophe is saved under that name.</summary>
+        [TestMethod, Timeout(60000)]
+        public void CrearGrupo_NombreConApostrofo_SeGuarda()
+        {
+            string nombre = "Socios d'Honor " + Nombre();
+            var f = new frmModalCrearGrupo();
+            f.Show();
+            Campo<TextBox>(f, "txtNombreGrupo").Text = nombre;
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_group_lang WHERE id_lang = 1 AND name = '" + nombre.Replace("'", "''") + "'"), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearGrupo(id) on a new group, saved unchanged: prices still shown, still with tax.</summary>
         [TestMethod, Timeout(60000)]
         public void EditarGrupo_SinCambios_ConservaMostrarPreciosYModoDePrecio()

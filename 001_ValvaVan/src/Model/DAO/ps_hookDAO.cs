@@ -8,6 +8,10 @@ namespace ValvaVan.Model.DAO
 {
     class ps_hookDAO : Accesobd
     {
+        private static string escaparTexto(object valor)
+        {
+            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+        }
 
         #region Metodos Ctrl
         public DataTable select()
@@ -50,7 +54,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + obNuevo.Name + "','" + obNuevo.Title + "','" + obNuevo.Description + "','" + obNuevo.Position + "','" + obNuevo.Live_edit + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + escaparTexto(obNuevo.Name) + "','" + escaparTexto(obNuevo.Title) + "','" + escaparTexto(obNuevo.Description) + "','" + obNuevo.Position + "','" + obNuevo.Live_edit + "');",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -71,7 +75,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "hook` set `name`='" + obActualizar.Name + "', `title`='" + obActualizar.Title + "', `description`='" + obActualizar.Description + "', `position`='" + obActualizar.Position + "', `live_edit`='" + obActualizar.Live_edit + "'  where `id_hook`= '" + obActualizar.Id_hook + "';",true);
+                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "hook` set `name`='" + escaparTexto(obActualizar.Name) + "', `title`='" + escaparTexto(obActualizar.Title) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `position`='" + obActualizar.Position + "', `live_edit`='" + obActualizar.Live_edit + "'  where `id_hook`= '" + obActualizar.Id_hook + "';",true);
                 this.aceptarTransaccion();
                 return true;
             }

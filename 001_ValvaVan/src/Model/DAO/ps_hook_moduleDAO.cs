@@ -88,9 +88,9 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                // The WHERE clause matches on id_module alone, so every row of that module
-                // receives the same shop, hook and position values.
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "hook_module` set `id_shop`='" + Escapar(obActualizar.Id_shop) + "', `id_hook`='" + Escapar(obActualizar.Id_hook) + "', `position`='" + Escapar(obActualizar.Position) + "'  where `id_module`= '" + Escapar(obActualizar.Id_module) + "';");
+                // The WHERE clause matches on id_module, id_shop and id_hook, so only the row for
+                // that attachment receives the new position.
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "hook_module` set `id_shop`='" + Escapar(obActualizar.Id_shop) + "', `id_hook`='" + Escapar(obActualizar.Id_hook) + "', `position`='" + Escapar(obActualizar.Position) + "'  where `id_module`= '" + Escapar(obActualizar.Id_module) + "' and `id_shop`= '" + Escapar(obActualizar.Id_shop) + "' and `id_hook`= '" + Escapar(obActualizar.Id_hook) + "';");
                 this.aceptarTransaccion();
                 return true;
             }

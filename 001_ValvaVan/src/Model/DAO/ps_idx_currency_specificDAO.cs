@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using MySql.Data.MySqlClient;
 using System.Data;
+using System.Globalization;
 using ValvaVan.Model.BD;
 using ValvaVan.Model.Objects;
 using System.Windows.Forms;
@@ -44,7 +45,7 @@ namespace ValvaVan.Model.DAO
             // formatted text inside quotes and MySQL converts them.
             Tools.EjecutaConsulta(
                "INSERT INTO " + ps_ + "idx_currency_specific (id_idx_currency,kind_of_currency,path_to_the_file,value) VALUES " +
-               string.Format("('{0}','{1}','{2}', '{3}');",
+               string.Format(CultureInfo.InvariantCulture, "('{0}','{1}','{2}', '{3}');",
                currency.id_idx_currency, currency.kind_of_currency, MySqlHelper.EscapeString(currency.path_to_the_file ?? ""), currency.value));
         }
 
@@ -58,8 +59,8 @@ namespace ValvaVan.Model.DAO
                string.Format("SET id_idx_currency = '{0}', ", currency.id_idx_currency) +
                string.Format("kind_of_currency = '{0}', ", currency.kind_of_currency) +
                "path_to_the_file = '" + MySqlHelper.EscapeString(currency.path_to_the_file ?? "") + "', " + 
-               string.Format("`value` = '{0}' ", currency.value) +
-               string.Format("where id_idx_currency = '{0}' and value = '{1}';", currency.id_idx_currency, currency.value)
+               string.Format(CultureInfo.InvariantCulture, "`value` = '{0}' ", currency.value) +
+               string.Format(CultureInfo.InvariantCulture, "where id_idx_currency = '{0}' and value = '{1}';", currency.id_idx_currency, currency.value)
                 );
         }
 
@@ -83,13 +84,12 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
-        /// The decimal is written into the SQL as it formats under the current culture, so a
-        /// culture whose decimal separator is a comma, such as 5,50, gives a different statement
-        /// than 5.50.
+        /// The decimal is written into the SQL in the invariant culture, so it always uses a
+        /// point as decimal separator, such as 5.50, whatever the current culture.
         /// </summary>
         public bool Exist(int id_idx_currency, Decimal value)
         {
-            string consulta = string.Format("Select * from {0}idx_currency_specific where id_idx_currency = {1} and value = {2};",
+            string consulta = string.Format(CultureInfo.InvariantCulture, "Select * from {0}idx_currency_specific where id_idx_currency = {1} and value = {2};",
                ps_, id_idx_currency, value);
             DataTable query = ejecutarConsulta(consulta, true);
             var fDto = query.AsEnumerable().Select(rw => new ps_idx_currency_specificDTO() {

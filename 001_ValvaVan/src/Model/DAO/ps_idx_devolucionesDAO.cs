@@ -125,17 +125,18 @@ namespace ValvaVan.Model.DAO
         {
             try
             {
-                // There is no WHERE clause in this statement.
+                // The row is matched by its order line.
                 Tools.EjecutaConsulta(
                     "UPDATE " + ps_ + nombretabla + " " +
                     string.Format("set id_order = '{0}', ", obUpdate.id_order) +
-                    string.Format("set id_order_detail = '{0}', ", obUpdate.id_order_detail) +
+                    string.Format("id_order_detail = '{0}', ", obUpdate.id_order_detail) +
                     string.Format("id_product = '{0}', ", obUpdate.id_product) +
                     string.Format("id_product_attribute = '{0}', ", obUpdate.id_product_attribute) +
                     string.Format("quantity='{0}', ", obUpdate.quantity) +
                     string.Format("returned='{0}', ", obUpdate.returned) +
-                    string.Format("not_returned='{0}' ", obUpdate.not_returned) +
-                    string.Format("rect_order='{0}';", obUpdate.rect_order));
+                    string.Format("not_returned='{0}', ", obUpdate.not_returned) +
+                    string.Format("rect_order='{0}' ", obUpdate.rect_order) +
+                    string.Format("WHERE id_order_detail = '{0}';", obUpdate.id_order_detail));
                 return true;
             }
             catch

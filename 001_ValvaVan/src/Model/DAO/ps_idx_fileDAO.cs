@@ -131,9 +131,9 @@ namespace ValvaVan.Model.DAO
                
                 else
                 {
-                    // The result of Insert is ignored, so this method returns true even when the
+                    // The result of Insert is returned, so this method returns false when the
                     // insert fails, for example on the unique key.
-                    Insert(obNuevo);
+                    return Insert(obNuevo);
                 }
                 return true;
             }

@@ -69,8 +69,8 @@ namespace ValvaVan.Model.DAO
         }
         public void insert(String id_employee, String id_customer, string query, string metodo)
         {
-            string strNuevoRegistro = "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "idx_log` (`id_employee`,`query`,`dateadd`,`metodo`) " +
-                                     "VALUES('" + EscaparSql(id_employee) + "','" + EscaparSql(query.Replace("'", "").Replace("`", "")) + "',NOW(),'" + EscaparSql(metodo) + "');";
+            string strNuevoRegistro = "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "idx_log` (`id_employee`,`id_customer`,`query`,`dateadd`,`metodo`) " +
+                                     "VALUES('" + EscaparSql(id_employee) + "','" + EscaparSql(id_customer) + "','" + EscaparSql(query.Replace("'", "").Replace("`", "")) + "',NOW(),'" + EscaparSql(metodo) + "');";
             try
             {
                 foreach (string text in this.CheckData())

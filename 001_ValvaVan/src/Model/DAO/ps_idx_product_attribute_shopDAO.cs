@@ -69,8 +69,8 @@ namespace ValvaVan.Model.DAO
             try
             {
                 ValvaVan.View.Tools.EjecutaConsulta("INSERT INTO " + ps_ + "idx_product_attribute_shop (id_product, id_product_attribute, price) " +
-                    "VALUES('" + obNuevo.id_product + "','" + obNuevo.id_product_attribute + "','" + obNuevo.price + "') " +
-                    "ON DUPLICATE KEY UPDATE price = '" + obNuevo.price + "'");
+                    "VALUES('" + obNuevo.id_product + "','" + obNuevo.id_product_attribute + "','" + obNuevo.price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "') " +
+                    "ON DUPLICATE KEY UPDATE price = '" + obNuevo.price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'");
                 return true;
             }
             catch

@@ -89,7 +89,7 @@ namespace ValvaVan.Model.DAO
                 Tools.EjecutaConsulta("INSERT INTO " + this.ps_ + "idx_product_shop" +
                    " (id_product,price) VALUES('" +
                 obNuevo.id_product + "','" +
-                obNuevo.price + "') ON DUPLICATE KEY UPDATE price = " + obNuevo.price);
+                obNuevo.price.ToString(System.Globalization.CultureInfo.InvariantCulture) + "') ON DUPLICATE KEY UPDATE price = " + obNuevo.price.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 return true;
             }
             catch

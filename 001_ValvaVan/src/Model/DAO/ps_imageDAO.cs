@@ -145,11 +145,20 @@ namespace ValvaVan.Model.DAO
         public string update(ps_imageDTO obActualizar)
         {
             String strCompImagen = "Null";
-            // In updates any value other than "1" becomes NULL, with no check of whether the
-            // column accepts NULL.
+            Boolean blNull = false;
+            DataTable dtCover = (new ps_productDAO().ejecutarMainSQL("SHOW COLUMNS FROM " + Settings.Default.strBDPrefix + "image"));
+            foreach (DataRow dr in dtCover.Rows)
+            {
+                if (dr["Field"].ToString() == "cover" && dr["Null"].ToString().ToLower() == "yes")
+                {
+                    blNull = true;
+                }
+            }
+            // In updates any value other than "1" becomes NULL when the column accepts NULL,
+            // otherwise 0.
             if (obActualizar.Cover != "1")
             {
-                strCompImagen = "Null";
+                strCompImagen = blNull == true ? "Null" : "0";
             }
             else
             {

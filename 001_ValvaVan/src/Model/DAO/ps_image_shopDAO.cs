@@ -106,11 +106,11 @@ namespace ValvaVan.Model.DAO
             {
                 strCompImagen = "1";
             }
-            // Unlike the other builders, this method opens a connection and runs a statement
+            // Unlike the other builders, this method opens a connection and, for a cover image, runs a statement
             // immediately, before it returns its SQL.
             this.abrirConexion(false, false);
             string[] strVersion = Settings.Default.strVersionPrestashop.Split('.');
-            if ((Convert.ToInt32(strVersion[0]) != 1) || ((Convert.ToInt32(strVersion[1]) >= 6) && ((Convert.ToInt32(strVersion[1]) != 6) || (Convert.ToInt32(strVersion[2]) != 0) || (Convert.ToInt32(strVersion[3]) > 6))))
+            if (obActualizar.Cover == "1" && ((Convert.ToInt32(strVersion[0]) != 1) || ((Convert.ToInt32(strVersion[1]) >= 6) && ((Convert.ToInt32(strVersion[1]) != 6) || (Convert.ToInt32(strVersion[2]) != 0) || (Convert.ToInt32(strVersion[3]) > 6)))))
             {
                 this.ejecutarComando("UPDATE " + Settings.Default.strBDPrefix + "image_shop SET `cover` = Null where `id_product` = '" + Escapar(obActualizar.Id_product) + "' and `id_shop` = '" + Escapar(obActualizar.Id_shop) + "'", true);
             }

@@ -88,7 +88,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false,false);
-                return ejecutarConsulta("SELECT * from " + Properties.Settings.Default.strBDPrefix + "import_history WHERE id_import_task = '" + strId + "' ;");
+                return ejecutarConsulta("SELECT * from " + Properties.Settings.Default.strBDPrefix + "import_history WHERE id_import_task = '" + escaparTexto(strId) + "' ;");
             }
             catch (Exception ex)
             {
@@ -150,7 +150,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false,false);
-                ejecutarConsulta("DELETE FROM " + Properties.Settings.Default.strBDPrefix + "import_history WHERE id_import_history = '" + strIdImportRule + "' ;");
+                ejecutarConsulta("DELETE FROM " + Properties.Settings.Default.strBDPrefix + "import_history WHERE id_import_history = '" + escaparTexto(strIdImportRule) + "' ;");
                 return true;
             }
             catch (Exception ex)

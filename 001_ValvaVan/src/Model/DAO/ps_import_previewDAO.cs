@@ -88,7 +88,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false,false);
-                return ejecutarConsulta("SELECT * from " + Properties.Settings.Default.strBDPrefix + "import_preview WHERE id_import_task = '" + strId + "' ;");
+                return ejecutarConsulta("SELECT * from " + Properties.Settings.Default.strBDPrefix + "import_preview WHERE id_import_task = '" + escaparTexto(strId) + "' ;");
             }
             catch (Exception ex)
             {
@@ -150,7 +150,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false,false);
-                ejecutarConsulta("DELETE FROM " + Properties.Settings.Default.strBDPrefix + "import_preview WHERE id_import_preview = '" + strIdImportRule + "' ;");
+                ejecutarConsulta("DELETE FROM " + Properties.Settings.Default.strBDPrefix + "import_preview WHERE id_import_preview = '" + escaparTexto(strIdImportRule) + "' ;");
                 return true;
             }
             catch (Exception ex)

@@ -4,6 +4,7 @@ using ValvaVan.Properties;
 using MySql.Data.MySqlClient;
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace ValvaVan.Model.DAO
 {
@@ -91,27 +92,25 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                // Seven tables are cross joined; when an id is 0 the matching condition becomes 1,
-                // so that side joins to every row of its table, and GROUP BY collapses those back
-                // to one row per movement.
+                // Six tables are left joined to the movement; when an id is 0 or has no match that
+                // side's columns stay null, and GROUP BY keeps one row per movement.
                 return ejecutarConsulta("select A.id_merchandise_movement,"+
-                " if(A.id_employee, CONCAT (B.firstname,' ', B.lastname),'Ninguno') as empleado_origen ,"+
-                "if(A.id_original_shop, C.name,'Ninguno') as tienda_origen,"+
-                " if(A.id_original_warehouse, D.name,'Ninguno') as almacen_origen,"+
-                " if(A.id_reception_employee, CONCAT (E.firstname,' ', E.lastname),'Ninguno')as empleado_destino,"+
-                "if(A.id_destiantion_shop, F.name,'Ninguna') as tienda_destino,"+
-                " if(A.id_destination_warehouse, G.name,'Ninguno') as almacen_destino,"+
+                " MAX(if(A.id_employee, CONCAT (B.firstname,' ', B.lastname),'Ninguno')) as empleado_origen ,"+
+                "MAX(if(A.id_original_shop, C.name,'Ninguno')) as tienda_origen,"+
+                " MAX(if(A.id_original_warehouse, D.name,'Ninguno')) as almacen_origen,"+
+                " MAX(if(A.id_reception_employee, CONCAT (E.firstname,' ', E.lastname),'Ninguno'))as empleado_destino,"+
+                "MAX(if(A.id_destiantion_shop, F.name,'Ninguna')) as tienda_destino,"+
+                " MAX(if(A.id_destination_warehouse, G.name,'Ninguno')) as almacen_destino,"+
                 " CONCAT ('estado',A.current_state) as current_state,"+
                 " A.date_add as fecha_creacion"+
-                "  from " + Settings.Default.strBDPrefix + "in_merchandise_movement as A, "+Settings.Default.strBDPrefix+"employee as B, "+Settings.Default.strBDPrefix+"shop as C, "+
-                 Settings.Default.strBDPrefix+"warehouse as D, " + Settings.Default.strBDPrefix + "employee as E, " + Settings.Default.strBDPrefix + "shop as F, " + Settings.Default.strBDPrefix + "warehouse as G"+
+                "  from " + Settings.Default.strBDPrefix + "in_merchandise_movement as A"+
+                " left join " + Settings.Default.strBDPrefix + "employee as B on B.id_employee = A.id_employee"+
+                " left join " + Settings.Default.strBDPrefix + "shop as C on C.id_shop = A.id_original_shop"+
+                " left join " + Settings.Default.strBDPrefix + "warehouse as D on D.id_warehouse = A.id_original_warehouse"+
+                " left join " + Settings.Default.strBDPrefix + "employee as E on E.id_employee = A.id_reception_employee"+
+                " left join " + Settings.Default.strBDPrefix + "shop as F on F.id_shop = A.id_destiantion_shop"+
+                " left join " + Settings.Default.strBDPrefix + "warehouse as G on G.id_warehouse = A.id_destination_warehouse"+
 
-                " where if(A.id_employee,B.id_employee = A.id_employee,1) AND"+
-                " if(A.id_reception_employee ,E.id_employee = A.id_reception_employee,1) AND"+
-                " if(A.id_original_shop, C.id_shop = A.id_original_shop,1) AND"+
-                " if(A.id_destiantion_shop, F.id_shop = A.id_destiantion_shop,1) AND"+
-                " if(A.id_original_warehouse, D.id_warehouse  = A.id_original_warehouse,1) AND"+
-                " if(A.id_destination_warehouse, G.id_warehouse = A.id_destination_warehouse,1)"+
                 " GROUP BY A.id_merchandise_movement"+
                 " ORDER BY A.date_add DESC ", true);
             }
@@ -168,8 +167,17 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
-        /// Dates are written with Convert.ToString, so their format follows the current culture;
-        /// MySQL must be able to read that text as DATETIME.
+        /// A date read back as text of the current culture (cargarIdToDTO) is written as
+        /// yyyy-MM-dd HH:mm:ss, which MySQL reads as DATETIME; other text goes as it is.
+        /// </summary>
+        private static string escaparFecha(string valor)
+        {
+            DateTime fecha;
+            return DateTime.TryParse(valor, out fecha) ? fecha.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : escaparValor(valor);
+        }
+
+        /// <summary>
+        /// Dates go through escaparFecha, so their text does not depend on the current culture.
         /// </summary>
         public string insert(ps_in_merchandise_movementDTO obNuevo)
         {
@@ -184,11 +192,11 @@ namespace ValvaVan.Model.DAO
             "'" + escaparValor(obNuevo.Id_reception_employee) + "'," +
             "'" + escaparValor(obNuevo.Note) + "'," +
             "'" + escaparValor(obNuevo.Current_state) + "'," +
-            "'" + escaparValor(obNuevo.Date_add) + "'," +
-            "'" + escaparValor(obNuevo.Sending_date) + "'," +
-            "'" + escaparValor(obNuevo.Reception_date) + "'," +
-            "'" + escaparValor(obNuevo.Rejection_date) + "'," +
-            "'" + escaparValor(obNuevo.Recovery_date)  + "');";
+            "'" + escaparFecha(obNuevo.Date_add) + "'," +
+            "'" + escaparFecha(obNuevo.Sending_date) + "'," +
+            "'" + escaparFecha(obNuevo.Reception_date) + "'," +
+            "'" + escaparFecha(obNuevo.Rejection_date) + "'," +
+            "'" + escaparFecha(obNuevo.Recovery_date)  + "');";
         }
 
         /// <summary>
@@ -206,11 +214,11 @@ namespace ValvaVan.Model.DAO
                                                                "', `id_reception_employee`='" + escaparValor(obActualizar.Id_reception_employee) +
                                                                "', `note`='" + escaparValor(obActualizar.Note) +
                                                                "', `current_state`='" + escaparValor(obActualizar.Current_state) +
-                                                               "', `date_add`='" + escaparValor(obActualizar.Date_add) +
-                                                               "', `sending_date`='" + escaparValor(obActualizar.Sending_date) +
-                                                               "', `reception_date`='" + escaparValor(obActualizar.Reception_date) +
-                                                               "', `rejection_date`='" + escaparValor(obActualizar.Rejection_date) +
-                                                               "', `recovery_date`='" + escaparValor(obActualizar.Recovery_date) +
+                                                               "', `date_add`='" + escaparFecha(obActualizar.Date_add) +
+                                                               "', `sending_date`='" + escaparFecha(obActualizar.Sending_date) +
+                                                               "', `reception_date`='" + escaparFecha(obActualizar.Reception_date) +
+                                                               "', `rejection_date`='" + escaparFecha(obActualizar.Rejection_date) +
+                                                               "', `recovery_date`='" + escaparFecha(obActualizar.Recovery_date) +
                                                               "'  where `id_merchandise_movement`= '" + escaparValor(obActualizar.Id_merchandise_movement) + "';";
         }
 

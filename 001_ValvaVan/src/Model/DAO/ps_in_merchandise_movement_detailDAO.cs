@@ -136,8 +136,8 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
-        /// Quantity goes through Convert.ToString with the current culture; a comma decimal
-        /// separator would give text MySQL reads differently.
+        /// Quantity is text; a comma decimal separator (a quantity read back with the current
+        /// culture by cargarIdToDTO) is written as the dot MySQL expects.
         /// </summary>
         public string insert(ps_in_merchandise_movement_detailDTO obNuevo)
         {
@@ -147,7 +147,7 @@ namespace ValvaVan.Model.DAO
             "'" + escaparValor(obNuevo.Id_product) + "'," +
             "'" + escaparValor(obNuevo.Id_combination) + "'," +
             "'" + escaparValor(obNuevo.Description) + "'," +
-            "'" + escaparValor(obNuevo.Quantity) + "');";
+            "'" + escaparValor(obNuevo.Quantity).Replace(",", ".") + "');";
         }
 
         public String update(ps_in_merchandise_movement_detailDTO obActualizar)
@@ -156,7 +156,7 @@ namespace ValvaVan.Model.DAO
                                                                "', `id_product`='" + escaparValor(obActualizar.Id_product) +
                                                                "', `id_combination`='" + escaparValor(obActualizar.Id_combination) +
                                                                "', `description`='" + escaparValor(obActualizar.Description) +
-                                                               "', `quantity`='" + escaparValor(obActualizar.Quantity) +
+                                                               "', `quantity`='" + escaparValor(obActualizar.Quantity).Replace(",", ".") +
                                                               "'  where `id_merchandise_movement_detail`= '" + escaparValor(obActualizar.Id_merchandise_movement_detail) + "';";
         }
 

@@ -111,7 +111,7 @@ namespace ValvaVan.Model.DAO
          
         public string update(ps_in_order_products_ubicationDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(obActualizar.Id_order_detail) + "', `ubication_reference`='" + Escapar(obActualizar.Ubication_reference) + "', `quantity`='" + Escapar(obActualizar.Quantity) + "'  where `id_order`= '" + Escapar(obActualizar.Id_order) + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(obActualizar.Id_order_detail) + "', `ubication_reference`='" + Escapar(obActualizar.Ubication_reference) + "', `quantity`='" + Escapar(obActualizar.Quantity) + "'  where `id_order`= '" + Escapar(obActualizar.Id_order) + "' and `id_order_detail`= '" + Escapar(obActualizar.Id_order_detail) + "';";
         }
     }
 }

@@ -227,7 +227,7 @@ namespace ValvaVan.Model.DAO
                 abrirConexion();
                 return ejecutarConsulta("SELECT `id_payment_method`,`name`,`description`,`is_paid`,`is_factured`,`is_payment_due`" +
                                         ",`is_cash`" +
-                                        " from " + Settings.Default.strBDPrefix + "in_payment_method where "  + filtro);
+                                        " from " + Settings.Default.strBDPrefix + "in_payment_method" + (string.IsNullOrWhiteSpace(filtro) ? "" : " where " + filtro));
             }
             catch (Exception errorGenerado)
             {

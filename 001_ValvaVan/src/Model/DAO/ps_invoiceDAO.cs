@@ -244,6 +244,7 @@ namespace ValvaVan.Model.DAO
 
             dtDesde = desde;
             dtHasta = hasta;
+            texto = " WHERE A.fecha_valor BETWEEN '" + dtDesde.ToString("yyyy-MM-dd") + " 00:00:00' AND '" + dtHasta.ToString("yyyy-MM-dd") + " 23:59:59' ";
 
             try
             {

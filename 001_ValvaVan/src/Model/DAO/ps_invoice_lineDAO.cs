@@ -187,7 +187,7 @@ namespace ValvaVan.Model.DAO
 
         public ps_invoice_lineDTO GetInvoiceLineById(string id)
         {
-            return View.Tools.ejecutaConsultaGenericoObjeto<ps_invoice_lineDTO>("SELECT * from "+ValvaVan.Properties.Settings.Default.strBDPrefix+"invoice_line where id_invoice_line= "+id+" and active='1'");
+            return View.Tools.ejecutaConsultaGenericoObjeto<ps_invoice_lineDTO>("SELECT * from "+ValvaVan.Properties.Settings.Default.strBDPrefix+"invoice_line where id_invoice_line= '"+Literal(id)+"' and active='1'");
         }
 
         public string insert(ps_invoice_lineDTO obNuevo)

@@ -76,7 +76,7 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion();
                 iniciarTransaccion();
-                ejecutarComando("Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "linksmenutop_lang` set `id_lang`='" + Literal(obActualizar.Id_lang) + "', `id_shop`='" + Literal(obActualizar.Id_shop) + "', `label`='" + Literal(obActualizar.Label) + "', `link`='" + Literal(obActualizar.Link) + "'  where `id_linksmenutop`= '" + Literal(obActualizar.Id_linksmenutop) + "';", true);
+                ejecutarComando("Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "linksmenutop_lang` set `id_lang`='" + Literal(obActualizar.Id_lang) + "', `id_shop`='" + Literal(obActualizar.Id_shop) + "', `label`='" + Literal(obActualizar.Label) + "', `link`='" + Literal(obActualizar.Link) + "'  where `id_linksmenutop`= '" + Literal(obActualizar.Id_linksmenutop) + "' and `id_lang`= '" + Literal(obActualizar.Id_lang) + "' and `id_shop`= '" + Literal(obActualizar.Id_shop) + "';", true);
                 aceptarTransaccion();
                 return true;
             }

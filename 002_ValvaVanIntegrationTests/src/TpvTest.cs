@@ -794,6 +794,31 @@ namespace ValvaVan.Integration.Tests
             finally { Sql("update ps_configuration set value='10' where name='PS_LOYALTY_POINT_RATE'"); }
         }
 
+        // Configurar sistema de puntos → Combinar: the till points of a customer join his shop loyalty row, which keeps its creation date; the history row is dated now.
+        [TestMethod, Timeout(45000)]
+        public void SistemaDePuntos_Combinar_SumaLosPuntosYConservaLaFecha()
+        {
+            string cliente = ClienteRegistrado().idCustomer;
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+                Sql("update ps_tpv_loyalty_setting set compatibility=0");
+                Sql("insert into ps_tpv_loyalty_customer (id_customer,points) values (" + cliente + ",5)");
+                Sql("insert into ps_loyalty (id_loyalty_state,id_customer,id_order,id_cart_rule,points,date_add,date_upd) values (2," + cliente + ",0,0,7,'2025-01-02 03:04:05','2025-01-02 03:04:05')");
+                using (var f = new frmModalConfigurarPuntos())
+                {
+                    f.Show();
+                    Avisos.Respuesta = System.Windows.Forms.DialogResult.Yes;
+                    Campo<System.Windows.Forms.CheckBox>(f, "chkCombinarLoyaltys").Checked = true;
+                }
+                DataRow l = Sql("select points, cast(date_add as char), date(date_upd)=curdate() from ps_loyalty where id_customer=" + cliente).Rows[0];
+                Assert.AreEqual("12|2025-01-02 03:04:05|1", l[0] + "|" + l[1] + "|" + l[2], Avisos.Tomar());
+                Assert.AreEqual("12|1", Sql("select concat(h.points,'|',date(h.date_add)=curdate()) from ps_loyalty_history h join ps_loyalty l on l.id_loyalty=h.id_loyalty where l.id_customer=" + cliente).Rows[0][0].ToString());
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; Sql("update ps_tpv_loyalty_setting set compatibility=1"); }
+        }
+
         static void CerrarSinInforme(string id)
         {
             var t = new CTerminales();

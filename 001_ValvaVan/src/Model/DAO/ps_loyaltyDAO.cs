@@ -250,6 +250,8 @@ namespace ValvaVan.Model.DAO{
 					
 					if (loyalty != null){
 						customer.Id_loyalty = loyalty.Id_loyalty;
+						customer.Date_add = Tools.ejecutaConsultaGenericoCampo<string>("select DATE_FORMAT(date_add, '%Y-%m-%d %H:%i:%s') from " + Settings.Default.strBDPrefix + "loyalty where id_loyalty = '" + escapar(loyalty.Id_loyalty) + "'");
+						customer.Date_upd = Tools.ejecutaConsultaGenericoCampo<string>("select DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s')");
 						// Both point values are parsed after swapping '.' for ','; the sum is
 						// truncated to a whole number by Decimal.ToInt32, so 12,5 stored plus 3,5
 						// from the till gives 16.

@@ -58,7 +58,7 @@ namespace ValvaVan.Model.DAO
         //------Update------
         public string update(ps_loyalty_state_langDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "loyalty_state_lang" + "` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escapar(obActualizar.Name) + "'  where `id_loyalty_state`= '" + obActualizar.Id_loyalty_state + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "loyalty_state_lang" + "` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escapar(obActualizar.Name) + "'  where `id_loyalty_state`= '" + obActualizar.Id_loyalty_state + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
 
         private static string escapar(string strValor)

@@ -16,7 +16,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 this.abrirConexion();
-                return this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "manufacturer" + " ;");
+                return this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "manufacturer_lang" + " ;");
 
             }
             catch (Exception ex)
@@ -58,7 +58,7 @@ namespace ValvaVan.Model.DAO
         //------Update------
         public string update(ps_manufacturer_langDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "manufacturer_lang" + "` set `id_lang`='" + obActualizar.Id_lang + "', `description`='" + escapar(obActualizar.Description) + "', `short_description`='" + escapar(obActualizar.Short_description) + "', `meta_title`='" + escapar(obActualizar.Meta_title) + "', `meta_keywords`='" + escapar(obActualizar.Meta_keywords) + "', `meta_description`='" + escapar(obActualizar.Meta_description) + "'  where `id_manufacturer`= '" + obActualizar.Id_manufacturer + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "manufacturer_lang" + "` set `id_lang`='" + obActualizar.Id_lang + "', `description`='" + escapar(obActualizar.Description) + "', `short_description`='" + escapar(obActualizar.Short_description) + "', `meta_title`='" + escapar(obActualizar.Meta_title) + "', `meta_keywords`='" + escapar(obActualizar.Meta_keywords) + "', `meta_description`='" + escapar(obActualizar.Meta_description) + "'  where `id_manufacturer`= '" + obActualizar.Id_manufacturer + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
         //------Delete------
         public string delete(string strId)

@@ -61,7 +61,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "memcached_servers" + "` (`ip`,`port`,`weight`) VALUES('" + obNuevo.Ip + "','" + obNuevo.Port + "','" + obNuevo.Weight + "');");
+                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "memcached_servers" + "` (`ip`,`port`,`weight`) VALUES('" + escapar(Convert.ToString(obNuevo.Ip)) + "','" + escapar(Convert.ToString(obNuevo.Port)) + "','" + escapar(Convert.ToString(obNuevo.Weight)) + "');");
                 this.aceptarTransaccion();
                 return true;
             }
@@ -84,7 +84,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "memcached_servers" + "` set `ip`='" + obActualizar.Ip + "', `port`='" + obActualizar.Port + "', `weight`='" + obActualizar.Weight + "'  where `id_memcached_server`= '" + obActualizar.Id_memcached_server + "';");
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "memcached_servers" + "` set `ip`='" + escapar(Convert.ToString(obActualizar.Ip)) + "', `port`='" + escapar(Convert.ToString(obActualizar.Port)) + "', `weight`='" + escapar(Convert.ToString(obActualizar.Weight)) + "'  where `id_memcached_server`= '" + escapar(Convert.ToString(obActualizar.Id_memcached_server)) + "';");
                 this.aceptarTransaccion();
                 return true;
             }

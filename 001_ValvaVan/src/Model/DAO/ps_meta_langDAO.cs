@@ -86,9 +86,9 @@ this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "meta_lang
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-// The WHERE clause uses id_meta only, so every language and shop row for that meta gets the same
-// title, description, keywords and url, and id_shop and id_lang are overwritten on all of them.
-this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "meta_lang` set `id_shop`='" + escapar(obActualizar.Id_shop) + "', `id_lang`='" + escapar(obActualizar.Id_lang) + "', `title`='" + escapar(obActualizar.Title) + "', `description`='" + escapar(obActualizar.Description) + "', `keywords`='" + escapar(obActualizar.Keywords) + "', `url_rewrite`='" + escapar(obActualizar.Url_rewrite) + "'  where `id_meta`= '" + escapar(obActualizar.Id_meta) + "';", true);
+// The WHERE clause uses id_meta, id_shop and id_lang, so only the one shop and language row
+// gets the new title, description, keywords and url.
+this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "meta_lang` set `title`='" + escapar(obActualizar.Title) + "', `description`='" + escapar(obActualizar.Description) + "', `keywords`='" + escapar(obActualizar.Keywords) + "', `url_rewrite`='" + escapar(obActualizar.Url_rewrite) + "'  where `id_meta`= '" + escapar(obActualizar.Id_meta) + "' and `id_shop`= '" + escapar(obActualizar.Id_shop) + "' and `id_lang`= '" + escapar(obActualizar.Id_lang) + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

@@ -87,9 +87,9 @@ this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "module_ac
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-// The WHERE clause uses id_profile only, so every module row for that profile gets the same
-// id_module, view and configure.
-this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "module_access` set `id_module`='" + escapar(obActualizar.Id_module) + "', `view`='" + escapar(obActualizar.View) + "', `configure`='" + escapar(obActualizar.Configure) + "'  where `id_profile`= '" + escapar(obActualizar.Id_profile) + "';", true);
+// The WHERE clause uses id_profile and id_module, so only that module row for the profile gets the
+// new view and configure.
+this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "module_access` set `id_module`='" + escapar(obActualizar.Id_module) + "', `view`='" + escapar(obActualizar.View) + "', `configure`='" + escapar(obActualizar.Configure) + "'  where `id_profile`= '" + escapar(obActualizar.Id_profile) + "' and `id_module`= '" + escapar(obActualizar.Id_module) + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

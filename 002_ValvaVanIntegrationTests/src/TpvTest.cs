@@ -372,6 +372,28 @@ namespace ValvaVan.Integration.Tests
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
         }
 
+        // A terminal set to the shop's own prices (precios_tienda_fisica): a product sold on the sale screen is charged its price in ps_idx_product_shop.
+        [TestMethod, Timeout(90000)]
+        public void PreciosDeTienda_VentaEnPantalla_CobraElPrecioDeTienda()
+        {
+            string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                FormaPago("Efectivo", "1", "1");
+                string producto = ProductoConStock(5);
+                Sql("insert into ps_idx_product_shop (id_product,price) values (" + producto + ",8)");
+                S.Default.obTPV.precios_tienda_fisica = 1;
+                using (var tpv = new frmCydeNix())
+                {
+                    tpv.Show();
+                    string pedido = VenderEnTpv(tpv, producto, 1);
+                    Assert.AreEqual(8m, Convert.ToDecimal(Sql("select unit_price_tax_excl from ps_order_detail where id_order=" + pedido).Rows[0][0]));
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
+        }
+
         // frmCydeNix.10.cs: the name comes from frmAparcarTicket, the lines go to CTicketsXml; recall loads them and deletes the parked ticket.
         [TestMethod, Timeout(45000)]
         public void AparcarYRecuperarTicket()

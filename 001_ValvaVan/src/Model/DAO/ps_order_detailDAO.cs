@@ -129,8 +129,8 @@ namespace ValvaVan.Model.DAO
                 " left join " + Settings.Default.strBDPrefix + "idx_order_invoice_simplified AS si ON (o.id_order = si.id_order) " +
                 " left join " + Settings.Default.strBDPrefix + "order_invoice as oi on(oi.id_order = o.id_order) " +
                 " left join " + Settings.Default.strBDPrefix + "invoice as i on(i.nota_privada = o.id_order)" +
-                " where c.id_tpv_connection in (" + @id_connection + ") " + @groupBy +
-                " and A.free_shipping = 0" +
+                " where c.id_tpv_connection in (" + @id_connection + ") " +
+                " and A.free_shipping = 0 " + @groupBy +
                 " ORDER BY o.date_add DESC";
                 lisDetalles.AddRange(Tools.ejecutaConsultaGenericoTabla<ValvaVan.Model.Object.ps_order_detailDTONew>(Consulta));
                 lisDetalles = lisDetalles.OrderBy(_ => _.id_order).ToList();
@@ -504,8 +504,8 @@ namespace ValvaVan.Model.DAO
                 {
                     ps_order_detailDTONew row = new ps_order_detailDTONew();
                     row = Tools.ejecutaConsultaGenericoObjeto<ps_order_detailDTONew>("SELECT " +
-                                    "ifnull(SUM(`amount_surchage`),0) AS total_req_amount " +
-                            "FROM `" + Settings.Default.strBDPrefix + "surchage_eq_orders` WHERE `id_order` in (" + strId + ")");
+                                    "ifnull(SUM(`" + (Tools.Prestashop17oSuperior() ? "total_surcharge" : "amount_surchage") + "`),0) AS total_req_amount " +
+                            "FROM `" + Settings.Default.strBDPrefix + (Tools.Prestashop17oSuperior() ? ("idxrrecargoe_order_detail` WHERE `id_order_detail` in (SELECT `id_order_detail` FROM `" + Settings.Default.strBDPrefix + "order_detail` WHERE `id_order` in (" + strId + "))") : ("surchage_eq_orders` WHERE `id_order` in (" + strId + ")")));
                     ordenDto.total_req_amount = row.total_req_amount;
                 }
 
@@ -1050,6 +1050,9 @@ namespace ValvaVan.Model.DAO
                     strReferenciaHasta = "ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ";
                 }
 
+                strReferenciaDesde = (strReferenciaDesde ?? "").Replace("\\", "\\\\").Replace("'", "''");
+                strReferenciaHasta = (strReferenciaHasta ?? "").Replace("\\", "\\\\").Replace("'", "''");
+
                 string queryEstados = "A.`current_state` = '" + strEstados + "' AND ";
                 if (strEstados == "")
                 {
@@ -1093,13 +1096,15 @@ namespace ValvaVan.Model.DAO
             if (obNuevo.Download_nb == "" || obNuevo.Download_nb == null) obNuevo.Download_nb = "0";
             if (obNuevo.Download_deadline == "" || obNuevo.Download_deadline == null) obNuevo.Download_deadline = "1000-01-01 00:00:00";
 
-            string columnas = "`quantity`";
+            string columnas = "`product_quantity`";
 
             obNuevo.Product_quantity = obNuevo.Product_quantity.Replace(",", ".");
+            string valores = "'" + obNuevo.Product_quantity + "'";
             if (Settings.Default.moduloPpropeties)
             {
                 var fractionalParts = Tools.calculateFractional(obNuevo.Product_quantity);
-                columnas = "`quantity`,`quantity_fractional`";
+                columnas = "`product_quantity`,`product_quantity_fractional`";
+                valores = "'" + fractionalParts["intValue"] + "','" + fractionalParts["fractionalValue"] + "'";
             }
 
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "order_detail`" +
@@ -1112,7 +1117,7 @@ namespace ValvaVan.Model.DAO
                "'" + obNuevo.Product_id + "'," +
                "'" + obNuevo.Product_attribute_id + "'," +
                "'" + obNuevo.Product_name.Replace("'", "''") + "'," +
-               "'" + obNuevo.Product_quantity + "'," +
+               valores + "," +
                "'" + obNuevo.Product_quantity_in_stock + "'," +
                "'" + obNuevo.Product_quantity_refunded + "'," +
                "'" + obNuevo.Product_quantity_return + "'," +
@@ -1361,7 +1366,7 @@ namespace ValvaVan.Model.DAO
                 string valores = "'" + obNuevo.Product_quantity.Replace(",", ".") + "'";
                 if (Settings.Default.moduloPpropeties)
                 {
-                    var fractionalParts = Tools.calculateFractional(obNuevo.Product_quantity_in_stock);
+                    var fractionalParts = Tools.calculateFractional(obNuevo.Product_quantity.Replace(",", "."));
                     columnas = "`product_quantity`,`product_quantity_fractional`";
                     valores = "'" + fractionalParts["intValue"] + "','" + fractionalParts["fractionalValue"] + "'";
                 }
@@ -1406,7 +1411,7 @@ namespace ValvaVan.Model.DAO
                "'" + obNuevo.Id_shop + "'," +
                "'" + obNuevo.Product_id + "'," +
                "'" + obNuevo.Product_attribute_id + "'," +
-               "'" + obNuevo.Product_name + "'," +
+               "'" + obNuevo.Product_name.Replace("'", "''") + "'," +
                "'" + obNuevo.Product_quantity + "'," +
                "'" + obNuevo.Product_quantity_in_stock + "'," +
                "'" + obNuevo.Product_quantity_refunded + "'," +
@@ -1748,7 +1753,7 @@ namespace ValvaVan.Model.DAO
             {
                 new ps_surchage_eqDAO();
                 ValvaVan.Model.Object.ps_order_detailDTONew obProducto_Pedido;
-                bool modeTpv = obTPV_Specific_ConfigDTO.precios_tienda_fisica == 1;
+                bool modeTpv = obTPV.precios_tienda_fisica == 1;
                 var customer_address = new ps_addressDAO().getById(int.Parse(vendedorSeleccionado.idAddressCustomer));
                 obProducto_Pedido = obPedido.obProducto.precioBrutoProductoNew(strIdProducto, vendedorSeleccionado.idGroupCustomer, vendedorSeleccionado.id_country,
                     vendedorSeleccionado.id_state, obTPV.Id_currency,
@@ -1792,7 +1797,7 @@ namespace ValvaVan.Model.DAO
                             obProducto_Pedido.total_price_tax_excl = HookActionResultWT.Item2 * obProducto_Pedido.product_quantity;
                             obProducto_Pedido.unit_price_tax_excl = HookActionResultWT.Item2;
                             obProducto_Pedido.total_tax_amount = obProducto_Pedido.total_price_tax_incl - obProducto_Pedido.total_price_tax_excl;
-                            obProducto_Pedido.unit_req_amount = obProducto_Pedido.unit_price_tax_excl * obProducto_Pedido.req_rate;
+                            obProducto_Pedido.unit_req_amount = obProducto_Pedido.unit_price_tax_excl * (obProducto_Pedido.req_rate / 100);
                         }
                     }
                     catch (Exception)

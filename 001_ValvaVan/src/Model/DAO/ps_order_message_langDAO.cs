@@ -78,8 +78,8 @@ namespace ValvaVan.Model.DAO
 		}
 
 		/// <summary>
-		/// The WHERE has no id_lang, so every translation of the message is overwritten, and
-		/// setting id_lang on several rows can break the message-language key.
+		/// The WHERE filters on id_order_message and id_lang, so only the one translation is
+		/// overwritten.
 		/// </summary>
 		public bool update(ps_order_message_langDTO obActualizar)
 		{
@@ -87,7 +87,7 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion(false, false);
                 iniciarTransaccion();
-				ejecutarComando("Update `"+Settings.Default.strBDPrefix+"order_message_lang` set `id_lang`='"+escapar(obActualizar.Id_lang)+"', `name`='"+escapar(obActualizar.Name)+"', `message`='"+escapar(obActualizar.Message)+"'  where `id_order_message`= '"+escapar(obActualizar.Id_order_message)+"';",true);
+				ejecutarComando("Update `"+Settings.Default.strBDPrefix+"order_message_lang` set `id_lang`='"+escapar(obActualizar.Id_lang)+"', `name`='"+escapar(obActualizar.Name)+"', `message`='"+escapar(obActualizar.Message)+"'  where `id_order_message`= '"+escapar(obActualizar.Id_order_message)+"' and `id_lang`= '"+escapar(obActualizar.Id_lang)+"';",true);
                 aceptarTransaccion();
                 return true;
 			}

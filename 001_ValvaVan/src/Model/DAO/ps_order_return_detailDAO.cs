@@ -83,9 +83,9 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion(false, false);
                 iniciarTransaccion();
-                // The WHERE has only id_order_return, so every line of the return gets the same
-                // detail, customization and quantity.
-                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "order_return_detail` set `id_order_detail`='" + escapar(obActualizar.Id_order_detail) + "', `id_customization`='" + escapar(obActualizar.Id_customization) + "', `product_quantity`='" + escapar(obActualizar.Product_quantity) + "'  where `id_order_return`= '" + escapar(obActualizar.Id_order_return) + "';", true);
+                // The WHERE matches return, detail and customization, so only that one line of
+                // the return gets the new quantity.
+                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "order_return_detail` set `id_order_detail`='" + escapar(obActualizar.Id_order_detail) + "', `id_customization`='" + escapar(obActualizar.Id_customization) + "', `product_quantity`='" + escapar(obActualizar.Product_quantity) + "'  where `id_order_return`= '" + escapar(obActualizar.Id_order_return) + "' and `id_order_detail`= '" + escapar(obActualizar.Id_order_detail) + "' and `id_customization`= '" + escapar(obActualizar.Id_customization) + "';", true);
                 aceptarTransaccion();
                 return true;
             }
@@ -105,12 +105,12 @@ namespace ValvaVan.Model.DAO
         /// <summary>
         /// Builds SQL without running it. It adds to the existing refunded quantity instead of
         /// replacing it, so running it twice counts the quantity twice. The values are typed and
-        /// are not escaped; decimal formatting follows the current culture, so a comma culture
-        /// would produce SQL such as 1,5.
+        /// are not escaped; decimal formatting uses the invariant culture, so the separator is
+        /// always a dot.
         /// </summary>
         public string updateReturned(int id_order_detail,decimal quantity)
         {
-            return string.Format("Update `{0}order_detail` set `product_quantity_refunded`=product_quantity_refunded+{1} where `id_order_detail`= '{2}';",Settings.Default.strBDPrefix,quantity,id_order_detail);
+            return string.Format(System.Globalization.CultureInfo.InvariantCulture, "Update `{0}order_detail` set `product_quantity_refunded`=product_quantity_refunded+{1} where `id_order_detail`= '{2}';",Settings.Default.strBDPrefix,quantity,id_order_detail);
         }
 
         /// <summary>

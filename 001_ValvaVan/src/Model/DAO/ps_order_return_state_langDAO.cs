@@ -82,9 +82,9 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion(false, false);
                 iniciarTransaccion();
-                // There is no id_lang in the WHERE, so every language row of the state receives
-                // the same id_lang and name.
-                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "order_return_state_lang` set `id_lang`='" + escapar(obActualizar.Id_lang) + "', `name`='" + escapar(obActualizar.Name) + "'  where `id_order_return_state`= '" + escapar(obActualizar.Id_order_return_state) + "';", true);
+                // The WHERE includes id_lang, so only the row of that language
+                // receives the new name.
+                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "order_return_state_lang` set `id_lang`='" + escapar(obActualizar.Id_lang) + "', `name`='" + escapar(obActualizar.Name) + "'  where `id_order_return_state`= '" + escapar(obActualizar.Id_order_return_state) + "' and `id_lang`= '" + escapar(obActualizar.Id_lang) + "';", true);
                 aceptarTransaccion();
                 return true;
             }

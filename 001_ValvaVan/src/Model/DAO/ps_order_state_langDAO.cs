@@ -84,8 +84,8 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
-        /// The WHERE uses only id_order_state, so every language row of that state gets the same
-        /// id_lang, name and template.
+        /// The WHERE uses id_order_state and id_lang, so only the row of that language gets the
+        /// new name and template.
         /// </summary>
         public string update(ps_order_state_langDTO obActualizar)
         {
@@ -95,7 +95,8 @@ namespace ValvaVan.Model.DAO
                 "order_state_lang` set `id_lang`='" + escapar(obActualizar.Id_lang) + "', " +
                                 "`name`='" + escapar(obActualizar.Name) + "', " +
                                 "`template`='" + escapar(obActualizar.Template) + "'" + 
-                "  where `id_order_state`= '" + escapar(obActualizar.Id_order_state) + "';";
+                "  where `id_order_state`= '" + escapar(obActualizar.Id_order_state) + "'" +
+                " and `id_lang`= '" + escapar(obActualizar.Id_lang) + "';";
 
 
         }

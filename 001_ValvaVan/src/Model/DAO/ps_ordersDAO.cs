@@ -792,7 +792,7 @@ namespace ValvaVan.Model.DAO
 
             string dato_shipping_number = "";
 
-            if (Tools.ejecutaConsultaGenericoLista("SELECT column_name FROM information_schema.columns WHERE table_schema = '" + conexion.Database + "' and TABLE_NAME = '" + Settings.Default.strBDPrefix + "idx_adeudo_directo_deudor'").Contains("shipping_number"))
+            if (Tools.ejecutaConsultaGenericoLista("SELECT column_name FROM information_schema.columns WHERE table_schema = '" + conexion.Database + "' and TABLE_NAME = '" + Settings.Default.strBDPrefix + "orders'").Contains("shipping_number"))
             {
                 dato_shipping_number = "`shipping_number`,";
             }
@@ -870,7 +870,7 @@ namespace ValvaVan.Model.DAO
                 "'"+Esc(obNuevo.Total_discounts_tax_incl.Replace(',', '.'))+"','"+Esc(obNuevo.Total_discounts_tax_excl.Replace(',', '.'))+"'," +
                 "'"+Esc(obNuevo.Total_paid.Replace(',', '.'))+"','"+Esc(obNuevo.Total_paid_tax_incl.Replace(',', '.'))+"','"+Esc(obNuevo.Total_paid_tax_excl.Replace(',', '.'))+"'," +
                 "'"+Esc(obNuevo.Total_paid_real.Replace(',', '.'))+"','"+Esc(obNuevo.Total_products.Replace(',', '.'))+"','"+Esc(obNuevo.Total_products_wt.Replace(',', '.'))+"'," +
-                "'"+Esc(obNuevo.Total_shipping)+"','"+Esc(obNuevo.Total_shipping_tax_incl.Replace(',', '.'))+"','"+Esc(obNuevo.Total_shipping_tax_excl.Replace(',', '.'))+"'," +
+                "'"+Esc(obNuevo.Total_shipping.Replace(',', '.'))+"','"+Esc(obNuevo.Total_shipping_tax_incl.Replace(',', '.'))+"','"+Esc(obNuevo.Total_shipping_tax_excl.Replace(',', '.'))+"'," +
                 "'"+Esc(obNuevo.Carrier_tax_rate)+"','"+Esc(obNuevo.Total_wrapping)+"','"+Esc(obNuevo.Total_wrapping_tax_incl.Replace(',', '.'))+"'," +
                 "'"+Esc(obNuevo.Total_wrapping_tax_excl.Replace(',', '.')) +"','"+Esc(obNuevo.Invoice_number)+"'," +
                 "'"+Esc(obNuevo.Delivery_number)+"','"+Esc(obNuevo.Invoice_date)+"','"+Esc(obNuevo.Delivery_date)+"'," +

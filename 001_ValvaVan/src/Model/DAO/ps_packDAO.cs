@@ -91,8 +91,8 @@ namespace ValvaVan.Model.DAO {
         }
 
         /// <summary>
-        /// Matches on id_product_pack alone, so every item row of that pack gets the same item and
-        /// quantity.
+        /// Matches on id_product_pack and id_product_item, so only the row of that item in the pack
+        /// gets the new quantity.
         /// </summary>
         public bool update(ps_packDTO obActualizar) {
 
@@ -103,7 +103,8 @@ namespace ValvaVan.Model.DAO {
                 ejecutarComando(@"Update `" + Properties.Settings.Default.strBDPrefix +
                     "pack` set `id_product_item`='" + escapar(obActualizar.Id_product_item) + "', " +
                                     "`quantity`='" + escapar(obActualizar.Quantity) + "'" +
-                    "  where `id_product_pack`= '" + escapar(obActualizar.Id_product_pack) + "';");
+                    "  where `id_product_pack`= '" + escapar(obActualizar.Id_product_pack) + "'" +
+                    " AND `id_product_item`= '" + escapar(obActualizar.Id_product_item) + "';");
                 aceptarTransaccion();
                 return true;
 

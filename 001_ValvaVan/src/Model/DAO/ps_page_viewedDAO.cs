@@ -39,8 +39,8 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                // The single-row lookup uses id_page, and the same key drives update. Any other
-                // key columns are never checked here.
+                // The single-row lookup uses id_page, while update also matches id_shop and
+                // id_date_range. Any other key columns are never checked here.
                 return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "page_viewed WHERE id_page = '" + escapar(strId) + "' ;", true);
             }
             catch (Exception e)
@@ -86,10 +86,10 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion(false, false);
                 iniciarTransaccion();
-                // Every column except id_page is overwritten, so the DTO must carry the current
-                // values of fields it does not mean to change. A missing id_page still commits and
-                // reports true.
-                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "page_viewed` set `id_shop_group`='" + escapar(obActualizar.Id_shop_group) + "', `id_shop`='" + escapar(obActualizar.Id_shop) + "', `id_date_range`='" + escapar(obActualizar.Id_date_range) + "', `counter`='" + escapar(obActualizar.Counter) + "'  where `id_page`= '" + escapar(obActualizar.Id_page) + "';", true);
+                // The row is matched on id_page, id_shop and id_date_range, and the other columns are
+                // overwritten, so the DTO must carry the current values of fields it does not mean to
+                // change. A missing row still commits and reports true.
+                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "page_viewed` set `id_shop_group`='" + escapar(obActualizar.Id_shop_group) + "', `id_shop`='" + escapar(obActualizar.Id_shop) + "', `id_date_range`='" + escapar(obActualizar.Id_date_range) + "', `counter`='" + escapar(obActualizar.Counter) + "'  where `id_page`= '" + escapar(obActualizar.Id_page) + "' and `id_shop`= '" + escapar(obActualizar.Id_shop) + "' and `id_date_range`= '" + escapar(obActualizar.Id_date_range) + "';", true);
                 aceptarTransaccion();
                 return true;
             }

@@ -78,12 +78,13 @@ namespace ValvaVan.Model.DAO
                 {
                     // The combination name is built as "product name-attribute name". When no
                     // attribute_lang row matches, the product id fills in, e.g. "Shirt-42". The
-                    // attribute_lang table name has no prefix here, unlike every other table.
+                    // attribute name is reached through the combination's attribute rows.
                     consulta = "SELECT CONCAT(pl.name,'-',IFNULL(al.name, pa.id_product)), pas.wholesale_price ,p.id_supplier " +
                          "FROM " + ps_ + "product p INNER JOIN " + ps_ + "product_attribute pa ON p.id_product = pa.id_product" +
                          " INNER JOIN " + ps_ + "product_attribute_shop pas ON p.id_product = pas.id_product AND pa.id_product_attribute = pas.id_product_attribute " +
                         "INNER JOIN " + ps_ + "product_lang pl ON p.id_product = pl.id_product AND pl.id_lang = " + Settings.Default.strIdLang + " " +
-                        " LEFT JOIN ps_attribute_lang al ON pa.id_product_attribute = al.id_attribute AND al.id_lang = " + Settings.Default.strIdLang + " " +
+                        " LEFT JOIN " + ps_ + "product_attribute_combination pac ON pa.id_product_attribute = pac.id_product_attribute " +
+                        " LEFT JOIN " + ps_ + "attribute_lang al ON pac.id_attribute = al.id_attribute AND al.id_lang = " + Settings.Default.strIdLang + " " +
                         String.Format("WHERE p.id_product = '{0}' AND pa.id_product_attribute = '{1}' AND pas.id_shop = {2}; ",
                         escapeSqlValue(id_product), escapeSqlValue(id_attribute), id_shop);
 
@@ -148,7 +149,7 @@ namespace ValvaVan.Model.DAO
                     Id_product = tags[0].Value,
                     Ean13 = tags[1].Value,
                     Name = tags[2].Value,
-                    Price = decimal.Parse(tags[3].Value)
+                    Price = decimal.Parse(tags[3].Value, System.Globalization.CultureInfo.InvariantCulture)
                 });
             }
 
@@ -173,6 +174,10 @@ namespace ValvaVan.Model.DAO
             DataTable dt = ejecutarConsulta(sel, true);
 
             int index = 0;
+            int last = -1;
+
+            if (dt.Rows.Count == 0)
+                return list;
 
             do
             {
@@ -191,13 +196,25 @@ namespace ValvaVan.Model.DAO
                     {
                         index = index - 1;
                     }
-                    // If the group reaches back to row 0, index goes to -1 here and the row lookup
-                    // throws. The loop also needs a distance of at least 1 to make progress.
-                    while (dt.Rows[index]["id_product"].ToString()
+                    // If the group reaches back to row 0, index stops at -1 here. The loop also
+                    // needs a distance of at least 1 to make progress.
+                    while (index >= 0 && dt.Rows[index]["id_product"].ToString()
                     == dt.Rows[index + 1]["id_product"].ToString());
+
+                    // Stepping back reached the last landmark, so move forward to the end of the group instead.
+                    if (index <= last)
+                    {
+                        do
+                        {
+                            index = index + 1;
+                        }
+                        while (index < dt.Rows.Count - 1 && dt.Rows[index]["id_product"].ToString()
+                        == dt.Rows[index + 1]["id_product"].ToString());
+                    }
                 }
 
                 list.Add(Convert.ToInt32(dt.Rows[index]["id_product"].ToString()));
+                last = index;
             }
             while (index < dt.Rows.Count - 1);
 

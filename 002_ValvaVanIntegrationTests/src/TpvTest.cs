@@ -314,6 +314,25 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idConexion); }
         }
 
+        // A terminal on all warehouses (0) with products without stock hidden: a category lists its advanced-stock product that has units in a warehouse.
+        [TestMethod, Timeout(45000)]
+        public void AlmacenTodos_ProductoConGestionAvanzadaYStock_SeMuestraEnSuCategoria()
+        {
+            string idConexion = AbrirCaja("0");
+            bool sinStock = S.Default.blMostrarProductosSinStock;
+            try
+            {
+                string producto = ProductoConStock(0);
+                Sql("update ps_product_shop set advanced_stock_management=1 where id_product=" + producto);
+                Sql("update ps_stock_available set depends_on_stock=1 where id_product=" + producto);
+                Sql("insert into ps_category_product (id_category,id_product,position) values (2," + producto + ",0)");
+                Sql("insert into ps_stock (id_warehouse,id_product,id_product_attribute,physical_quantity,usable_quantity) values (1," + producto + ",0,4,4)");
+                S.Default.obTPV.Id_warehouse = "0"; S.Default.blMostrarProductosSinStock = false;
+                Assert.IsTrue(new ValvaVan.Controller.Productos.CProducto().cargarProductosCategoriaTPV_Buttons("2").Any(p => p.id_product == producto));
+            }
+            finally { S.Default.blMostrarProductosSinStock = sinStock; CerrarSinInforme(idConexion); }
+        }
+
         static string ProductoConStock(int unidades)
         {
             Sql("insert into ps_product (id_category_default,id_shop_default,id_tax_rules_group,price,active,date_add,date_upd) values (2,1,1,10,1,now(),now())");

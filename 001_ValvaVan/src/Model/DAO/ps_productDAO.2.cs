@@ -191,10 +191,9 @@ namespace ValvaVan.Model.DAO
 
                 if (Properties.Default.moduloPpropeties) stockquery = "STA.quantity+STA.quantity_remainder";
                 
-                // This filter always compares id_warehouse with Id_warehouse, including when it is
-                // "0", unlike the displayed quantity, which drops the warehouse condition in that
-                // case.
-                if (!Properties.Default.blMostrarProductosSinStock) strSql += "AND if(" + (Tools.Prestashop17oSuperior() ? "FALSE," : "ASH.advanced_stock_management = 1 AND STA.depends_on_stock = 1,") + "( SELECT sum( usable_quantity ) from " + strDBPrefix + "stock where id_product = ASH.id_product and id_warehouse = " + obTpvConfig.Id_warehouse + "), " + stockquery + ") > 0 ";
+                // This filter uses the same warehouse condition as the displayed quantity, so a
+                // warehouse id of "0" sums usable_quantity over all warehouses.
+                if (!Properties.Default.blMostrarProductosSinStock) strSql += "AND if(" + (Tools.Prestashop17oSuperior() ? "FALSE," : "ASH.advanced_stock_management = 1 AND STA.depends_on_stock = 1,") + "( SELECT sum( usable_quantity ) from " + strDBPrefix + "stock where id_product = ASH.id_product" + stock_warehouse + "), " + stockquery + ") > 0 ";
 
                 strSql += "group by A.`id_product` order by C.`name`";
                 // Columns are mapped to ps_productButtonsDTO, so the aliases category_name,
@@ -380,8 +379,9 @@ namespace ValvaVan.Model.DAO
                 // gives 12.1. Without a matching tax rule the rate is NULL, so tax_price is NULL.
                 var query = "SELECT distinct a.`id_product`,a.`reference`,a.`id_category_default`,sav.`quantity`,sa.`active`,Round(sa.`price`," + Properties.Default.intCantidadDecimalesPrestashop + ") as `price`,Round(sa.`price` * (1+(t.rate/100))," + Properties.Default.intCantidadDecimalesPrestashop + ") as `tax_price`,cl.`name` as `nombre_categoria`, b.`name`,'0' as id_image ";
                 query += "FROM `" + Properties.Default.strBDPrefix + "product` a ";
-                // The product name is always taken from shop 1, whatever shops are selected.
-                query += "LEFT JOIN `" + Properties.Default.strBDPrefix + "product_lang` b ON (b.`id_product` = a.`id_product` AND b.`id_lang` = " + Properties.Default.strIdLang + " AND b.`id_shop` = 1) ";
+                // With several shops selected the product name is taken from shop 1; otherwise it
+                // comes from the configured shop.
+                query += "LEFT JOIN `" + Properties.Default.strBDPrefix + "product_lang` b ON (b.`id_product` = a.`id_product` AND b.`id_lang` = " + Properties.Default.strIdLang + " AND b.`id_shop` = " + (shops.Length > 1 ? "1" : shop) + ") ";
                 if (shr_stock)
                 {
                     query += "LEFT JOIN `" + Properties.Default.strBDPrefix + "stock_available` sav ON (sav.`id_product` = a.`id_product` AND sav.`id_product_attribute` = 0 AND sav.id_shop = 0 AND sav.id_shop_group = "+Properties.Default.intIdShopGroup+") ";

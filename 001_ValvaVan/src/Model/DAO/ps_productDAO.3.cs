@@ -27,8 +27,7 @@ namespace ValvaVan.Model.DAO
                 // finally block, so every return path releases it.
                 abrirConexion(false, false);
 
-                // Only the first branch below filters tax rules by this country. The other three
-                // branches accept a tax rule for any country in the product's rule group.
+                // Every branch below filters tax rules by this country.
                 string IdCountry = Settings.Default.strIdCountry;
 
                 // The id is escaped and wrapped in quotes, so it is compared as a string literal.
@@ -77,7 +76,7 @@ namespace ValvaVan.Model.DAO
                 "from `" + Settings.Default.strBDPrefix + "product` as A INNER JOIN `" + Settings.Default.strBDPrefix + "category_lang` as B ON B.`id_category` = A.`id_category_default` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "product_lang`as C ON C.`id_product` = A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock_available`as E ON E.`id_product` = A.`id_product` " +
-                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as F WHERE F.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group ) AND " +
+                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as F WHERE F.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+") AND " +
                 " B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                 "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                 "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +
@@ -102,7 +101,7 @@ namespace ValvaVan.Model.DAO
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "product_lang`as C ON C.`id_product` = A.`id_product` " +
                 "INNER JOIN `" + Settings.Default.strBDPrefix + "stock_available` as E ON E.`id_product` = A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock` as F ON F.`id_product` = E.`id_product` " +
-                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group ) AND " +
+                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+") AND " +
                 "B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                 "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                 "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +
@@ -130,7 +129,7 @@ namespace ValvaVan.Model.DAO
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "image`as D ON D.`id_product`= A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock_available`as E ON E.`id_product` = A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock` as F ON F.`id_product` = E.`id_product` " +
-                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group ) AND " +
+                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+") AND " +
                 "B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                 "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                 "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +
@@ -165,8 +164,8 @@ namespace ValvaVan.Model.DAO
 
         /// <summary>
         /// This is the supplier version of the manufacturer query. It has the same four UNION
-        /// branches and the same column layout, but filters on A.id_supplier. None of its branches
-        /// filters tax rules by country.
+        /// branches and the same column layout, but filters on A.id_supplier. Every branch
+        /// filters tax rules by the configured country.
         /// </summary>
         public DataTable selectSupplierERP(string supplierId)
         {
@@ -175,6 +174,8 @@ namespace ValvaVan.Model.DAO
 
                 // The connection is opened first and released in finally on every path.
                 abrirConexion(false, false);
+
+                string IdCountry = Settings.Default.strIdCountry;
 
                 // The id is escaped and quoted as a string literal. An empty id matches no
                 // supplier.
@@ -200,7 +201,7 @@ namespace ValvaVan.Model.DAO
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "product_lang`as C ON C.`id_product` = A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "image`as D ON D.`id_product`= A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock_available`as E ON E.`id_product` = A.`id_product` " +
-                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as F WHERE F.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group )  AND " +
+                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as F WHERE F.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+")  AND " +
                 "B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                 "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                 "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +
@@ -227,7 +228,7 @@ namespace ValvaVan.Model.DAO
                 "from `" + Settings.Default.strBDPrefix + "product` as A INNER JOIN `" + Settings.Default.strBDPrefix + "category_lang` as B ON B.`id_category` = A.`id_category_default` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "product_lang`as C ON C.`id_product` = A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock_available`as E ON E.`id_product` = A.`id_product` " +
-                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as F WHERE F.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group ) AND " +
+                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as F WHERE F.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+") AND " +
                 " B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                 "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                 "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +
@@ -252,7 +253,7 @@ namespace ValvaVan.Model.DAO
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "product_lang`as C ON C.`id_product` = A.`id_product` " +
                 "INNER JOIN `" + Settings.Default.strBDPrefix + "stock_available` as E ON E.`id_product` = A.`id_product` " +
                 "INNER JOIN`" + Settings.Default.strBDPrefix + "stock` as F ON F.`id_product` = E.`id_product` " +
-                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group ) AND " +
+                "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+") AND " +
                 "B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                 "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                 "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +
@@ -280,7 +281,7 @@ namespace ValvaVan.Model.DAO
                   "INNER JOIN`" + Settings.Default.strBDPrefix + "image`as D ON D.`id_product`= A.`id_product` " +
                   "INNER JOIN`" + Settings.Default.strBDPrefix + "stock_available`as E ON E.`id_product` = A.`id_product` " +
                   "INNER JOIN`" + Settings.Default.strBDPrefix + "stock` as F ON F.`id_product` = E.`id_product` " +
-                  "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group ) AND " +
+                  "INNER JOIN `" + Settings.Default.strBDPrefix + "tax` as G WHERE G.id_tax in (select `id_tax` from `" + Settings.Default.strBDPrefix + "tax_rule` where id_tax_rules_group = A.id_tax_rules_group and id_country = "+IdCountry+") AND " +
                   "B.`id_lang` = " + Settings.Default.strIdLang + " AND " +
                   "B.`id_shop` = " + Settings.Default.intIdShop + " AND " +
                   "C.`id_lang` = " + Settings.Default.strIdLang + " AND " +

@@ -151,7 +151,7 @@ namespace ValvaVan.Model.DAO
                                  + " AND A.`id_product` in (select `id_product` from `" + Properties.Settings.Default.strBDPrefix + "product_shop`  where `id_shop` =" + Properties.Settings.Default.intIdShop.ToString() + ") "
                                + filtro;
 
-                consulta += "group by A.`id_product` UNION SELECT distinct cp.id_category, A.`id_product`,A.`reference`,A.`id_category_default`,A.`active`,Round(ps.`price`," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `price`,Round(ps.`price` * (1+(G.rate/100))," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `tax_price`,B.`name` as `nombre_categoria`, C.`name`,'0' as 'id_image',SUM(F.`usable_quantity`) as quantity "
+                consulta += "group by A.`id_product` UNION SELECT distinct cp.id_category, A.`id_product`,A.`reference`,A.`id_category_default`,A.`active`,Round(ps.`price`," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `price`,Round(ps.`price` * (1+(G.rate/100))," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `tax_price`,B.`name` as `nombre_categoria`, C.`name`,'0' as 'id_image',(SELECT SUM(S.`usable_quantity`) FROM `" + Properties.Settings.Default.strBDPrefix + "stock` as S WHERE S.`id_product` = A.`id_product` AND S.`id_warehouse` = '" + Properties.Settings.Default.strDefaultWarehouse + "') as quantity "
 
                                /* Al ser esta la tabla original se recoge toda la información existente o predeterminada de la tabla productos y productos line*/
                                + "from `" + Properties.Settings.Default.strBDPrefix

@@ -279,7 +279,7 @@ namespace ValvaVan.Model.DAO
                                         " = B.`id_attribute` INNER JOIN `" + Settings.Default.strBDPrefix + "product_lang` as D ON D.`id_product` = A.`id_product` INNER JOIN `" + Settings.Default.strBDPrefix + "attribute` as E ON " +
                                         " E.`id_attribute` = B.`id_attribute` INNER JOIN `" + Settings.Default.strBDPrefix + "attribute_group_lang` as F ON " +
                                         " F.`id_attribute_group` = E.`id_attribute_group` AND " +
-                                        " F.`id_lang` = D.`id_lang` WHERE A.`id_product` = " + strIdProducto + " AND" +
+                                        " F.`id_lang` = D.`id_lang` AND C.id_lang = F.id_lang WHERE A.`id_product` = " + strIdProducto + " AND" +
                                         " A.`id_product_attribute` = " + strIdCombinacion + " AND D.`id_lang` = " + Settings.Default.strIdLang +
                                         " AND D.`id_shop` = " + Settings.Default.intIdShop.ToString() + " LIMIT 1 ; ", true);
 

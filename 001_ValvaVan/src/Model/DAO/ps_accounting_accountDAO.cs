@@ -115,18 +115,13 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "in_accounting_account` " +
                         "(`reference`,`name`,`description`,`deleted`) " +
                     "VALUES" +
-                        "('" + escaparTexto(obNuevo.Reference) + "','" + escaparTexto(obNuevo.Name) + "','" + escaparTexto(obNuevo.Description) + "','" + obNuevo.Deleted + "');";
+                        "('" + SqlTexto.Escapar(obNuevo.Reference) + "','" + SqlTexto.Escapar(obNuevo.Name) + "','" + SqlTexto.Escapar(obNuevo.Description) + "','" + obNuevo.Deleted + "');";
         }
 
         public String update(ps_accounting_accountDTO obActualizar)
         {
             return "Update `" + Settings.Default.strBDPrefix + "in_accounting_account` set " +
-                        "`reference`='" + escaparTexto(obActualizar.Reference) + "', `name`='" + escaparTexto(obActualizar.Name) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `deleted`='" + obActualizar.Deleted +"'  where `id_accounting_account`= '" + obActualizar.Id_accounting_account + "';";
-        }
-
-        private static String escaparTexto(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+                        "`reference`='" + SqlTexto.Escapar(obActualizar.Reference) + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `description`='" + SqlTexto.Escapar(obActualizar.Description) + "', `deleted`='" + obActualizar.Deleted +"'  where `id_accounting_account`= '" + obActualizar.Id_accounting_account + "';";
         }
 
         public String delete(String strId)

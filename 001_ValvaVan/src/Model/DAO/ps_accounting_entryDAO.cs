@@ -204,20 +204,13 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "in_accounting_entry` " +
                         "(`id_accounting_tab`,`number`,`concepto`,`is_automatic`,`date_add`) " +
                     "VALUES" +
-                        "('" + obNuevo.Id_accounting_tab + "','" + obNuevo.Number + "','" + escaparTexto(obNuevo.Concepto) + "','" + obNuevo.Is_automatic + "','" + obNuevo.Date_add + "');";
+                        "('" + obNuevo.Id_accounting_tab + "','" + obNuevo.Number + "','" + SqlTexto.Escapar(obNuevo.Concepto) + "','" + obNuevo.Is_automatic + "','" + obNuevo.Date_add + "');";
         }
 
         public String update(ps_accounting_entryDTO obActualizar)
         {
             return "Update `" + Settings.Default.strBDPrefix + "in_accounting_entry` set " +
-                        "`id_accounting_tab`='" + obActualizar.Id_accounting_tab + "', `concepto`='" + escaparTexto(obActualizar.Concepto) + "', `is_automatic`='" + obActualizar.Is_automatic + "', `date_add`='" + obActualizar.Date_add +"'  where `id_accounting_entry`= '" + obActualizar.Id_accounting_entry + "';";
-        }
-
-        private static String escaparTexto(String strTexto)
-        {
-            if (strTexto == null)
-                return null;
-            return strTexto.Replace("\\", "\\\\").Replace("'", "''");
+                        "`id_accounting_tab`='" + obActualizar.Id_accounting_tab + "', `concepto`='" + SqlTexto.Escapar(obActualizar.Concepto) + "', `is_automatic`='" + obActualizar.Is_automatic + "', `date_add`='" + obActualizar.Date_add +"'  where `id_accounting_entry`= '" + obActualizar.Id_accounting_entry + "';";
         }
         private String strCrearTabla =
            "CREATE TABLE `" + Settings.Default.strBDPrefix + "in_accounting_entry` (" +

@@ -34,7 +34,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 this.abrirConexion(false, false);
-                DataTable tbLista = this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "badge WHERE id_badge = '"+strId.Replace("\\", "\\\\").Replace("'", "''")+"' ;", true);
+                DataTable tbLista = this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "badge WHERE id_badge = '"+SqlTexto.Escapar(strId)+"' ;", true);
                 return tbLista;
             }
             catch (Exception e)

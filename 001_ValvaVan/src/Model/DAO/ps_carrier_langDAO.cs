@@ -55,19 +55,14 @@ namespace ValvaVan.Model.DAO
         {
 
             return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "carrier_lang` (`id_carrier`,`id_shop`,`id_lang`,`delay`) " +
-                    "VALUES('" + obNuevo.Id_carrier + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_lang + "','" + escaparTexto(obNuevo.Delay) + "');";
+                    "VALUES('" + obNuevo.Id_carrier + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Delay) + "');";
 
         }
 
         public string update(ps_carrier_langDTO obActualizar)
         {
 
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "carrier_lang` set `id_shop`='" + obActualizar.Id_shop + "', `id_lang`='" + obActualizar.Id_lang + "', `delay`='" + escaparTexto(obActualizar.Delay) + "'  where `id_carrier`= '" + obActualizar.Id_carrier + "' and `id_shop`='" + obActualizar.Id_shop + "' and `id_lang`='" + obActualizar.Id_lang + "';";
-        }
-
-        private static string escaparTexto(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "carrier_lang` set `id_shop`='" + obActualizar.Id_shop + "', `id_lang`='" + obActualizar.Id_lang + "', `delay`='" + SqlTexto.Escapar(obActualizar.Delay) + "'  where `id_carrier`= '" + obActualizar.Id_carrier + "' and `id_shop`='" + obActualizar.Id_shop + "' and `id_lang`='" + obActualizar.Id_lang + "';";
         }
 
 

@@ -34,7 +34,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                return ejecutarConsulta("SELECT * from " + ps_ + table_name + " WHERE id_category = '" + escaparTexto(strId) + "' ;", true);
+                return ejecutarConsulta("SELECT * from " + ps_ + table_name + " WHERE id_category = '" + SqlTexto.Escapar(strId) + "' ;", true);
             }
             catch (Exception ex)
             {
@@ -64,7 +64,7 @@ namespace ValvaVan.Model.DAO
 		}
         public string delete(string strId)
         {
-            string sql = "DELETE from " + ps_ + table_name + " WHERE id_category = '" + escaparTexto(strId) + "' ;";
+            string sql = "DELETE from " + ps_ + table_name + " WHERE id_category = '" + SqlTexto.Escapar(strId) + "' ;";
             if (Properties.Settings.Default.blIsEmbedded)
             {
                 sincronizarDAO sinDao = new sincronizarDAO();
@@ -81,11 +81,6 @@ namespace ValvaVan.Model.DAO
                 position = "0";
             }
             return position;
-        }
-
-        private static string escaparTexto(string valor)
-        {
-            return valor == null ? null : valor.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         private bool exist_position(string id_category, string id_shop, string position)

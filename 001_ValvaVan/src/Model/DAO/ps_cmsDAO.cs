@@ -30,7 +30,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                return ejecutarConsulta("SELECT * from " + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms WHERE id_cms = '" + (strId ?? "").Replace("\\", "\\\\").Replace("'", "''") + "' ;", true);
+                return ejecutarConsulta("SELECT * from " + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms WHERE id_cms = '" + SqlTexto.Escapar(strId) + "' ;", true);
             }
             catch (Exception ex)
             {

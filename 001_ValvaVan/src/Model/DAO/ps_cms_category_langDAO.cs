@@ -49,28 +49,24 @@ namespace ValvaVan.Model.DAO
 				"VALUES(" +
 				"'" + obNuevo.Id_cms_category + "'," +
 				"'" + obNuevo.Id_lang + "'," +
-				"'" + escaparSql(obNuevo.Name) + "'," +
-				"'" + escaparSql(obNuevo.Description) + "'," +
-				"'" + escaparSql(obNuevo.Link_rewrite) + "'," +
-				"'" + escaparSql(obNuevo.Meta_title) + "'," +
-				"'" + escaparSql(obNuevo.Meta_keywords) + "'," +
-				"'" + escaparSql(obNuevo.Meta_description) + "');";
+				"'" + SqlTexto.Escapar(obNuevo.Name) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Description) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Link_rewrite) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Meta_title) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Meta_keywords) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Meta_description) + "');";
 		}
         public string update(ps_cms_category_langDTO obActualizar)
         {
             return "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms_category_lang` set " +
 				"`id_lang`='" + obActualizar.Id_lang + "'," +
-				"`name`='" + escaparSql(obActualizar.Name) + "'," +
-				"`description`='" + escaparSql(obActualizar.Description) + "'," +
-				"`link_rewrite`='" + escaparSql(obActualizar.Link_rewrite) + "'," +
-				"`meta_title`='" + escaparSql(obActualizar.Meta_title) + "'," +
-				"`meta_keywords`='" + escaparSql(obActualizar.Meta_keywords) + "'," +
-				"`meta_description`='" + escaparSql(obActualizar.Meta_description) + "' " +
+				"`name`='" + SqlTexto.Escapar(obActualizar.Name) + "'," +
+				"`description`='" + SqlTexto.Escapar(obActualizar.Description) + "'," +
+				"`link_rewrite`='" + SqlTexto.Escapar(obActualizar.Link_rewrite) + "'," +
+				"`meta_title`='" + SqlTexto.Escapar(obActualizar.Meta_title) + "'," +
+				"`meta_keywords`='" + SqlTexto.Escapar(obActualizar.Meta_keywords) + "'," +
+				"`meta_description`='" + SqlTexto.Escapar(obActualizar.Meta_description) + "' " +
 				" where `id_cms_category`= '" + obActualizar.Id_cms_category+ "' and `id_lang`= '" + obActualizar.Id_lang + "';";
 		}
-        private static string escaparSql(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
-        }
     }
 }

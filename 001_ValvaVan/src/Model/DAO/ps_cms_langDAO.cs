@@ -49,26 +49,22 @@ namespace ValvaVan.Model.DAO
 				"VALUES(" +
 				"'" + obNuevo.Id_cms + "'," +
 				"'" + obNuevo.Id_lang + "'," +
-				"'" + escapar(obNuevo.Meta_title) + "'," +
-				"'" + escapar(obNuevo.Meta_description) + "'," +
-				"'" + escapar(obNuevo.Meta_keywords) + "'," +
-				"'" + escapar(obNuevo.Content) + "'," +
-				"'" + escapar(obNuevo.Link_rewrite) + "');";
+				"'" + SqlTexto.Escapar(obNuevo.Meta_title) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Meta_description) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Meta_keywords) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Content) + "'," +
+				"'" + SqlTexto.Escapar(obNuevo.Link_rewrite) + "');";
 		}
         public string update(ps_cms_langDTO obActualizar)
         {
             return "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "cms_lang` set " +
 				"`id_lang`='" + obActualizar.Id_lang + "'," +
-				"`meta_title`='" + escapar(obActualizar.Meta_title) + "'," +
-				"`meta_description`='" + escapar(obActualizar.Meta_description) + "'," +
-				"`meta_keywords`='" + escapar(obActualizar.Meta_keywords) + "'," +
-				"`content`='" + escapar(obActualizar.Content) + "'," +
-				"`link_rewrite`='" + escapar(obActualizar.Link_rewrite) + "' " +
+				"`meta_title`='" + SqlTexto.Escapar(obActualizar.Meta_title) + "'," +
+				"`meta_description`='" + SqlTexto.Escapar(obActualizar.Meta_description) + "'," +
+				"`meta_keywords`='" + SqlTexto.Escapar(obActualizar.Meta_keywords) + "'," +
+				"`content`='" + SqlTexto.Escapar(obActualizar.Content) + "'," +
+				"`link_rewrite`='" + SqlTexto.Escapar(obActualizar.Link_rewrite) + "' " +
 				" where `id_cms`= '" + obActualizar.Id_cms+ "' and `id_lang`= '" + obActualizar.Id_lang + "';";
 		}
-        private static string escapar(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
-        }
     }
 }

@@ -82,7 +82,7 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "configuration_lang` (`id_configuration`,`id_lang`,`value`,`date_upd`) VALUES('"
                                                                          + obNuevo.Id_configuration + "','"
                                                                          + obNuevo.Id_lang + "','"
-                                                                         + escaparTexto(obNuevo.Value) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Value) + "','"
                                                                         
                                                                          + obNuevo.Date_upd + "');";
         }
@@ -91,13 +91,8 @@ namespace ValvaVan.Model.DAO
         {
 
             return "Update `" + Settings.Default.strBDPrefix + "configuration_lang` set `id_lang`='" + obActualizar.Id_lang
-                         + "', `value`='" + escaparTexto(obActualizar.Value)
+                         + "', `value`='" + SqlTexto.Escapar(obActualizar.Value)
                          + "', `date_upd`='" + obActualizar.Date_upd + "'  where `id_configuration`= '" + obActualizar.Id_configuration + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
-        }
-
-        private static string escaparTexto(string strTexto)
-        {
-            return strTexto == null ? null : strTexto.Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 }

@@ -61,16 +61,7 @@ namespace ValvaVan.Model.DAO
                                                                          + obNuevo.Id_page + "','"
                                                                          + obNuevo.Ip_address + "','"
                                                                          + obNuevo.Date_add + "','"
-                                                                         + escaparTexto(obNuevo.Http_referer) + "');";
-        }
-
-        private static string escaparTexto(object valor)
-        {
-            if (valor == null)
-            {
-                return "";
-            }
-            return valor.ToString().Replace("\\", "\\\\").Replace("'", "''");
+                                                                         + SqlTexto.Escapar(obNuevo.Http_referer) + "');";
         }
 
         public string update(ps_connectionsDTO obActualizar)
@@ -82,7 +73,7 @@ namespace ValvaVan.Model.DAO
                                                                  + "', `id_page`='" + obActualizar.Id_page
                                                                  + "', `ip_address`='" + obActualizar.Ip_address
                                                                  + "', `date_add`='" + obActualizar.Date_add
-                                                                 + "', `http_referer`='" + escaparTexto(obActualizar.Http_referer)
+                                                                 + "', `http_referer`='" + SqlTexto.Escapar(obActualizar.Http_referer)
                          + "'  where `id_connections`= '" + obActualizar.Id_connections + "';";
         }
     }

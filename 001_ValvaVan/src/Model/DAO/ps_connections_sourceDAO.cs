@@ -55,28 +55,19 @@ namespace ValvaVan.Model.DAO
 
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "connections_source` (`id_connections`,`http_referer`,`request_uri`,`keywords`,`date_add`) VALUES('"
                                                                          + obNuevo.Id_connections + "','"
-                                                                         + escaparTexto(obNuevo.Http_referer) + "','"
-                                                                         + escaparTexto(obNuevo.Request_uri) + "','"
-                                                                         + escaparTexto(obNuevo.Keywords) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Http_referer) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Request_uri) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Keywords) + "','"
                                                                          + obNuevo.Date_add + "');";
-        }
-
-        private static string escaparTexto(object valor)
-        {
-            if (valor == null)
-            {
-                return "";
-            }
-            return valor.ToString().Replace("\\", "\\\\").Replace("'", "''");
         }
 
         public string update(ps_connections_sourceDTO obActualizar)
         {
 
             return "Update `" + Settings.Default.strBDPrefix + "connections_source` set `id_connections`='" + obActualizar.Id_connections
-                                                                 + "', `http_referer`='" + escaparTexto(obActualizar.Http_referer)
-                                                                 + "', `request_uri`='" + escaparTexto(obActualizar.Request_uri)
-                                                                 + "', `keywords`='" + escaparTexto(obActualizar.Keywords)
+                                                                 + "', `http_referer`='" + SqlTexto.Escapar(obActualizar.Http_referer)
+                                                                 + "', `request_uri`='" + SqlTexto.Escapar(obActualizar.Request_uri)
+                                                                 + "', `keywords`='" + SqlTexto.Escapar(obActualizar.Keywords)
                                                                  + "', `date_add`='" + obActualizar.Date_add
                          + "'  where `id_connections_source`= '" + obActualizar.Id_connections_source + "';";
         }

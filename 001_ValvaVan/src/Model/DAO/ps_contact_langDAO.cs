@@ -56,21 +56,16 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('"
                                                                          + obNuevo.Id_contact + "','"
                                                                          + obNuevo.Id_lang + "','"
-                                                                         + escapar(obNuevo.Name) + "','"
-                                                                         + escapar(obNuevo.Description) + "');";
-        }
-
-        private static string escapar(string texto)
-        {
-            return texto == null ? null : texto.Replace("\\", "\\\\").Replace("'", "''");
+                                                                         + SqlTexto.Escapar(obNuevo.Name) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Description) + "');";
         }
 
         public string update(ps_contact_langDTO obActualizar)
         {
 
             return "Update `" + Settings.Default.strBDPrefix + "contact_lang` set `id_lang`='" + obActualizar.Id_lang
-                                                       + "', `name`='" + escapar(obActualizar.Name)
-                                                       + "', `description`='" + escapar(obActualizar.Description)
+                                                       + "', `name`='" + SqlTexto.Escapar(obActualizar.Name)
+                                                       + "', `description`='" + SqlTexto.Escapar(obActualizar.Description)
                          + "'  where `id_contact`= '" + obActualizar.Id_contact + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
     }

@@ -95,24 +95,19 @@ namespace ValvaVan.Model.DAO
             }
         }
 
-        private static string escapar(string valor)
-        {
-            return valor == null ? null : valor.Replace("\\", "\\\\").Replace("'", "''");
-        }
-
         public string insert(ps_country_langDTO obNuevo)
         {
 
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "country_lang` (`id_country`,`id_lang`,`name`) VALUES('"
                                                                          + obNuevo.Id_country + "','"
                                                                          + obNuevo.Id_lang + "','"
-                                                                         + escapar(obNuevo.Name) + "');";
+                                                                         + SqlTexto.Escapar(obNuevo.Name) + "');";
         }
 
         public string update(ps_country_langDTO obActualizar)
         {
 
-            return "Update `" + Settings.Default.strBDPrefix + "country_lang` set  `name`='" + escapar(obActualizar.Name)
+            return "Update `" + Settings.Default.strBDPrefix + "country_lang` set  `name`='" + SqlTexto.Escapar(obActualizar.Name)
              + "'  where `id_country`= '" + obActualizar.Id_country +"' AND `id_lang`='"+obActualizar.Id_lang+ "';";
         }
         public string delete(string strId)

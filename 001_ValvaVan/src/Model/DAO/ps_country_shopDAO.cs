@@ -36,7 +36,7 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion();
 
-                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "country_shop WHERE id_country = '" + escaparTexto(strId) + "' ;");
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "country_shop WHERE id_country = '" + SqlTexto.Escapar(strId) + "' ;");
             }
             catch (System.Exception excepcion)
             {
@@ -68,22 +68,13 @@ namespace ValvaVan.Model.DAO
         public string delete(string strId)
         {
 
-            var strSql = "DELETE from `" + Settings.Default.strBDPrefix + "country_shop` WHERE `id_country` = '" + escaparTexto(strId) + "' ;";
+            var strSql = "DELETE from `" + Settings.Default.strBDPrefix + "country_shop` WHERE `id_country` = '" + SqlTexto.Escapar(strId) + "' ;";
             if (Settings.Default.blIsEmbedded)
             {
                 ValvaVan.Model.DAO.sincronizarDAO objSincronizarDAO = new ValvaVan.Model.DAO.sincronizarDAO();
                 objSincronizarDAO.Inserta_deleteLocal(strSql);
             }
             return strSql;
-        }
-
-        private static string escaparTexto(string strValor)
-        {
-            if (strValor == null)
-            {
-                return null;
-            }
-            return strValor.Replace("\\", "\\\\").Replace("'", "''");
         }
 
     }

@@ -10,12 +10,6 @@ namespace ValvaVan.Model.DAO
 {
     internal class ps_customer_messageDAO : Accesobd
     {
-        private static string escapar(object valor)
-        {
-            string s = Convert.ToString(valor);
-            return s == null ? s : s.Replace("\\", "\\\\").Replace("'", "''");
-        }
-
         public string delete(string strId)
         {
             return "DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "customer_message` WHERE `id_customer_thread` = '" + strId + "';DELETE FROM `" + Properties.Settings.Default.strBDPrefix + "customer_thread` WHERE `id_customer_thread` = '" + strId + "'";
@@ -23,7 +17,7 @@ namespace ValvaVan.Model.DAO
 
         public string insert(ps_customer_messageDTO obNuevo)
         {
-            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "customer_message` (`id_customer_thread`,`id_employee`,`message`,`file_name`,`ip_address`,`user_agent`,`date_add`,`private`,`read`) VALUES('" + obNuevo.Id_customer_thread + "','" + obNuevo.Id_employee + "','" + escapar(obNuevo.Message) + "','" + escapar(obNuevo.File_name) + "','" + escapar(obNuevo.Ip_address) + "','" + escapar(obNuevo.User_agent) + "','" + obNuevo.Date_add + "','" + obNuevo.Isprivate + "','" + obNuevo.Read + "');";
+            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "customer_message` (`id_customer_thread`,`id_employee`,`message`,`file_name`,`ip_address`,`user_agent`,`date_add`,`private`,`read`) VALUES('" + obNuevo.Id_customer_thread + "','" + obNuevo.Id_employee + "','" + SqlTexto.Escapar(obNuevo.Message) + "','" + SqlTexto.Escapar(obNuevo.File_name) + "','" + SqlTexto.Escapar(obNuevo.Ip_address) + "','" + SqlTexto.Escapar(obNuevo.User_agent) + "','" + obNuevo.Date_add + "','" + obNuevo.Isprivate + "','" + obNuevo.Read + "');";
         }
 
         public DataTable select()
@@ -86,7 +80,7 @@ namespace ValvaVan.Model.DAO
 
         public string update(ps_customer_messageDTO obActualizar)
         {
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "customer_message` set `id_customer_thread`='" + obActualizar.Id_customer_thread + "', `id_employee`='" + obActualizar.Id_employee + "', `message`='" + escapar(obActualizar.Message) + "', `file_name`='" + escapar(obActualizar.File_name) + "', `ip_address`='" + escapar(obActualizar.Ip_address) + "', `user_agent`='" + escapar(obActualizar.User_agent) + "', `date_add`='" + obActualizar.Date_add + "', `private`='" + obActualizar.Isprivate + "', `read`='" + obActualizar.Read + "'  where `id_customer_message`= '" + obActualizar.Id_customer_message + "';";
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "customer_message` set `id_customer_thread`='" + obActualizar.Id_customer_thread + "', `id_employee`='" + obActualizar.Id_employee + "', `message`='" + SqlTexto.Escapar(obActualizar.Message) + "', `file_name`='" + SqlTexto.Escapar(obActualizar.File_name) + "', `ip_address`='" + SqlTexto.Escapar(obActualizar.Ip_address) + "', `user_agent`='" + SqlTexto.Escapar(obActualizar.User_agent) + "', `date_add`='" + obActualizar.Date_add + "', `private`='" + obActualizar.Isprivate + "', `read`='" + obActualizar.Read + "'  where `id_customer_message`= '" + obActualizar.Id_customer_message + "';";
         }
 
         public string update(string strId)

@@ -52,7 +52,7 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion();
                 iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "customization_field_lang` (`id_customization_field`,`id_lang`,`name`) VALUES('" + obNuevo.Id_customization_field + "','" + obNuevo.Id_lang + "','" + escaparTexto(obNuevo.Name) + "');", true);
+                ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "customization_field_lang` (`id_customization_field`,`id_lang`,`name`) VALUES('" + obNuevo.Id_customization_field + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Name) + "');", true);
                 aceptarTransaccion();
                 return true;
             }
@@ -75,7 +75,7 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion();
                 iniciarTransaccion();
-                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "customization_field_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_customization_field`= '" + obActualizar.Id_customization_field + "' and `id_lang`= '" + obActualizar.Id_lang + "';", true);
+                ejecutarComando("Update `" + Settings.Default.strBDPrefix + "customization_field_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_customization_field`= '" + obActualizar.Id_customization_field + "' and `id_lang`= '" + obActualizar.Id_lang + "';", true);
                 aceptarTransaccion();
                 return true;
             }
@@ -89,11 +89,6 @@ namespace ValvaVan.Model.DAO
             {
                 cerrarConexion();
             }
-        }
-
-        private static string escaparTexto(string strTexto)
-        {
-            return strTexto == null ? null : strTexto.Replace("\\", "\\\\").Replace("'", "''");
         }
 
     }

@@ -48,19 +48,14 @@ namespace ValvaVan.Model.DAO
 
         public string insert(ps_customized_dataDTO obNuevo)
         {
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "customized_data` (`id_customization`,`type`,`index`,`value`) VALUES('" + obNuevo.Id_customization + "','" + obNuevo.Type + "','" + obNuevo.Index + "','" + escaparValor(obNuevo.Value) + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "customized_data` (`id_customization`,`type`,`index`,`value`) VALUES('" + obNuevo.Id_customization + "','" + obNuevo.Type + "','" + obNuevo.Index + "','" + SqlTexto.Escapar(obNuevo.Value) + "');";
         }
 
-
-        private static string escaparValor(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
-        }
 
 
         public string update(ps_customized_dataDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "customized_data` set `type`='" + obActualizar.Type + "', `index`='" + obActualizar.Index + "', `value`='" + escaparValor(obActualizar.Value) + "'  where `id_customization`= '" + obActualizar.Id_customization + "' and `type`='" + obActualizar.Type + "' and `index`='" + obActualizar.Index + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "customized_data` set `type`='" + obActualizar.Type + "', `index`='" + obActualizar.Index + "', `value`='" + SqlTexto.Escapar(obActualizar.Value) + "'  where `id_customization`= '" + obActualizar.Id_customization + "' and `type`='" + obActualizar.Type + "' and `index`='" + obActualizar.Index + "';";
         }
 
     }

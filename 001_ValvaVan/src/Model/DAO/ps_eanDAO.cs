@@ -135,21 +135,16 @@ namespace ValvaVan.Model.DAO
 
         public string insert(ps_eanDTO obNuevo)
         {
-            return  "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "in_ean` (`id_product`,`id_product_attribute`,`ean13`) VALUES(" + obNuevo.Id_product + ",'" + obNuevo.Id_product_attribute + "','"+escaparTexto(obNuevo.Ean13)+"');";
-        }
-
-        private static string escaparTexto(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
+            return  "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "in_ean` (`id_product`,`id_product_attribute`,`ean13`) VALUES(" + obNuevo.Id_product + ",'" + obNuevo.Id_product_attribute + "','"+SqlTexto.Escapar(obNuevo.Ean13)+"');";
         }
         public string insertNew(ps_eanDTO obNuevo)
         {
-            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "in_ean` VALUES(" + obNuevo.Id + "," + obNuevo.Id_product + ",'" + obNuevo.Id_product_attribute + "','" + escaparTexto(obNuevo.Ean13) + "');";
+            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "in_ean` VALUES(" + obNuevo.Id + "," + obNuevo.Id_product + ",'" + obNuevo.Id_product_attribute + "','" + SqlTexto.Escapar(obNuevo.Ean13) + "');";
         }
 
         public string update(ps_eanDTO obActualizar)
         {
-            return "UPDATE `" + Properties.Settings.Default.strBDPrefix + "in_ean` SET `id_product`='" + obActualizar.Id_product + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `ean13`='" + escaparTexto(obActualizar.Ean13) + "' where `id`= '" + obActualizar.Id + "';";
+            return "UPDATE `" + Properties.Settings.Default.strBDPrefix + "in_ean` SET `id_product`='" + obActualizar.Id_product + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `ean13`='" + SqlTexto.Escapar(obActualizar.Ean13) + "' where `id`= '" + obActualizar.Id + "';";
         }
 
         public string delete(ps_eanDTO obActualizar)

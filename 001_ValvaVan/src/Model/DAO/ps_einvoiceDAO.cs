@@ -89,19 +89,14 @@ namespace ValvaVan.Model.DAO
             }
         }
 
-        private static string escaparTexto(string strTexto)
-        {
-            return strTexto == null ? strTexto : strTexto.Replace("\\", "\\\\").Replace("'", "''");
-        }
-
         public string insert(ps_einvoiceDTO obNuevo)
         {
-            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "in_einvoice` (`id_shop`,`request_url`,`request_port`,`request_cert`,`country`,`active`) VALUES(" + obNuevo.Id_shop + ",'" + escaparTexto(obNuevo.Request_url) + "','" + obNuevo.Request_port + "','" + escaparTexto(obNuevo.Request_cert) + "','" + obNuevo.Country + "'," + obNuevo.Active + ");";                                
+            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "in_einvoice` (`id_shop`,`request_url`,`request_port`,`request_cert`,`country`,`active`) VALUES(" + obNuevo.Id_shop + ",'" + SqlTexto.Escapar(obNuevo.Request_url) + "','" + obNuevo.Request_port + "','" + SqlTexto.Escapar(obNuevo.Request_cert) + "','" + obNuevo.Country + "'," + obNuevo.Active + ");";                                
         }
 
         public string update(ps_einvoiceDTO obActualizar)
         {
-            return "UPDATE `" + Properties.Settings.Default.strBDPrefix + "in_einvoice` SET `request_url`='" + escaparTexto(obActualizar.Request_url) + "', `request_port`='" + obActualizar.Request_port + "', `request_cert`='" + escaparTexto(obActualizar.Request_cert) + "', `country`='" + obActualizar.Country + "', `active`=" + obActualizar.Active + "  where `id_shop`= '" + obActualizar.Id_shop + "';";
+            return "UPDATE `" + Properties.Settings.Default.strBDPrefix + "in_einvoice` SET `request_url`='" + SqlTexto.Escapar(obActualizar.Request_url) + "', `request_port`='" + obActualizar.Request_port + "', `request_cert`='" + SqlTexto.Escapar(obActualizar.Request_cert) + "', `country`='" + obActualizar.Country + "', `active`=" + obActualizar.Active + "  where `id_shop`= '" + obActualizar.Id_shop + "';";
         }
 
         public string delete(ps_einvoiceDTO obActualizar)

@@ -9,11 +9,6 @@ namespace ValvaVan.Model.DAO
     class ps_groupDAO : Accesobd
     {
 
-        private static string escaparValor(string valor)
-        {
-            return valor == null ? valor : valor.Replace("\\", "\\\\").Replace("'", "''");
-        }
-
         #region Metodos Ctrl
         public DataTable select()
         {
@@ -57,7 +52,7 @@ namespace ValvaVan.Model.DAO
              try
              {
                  this.abrirConexion(false, false);
-                return this.ejecutarConsulta("SELECT `reduction` from `" + Properties.Settings.Default.strBDPrefix + "group` WHERE `id_group` = '" + escaparValor(strIdGroup) + "' LIMIT 1; ",true);
+                return this.ejecutarConsulta("SELECT `reduction` from `" + Properties.Settings.Default.strBDPrefix + "group` WHERE `id_group` = '" + SqlTexto.Escapar(strIdGroup) + "' LIMIT 1; ",true);
              }
              catch (Exception x)
              {
@@ -74,7 +69,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 this.abrirConexion(false, false);
-                return this.ejecutarConsulta("SELECT * from `" + Properties.Settings.Default.strBDPrefix + "group` WHERE id_group = '" + escaparValor(strId) + "' ;",true);
+                return this.ejecutarConsulta("SELECT * from `" + Properties.Settings.Default.strBDPrefix + "group` WHERE id_group = '" + SqlTexto.Escapar(strId) + "' ;",true);
             }
             catch (Exception x)
             {

@@ -64,24 +64,19 @@ namespace ValvaVan.Model.DAO
                 this.cerrarConexion();
             }
         }
-        private static string escaparTexto(string texto)
-        {
-            return texto == null ? texto : texto.Replace("\\", "\\\\").Replace("'", "''");
-        }
-
         public string insert(ps_group_langDTO obNuevo)
         {
-            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "group_lang` (`id_group`,`id_lang`,`name`) VALUES('" + obNuevo.Id_group + "','" + obNuevo.Id_lang + "','" + escaparTexto(obNuevo.Name) + "');";
+            return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "group_lang` (`id_group`,`id_lang`,`name`) VALUES('" + obNuevo.Id_group + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Name) + "');";
         }
 
         public string update(ps_group_langDTO obActualizar)
         {
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "group_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_group`= '" + obActualizar.Id_group + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "group_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_group`= '" + obActualizar.Id_group + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
         }
 
         public string updateInline(ps_group_langDTO obActualizar)
         {
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "group_lang` set `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_group`= '" + obActualizar.Id_group + "';";
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "group_lang` set `name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_group`= '" + obActualizar.Id_group + "';";
         }
 
         public string delete(ps_group_langDTO obActualizar)

@@ -50,7 +50,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "guest` (`id_operating_system`,`id_web_browser`,`id_customer`,`javascript`,`screen_resolution_x`,`screen_resolution_y`,`screen_color`,`sun_java`,`adobe_flash`,`adobe_director`,`apple_quicktime`,`real_player`,`windows_media`,`accept_language`,`mobile_theme`) VALUES('" + esc(obNuevo.Id_operating_system) + "','" + esc(obNuevo.Id_web_browser) + "','" + esc(obNuevo.Id_customer) + "','" + esc(obNuevo.Javascript) + "','" + esc(obNuevo.Screen_resolution_x) + "','" + esc(obNuevo.Screen_resolution_y) + "','" + esc(obNuevo.Screen_color) + "','" + esc(obNuevo.Sun_java) + "','" + esc(obNuevo.Adobe_flash) + "','" + esc(obNuevo.Adobe_director) + "','" + esc(obNuevo.Apple_quicktime) + "','" + esc(obNuevo.Real_player) + "','" + esc(obNuevo.Windows_media) + "','" + esc(obNuevo.Accept_language) + "','" + esc(obNuevo.Mobile_theme) + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "guest` (`id_operating_system`,`id_web_browser`,`id_customer`,`javascript`,`screen_resolution_x`,`screen_resolution_y`,`screen_color`,`sun_java`,`adobe_flash`,`adobe_director`,`apple_quicktime`,`real_player`,`windows_media`,`accept_language`,`mobile_theme`) VALUES('" + SqlTexto.Escapar(obNuevo.Id_operating_system) + "','" + SqlTexto.Escapar(obNuevo.Id_web_browser) + "','" + SqlTexto.Escapar(obNuevo.Id_customer) + "','" + SqlTexto.Escapar(obNuevo.Javascript) + "','" + SqlTexto.Escapar(obNuevo.Screen_resolution_x) + "','" + SqlTexto.Escapar(obNuevo.Screen_resolution_y) + "','" + SqlTexto.Escapar(obNuevo.Screen_color) + "','" + SqlTexto.Escapar(obNuevo.Sun_java) + "','" + SqlTexto.Escapar(obNuevo.Adobe_flash) + "','" + SqlTexto.Escapar(obNuevo.Adobe_director) + "','" + SqlTexto.Escapar(obNuevo.Apple_quicktime) + "','" + SqlTexto.Escapar(obNuevo.Real_player) + "','" + SqlTexto.Escapar(obNuevo.Windows_media) + "','" + SqlTexto.Escapar(obNuevo.Accept_language) + "','" + SqlTexto.Escapar(obNuevo.Mobile_theme) + "');",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -71,7 +71,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "guest` set `id_operating_system`='" + esc(obActualizar.Id_operating_system) + "', `id_web_browser`='" + esc(obActualizar.Id_web_browser) + "', `id_customer`='" + esc(obActualizar.Id_customer) + "', `javascript`='" + esc(obActualizar.Javascript) + "', `screen_resolution_x`='" + esc(obActualizar.Screen_resolution_x) + "', `screen_resolution_y`='" + esc(obActualizar.Screen_resolution_y) + "', `screen_color`='" + esc(obActualizar.Screen_color) + "', `sun_java`='" + esc(obActualizar.Sun_java) + "', `adobe_flash`='" + esc(obActualizar.Adobe_flash) + "', `adobe_director`='" + esc(obActualizar.Adobe_director) + "', `apple_quicktime`='" + esc(obActualizar.Apple_quicktime) + "', `real_player`='" + esc(obActualizar.Real_player) + "', `windows_media`='" + esc(obActualizar.Windows_media) + "', `accept_language`='" + esc(obActualizar.Accept_language) + "', `mobile_theme`='" + esc(obActualizar.Mobile_theme) + "'  where `id_guest`= '" + obActualizar.Id_guest + "';",true);
+                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "guest` set `id_operating_system`='" + SqlTexto.Escapar(obActualizar.Id_operating_system) + "', `id_web_browser`='" + SqlTexto.Escapar(obActualizar.Id_web_browser) + "', `id_customer`='" + SqlTexto.Escapar(obActualizar.Id_customer) + "', `javascript`='" + SqlTexto.Escapar(obActualizar.Javascript) + "', `screen_resolution_x`='" + SqlTexto.Escapar(obActualizar.Screen_resolution_x) + "', `screen_resolution_y`='" + SqlTexto.Escapar(obActualizar.Screen_resolution_y) + "', `screen_color`='" + SqlTexto.Escapar(obActualizar.Screen_color) + "', `sun_java`='" + SqlTexto.Escapar(obActualizar.Sun_java) + "', `adobe_flash`='" + SqlTexto.Escapar(obActualizar.Adobe_flash) + "', `adobe_director`='" + SqlTexto.Escapar(obActualizar.Adobe_director) + "', `apple_quicktime`='" + SqlTexto.Escapar(obActualizar.Apple_quicktime) + "', `real_player`='" + SqlTexto.Escapar(obActualizar.Real_player) + "', `windows_media`='" + SqlTexto.Escapar(obActualizar.Windows_media) + "', `accept_language`='" + SqlTexto.Escapar(obActualizar.Accept_language) + "', `mobile_theme`='" + SqlTexto.Escapar(obActualizar.Mobile_theme) + "'  where `id_guest`= '" + obActualizar.Id_guest + "';",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -87,11 +87,6 @@ namespace ValvaVan.Model.DAO
             }
         }
         #endregion
-
-        private static string esc(object v)
-        {
-            return v == null ? "" : v.ToString().Replace("\\", "\\\\").Replace("'", "''");
-        }
                
     }
 }

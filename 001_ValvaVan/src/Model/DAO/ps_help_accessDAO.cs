@@ -50,7 +50,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "help_access` (`label`,`version`) VALUES('" + escaparTexto(obNuevo.Label) + "','" + escaparTexto(obNuevo.Version) + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "help_access` (`label`,`version`) VALUES('" + SqlTexto.Escapar(obNuevo.Label) + "','" + SqlTexto.Escapar(obNuevo.Version) + "');",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -71,7 +71,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "help_access` set `label`='" + escaparTexto(obActualizar.Label) + "', `version`='" + escaparTexto(obActualizar.Version) + "'  where `id_help_access`= '" + obActualizar.Id_help_access + "';",true);
+                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "help_access` set `label`='" + SqlTexto.Escapar(obActualizar.Label) + "', `version`='" + SqlTexto.Escapar(obActualizar.Version) + "'  where `id_help_access`= '" + obActualizar.Id_help_access + "';",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -87,11 +87,6 @@ namespace ValvaVan.Model.DAO
             }
         }
         #endregion
-
-        private static string escaparTexto(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
-        }
                
     }
 }

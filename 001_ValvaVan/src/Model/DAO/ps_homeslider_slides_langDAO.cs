@@ -50,7 +50,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "homeslider_slides_lang` (`id_homeslider_slides`,`id_lang`,`title`,`description`,`legend`,`url`,`image`) VALUES('" + obNuevo.Id_homeslider_slides + "','" + obNuevo.Id_lang + "','" + escaparTexto(obNuevo.Title) + "','" + escaparTexto(obNuevo.Description) + "','" + escaparTexto(obNuevo.Legend) + "','" + escaparTexto(obNuevo.Url) + "','" + escaparTexto(obNuevo.Image) + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "homeslider_slides_lang` (`id_homeslider_slides`,`id_lang`,`title`,`description`,`legend`,`url`,`image`) VALUES('" + obNuevo.Id_homeslider_slides + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Title) + "','" + SqlTexto.Escapar(obNuevo.Description) + "','" + SqlTexto.Escapar(obNuevo.Legend) + "','" + SqlTexto.Escapar(obNuevo.Url) + "','" + SqlTexto.Escapar(obNuevo.Image) + "');",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -71,7 +71,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "homeslider_slides_lang` set `id_lang`='" + obActualizar.Id_lang + "', `title`='" + escaparTexto(obActualizar.Title) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `legend`='" + escaparTexto(obActualizar.Legend) + "', `url`='" + escaparTexto(obActualizar.Url) + "', `image`='" + escaparTexto(obActualizar.Image) + "'  where `id_homeslider_slides`= '" + obActualizar.Id_homeslider_slides + "' and `id_lang`= '" + obActualizar.Id_lang + "';",true);
+                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "homeslider_slides_lang` set `id_lang`='" + obActualizar.Id_lang + "', `title`='" + SqlTexto.Escapar(obActualizar.Title) + "', `description`='" + SqlTexto.Escapar(obActualizar.Description) + "', `legend`='" + SqlTexto.Escapar(obActualizar.Legend) + "', `url`='" + SqlTexto.Escapar(obActualizar.Url) + "', `image`='" + SqlTexto.Escapar(obActualizar.Image) + "'  where `id_homeslider_slides`= '" + obActualizar.Id_homeslider_slides + "' and `id_lang`= '" + obActualizar.Id_lang + "';",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -85,11 +85,6 @@ namespace ValvaVan.Model.DAO
             {
                 this.cerrarConexion();
             }
-        }
-        private static string escaparTexto(object valor)
-        {
-            string texto = Convert.ToString(valor);
-            return texto.Replace("\\", "\\\\").Replace("'", "''");
         }
         #endregion
                

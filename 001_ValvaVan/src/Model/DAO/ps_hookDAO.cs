@@ -8,11 +8,6 @@ namespace ValvaVan.Model.DAO
 {
     class ps_hookDAO : Accesobd
     {
-        private static string escaparTexto(object valor)
-        {
-            return Convert.ToString(valor).Replace("\\", "\\\\").Replace("'", "''");
-        }
-
         #region Metodos Ctrl
         public DataTable select()
         {
@@ -54,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + escaparTexto(obNuevo.Name) + "','" + escaparTexto(obNuevo.Title) + "','" + escaparTexto(obNuevo.Description) + "','" + obNuevo.Position + "','" + obNuevo.Live_edit + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + SqlTexto.Escapar(obNuevo.Name) + "','" + SqlTexto.Escapar(obNuevo.Title) + "','" + SqlTexto.Escapar(obNuevo.Description) + "','" + obNuevo.Position + "','" + obNuevo.Live_edit + "');",true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -75,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "hook` set `name`='" + escaparTexto(obActualizar.Name) + "', `title`='" + escaparTexto(obActualizar.Title) + "', `description`='" + escaparTexto(obActualizar.Description) + "', `position`='" + obActualizar.Position + "', `live_edit`='" + obActualizar.Live_edit + "'  where `id_hook`= '" + obActualizar.Id_hook + "';",true);
+                this.ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "hook` set `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `title`='" + SqlTexto.Escapar(obActualizar.Title) + "', `description`='" + SqlTexto.Escapar(obActualizar.Description) + "', `position`='" + obActualizar.Position + "', `live_edit`='" + obActualizar.Live_edit + "'  where `id_hook`= '" + obActualizar.Id_hook + "';",true);
                 this.aceptarTransaccion();
                 return true;
             }

@@ -1050,8 +1050,8 @@ namespace ValvaVan.Model.DAO
                     strReferenciaHasta = "ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ";
                 }
 
-                strReferenciaDesde = (strReferenciaDesde ?? "").Replace("\\", "\\\\").Replace("'", "''");
-                strReferenciaHasta = (strReferenciaHasta ?? "").Replace("\\", "\\\\").Replace("'", "''");
+                strReferenciaDesde = SqlTexto.Escapar(strReferenciaDesde);
+                strReferenciaHasta = SqlTexto.Escapar(strReferenciaHasta);
 
                 string queryEstados = "A.`current_state` = '" + strEstados + "' AND ";
                 if (strEstados == "")

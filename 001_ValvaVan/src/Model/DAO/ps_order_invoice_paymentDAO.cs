@@ -34,7 +34,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 this.abrirConexion();
-                return this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "order_invoice_payment WHERE id_order_invoice = '" + Esc(strId) + "' ;");
+                return this.ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "order_invoice_payment WHERE id_order_invoice = '" + SqlTexto.Escapar(strId) + "' ;");
             }
             catch (Exception ex)
             {
@@ -81,7 +81,7 @@ namespace ValvaVan.Model.DAO
             bool result = false;
             try
             {
-                View.Tools.EjecutaConsulta("INSERT INTO " + ps_ + "order_invoice_payment SELECT DISTINCT '" + Esc(id_invoice) + "' as id_invoice,op.id_order_payment,'" + Esc(id_order) + "' as id_order FROM " + ps_ + "order_payment as op INNER JOIN " + ps_ + "orders o ON(o.reference = op.order_reference) LEFT JOIN " + ps_ + "order_invoice_payment oip ON(oip.id_order_payment = op.id_order_payment) WHERE(oip.id_order != '" + Esc(id_order) + "' OR oip.id_order IS NULL) AND o.id_order = '" + Esc(id_order) + "'");
+                View.Tools.EjecutaConsulta("INSERT INTO " + ps_ + "order_invoice_payment SELECT DISTINCT '" + SqlTexto.Escapar(id_invoice) + "' as id_invoice,op.id_order_payment,'" + SqlTexto.Escapar(id_order) + "' as id_order FROM " + ps_ + "order_payment as op INNER JOIN " + ps_ + "orders o ON(o.reference = op.order_reference) LEFT JOIN " + ps_ + "order_invoice_payment oip ON(oip.id_order_payment = op.id_order_payment) WHERE(oip.id_order != '" + SqlTexto.Escapar(id_order) + "' OR oip.id_order IS NULL) AND o.id_order = '" + SqlTexto.Escapar(id_order) + "'");
                 result = true;
             }catch
             {
@@ -92,10 +92,5 @@ namespace ValvaVan.Model.DAO
 
         #endregion Methods
         private string ps_ = Settings.Default.strBDPrefix;
-
-        private static string Esc(string s)
-        {
-            return s == null ? s : s.Replace("\\", "\\\\").Replace("'", "''");
-        }
     }
 }

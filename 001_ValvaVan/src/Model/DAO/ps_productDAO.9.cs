@@ -79,13 +79,13 @@ namespace ValvaVan.Model.DAO
                 // Warehouse branch: the quantity is the sum of usable_quantity for the default
                 // warehouse. Because of the GROUP BY, a product appears once even if it has
                 // several stock rows.
-                strSql = strSql + "UNION SELECT distinct E.id_warehouse, EE.name, A.`id_product`,CAST(0 as CHAR) as id_product_attribute,A.`reference`,A.`id_category_default`, SUM(E.`usable_quantity`) AS quantity,A.`active`,Round(A.`price`* (1+(F.rate/100))," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `price`,B.`name` as `nombre_categoria`, C.`name`,D.`id_image` ";
+                strSql = strSql + "UNION SELECT distinct E.id_warehouse, EE.name, A.`id_product`,CAST(0 as CHAR) as id_product_attribute,A.`reference`,A.`id_category_default`, (SELECT SUM(S.`usable_quantity`) FROM `" + Properties.Settings.Default.strBDPrefix + "stock` AS S WHERE S.`id_product` = A.`id_product` AND S.`id_warehouse` = E.`id_warehouse`) AS quantity,A.`active`,Round(A.`price`* (1+(F.rate/100))," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `price`,B.`name` as `nombre_categoria`, C.`name`,D.`id_image` ";
                 strSql = strSql + "from `" + Properties.Settings.Default.strBDPrefix + "product` as A, ";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "category_lang` as B, ";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "product_lang` as C,";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "image` as D,";
-                // EE is never joined to E in this WHERE clause, so it pairs with every warehouse
-                // row, and EE.name is taken from any of them after grouping.
+                // EE is joined to E on id_warehouse in the WHERE clause, so EE.name is the name
+                // of the default warehouse.
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "stock` as E  , " + Properties.Settings.Default.strBDPrefix + "warehouse as EE, `" + Properties.Settings.Default.strBDPrefix + "tax` as F, ";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "product_shop` as G,";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "product_supplier` as H ";                
@@ -102,7 +102,7 @@ namespace ValvaVan.Model.DAO
                 strSql = strSql + "AND E.`id_product` = A.`id_product` ";
                 // strDefaultWarehouse is inserted without escaping and depends on the application
                 // settings holding a plain id.
-                strSql = strSql + "AND E.`id_warehouse` = '" + Settings.Default.strDefaultWarehouse + "'  ";
+                strSql = strSql + "AND E.`id_warehouse` = '" + Settings.Default.strDefaultWarehouse + "'  AND EE.`id_warehouse` = E.`id_warehouse` ";
 
 		        strSql = strSql + "AND A.`id_product` in (select `id_product` from `" + Settings.Default.strBDPrefix + "product_shop` where `id_shop` =" + System.Convert.ToString(Settings.Default.intIdShop) + ")";
                 strSql = strSql + " AND A.`id_product` in (select `id_product` from `" + Settings.Default.strBDPrefix + "stock_available` WHERE `id_product_attribute` = 0 AND (`id_shop` = " + Properties.Settings.Default.intIdShop + " OR (`id_shop` = '0' AND `id_Shop_group` = " + System.Convert.ToString(Settings.Default.intIdShopGroup) + " )))";
@@ -172,8 +172,8 @@ namespace ValvaVan.Model.DAO
                 strSql = strSql + " AND A.`id_product` IN (select distinct `id_product` from `" + Properties.Settings.Default.strBDPrefix + "category_product` where `id_category` = " + strCategoria + ") ";
                 strSql = strSql + "group by A.`id_product` ";
 
-                // No-image version of the warehouse sum in branch two, with the same unjoined EE.
-                strSql = strSql + "UNION SELECT distinct E.id_warehouse, EE.name, A.`id_product`,CAST(0 as CHAR) as id_product_attribute,A.`reference`,A.`id_category_default`, SUM(E.`usable_quantity`) AS quantity,A.`active`,Round(A.`price`* (1+(F.rate/100))," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `price`,B.`name` as `nombre_categoria`, C.`name`,'0' as 'id_image' ";
+                // No-image version of the warehouse sum in branch two, with the same EE join.
+                strSql = strSql + "UNION SELECT distinct E.id_warehouse, EE.name, A.`id_product`,CAST(0 as CHAR) as id_product_attribute,A.`reference`,A.`id_category_default`, (SELECT SUM(S.`usable_quantity`) FROM `" + Properties.Settings.Default.strBDPrefix + "stock` AS S WHERE S.`id_product` = A.`id_product` AND S.`id_warehouse` = E.`id_warehouse`) AS quantity,A.`active`,Round(A.`price`* (1+(F.rate/100))," + Properties.Settings.Default.intCantidadDecimalesPrestashop + ") as `price`,B.`name` as `nombre_categoria`, C.`name`,'0' as 'id_image' ";
                 strSql = strSql + "from `" + Properties.Settings.Default.strBDPrefix + "product` as A, ";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "category_lang` as B, ";
                 strSql = strSql + "`" + Properties.Settings.Default.strBDPrefix + "product_lang` as C,";
@@ -190,7 +190,7 @@ namespace ValvaVan.Model.DAO
                 strSql = strSql + "AND C.`id_shop` = " + Properties.Settings.Default.intIdShop + " ";
                 strSql = strSql + "AND A.`id_product` not in (select `id_product` from " + Settings.Default.strBDPrefix + "image) ";
                 strSql = strSql + "AND E.`id_product` = A.`id_product` ";
-                strSql = strSql + "AND E.`id_warehouse` = '" + Settings.Default.strDefaultWarehouse + "'  ";
+                strSql = strSql + "AND E.`id_warehouse` = '" + Settings.Default.strDefaultWarehouse + "'  AND EE.`id_warehouse` = E.`id_warehouse` ";
 
                 strSql = strSql + "AND A.`id_product` in (select `id_product` from `" + Settings.Default.strBDPrefix + "product_shop` where `id_shop` =" + System.Convert.ToString(Settings.Default.intIdShop) + ")";
                 strSql = strSql + " AND A.`id_product` in (select `id_product` from `" + Settings.Default.strBDPrefix + "stock_available` WHERE `id_product_attribute` = 0 AND (`id_shop` = " + Properties.Settings.Default.intIdShop + " OR (`id_shop` = '0' AND `id_Shop_group` = " + System.Convert.ToString(Settings.Default.intIdShopGroup) + " )))";

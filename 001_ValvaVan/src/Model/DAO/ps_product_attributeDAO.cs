@@ -268,13 +268,13 @@ namespace ValvaVan.Model.DAO
 
         public string updateWholesalePrice(ps_product_attributeDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "product_attribute` set " +" `wholesale_price`='" + escapar(obActualizar.Wholesale_price) +
+            return "Update `" + Settings.Default.strBDPrefix + "product_attribute` set " +" `wholesale_price`='" + escapar(obActualizar.Wholesale_price).Replace(",", ".") +
                 "' where `id_product_attribute`= '" + escapar(obActualizar.Id_product_attribute) + "';";
         }
 
         public string updateWholesalePriceShop(ps_product_attributeDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "product_attribute_shop` set " +" `wholesale_price`='" + escapar(obActualizar.Wholesale_price) +
+            return "Update `" + Settings.Default.strBDPrefix + "product_attribute_shop` set " +" `wholesale_price`='" + escapar(obActualizar.Wholesale_price).Replace(",", ".") +
                 "' where `id_product_attribute`= '" + escapar(obActualizar.Id_product_attribute) + "';";
         }
 

@@ -34,7 +34,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false);
-                DataTable dtResultado = ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "product_attribute_combination WHERE id_product_attribute = '" + strId + "' ;");
+                DataTable dtResultado = ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "product_attribute_combination WHERE id_product_attribute = '" + SqlTexto.Escapar(strId) + "' ;");
                 return dtResultado;
             }
             catch (Exception ex)

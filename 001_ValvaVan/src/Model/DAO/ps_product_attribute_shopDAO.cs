@@ -108,7 +108,7 @@ namespace ValvaVan.Model.DAO
                     obNuevo.Wholesale_price.ToString().Replace(",", ".") + "',`price`='" + obNuevo.Price.ToString().Replace('.', ',').ToString().Replace(",", ".") + "',`ecotax`='" + obNuevo.Ecotax.ToString().Replace(",", ".") + "',`weight`='" +
                     obNuevo.Weight.ToString().Replace(",", ".") +
                 "',`unit_price_impact`='" + obNuevo.Unit_price_impact.ToString().Replace(",", ".") + "'," + (defaultOn == "Null" ? "" : "`default_on`='" + defaultOn + "',") + "`minimal_quantity`='" +
-                obNuevo.Minimal_quantity.ToString().Replace(",", ".") + "';";
+                obNuevo.Minimal_quantity.ToString().Replace(",", ".") + "'" + (obNuevo.Available_date == null ? "" : ",`available_date`='" + obNuevo.Available_date + "'") + ";";
 
                 return sql;
             }
@@ -160,11 +160,11 @@ namespace ValvaVan.Model.DAO
             if (!allShops)
             return "Update `" + Settings.Default.strBDPrefix + "product_attribute_shop` set `wholesale_price`='" + obActualizar.Wholesale_price.ToString().Replace(",", ".") +
                 "', `price`='" + obActualizar.Price.ToString().Replace(",", ".") +
-                "', `ecotax`='" + obActualizar.Ecotax + "', `weight`='" + obActualizar.Weight.ToString().Replace(",", ".") + "', `unit_price_impact`='" +
+                "', `ecotax`='" + obActualizar.Ecotax.ToString().Replace(",", ".") + "', `weight`='" + obActualizar.Weight.ToString().Replace(",", ".") + "', `unit_price_impact`='" +
                 obActualizar.Unit_price_impact.ToString().Replace(",", ".") +
                 "', `default_on`=" + defaultOn + ", `minimal_quantity`='" +
-                obActualizar.Minimal_quantity + "', `available_date`='" + obActualizar.Available_date +
-                "'  where `id_product_attribute`= '" + obActualizar.Id_product_attribute + "' and  `id_shop`='" + obActualizar.Id_shop + "';";
+                obActualizar.Minimal_quantity + "', `available_date`=" + (string.IsNullOrEmpty(obActualizar.Available_date) ? "DEFAULT" : "'" + obActualizar.Available_date + "'") +
+                "  where `id_product_attribute`= '" + obActualizar.Id_product_attribute + "' and  `id_shop`='" + obActualizar.Id_shop + "';";
             else //todas las combinaciones.
             {
                 string sql = "Update `" + Settings.Default.strBDPrefix + "product_attribute_shop` set ";
@@ -173,14 +173,14 @@ namespace ValvaVan.Model.DAO
                 if (chImpactoPrecio)
                    sql = sql+ "`price`='" + obActualizar.Price.ToString().Replace(",", ".") + "'," ;
                 
-                sql = sql+ "`ecotax`='" + obActualizar.Ecotax + "', ";
+                sql = sql+ "`ecotax`='" + obActualizar.Ecotax.ToString().Replace(",", ".") + "', ";
 
                 if(chImpactoPeso)
                     sql = sql + "`weight`='" + obActualizar.Weight.ToString().Replace(",", ".") + "', " ;
 
                 sql = sql+ "`unit_price_impact`='" +  obActualizar.Unit_price_impact.ToString().Replace(",", ".") + "', `default_on`=" + defaultOn + ", `minimal_quantity`='" +
-                obActualizar.Minimal_quantity + "', `available_date`='" + obActualizar.Available_date +
-                "'  where `id_product_attribute`= '" + obActualizar.Id_product_attribute + "' and  `id_shop`='" + obActualizar.Id_shop + "';";
+                obActualizar.Minimal_quantity + "', `available_date`=" + (string.IsNullOrEmpty(obActualizar.Available_date) ? "DEFAULT" : "'" + obActualizar.Available_date + "'") +
+                "  where `id_product_attribute`= '" + obActualizar.Id_product_attribute + "' and  `id_shop`='" + obActualizar.Id_shop + "';";
                 return sql;
             }
         }

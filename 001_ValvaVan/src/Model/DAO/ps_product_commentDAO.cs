@@ -30,7 +30,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                return ejecutarConsulta("SELECT * from " + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_comment WHERE id_product_comment = '" + strId + "' ;", true);
+                return ejecutarConsulta("SELECT * from " + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_comment WHERE id_product_comment = '" + escaparTexto(strId) + "' ;", true);
             }
             catch (Exception ex)
             {

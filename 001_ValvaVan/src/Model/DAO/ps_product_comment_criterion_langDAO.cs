@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
         {
             string strInsersion;
 
-            strInsersion = "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_comment_criterion_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_product_comment_criterion`= '" + obActualizar.Id_product_comment_criterion + "';";
+            strInsersion = "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_comment_criterion_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escaparTexto(obActualizar.Name) + "'  where `id_product_comment_criterion`= '" + obActualizar.Id_product_comment_criterion + "' and `id_lang`= '" + obActualizar.Id_lang + "';";
 
             return strInsersion;
         }

@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
         {
             string strInsersion;
 
-            strInsersion = "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_comment_grade` set `id_product_comment_criterion`='" + obActualizar.Id_product_comment_criterion + "', `grade`='" + obActualizar.Grade + "'  where `id_product_comment`= '" + obActualizar.Id_product_comment + "';";
+            strInsersion = "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_comment_grade` set `grade`='" + obActualizar.Grade + "'  where `id_product_comment`= '" + obActualizar.Id_product_comment + "' and `id_product_comment_criterion`='" + obActualizar.Id_product_comment_criterion + "';";
 
             return strInsersion;
         }

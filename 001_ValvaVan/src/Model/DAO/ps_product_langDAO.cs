@@ -47,7 +47,7 @@ namespace ValvaVan.Model.DAO
         {
             string strInsersion;
 
-            strInsersion = "INSERT INTO `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_lang` (`id_product`,`id_shop`,`id_lang`,`description`,`description_short`,`link_rewrite`,`meta_description`,`meta_keywords`,`meta_title`,`name`,`available_now`,`available_later`) VALUES('" + obNuevo.Id_product + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_lang + "','" + obNuevo.Description.Replace("'", "\\'") + "','" + obNuevo.Description_short.Replace("'", "\\'") + "','" + obNuevo.Link_rewrite.Replace("'", "\\'") + "','" + obNuevo.Meta_description.Replace("'", "\\'") + "','" + obNuevo.Meta_keywords.Replace("'", "\\'") + "','" + obNuevo.Meta_title.Replace("'", "\\'") + "','" + obNuevo.Name.Replace("'", "\\'") + "','" + obNuevo.Available_now + "','" + obNuevo.Available_later + "');";
+            strInsersion = "INSERT INTO `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_lang` (`id_product`,`id_shop`,`id_lang`,`description`,`description_short`,`link_rewrite`,`meta_description`,`meta_keywords`,`meta_title`,`name`,`available_now`,`available_later`) VALUES('" + obNuevo.Id_product + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Description) + "','" + SqlTexto.Escapar(obNuevo.Description_short) + "','" + SqlTexto.Escapar(obNuevo.Link_rewrite) + "','" + SqlTexto.Escapar(obNuevo.Meta_description) + "','" + SqlTexto.Escapar(obNuevo.Meta_keywords) + "','" + SqlTexto.Escapar(obNuevo.Meta_title) + "','" + SqlTexto.Escapar(obNuevo.Name) + "','" + obNuevo.Available_now + "','" + obNuevo.Available_later + "');";
 
             return strInsersion;
         }
@@ -59,9 +59,9 @@ namespace ValvaVan.Model.DAO
             if (!allShops)
             {
                 strInsersion = "Update `" + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_lang` set " +
-                        " `description`='" + obActualizar.Description.Replace("'", "\\'") + "', `description_short`='" + obActualizar.Description_short.Replace("'", "\\'") + "', " +
-                        "`link_rewrite`='" + obActualizar.Link_rewrite.Replace("'", "\\'") + "', `meta_description`='" + obActualizar.Meta_description.Replace("'", "\\'") + "', `meta_keywords`='" + obActualizar.Meta_keywords.Replace("'", "\\'") + "', " +
-                        "`meta_title`='" + obActualizar.Meta_title.Replace("'", "\\'") + "', `name`='" + obActualizar.Name.Replace("'", "\\'") + "', `available_now`='" + obActualizar.Available_now + "', " +
+                        " `description`='" + SqlTexto.Escapar(obActualizar.Description) + "', `description_short`='" + SqlTexto.Escapar(obActualizar.Description_short) + "', " +
+                        "`link_rewrite`='" + SqlTexto.Escapar(obActualizar.Link_rewrite) + "', `meta_description`='" + SqlTexto.Escapar(obActualizar.Meta_description) + "', `meta_keywords`='" + SqlTexto.Escapar(obActualizar.Meta_keywords) + "', " +
+                        "`meta_title`='" + SqlTexto.Escapar(obActualizar.Meta_title) + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `available_now`='" + obActualizar.Available_now + "', " +
                         "`available_later`='" + obActualizar.Available_later + "'" +
                         "  where `id_product`= '" + obActualizar.Id_product + "' AND `id_shop`= '" + obActualizar.Id_shop + "' AND `id_lang`= '" + obActualizar.Id_lang + "';";
             }
@@ -76,37 +76,37 @@ namespace ValvaVan.Model.DAO
 
                 if (chkDescripcionLarga)
                 {
-                    strInsersion = strInsersion + "`description`='" + obActualizar.Description.Replace("'", "\\'") + "'," ;
+                    strInsersion = strInsersion + "`description`='" + SqlTexto.Escapar(obActualizar.Description) + "'," ;
                 }
 
                 if (chkDescripcionCorta)
                 {
-                    strInsersion = strInsersion + "`description_short`='" + obActualizar.Description_short.Replace("'", "\\'") + "',";
+                    strInsersion = strInsersion + "`description_short`='" + SqlTexto.Escapar(obActualizar.Description_short) + "',";
                 }
 
                 if (chkUrlAmigable)
                 {
-                    strInsersion = strInsersion + "`link_rewrite`='" + obActualizar.Link_rewrite.Replace("'", "\\'") + "',";
+                    strInsersion = strInsersion + "`link_rewrite`='" + SqlTexto.Escapar(obActualizar.Link_rewrite) + "',";
                 }
 
                 if (chkMetaDescripcion)
                 {
-                    strInsersion = strInsersion + "`meta_description`='" + obActualizar.Meta_description.Replace("'", "\\'") + "',";
+                    strInsersion = strInsersion + "`meta_description`='" + SqlTexto.Escapar(obActualizar.Meta_description) + "',";
                 }
 
                 if (chkMetaPalabras)
                 {
-                    strInsersion = strInsersion + "`meta_keywords`='" + obActualizar.Meta_keywords.Replace("'", "\\'") + "',";
+                    strInsersion = strInsersion + "`meta_keywords`='" + SqlTexto.Escapar(obActualizar.Meta_keywords) + "',";
                 }
 
                 if (chkMetaTitulo)
                 {
-                    strInsersion = strInsersion + "`meta_title`='" + obActualizar.Meta_title.Replace("'", "\\'") + "',";
+                    strInsersion = strInsersion + "`meta_title`='" + SqlTexto.Escapar(obActualizar.Meta_title) + "',";
                 }
 
                 if (chkNombre)
                 {
-                    strInsersion = strInsersion + "`name`='" + obActualizar.Name.Replace("'", "\\'") + "',";
+                    strInsersion = strInsersion + "`name`='" + SqlTexto.Escapar(obActualizar.Name) + "',";
                 }
 
                 if (chkDisponibleAhora)

@@ -30,7 +30,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion(false, false);
-                return ejecutarConsulta("SELECT * from " + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_sale WHERE id_product = '" + strId + "' ;", true);
+                return ejecutarConsulta("SELECT * from " + ValvaVan.Properties.Settings.Default.strBDPrefix + "product_sale WHERE id_product = '" + SqlTexto.Escapar(strId) + "' ;", true);
             }
             catch (Exception ex)
             {

@@ -50,7 +50,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion();
-                return ValvaVan.View.Tools.ejecutaConsultaGenericoObjeto<ValvaVan.Model.Object.ps_product_supplierDTO>("SELECT * from " + Settings.Default.strBDPrefix + "product_supplier WHERE id_product_supplier = '" + supplierId + "' and id_product='"+productId+"' and id_product_attribute='"+productAttributeId+"'  ;");
+                return ValvaVan.View.Tools.ejecutaConsultaGenericoObjeto<ValvaVan.Model.Object.ps_product_supplierDTO>("SELECT * from " + Settings.Default.strBDPrefix + "product_supplier WHERE id_supplier = '" + supplierId + "' and id_product='"+productId+"' and id_product_attribute='"+productAttributeId+"'  ;");
             }
             catch (Exception e)
             {
@@ -71,7 +71,7 @@ namespace ValvaVan.Model.DAO
                                         "'" + obNuevo.Id_product + "'," +
                                         "'" + obNuevo.Id_product_attribute + "'," +
                                         "'" + obNuevo.Id_supplier + "'," +
-                                        "'" + obNuevo.Product_supplier_reference + "'," +
+                                        "'" + SqlTexto.Escapar(obNuevo.Product_supplier_reference) + "'," +
                                         "'" + obNuevo.Product_supplier_price_te + "'," +
                                         "'" + obNuevo.Id_currency + "');";
         }
@@ -82,7 +82,7 @@ namespace ValvaVan.Model.DAO
                                         "`id_product`='" + obActualizar.Id_product + "', " +
                                         "`id_product_attribute`='" + obActualizar.Id_product_attribute + "', " +
                                         "`id_supplier`='" + obActualizar.Id_supplier + "', " +
-                                        "`product_supplier_reference`='" + obActualizar.Product_supplier_reference + "', " +
+                                        "`product_supplier_reference`='" + SqlTexto.Escapar(obActualizar.Product_supplier_reference) + "', " +
                                         "`product_supplier_price_te`='" + obActualizar.Product_supplier_price_te + "', " +
                                         "`id_currency`='" + obActualizar.Id_currency + "'  where `id_product_supplier`= '" + obActualizar.Id_product_supplier + "';";
         }

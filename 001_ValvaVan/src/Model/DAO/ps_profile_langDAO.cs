@@ -87,14 +87,14 @@ namespace ValvaVan.Model.DAO
                                         "VALUES(" +
                                         "'" + obNuevo.Id_lang + "'," +
                                         "'" + obNuevo.Id_profile + "'," +
-                                        "'" + obNuevo.Name + "');";
+                                        "'" + SqlTexto.Escapar(obNuevo.Name) + "');";
         }
 
         public string update(ps_profile_langDTO obActualizar)
         {
             return "Update `" + Settings.Default.strBDPrefix + "profile_lang` set " +
                                         "`id_profile`='" + obActualizar.Id_profile + "', " +
-                                        "`name`='" + obActualizar.Name + "'  where `id_lang`= '" + obActualizar.Id_lang + "';";
+                                        "`name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_lang`= '" + obActualizar.Id_lang + "' and `id_profile`= '" + obActualizar.Id_profile + "';";
         }
         public string delete(string strId)
         {

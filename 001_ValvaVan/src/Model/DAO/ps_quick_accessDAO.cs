@@ -55,7 +55,7 @@ namespace ValvaVan.Model.DAO
                                         "(`new_window`,`link`) " +
                                         "VALUES(" +
                                         "'" + obNuevo.New_window + "'," +
-                                        "'" + obNuevo.Link + "');", true);
+                                        "'" + SqlTexto.Escapar(obNuevo.Link) + "');", true);
                 aceptarTransaccion();
                 return true;
             }
@@ -79,7 +79,7 @@ namespace ValvaVan.Model.DAO
                 iniciarTransaccion();
                 ejecutarComando("Update `" + Settings.Default.strBDPrefix + "quick_access` set " +
                                         "`new_window`='" + obActualizar.New_window + "', " +
-                                        "`link`='" + obActualizar.Link + "'  where `id_quick_access`= '" + obActualizar.Id_quick_access + "';", true);
+                                        "`link`='" + SqlTexto.Escapar(obActualizar.Link) + "'  where `id_quick_access`= '" + obActualizar.Id_quick_access + "';", true);
                 aceptarTransaccion();
                 return true;
             }

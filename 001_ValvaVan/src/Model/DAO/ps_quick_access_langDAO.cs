@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
                                         "VALUES(" +
                                         "'" + obNuevo.Id_quick_access + "'," +
                                         "'" + obNuevo.Id_lang + "'," +
-                                        "'" + obNuevo.Name + "');", true);
+                                        "'" + SqlTexto.Escapar(obNuevo.Name) + "');", true);
                 aceptarTransaccion();
                 return true;
             }
@@ -80,7 +80,7 @@ namespace ValvaVan.Model.DAO
                 iniciarTransaccion();
                 ejecutarComando("Update `" + Settings.Default.strBDPrefix + "quick_access_lang` set " +
                                         "`id_lang`='" + obActualizar.Id_lang + "', " +
-                                        "`name`='" + obActualizar.Name + "'  where `id_quick_access`= '" + obActualizar.Id_quick_access + "';", true);
+                                        "`name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_quick_access`= '" + obActualizar.Id_quick_access + "' and `id_lang`= '" + obActualizar.Id_lang + "';", true);
                 aceptarTransaccion();
                 return true;
             }

@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "referrer_shop` set `id_shop`='" + obActualizar.Id_shop + "', `cache_visitors`='" + obActualizar.Cache_visitors + "', `cache_visits`='" + obActualizar.Cache_visits + "', `cache_pages`='" + obActualizar.Cache_pages + "', `cache_registrations`='" + obActualizar.Cache_registrations + "', `cache_orders`='" + obActualizar.Cache_orders + "', `cache_sales`='" + obActualizar.Cache_sales + "', `cache_reg_rate`='" + obActualizar.Cache_reg_rate + "', `cache_order_rate`='" + obActualizar.Cache_order_rate + "'  where `id_referrer`= '" + obActualizar.Id_referrer + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "referrer_shop` set `id_shop`='" + obActualizar.Id_shop + "', `cache_visitors`='" + obActualizar.Cache_visitors + "', `cache_visits`='" + obActualizar.Cache_visits + "', `cache_pages`='" + obActualizar.Cache_pages + "', `cache_registrations`='" + obActualizar.Cache_registrations + "', `cache_orders`='" + obActualizar.Cache_orders + "', `cache_sales`='" + obActualizar.Cache_sales + "', `cache_reg_rate`='" + obActualizar.Cache_reg_rate + "', `cache_order_rate`='" + obActualizar.Cache_order_rate + "'  where `id_referrer`= '" + obActualizar.Id_referrer + "' and `id_shop`= '" + obActualizar.Id_shop + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

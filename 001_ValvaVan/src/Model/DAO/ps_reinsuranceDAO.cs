@@ -49,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "reinsurance` (`id_shop`,`file_name`) VALUES('" + obNuevo.Id_shop + "','" + obNuevo.File_name + "');", true);
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "reinsurance` (`id_shop`,`file_name`) VALUES('" + obNuevo.Id_shop + "','" + SqlTexto.Escapar(obNuevo.File_name) + "');", true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "reinsurance` set `id_shop`='" + obActualizar.Id_shop + "', `file_name`='" + obActualizar.File_name + "'  where `id_reinsurance`= '" + obActualizar.Id_reinsurance + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "reinsurance` set `id_shop`='" + obActualizar.Id_shop + "', `file_name`='" + SqlTexto.Escapar(obActualizar.File_name) + "'  where `id_reinsurance`= '" + obActualizar.Id_reinsurance + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

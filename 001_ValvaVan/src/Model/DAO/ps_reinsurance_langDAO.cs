@@ -49,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "reinsurance_lang` (`id_reinsurance`,`id_lang`,`text`) VALUES('" + obNuevo.Id_reinsurance + "','" + obNuevo.Id_lang + "','" + obNuevo.Text + "');", true);
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "reinsurance_lang` (`id_reinsurance`,`id_lang`,`text`) VALUES('" + obNuevo.Id_reinsurance + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Text) + "');", true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "reinsurance_lang` set `id_lang`='" + obActualizar.Id_lang + "', `text`='" + obActualizar.Text + "'  where `id_reinsurance`= '" + obActualizar.Id_reinsurance + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "reinsurance_lang` set `id_lang`='" + obActualizar.Id_lang + "', `text`='" + SqlTexto.Escapar(obActualizar.Text) + "'  where `id_reinsurance`= '" + obActualizar.Id_reinsurance + "' and `id_lang`= '" + obActualizar.Id_lang + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

@@ -49,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "request_sql` (`name`,`sql`) VALUES('" + obNuevo.Name + "','" + obNuevo.Sql + "');", true);
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "request_sql` (`name`,`sql`) VALUES('" + SqlTexto.Escapar(obNuevo.Name) + "','" + SqlTexto.Escapar(obNuevo.Sql) + "');", true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "request_sql` set `name`='" + obActualizar.Name + "', `sql`='" + obActualizar.Sql + "'  where `id_request_sql`= '" + obActualizar.Id_request_sql + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "request_sql` set `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `sql`='" + SqlTexto.Escapar(obActualizar.Sql) + "'  where `id_request_sql`= '" + obActualizar.Id_request_sql + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

@@ -49,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "required_field` (`object_name`,`field_name`) VALUES('" + obNuevo.O + "','" + obNuevo.Field_name + "');", true);
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "required_field` (`object_name`,`field_name`) VALUES('" + SqlTexto.Escapar(obNuevo.O) + "','" + SqlTexto.Escapar(obNuevo.Field_name) + "');", true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "required_field` set `object_name`='" + obActualizar.O + "', `field_name`='" + obActualizar.Field_name + "'  where `id_required_field`= '" + obActualizar.Id_required_field + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "required_field` set `object_name`='" + SqlTexto.Escapar(obActualizar.O) + "', `field_name`='" + SqlTexto.Escapar(obActualizar.Field_name) + "'  where `id_required_field`= '" + obActualizar.Id_required_field + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

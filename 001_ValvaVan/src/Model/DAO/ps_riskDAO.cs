@@ -49,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "risk` (`percent`,`color`) VALUES('" + obNuevo.Percent + "','" + obNuevo.Color + "');", true);
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "risk` (`percent`,`color`) VALUES('" + obNuevo.Percent + "','" + SqlTexto.Escapar(obNuevo.Color) + "');", true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "risk` set `percent`='" + obActualizar.Percent + "', `color`='" + obActualizar.Color + "'  where `id_risk`= '" + obActualizar.Id_risk + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "risk` set `percent`='" + obActualizar.Percent + "', `color`='" + SqlTexto.Escapar(obActualizar.Color) + "'  where `id_risk`= '" + obActualizar.Id_risk + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

@@ -49,7 +49,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "scene_lang` (`id_scene`,`id_lang`,`name`) VALUES('" + obNuevo.Id_scene + "','" + obNuevo.Id_lang + "','" + obNuevo.Name + "');", true);
+                ejecutarComando("INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "scene_lang` (`id_scene`,`id_lang`,`name`) VALUES('" + obNuevo.Id_scene + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Name) + "');", true);
                 this.aceptarTransaccion();
                 return true;
             }
@@ -70,7 +70,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "scene_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + obActualizar.Name + "'  where `id_scene`= '" + obActualizar.Id_scene + "';", true);
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "scene_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_scene`= '" + obActualizar.Id_scene + "' and `id_lang`= '" + obActualizar.Id_lang + "';", true);
                 this.aceptarTransaccion();
                 return true;
             }

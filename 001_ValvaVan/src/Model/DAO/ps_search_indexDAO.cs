@@ -78,8 +78,8 @@ namespace ValvaVan.Model.DAO
 		}
 
 		/// <summary>
-		/// Matches on id_product alone, so every index row of that product is overwritten with the
-		/// same id_word and weight.
+		/// Matches on id_product and id_word, so only that one index row of the product gets the
+		/// new weight.
 		/// </summary>
 		public bool update(ps_search_indexDTO obActualizar)
 		{
@@ -87,7 +87,7 @@ namespace ValvaVan.Model.DAO
 			{	
 				abrirConexion(false, false);
 				iniciarTransaccion();		
-				ejecutarComando("Update `"+Settings.Default.strBDPrefix+"search_index` set `id_word`='"+SqlTexto.escapar(obActualizar.Id_word)+"', `weight`='"+SqlTexto.escapar(obActualizar.Weight)+"'  where `id_product`= '"+SqlTexto.escapar(obActualizar.Id_product)+"';",true);
+				ejecutarComando("Update `"+Settings.Default.strBDPrefix+"search_index` set `id_word`='"+SqlTexto.escapar(obActualizar.Id_word)+"', `weight`='"+SqlTexto.escapar(obActualizar.Weight)+"'  where `id_product`= '"+SqlTexto.escapar(obActualizar.Id_product)+"' and `id_word`= '"+SqlTexto.escapar(obActualizar.Id_word)+"';",true);
 				aceptarTransaccion();
 				return true;
 			}

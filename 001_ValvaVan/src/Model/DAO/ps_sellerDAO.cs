@@ -120,7 +120,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion();
-                DataTable dtbResultado = ejecutarConsulta("SELECT A.`id_seller`,A.`nombre`,A.`apellidos`,A.`email`,COUNT(B.`id_customer`)as customers from " + Properties.Settings.Default.strBDPrefix + "seller as A, " + Properties.Settings.Default.strBDPrefix + "seller_customers as B WHERE A.`delete` = 0 and A.`id_seller` = B.`id_seller` group by id_seller;", true);
+                DataTable dtbResultado = ejecutarConsulta("SELECT A.`id_seller`,A.`nombre`,A.`apellidos`,A.`email`,COUNT(B.`id_customer`)as customers from " + Properties.Settings.Default.strBDPrefix + "seller as A LEFT JOIN " + Properties.Settings.Default.strBDPrefix + "seller_customers as B ON A.`id_seller` = B.`id_seller` WHERE A.`delete` = 0 group by A.`id_seller`;", true);
                 return dtbResultado;
             }
             catch (Exception ex)

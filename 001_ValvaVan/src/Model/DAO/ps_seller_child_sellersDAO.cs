@@ -140,7 +140,7 @@ namespace ValvaVan.Model.DAO
 
         public String update(ps_seller_child_sellersDTO obActualizar)
         {
-            String sqlActualizar = "Update `" + Properties.Settings.Default.strBDPrefix + "seller_child_sellers` set `id_child_seller`='" + escapar(obActualizar.Id_child_seller) + "', `is_tax_include`='" + escapar(obActualizar.Is_tax_include) + "', `percentage`='" + escapar(obActualizar.Percentage) + "', `delete`='" + escapar(obActualizar.Delete) + "'  where `id_seller`= '" + escapar(obActualizar.Id_seller) + "';";
+            String sqlActualizar = "Update `" + Properties.Settings.Default.strBDPrefix + "seller_child_sellers` set `id_child_seller`='" + escapar(obActualizar.Id_child_seller) + "', `is_tax_include`='" + escapar(obActualizar.Is_tax_include) + "', `percentage`='" + escapar(obActualizar.Percentage) + "', `delete`='" + escapar(obActualizar.Delete) + "'  where `id_seller`= '" + escapar(obActualizar.Id_seller) + "' and `id_child_seller`= '" + escapar(obActualizar.Id_child_seller) + "';";
             return sqlActualizar;            
         }
 

@@ -342,11 +342,11 @@ namespace ValvaVan.Model.DAO
 
                 if (todosProductos)
                 {
-                    query += "where  p.id_shop = 1 ";
+                    query += "where  p.id_shop = '" + strIdShop + "' ";
                 }
                 else
                 {
-                    query += "where stock_minimo <> \"\" and stock_maximo <> \"\" and p.id_shop = 1 ";
+                    query += "where stock_minimo <> \"\" and stock_maximo <> \"\" and p.id_shop = '" + strIdShop + "' ";
                 }
                 
                 query += "GROUP BY p.id_product,pac.id_product_attribute ";

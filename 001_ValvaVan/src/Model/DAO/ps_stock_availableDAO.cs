@@ -339,7 +339,7 @@ namespace ValvaVan.Model.DAO
             string strComando = "`quantity`=' " + obActualizar.Quantity.Replace(",", ".") + "'";
             if (Properties.Settings.Default.moduloPpropeties) {
                 Dictionary<string, string> quantityFractional = Tools.calculateFractional(obActualizar.Quantity);
-                strComando = "`quantity`=' " + quantityFractional["intValue"] + "' , `physical_quantity` = '" + quantityFractional["intValue"] + "' , `physical_quantity_remainder` = '" + quantityFractional["fractionalValue"] + "'";
+                strComando = "`quantity`=' " + quantityFractional["intValue"] + "' , `quantity_remainder` = '" + quantityFractional["fractionalValue"] + "', `physical_quantity` = '" + quantityFractional["intValue"] + "' , `physical_quantity_remainder` = '" + quantityFractional["fractionalValue"] + "'";
             }
 
             string strSQL = "Update `" + Properties.Settings.Default.strBDPrefix + "stock_available` set `id_product`='" + obActualizar.Id_product + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `id_shop`='" + obActualizar.Id_shop + "', `id_shop_group`='" + obActualizar.Id_shop_group + "', "+ strComando+ ", `depends_on_stock`='" + obActualizar.Depends_on_stock + "', `out_of_stock`='" + obActualizar.Out_of_stock + "'  where `id_stock_available`= '" + obActualizar.Id_stock_available + "' LIMIT 1;";
@@ -362,7 +362,7 @@ namespace ValvaVan.Model.DAO
             string strComando = "`quantity`=' " + obActualizar.Quantity.Replace(",", ".") + "'";
             if (Properties.Settings.Default.moduloPpropeties) {
                 Dictionary<string, string> quantityFractional = Tools.calculateFractional(obActualizar.Quantity);
-                strComando = "`quantity`=' " + quantityFractional["intValue"] + "' , `physical_quantity` = '" + quantityFractional["intValue"] + "' , `physical_quantity_remainder` = " + quantityFractional["fractionalValue"];
+                strComando = "`quantity`=' " + quantityFractional["intValue"] + "' , `quantity_remainder` = '" + quantityFractional["fractionalValue"] + "', `physical_quantity` = '" + quantityFractional["intValue"] + "' , `physical_quantity_remainder` = " + quantityFractional["fractionalValue"];
             }
 
             string strSQL = "Update `" + Properties.Settings.Default.strBDPrefix + "stock_available` set  "+ strComando + " where `id_product`= '" + obActualizar.Id_product +
@@ -378,7 +378,7 @@ namespace ValvaVan.Model.DAO
             string strComando = "`quantity`=' " + obActualizar.Quantity.Replace(",", ".") + "'";
             if (Properties.Settings.Default.moduloPpropeties) {
                 Dictionary<string, string> quantityFractional=Tools.calculateFractional(obActualizar.Quantity);
-                strComando = "`quantity`=' " + quantityFractional["intValue"] + "' , `physical_quantity` = '" + quantityFractional["intValue"] + "' , `physical_quantity_remainder` = '" + quantityFractional["fractionalValue"] + "'";
+                strComando = "`quantity`=' " + quantityFractional["intValue"] + "' , `quantity_remainder` = '" + quantityFractional["fractionalValue"] + "', `physical_quantity` = '" + quantityFractional["intValue"] + "' , `physical_quantity_remainder` = '" + quantityFractional["fractionalValue"] + "'";
             }
 
             string strSQL = "Update `" + Properties.Settings.Default.strBDPrefix + "stock_available` set  " + strComando + ", `depends_on_stock`='" + obActualizar.Depends_on_stock + 

@@ -98,9 +98,9 @@ namespace ValvaVan.Model.DAO
             {
                 abrirConexion();
                 iniciarTransaccion();
-                // The WHERE clause uses only id_supply_order_state, so every language row of that
-                // state receives this id_lang and name.
-                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "supply_order_state_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escapar(obActualizar.Name) + "'  where `id_supply_order_state`= '" + obActualizar.Id_supply_order_state + "';");
+                // The WHERE clause uses id_supply_order_state and id_lang, so only the row of
+                // that state in this language receives the name.
+                ejecutarComando("Update `" + Properties.Settings.Default.strBDPrefix + "supply_order_state_lang` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + escapar(obActualizar.Name) + "'  where `id_supply_order_state`= '" + obActualizar.Id_supply_order_state + "' and `id_lang`= '" + obActualizar.Id_lang + "';");
                 aceptarTransaccion();
                 return true;
             }

@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "tab_lang" + "` (`id_tab`,`id_lang`,`name`) VALUES('" + obNuevo.Id_tab + "','" + obNuevo.Id_lang + "','" + obNuevo.Name + "');");
+                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "tab_lang" + "` (`id_tab`,`id_lang`,`name`) VALUES('" + obNuevo.Id_tab + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Name) + "');");
                 this.aceptarTransaccion();
                 return true;
             }
@@ -78,7 +78,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "tab_lang" + "` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + obActualizar.Name +"'  where `id_tab`= '" + obActualizar.Id_tab + "';");
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "tab_lang" + "` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) +"'  where `id_tab`= '" + obActualizar.Id_tab + "' and `id_lang`= '" + obActualizar.Id_lang + "';");
                 this.aceptarTransaccion();
                 return true;
             }

@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "tab_module_preference" + "` (`id_employee`,`id_tab`,`module`) VALUES('" + obNuevo.Id_employee + "','" + obNuevo.Id_tab + "','" + obNuevo.Module + "');");
+                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "tab_module_preference" + "` (`id_employee`,`id_tab`,`module`) VALUES('" + obNuevo.Id_employee + "','" + obNuevo.Id_tab + "','" + SqlTexto.Escapar(obNuevo.Module) + "');");
                 this.aceptarTransaccion();
                 return true;
             }
@@ -78,7 +78,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "tab_module_preference" + "` set `id_employee`='" + obActualizar.Id_employee + "', `id_tab`='" + obActualizar.Id_tab + "', `module`='" + obActualizar.Module +"'  where `id_tab_module_preference`= '" + obActualizar.Id_tab_module_preference + "';");
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "tab_module_preference" + "` set `id_employee`='" + obActualizar.Id_employee + "', `id_tab`='" + obActualizar.Id_tab + "', `module`='" + SqlTexto.Escapar(obActualizar.Module) +"'  where `id_tab_module_preference`= '" + obActualizar.Id_tab_module_preference + "';");
                 this.aceptarTransaccion();
                 return true;
             }

@@ -56,7 +56,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "tag" + "` (`id_lang`,`name`) VALUES('" + obNuevo.Id_lang + "','" + obNuevo.Name + "');");
+                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "tag" + "` (`id_lang`,`name`) VALUES('" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Name) + "');");
                 this.aceptarTransaccion();
                 return true;
             }
@@ -78,7 +78,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "tag" + "` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + obActualizar.Name +"'  where `id_tag`= '" + obActualizar.Id_tag + "';");
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "tag" + "` set `id_lang`='" + obActualizar.Id_lang + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) +"'  where `id_tag`= '" + obActualizar.Id_tag + "';");
                 this.aceptarTransaccion();
                 return true;
             }

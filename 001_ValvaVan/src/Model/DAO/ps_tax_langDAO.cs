@@ -49,12 +49,12 @@ namespace ValvaVan.Model.DAO
 
         public string insert(ps_tax_langDTO obNuevo)
         {
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "tax_lang" + "` (`id_tax`,`id_lang`,`name`) VALUES('" + obNuevo.Id_tax + "','" + obNuevo.Id_lang + "','" + obNuevo.Name + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "tax_lang" + "` (`id_tax`,`id_lang`,`name`) VALUES('" + obNuevo.Id_tax + "','" + obNuevo.Id_lang + "','" + SqlTexto.Escapar(obNuevo.Name) + "');";
         }
 
         public string update(ps_tax_langDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "tax_lang" + "` set  `name`='" + obActualizar.Name + "'  where `id_tax`= '" + obActualizar.Id_tax + "'AND `id_lang`='" + obActualizar.Id_lang + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "tax_lang" + "` set  `name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_tax`= '" + obActualizar.Id_tax + "'AND `id_lang`='" + obActualizar.Id_lang + "';";
         }
 
     }

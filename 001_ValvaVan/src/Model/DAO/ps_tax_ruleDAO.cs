@@ -613,8 +613,8 @@ namespace ValvaVan.Model.DAO
         }
 
         /// <summary>
-        /// Builds the INSERT text only and does not execute it; the caller runs it. Numeric and
-        /// zipcode fields are inserted as quoted literals without escaping, and only description is
+        /// Builds the INSERT text only and does not execute it; the caller runs it. Numeric fields
+        /// are inserted as quoted literals without escaping, and zipcode and description fields are
         /// escaped.
         /// </summary>
         public string insert(ps_tax_ruleDTO obNuevo)
@@ -623,8 +623,8 @@ namespace ValvaVan.Model.DAO
                 + obNuevo.Id_tax_rules_group + "','"
                 + obNuevo.Id_country + "','"
                 + obNuevo.Id_state + "','"
-                + obNuevo.Zipcode_from + "','"
-                + obNuevo.Zipcode_to + "','"
+                + escaparTexto(Convert.ToString(obNuevo.Zipcode_from)) + "','"
+                + escaparTexto(Convert.ToString(obNuevo.Zipcode_to)) + "','"
                 + obNuevo.Id_tax + "','"
                 + obNuevo.Behavior + "','"
                 + escaparTexto(obNuevo.Description) + "');";
@@ -644,8 +644,8 @@ namespace ValvaVan.Model.DAO
                             + "`id_tax_rules_group`='" + obActualizar.Id_tax_rules_group + "', "
                             + "`id_country`='" + obActualizar.Id_country + "', "
                             + "`id_state`='" + obActualizar.Id_state + "', "
-                            + "`zipcode_from`='" + obActualizar.Zipcode_from + "', "
-                            + "`zipcode_to`='" + obActualizar.Zipcode_to + "', "
+                            + "`zipcode_from`='" + escaparTexto(Convert.ToString(obActualizar.Zipcode_from)) + "', "
+                            + "`zipcode_to`='" + escaparTexto(Convert.ToString(obActualizar.Zipcode_to)) + "', "
                             + "`id_tax`='" + obActualizar.Id_tax + "', "
                             + "`behavior`='" + obActualizar.Behavior + "', "
                             + "`description`='" + escaparTexto(obActualizar.Description) + "'  "

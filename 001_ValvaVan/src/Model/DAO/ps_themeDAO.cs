@@ -62,7 +62,7 @@ namespace ValvaVan.Model.DAO {
             try {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "theme` (`name`,`directory`) VALUES('" + obNuevo.Name + "','" + obNuevo.Directory + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "theme` (`name`,`directory`) VALUES('" + SqlTexto.Escapar(obNuevo.Name) + "','" + SqlTexto.Escapar(obNuevo.Directory) + "');",true);
                 this.aceptarTransaccion();
                 return true;
             } catch (Exception ex) {
@@ -83,7 +83,7 @@ namespace ValvaVan.Model.DAO {
             try {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "theme` set `name`='" + obActualizar.Name + "', `directory`='" + obActualizar.Directory + "'  where `id_theme`= '" + obActualizar.Id_theme + "';",true);
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "theme` set `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `directory`='" + SqlTexto.Escapar(obActualizar.Directory) + "'  where `id_theme`= '" + obActualizar.Id_theme + "';",true);
                 this.aceptarTransaccion();
                 return true;
             } catch (Exception ex) {

@@ -79,7 +79,7 @@ namespace ValvaVan.Model.DAO {
             try {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "timezone` (`name`) VALUES('" + obNuevo.Name + "');",true);
+                this.ejecutarComando("INSERT INTO `" + Settings.Default.strBDPrefix + "timezone` (`name`) VALUES('" + SqlTexto.Escapar(obNuevo.Name) + "');",true);
                 this.aceptarTransaccion();
                 return true;
             } catch (Exception ex) {
@@ -100,7 +100,7 @@ namespace ValvaVan.Model.DAO {
             try {
                 this.abrirConexion();
                 this.iniciarTransaccion();
-                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "timezone` set `name`='" + obActualizar.Name + "'  where `id_timezone`= '" + obActualizar.Id_timezone + "';",true);
+                this.ejecutarComando("Update `" + Settings.Default.strBDPrefix + "timezone` set `name`='" + SqlTexto.Escapar(obActualizar.Name) + "'  where `id_timezone`= '" + SqlTexto.Escapar(obActualizar.Id_timezone) + "';",true);
                 this.aceptarTransaccion();
                 return true;
             } catch (Exception ex) {

@@ -309,7 +309,7 @@ namespace ValvaVan.Model.DAO
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "tpv_connection_closures` (`id_tpv_connection`,`date`,`saldo_inicial`,`total_ventas`,`total_efectivo`,`total_tarjetas`,`total_otros_pagos`,`ingresos`,`retiradas`,`tickets_generados`,`observacion`,`cambio`)" +
                      " VALUES('" + obNuevo.Id_tpv_connection + "',NOW(),'" + obNuevo.Saldo_inicial.Replace(',', '.') + "','" + obNuevo.Total_ventas.Replace(',', '.') + "','" + obNuevo.Total_efectivo.Replace(',', '.')
                      + "','" + obNuevo.Total_tarjetas.Replace(',', '.') + "','" + obNuevo.Total_otros_pagos.Replace(',', '.') + "','" + obNuevo.Ingresos.Replace(',', '.')
-                     + "','" + obNuevo.Retiradas.Replace(',', '.') + "','" + obNuevo.Tickets_generados + "','" + EscaparTexto(obNuevo.observacion) + "','" + obNuevo.cambio + "');";
+                     + "','" + obNuevo.Retiradas.Replace(',', '.') + "','" + obNuevo.Tickets_generados + "','" + EscaparTexto(obNuevo.observacion) + "','" + obNuevo.cambio.Replace(',', '.') + "');";
         }
 
         private static string EscaparTexto(string valor)
@@ -330,6 +330,10 @@ namespace ValvaVan.Model.DAO
             if (obActualizar.Date == "" || obActualizar.Date == null)
             {
                 obActualizar.Date = "NOW()";
+            }
+            if (obActualizar.cambio == null)
+            {
+                obActualizar.cambio = "0";
             }
             return "Update `" + Settings.Default.strBDPrefix + "tpv_connection_closures` set `date`=NOW(), `saldo_inicial`='" + obActualizar.Saldo_inicial.Replace(',', '.') + "', `total_ventas`='" + obActualizar.Total_ventas.Replace(',', '.') + "', `total_efectivo`='" + obActualizar.Total_efectivo.Replace(',', '.') + "', `total_tarjetas`='" + obActualizar.Total_tarjetas.Replace(',', '.') + "', `total_otros_pagos`='" + obActualizar.Total_otros_pagos.Replace(',', '.') + "', `ingresos`='" + obActualizar.Ingresos.Replace(',', '.') + "', `retiradas`='" + obActualizar.Retiradas.Replace(',', '.') + "', `tickets_generados`='" + obActualizar.Tickets_generados + "' , `observacion`='" + EscaparTexto(obActualizar.observacion) + "' , `cambio`='" + obActualizar.cambio.Replace(",", ".") + "' where `id_tpv_connection`= '" + obActualizar.Id_tpv_connection + "';";
         }

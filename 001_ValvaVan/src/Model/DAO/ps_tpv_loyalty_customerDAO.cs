@@ -131,11 +131,11 @@ namespace ValvaVan.Model.DAO
 
         public void actualizarPuntosCompatibility(string id_customer, decimal points, ps_ordersDTO pedido)
         {
-            string sqlInsert = "INSERT INTO "+Settings.Default.strBDPrefix+"loyalty (id_loyalty_state,id_customer, id_order, id_cart_rule,points,date_add,date_upd) VALUES('2,"+escaparSql(id_customer)+"', "+points.ToString().Replace(",", ".")+") ON DUPLICATE KEY UPDATE points = points + "+points.ToString().Replace(",", ".");
-            string ultimo_id_insertado = Tools.ejecutaConsultaGenericoCampo<string>("SELECT MAX(id_loyalty) from " + Settings.Default.strBDPrefix + "loyalty");
-            string sqlLoyaltyhistory = "INSERT INTO "+Settings.Default.strBDPrefix+ "loyalty_history (id_loyalty,id_loyalty_state,points,date_add) VALUES('"+ultimo_id_insertado+"','2', "+points.ToString().Replace(",", ".")+",NOW())";
+            string sqlInsert = "INSERT INTO "+Settings.Default.strBDPrefix+"loyalty (id_loyalty_state,id_customer, id_order, id_cart_rule,points,date_add,date_upd) VALUES('2','"+escaparSql(id_customer)+"','0','0','"+points.ToString().Replace(",", ".")+"',NOW(),NOW()) ON DUPLICATE KEY UPDATE points = points + "+points.ToString().Replace(",", ".");
             iniciarTransaccion();
             ejecutarComando(sqlInsert, true);
+            string ultimo_id_insertado = Tools.ejecutaConsultaGenericoCampo<string>("SELECT MAX(id_loyalty) from " + Settings.Default.strBDPrefix + "loyalty");
+            string sqlLoyaltyhistory = "INSERT INTO "+Settings.Default.strBDPrefix+ "loyalty_history (id_loyalty,id_loyalty_state,points,date_add) VALUES('"+ultimo_id_insertado+"','2', "+points.ToString().Replace(",", ".")+",NOW())";
             ejecutarComando(sqlLoyaltyhistory, true);
             aceptarTransaccion();
         }
@@ -175,8 +175,8 @@ namespace ValvaVan.Model.DAO
                 {
                     //Quitamos los puntos de loyalty
                     iniciarTransaccion();
-                    Accesobd.ejecutaConsultaVoid("UPDATE " + Settings.Default.strBDPrefix + "loyalty SET points = " + (decimal.Parse(punto.Points) - puntos_key) + " , id_loyalty_state = 2 WHERE id_loyalty= " + punto.Id_loyalty ??"");
-                    Accesobd.ejecutaConsultaVoid("INSERT INTO " + Settings.Default.strBDPrefix + "loyalty_history (id_loyalty,id_loyalty_state,points,date_add) VALUES('" + punto.Id_loyalty + "','2', "+(decimal.Parse(punto.Points) - puntos_key)+" ,NOW())"); 
+                    Accesobd.ejecutaConsultaVoid("UPDATE " + Settings.Default.strBDPrefix + "loyalty SET points = " + (decimal.Parse(punto.Points) - puntos_key).ToString().Replace(",", ".") + " , id_loyalty_state = 2 WHERE id_loyalty= " + punto.Id_loyalty ??"");
+                    Accesobd.ejecutaConsultaVoid("INSERT INTO " + Settings.Default.strBDPrefix + "loyalty_history (id_loyalty,id_loyalty_state,points,date_add) VALUES('" + punto.Id_loyalty + "','2', "+(decimal.Parse(punto.Points) - puntos_key).ToString().Replace(",", ".")+" ,NOW())"); 
                     puntos_key = 0;
                    
                     aceptarTransaccion();

@@ -90,9 +90,9 @@ namespace ValvaVan.Model.DAO
                                                                                             "ADD COLUMN `total_tax_amount` decimal(16, 6) NOT NULL AFTER `tax_rate`," +
                                                                                             "ADD COLUMN `unit_tax_amount` decimal(16, 6) NOT NULL AFTER `tax_rate`,"+
                                                                                             "ADD COLUMN `id_tax` int(11) NOT NULL AFTER `tax_rate`, "+
-                                                                                            "Add COLUMN `reimpresion` int(1) AFTER `id_tax` NOT NULL DEFAULT '0',"+
-                                                                                            "Add COLUMN `canon_tax_excl` decimal(16, 6) AFTER `reimpresion` NOT NULL DEFAULT '0',"+
-                                                                                            "Add COLUMN `canon_tax_incl` decimal(16, 6) AFTER `canon_tax_excl` NOT NULL DEFAULT '0';";
+                                                                                            "Add COLUMN `reimpresion` int(1) NOT NULL DEFAULT '0' AFTER `id_tax`,"+
+                                                                                            "Add COLUMN `canon_tax_excl` decimal(16, 6) NOT NULL DEFAULT '0' AFTER `reimpresion`,"+
+                                                                                            "Add COLUMN `canon_tax_incl` decimal(16, 6) NOT NULL DEFAULT '0' AFTER `canon_tax_excl`;";
 
                 ejecutarComando(alterTableSQL, true);
                 cambio = true;
@@ -249,10 +249,10 @@ namespace ValvaVan.Model.DAO
                         valorSQL(obOrder.discount_code) + "','" +
                         valorSQL(obOrder.reduction_product) + "'" + (bl_reimpresion ? ",'1'" : "")+ ",'" +
                         Tools.decimalFormatToString(obOrder.calculated_pvp).Replace(",",".") + "','" +
-                        Tools.decimalFormatToString(obOrder.calculated_porcentual_discount) + "','" +
-                        Tools.decimalFormatToString(obOrder.reduction_amount) + "','" +
-                        Tools.decimalFormatToString(obOrder.reduction_percent) + "','" +
-                        String.Format("{0}','{1}'", obOrder.canon_tax_excl, obOrder.canon_tax_incl) +" ),";
+                        Tools.decimalFormatToString(obOrder.calculated_porcentual_discount).Replace(",", ".") + "','" +
+                        Tools.decimalFormatToString(obOrder.reduction_amount).Replace(",", ".") + "','" +
+                        Tools.decimalFormatToString(obOrder.reduction_percent).Replace(",", ".") + "','" +
+                        String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}','{1}'", obOrder.canon_tax_excl, obOrder.canon_tax_incl) +" ),";
                     }
                     // Removes the comma left after the last row. The connection is closed here
                     // only when rows were inserted.

@@ -46,12 +46,12 @@ namespace ValvaVan.Model.DAO {
                              " sh.* from " + ps_ + "product p " +
                              "inner join " + ps_ + "product_shop ps on " +
                              "(ps.id_product = p.id_product) " +
-                             "inner join ps_product_lang pl on (pl.id_product = p.id_product and id_lang = " + Settings.Default.strIdLang + ") " +
-                             "inner join ps_stock s on " +
+                             "inner join " + ps_ + "product_lang pl on (pl.id_product = p.id_product and id_lang = " + Settings.Default.strIdLang + ") " +
+                             "inner join " + ps_ + "stock s on " +
                              "(s.id_product = p.id_product) " +
-                             "inner join ps_warehouse w " +
+                             "inner join " + ps_ + "warehouse w " +
                              "on (w.id_warehouse = s.id_warehouse) " +
-                             "inner join ps_shop sh on (sh.id_shop = ps.id_shop)";
+                             "inner join " + ps_ + "shop sh on (sh.id_shop = ps.id_shop)";
 
                 DataView dt = this.ejecutarConsultaDw(sql);
 
@@ -232,7 +232,7 @@ namespace ValvaVan.Model.DAO {
         /// <param name="ps_warehouseDTO">registro a insertar</param>
         /// <returns>string con la consulta sql</returns>
         public string insert(ps_warehouseDTO obNuevo) {
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "warehouse` (`id_currency`,`id_address`,`id_employee`,`reference`,`name`,`management_type`,`deleted`) VALUES('" + obNuevo.Id_currency + "','" + obNuevo.Id_address + "','" + obNuevo.Id_employee + "','" + obNuevo.Reference + "','" + obNuevo.Name + "','" + obNuevo.Management_type + "','" + obNuevo.Deleted + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "warehouse` (`id_currency`,`id_address`,`id_employee`,`reference`,`name`,`management_type`,`deleted`) VALUES('" + obNuevo.Id_currency + "','" + obNuevo.Id_address + "','" + obNuevo.Id_employee + "','" + SqlTexto.Escapar(obNuevo.Reference) + "','" + SqlTexto.Escapar(obNuevo.Name) + "','" + obNuevo.Management_type + "','" + obNuevo.Deleted + "');";
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace ValvaVan.Model.DAO {
         /// <param name="ps_warehouseDTO">registro a actualizar</param>
         /// <returns>string con la consulta sql</returns>
         public string update(ps_warehouseDTO obActualizar) {
-            return "Update `" + Settings.Default.strBDPrefix + "warehouse` set `id_currency`='" + obActualizar.Id_currency + "', `id_address`='" + obActualizar.Id_address + "', `id_employee`='" + obActualizar.Id_employee + "', `reference`='" + obActualizar.Reference + "', `name`='" + obActualizar.Name + "', `management_type`='" + obActualizar.Management_type + "', `deleted`='" + obActualizar.Deleted + "'  where `id_warehouse`= '" + obActualizar.Id_warehouse + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "warehouse` set `id_currency`='" + obActualizar.Id_currency + "', `id_address`='" + obActualizar.Id_address + "', `id_employee`='" + obActualizar.Id_employee + "', `reference`='" + SqlTexto.Escapar(obActualizar.Reference) + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `management_type`='" + obActualizar.Management_type + "', `deleted`='" + obActualizar.Deleted + "'  where `id_warehouse`= '" + obActualizar.Id_warehouse + "';";
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace ValvaVan.Model.DAO {
 
             bool share_stock = false;
             List<string> shops = new List<string>();
-            ps_shop_groupDTO shop_group = Tools.ejecutaConsultaGenericoObjeto<ps_shop_groupDTO>("SELECT * FROM " + Settings.Default.strBDPrefix + "shop_group WHERE `id_shop_group` = '" + id_shop + "'");
+            ps_shop_groupDTO shop_group = Tools.ejecutaConsultaGenericoObjeto<ps_shop_groupDTO>("SELECT sg.* FROM " + Settings.Default.strBDPrefix + "shop_group sg INNER JOIN " + Settings.Default.strBDPrefix + "shop s ON (s.`id_shop_group` = sg.`id_shop_group`) WHERE s.`id_shop` = '" + id_shop + "'");
             if (shop_group != null)
             {
                 share_stock = shop_group.Share_stock == "1";

@@ -125,7 +125,7 @@ namespace ValvaVan.Model.DAO {
         /// <param name="ps_warehouse_product_locationDTO">registro a insertar</param>
         /// <returns>string con la consulta sql</returns>
         public string insert(ps_warehouse_product_locationDTO obNuevo) {
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES ('" + obNuevo.Id_product + "','" + obNuevo.Id_product_attribute + "','" + obNuevo.Id_warehouse + "','" + obNuevo.Location + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES ('" + obNuevo.Id_product + "','" + obNuevo.Id_product_attribute + "','" + obNuevo.Id_warehouse + "','" + SqlTexto.Escapar(obNuevo.Location) + "');";
            
         }
 
@@ -135,7 +135,7 @@ namespace ValvaVan.Model.DAO {
         /// <param name="ps_warehouse_product_locationDTO">registro a actualizar</param>
         /// <returns>string con la consulta sql</returns>
         public string update(ps_warehouse_product_locationDTO obActualizar) {
-            return "Update `" + Settings.Default.strBDPrefix + "warehouse_product_location` set `id_product`='" + obActualizar.Id_product + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `id_warehouse`='" + obActualizar.Id_warehouse + "', `location`='" + obActualizar.Location + "'  where `id_warehouse_product_location`= '" + obActualizar.Id_warehouse_product_location + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "warehouse_product_location` set `id_product`='" + obActualizar.Id_product + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `id_warehouse`='" + obActualizar.Id_warehouse + "', `location`='" + SqlTexto.Escapar(obActualizar.Location) + "'  where `id_warehouse_product_location`= '" + obActualizar.Id_warehouse_product_location + "';";
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace ValvaVan.Model.DAO {
         public bool insertCorrecto(ps_warehouse_product_locationDTO obNuevo) {
             try {
                 this.abrirConexion();
-                this.ejecutarConsulta("INSERT INTO `" + Settings.Default.strBDPrefix + "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES ('" + obNuevo.Id_product + "','" + obNuevo.Id_product_attribute + "','" + obNuevo.Id_warehouse + "','" + obNuevo.Location + "');", true);
+                this.ejecutarConsulta("INSERT INTO `" + Settings.Default.strBDPrefix + "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES ('" + obNuevo.Id_product + "','" + obNuevo.Id_product_attribute + "','" + obNuevo.Id_warehouse + "','" + SqlTexto.Escapar(obNuevo.Location) + "');", true);
                 this.cerrarConexion();
                 return true;
             } catch (Exception ex) {

@@ -944,10 +944,13 @@ namespace ValvaVan.Model.DAO
             obCClientes.obCustomerDTO.Email = cliente["email"].ToString();
             obCClientes.obCustomerDTO.Note = cliente["note"].ToString();
             obCClientes.obCustomerDTO.Passwd = cliente["passwd"].ToString();
-            obCClientes.obCustomerDTO.Last_passwd_gen = CTime.toMysqlDateTime(Convert.ToDateTime(cliente["last_passwd_gen"].ToString()));
-            obCClientes.obCustomerDTO.Birthday = CTime.toMysqlDate(Convert.ToDateTime(cliente["birthday"].ToString()));
+            if (!String.IsNullOrEmpty(cliente["last_passwd_gen"].ToString()))
+                obCClientes.obCustomerDTO.Last_passwd_gen = CTime.toMysqlDateTime(Convert.ToDateTime(cliente["last_passwd_gen"].ToString()));
+            if (!String.IsNullOrEmpty(cliente["birthday"].ToString()))
+                obCClientes.obCustomerDTO.Birthday = CTime.toMysqlDate(Convert.ToDateTime(cliente["birthday"].ToString()));
             obCClientes.obCustomerDTO.Newsletter = cliente["newsletter"].ToString();
-            obCClientes.obCustomerDTO.Newsletter_date_add = CTime.toMysqlDateTime(Convert.ToDateTime(cliente["newsletter_date_add"].ToString()));
+            if (!String.IsNullOrEmpty(cliente["newsletter_date_add"].ToString()))
+                obCClientes.obCustomerDTO.Newsletter_date_add = CTime.toMysqlDateTime(Convert.ToDateTime(cliente["newsletter_date_add"].ToString()));
             obCClientes.obCustomerDTO.Optin = cliente["optin"].ToString();
             obCClientes.obCustomerDTO.Website = cliente["Website"].ToString();
             obCClientes.obCustomerDTO.Outstanding_allow_amount = cliente["outstanding_allow_amount"].ToString();
@@ -1177,8 +1180,11 @@ namespace ValvaVan.Model.DAO
                     obCPedidoSincronizar.SincronizarActualizarPedido();
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                CAppLogAndDebug.writeLine("Error en la consulta : " + ex.Message + "\n" + ex.StackTrace, true, true);
+                return false;
+            }
             return true;
         }
 

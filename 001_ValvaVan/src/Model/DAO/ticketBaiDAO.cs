@@ -54,7 +54,7 @@ namespace ValvaVan.Model.DAO
                 {
                     if (cupon.product_name.Contains(product.product_name))
                     {
-                        product.calculated_porcentual_discount = product.calculated_porcentual_discount + (100 - product.calculated_porcentual_discount) / 100 * product.calculated_porcentual_discount;
+                        product.calculated_porcentual_discount = product.calculated_porcentual_discount + (100 - product.calculated_porcentual_discount) / 100 * cupon.reduction_percent;
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace ValvaVan.Model.DAO
                         );
                         // With share 0.25, order discount 10, no returns and line total 25:
                         // 100*0.25*10/25 = 10 percent.
-                        porcentaje_descuento_generico = decimal.Round(
+                        porcentaje_descuento_generico = product.total_price_tax_incl == 0 ? 0 : decimal.Round(
                             100 * order_porcentage_discount_amount * ((descuentoPedido_iva_incl - total_productos_iva_incl_dev)) / product.total_price_tax_incl
                         , 2);
                 // Discounts stack multiplicatively: existing 20 plus generic 10 gives 20 + 0.8*10
@@ -192,7 +192,7 @@ namespace ValvaVan.Model.DAO
                     }
                     else {
                         // Return amounts are added as negatives.
-                        total_productos_iva_incl_dev += -Math.Abs(product.product_quantity * product.total_price_tax_incl);
+                        total_productos_iva_incl_dev += -Math.Abs(product.total_price_tax_incl);
                     }
 
                 }
@@ -219,7 +219,7 @@ namespace ValvaVan.Model.DAO
 
                     // Each line is six quoted fields: company, name, quantity, tax rate, price,
                     // discount percent.
-                    tmp = string.Format("\"{0}\",\"{1}\",\"{2}\",\"{3}\",\"{4}\",\"{5}\"", nombreEmpresa, product.product_name, product.product_quantity, product.tax_rate, product.calculated_pvp, porcentaje_descuento_cupon);
+                    tmp = string.Format("\"{0}\",\"{1}\",\"{2}\",\"{3}\",\"{4}\",\"{5}\"", nombreEmpresa, escapeJson(product.product_name), product.product_quantity, product.tax_rate, product.calculated_pvp, porcentaje_descuento_cupon);
                     products_ticketBAI.Add(tmp);
                 }
 
@@ -229,10 +229,20 @@ namespace ValvaVan.Model.DAO
             // Wraps the lines as a JSON array of arrays; no lines gives "[[]]".
             string body; body = "[[" + string.Join("],[", products_ticketBAI) + "]]";
 
-            var response = sendData(
-                getUrl(tpv_id),
-                body
-            );
+            Dictionary<string, string> response;
+            try
+            {
+                response = sendData(
+                    getUrl(tpv_id),
+                    body
+                );
+            }
+            catch (Exception ex)
+            {
+                response = new Dictionary<string, string>();
+                response["success"] = "0";
+                response["message"] = ex.Message;
+            }
 
             ticketLogSave(new TicketBaiDTO {
                 tpv_id = tpv_id,
@@ -247,7 +257,8 @@ namespace ValvaVan.Model.DAO
         /// Log keyed by order id, so each order keeps only its latest send result.
         /// </summary>
         public static void createTables() {
-            Tools.EjecutaConsulta("CREATE TABLE IF NOT EXISTS " + ps_ + tableName + "(tpv_id INT(11) NOT NULL,id_order INT(11) NOT NULL,body VARCHAR(255) NOT NULL,success INT(1) NOT NULL,message VARCHAR(255) NOT NULL,PRIMARY KEY(id_order));");
+            Tools.EjecutaConsulta("CREATE TABLE IF NOT EXISTS " + ps_ + tableName + "(tpv_id INT(11) NOT NULL,id_order INT(11) NOT NULL,body TEXT NOT NULL,success INT(1) NOT NULL,message TEXT NOT NULL,PRIMARY KEY(id_order));");
+            Tools.EjecutaConsulta("ALTER TABLE " + ps_ + tableName + " MODIFY body TEXT NOT NULL, MODIFY message TEXT NOT NULL;");
             Tools.EjecutaConsulta("CREATE TABLE IF NOT EXISTS " + ps_ + tableName + "_tpv_config(id_tpv INT(11) NOT NULL,ticketbai_data VARCHAR(255) NOT NULL,PRIMARY KEY(id_tpv));");
         }
 
@@ -265,6 +276,10 @@ namespace ValvaVan.Model.DAO
 
         private static string escapeSql(string value) {
             return value == null ? null : global::MySql.Data.MySqlClient.MySqlHelper.EscapeString(value);
+        }
+
+        private static string escapeJson(string value) {
+            return value == null ? null : value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         /// <summary>

@@ -248,16 +248,26 @@ namespace ValvaVan.View.Almacenes
             // message box is therefore shown from this worker thread and is not owned by the form.
             Thread thread = new Thread(() =>
             {
-                //Do some processing in the thread
-                obAlerts.checkAllAlerts();
+                try
+                {
+                    //Do some processing in the thread
+                    obAlerts.checkAllAlerts();
 
 
 
-                MessageBox.Show("Se han revisado todos los productos y actualizado las alertas", "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("Se han revisado todos los productos y actualizado las alertas", "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
 
-                // This is cleared only after the user dismisses the message box. Until then,
-                // reloads are still blocked. If checkAllAlerts throws, the flag is never reset.
-                inProcess = false;
+                    // This is cleared only after the user dismisses the message box. Until then,
+                    // reloads are still blocked. It is also cleared if checkAllAlerts throws.
+                    inProcess = false;
+                }
                
                 return;
             });

@@ -262,17 +262,22 @@ namespace ValvaVan.View.Almacenes
                 // SelectedRowCount depends on the row selection set by the click handlers.
                 if (this.dgvFacturasSoportadas.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow oRow in this.dgvFacturasSoportadas.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
 
                         // Cell 0 is the id_warehouse column, the first one added to the grid, and
                         // its value tells the modal which warehouse to edit. One modal opens for
-                        // each selected row, and the list reloads only after an OK.
+                        // each selected row, and the list reloads once at the end after any OK.
                         if (Tools.abrirModal(new frmModalCrearAlmacen(oRow.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else
@@ -307,8 +312,8 @@ namespace ValvaVan.View.Almacenes
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow oRow in this.dgvFacturasSoportadas.PrimaryGrid.SelectedRows)
                         {
                             this.obAlmacenes.eliminar(oRow.Cells[0].Value.ToString());
-                            this.cargar();
                         }
+                        this.cargar();
                     }
                 }
                 else
@@ -316,9 +321,13 @@ namespace ValvaVan.View.Almacenes
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(this.PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.Form), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -1,5 +1,6 @@
 using ValvaVan.View.Tpv.img;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.AppResources.Operations;
@@ -134,13 +135,16 @@ namespace ValvaVan.View.Almacenes
                     if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR"), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
 
-                        // The grid is reloaded after each deletion, so SelectedRows changes while
-                        // this loop is still walking it; the delete for the first selected row
-                        // always runs, and how many more follow depends on how the grid treats
-                        // enumeration after its data source is replaced.
+                        // The ids of the selected rows are read before any deletion, so the
+                        // reload after each deletion does not change which shelves are deleted.
+                        var ids = new List<string>();
                         foreach (GridRow row in dgvPasillos.PrimaryGrid.SelectedRows)
                         {
-                            obUbicaciones.eliminarEstanteria(row.Cells[0].Value.ToString());
+                            ids.Add(row.Cells[0].Value.ToString());
+                        }
+                        foreach (string id in ids)
+                        {
+                            obUbicaciones.eliminarEstanteria(id);
                             cargar();
                         }
                     }
@@ -175,14 +179,19 @@ namespace ValvaVan.View.Almacenes
                 if ((dgvPasillos.PrimaryGrid.SelectedRowCount != 0))
                 {
 
-                    // Each selected row opens its own edit dialog in turn, and an OK on any of
-                    // them reloads the grid while the loop is still walking the selection.
+                    // Each selected row opens its own edit dialog in turn; the ids are read
+                    // first, so an OK that reloads the grid does not affect the remaining rows.
+                    var ids = new List<string>();
                     foreach (var row in dgvPasillos.PrimaryGrid.SelectedRows)
                     {
-
                         // Cell 0 is the column bound to "id_shelves", so the shelf id is what gets
                         // passed in; moving that column changes which value the dialog receives.
-                        var form = new frmModalCrearEstanteria(((GridRow)row).Cells[0].Value.ToString());
+                        ids.Add(((GridRow)row).Cells[0].Value.ToString());
+                    }
+                    foreach (string id in ids)
+                    {
+
+                        var form = new frmModalCrearEstanteria(id);
                         Cursor.Current = Cursors.WaitCursor;
                         if (Tools.abrirModal(form) == System.Windows.Forms.DialogResult.OK)
                         {

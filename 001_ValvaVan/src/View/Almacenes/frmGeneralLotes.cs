@@ -169,12 +169,10 @@ namespace ValvaVan.View.Almacenes
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow row in this.dgvTrasvases.PrimaryGrid.SelectedRows)
                         {
                             // Cells[0] is id_batch_control, the key sent to agotado. The grid is
-                            // reloaded inside the loop, once per selected row, so with several
-                            // rows selected the collection being iterated is rebuilt while the
-                            // loop is still running.
+                            // reloaded once, after every selected row has been processed.
                             this.obLotes.agotado(row.Cells[0].Value.ToString());
-                            this.cargar();
                         }
+                        this.cargar();
                     }
                 }
                 else
@@ -205,15 +203,20 @@ namespace ValvaVan.View.Almacenes
             {
                 if (this.dgvTrasvases.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow row in this.dgvTrasvases.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        // One modal is opened per selected row, in turn, and the grid reloads only
-                        // when that modal returns OK.
+                        // One modal is opened per selected row, in turn, and the grid reloads once
+                        // after the loop if any modal returned OK.
                         if (Tools.abrirModal(new frmModalCrearLote(row.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else

@@ -160,11 +160,9 @@ namespace ValvaVan.View.Almacenes
                             // is bound to id_transfer_control; moving that column would make this
                             // pass a different value to eliminar.
                             obTrasvases.eliminar(row.Cells[0].Value.ToString());
-                            // The list is reloaded after each deletion while SelectedRows is still
-                            // being walked, so later rows in the loop are read from a grid that
-                            // has just been rebound.
-                            cargar();
                         }
+                        // The list is reloaded once, after every selected row has been deleted.
+                        cargar();
                     }
                 }
 
@@ -196,15 +194,20 @@ namespace ValvaVan.View.Almacenes
             {
                 if (dgvTrasvases.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow row in dgvTrasvases.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // One edit window opens for each selected row in turn, and the list is
-                        // reloaded only for the windows closed with OK.
+                        // reloaded once at the end if any window was closed with OK.
                         if (Tools.abrirModal(new frmModalCrearTrasvase(row.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

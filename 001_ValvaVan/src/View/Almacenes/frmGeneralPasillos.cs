@@ -193,9 +193,9 @@ namespace ValvaVan.View.Almacenes
                         // Cell 0 is the column bound to "id_aisle", so each aisle is deleted by
                         // its id. A null cell value throws here and falls into the catch.
                         obUbicaciones.eliminarPasillo(fila.Cells[0].Value.ToString());
-                        // The grid is rebound after each deletion, not once at the end.
-                        this.cargar();
                     }
+                    // The grid is rebound once at the end, after all deletions.
+                    this.cargar();
                 }
             }
             catch(Exception)
@@ -234,15 +234,20 @@ namespace ValvaVan.View.Almacenes
                 // As in deletion, an empty selection is thrown so it reaches the shared "no record
                 // selected" message in the catch.
                 if (dgvPasillos.PrimaryGrid.SelectedRowCount == 0) { throw new ErrorSeleccionVaciaException(); }
+                bool recargar = false;
                 foreach (GridRow fila in dgvPasillos.PrimaryGrid.SelectedRows)
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     // Opens one edit dialog per selected row, one after another, keyed by the id
-                    // in cell 0. The grid is reloaded only when a dialog returns OK.
+                    // in cell 0. The grid is reloaded once at the end, only if a dialog returned OK.
                     if (Tools.abrirModal(new frmModalCrearPasillo(fila.Cells[0].Value.ToString())) == System.Windows.Forms.DialogResult.OK)
                     {
-                        cargar();
+                        recargar = true;
                     }
+                }
+                if (recargar)
+                {
+                    cargar();
                 }
 
 

@@ -9,6 +9,7 @@ using ValvaVan.Model;
 using ValvaVan.View.Tpv;
 using ValvaVan.View.Tpv.img;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ValvaVan.Properties;
@@ -63,12 +64,15 @@ namespace ValvaVan.View.Almacenes
                 {
                     if (MessageBox.Show(this.PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", TranslationType.Label), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        List<string> idsEliminar = new List<string>();
                         foreach (GridRow gridRow in dgvPedidos.PrimaryGrid.SelectedRows)
+                            idsEliminar.Add(gridRow.Cells[0].Value.ToString());
+                        foreach (string idPedido in idsEliminar)
                         {
                             // Cell 0 is the order id column, so column order in the designer must
                             // keep the id first. The list is reloaded after every deletion, once
                             // per selected row.
-                            obPedidosAProveedores.eliminar(gridRow.Cells[0].Value.ToString());
+                            obPedidosAProveedores.eliminar(idPedido);
                             cargar();
                         }
                     }
@@ -176,12 +180,15 @@ namespace ValvaVan.View.Almacenes
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    List<string> idsEditar = new List<string>();
                     foreach (GridRow gridRow in dgvPedidos.PrimaryGrid.SelectedRows)
+                        idsEditar.Add(gridRow.Cells[0].Value.ToString());
+                    foreach (string idPedido in idsEditar)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // Opens one modal editor per selected row, in turn; the list is reloaded
                         // only when that editor returns OK.
-                        if (Tools.abrirModal(new frmCrearPedidoAProveedor((gridRow.Cells[0].Value.ToString()))) == DialogResult.OK)
+                        if (Tools.abrirModal(new frmCrearPedidoAProveedor(idPedido)) == DialogResult.OK)
                         {
                             cargar();
                         }

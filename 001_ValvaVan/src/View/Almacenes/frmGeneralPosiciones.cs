@@ -221,8 +221,9 @@ namespace ValvaVan.View.Almacenes
                     obUbicaciones.eliminarPosicion(rngFila
                         .Cells[0]
                         .Value.ToString());
-                    cargar();
                 }
+
+                cargar();
             }
             catch (Exception)
             {
@@ -256,6 +257,7 @@ namespace ValvaVan.View.Almacenes
                     throw new ErrorSeleccionVaciaException();
                 }
 
+                var recargar = false;
                 foreach (DevComponents.DotNetBar.SuperGrid.GridRow rngFila in dgvPasillos.PrimaryGrid.SelectedRows)
                 {
                     Cursor.Current = Cursors.WaitCursor;
@@ -264,8 +266,13 @@ namespace ValvaVan.View.Almacenes
                         .Cells[0]
                         .Value.ToString())) == DialogResult.OK)
                     {
-                        cargar();
+                        recargar = true;
                     }
+                }
+
+                if (recargar)
+                {
+                    cargar();
                 }
             }
             catch (Exception)

@@ -142,20 +142,24 @@ namespace ValvaVan.View.Almacenes
                     {
                         foreach (GridRow row in dgvTrasvases.PrimaryGrid.SelectedRows)
                         {
-                            // Cells[0] is the id_product_ubication column. The grid reloads after
-                            // each detached row, not once at the end.
+                            // Cells[0] is the id_product_ubication column. The grid reloads once
+                            // at the end, after every selected row is detached.
                             obUbicacionProductos.eliminar(row.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else
                     throw new ErrorSeleccionVaciaException();
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.Almacenes, 0),
                     "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -175,15 +179,20 @@ namespace ValvaVan.View.Almacenes
             {
                 if (dgvTrasvases.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow row in dgvTrasvases.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // Cells[0] and Cells[1] are the id and nombre columns. One modal opens per
-                        // selected row, and the grid reloads after each one closed with OK.
+                        // selected row, and the grid reloads once at the end if any closed with OK.
                         if (Tools.abrirModal(new frmModalCrearUbicacionProducto(row.Cells[0].Value.ToString(), row.Cells[1].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

@@ -79,8 +79,10 @@ namespace ValvaVan.View.Almacenes
         #region EVENTOS
         private void frmTerminales_Shown(object sender, EventArgs e)
         {
-
+            this.dgvTerminales.ClearSelection();
+            this.blnMostrado = true;
         }
+        private bool blnMostrado;
         #endregion
 
         #region LISTA
@@ -102,16 +104,16 @@ namespace ValvaVan.View.Almacenes
         {
             // The check skips selection changes that leave no row selected, which can happen
             // before data binding finishes or when the list is empty.
-            if (this.dgvTerminales.SelectedRows.Count > 0)
+            if (this.blnMostrado && this.dgvTerminales.SelectedRows.Count > 0)
             {
-                // DialogResult is set before Dispose so the caller that opened this dialog modally
+                // DialogResult is set before Close so the caller that opened this dialog modally
                 // sees OK once it closes.
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 // Cells[0] is the dgcId column bound to "id_warehouse", so the id is read from the
                 // first column's position rather than by column name. Reordering the designer
                 // columns would change the value returned.
                 this.strId = this.dgvTerminales.SelectedRows[0].Cells[0].Value.ToString();
-                this.Dispose();
+                this.Close();
             }
         }
     }

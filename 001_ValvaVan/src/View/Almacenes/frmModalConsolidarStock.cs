@@ -98,6 +98,7 @@ namespace ValvaVan.View.Almacenes {
         public frmModalConsolidarStock( string strId ) {
             this.InitializeComponent();
             this.DoubleBuffered = true;
+            this.obXml = new CXml();
             this.cargarPlantilla();
             TranslateForm( this, TranslationType.Form );
         }
@@ -130,6 +131,9 @@ namespace ValvaVan.View.Almacenes {
                     txtInfoProceso.Refresh();
                     //Obtengo los datos de las tiendas que dependen de este almacén
                     this.psShopDependencyFromWarehouse = this.mainController.ejecutarMainSQL( "SELECT a.*, b.* from " + mysql_prefix + "shop a inner join " + mysql_prefix + "warehouse_shop b on (a.id_shop = b.id_shop) where b.id_warehouse = " + lstStockAlmacen.Rows[Y]["id_warehouse"].ToString() );
+                    if( this.psShopDependencyFromWarehouse.Rows.Count == 0 ) {
+                        continue;
+                    }
                     // Obtengo los datos del almacén
                     this.psSelectedWarehouse = this.mainController.ejecutarMainSQL( "SELECT * FROM " + this.mysql_prefix + "warehouse WHERE id_warehouse = " + lstStockAlmacen.Rows[Y]["id_warehouse"].ToString() );
                     query2 = "SELECT p.id_product," +
@@ -156,7 +160,7 @@ namespace ValvaVan.View.Almacenes {
                              this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_tax" ) + " " +
                              this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_specific_price" ) + " " +
                              " WHERE pl.id_lang = " + Settings.Default.strIdLang + " AND cl.id_lang = " + Settings.Default.strIdLang + " " +
-                             "and (select sum(st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + ".physical_quantity) from " + mysql_prefix + "stock as st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + " where id_product = p.id_product and id_product_attribute in (0,pac.id_product_attribute)) <> s" + psShopDependencyFromWarehouse.Rows[0]["id_shop"].ToString() + ".quantity " +
+                             "and (select sum(st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + ".physical_quantity) from " + mysql_prefix + "stock as st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + " where id_product = p.id_product and id_product_attribute in (0,pac.id_product_attribute) and id_warehouse = " + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + ") <> s" + psShopDependencyFromWarehouse.Rows[0]["id_shop"].ToString() + ".quantity " +
                              "GROUP BY  p.id_product, pac.id_product_attribute";
                     DataTable auditStockTable = this.mainController.ejecutarMainSQL( query2 );
 
@@ -185,14 +189,15 @@ namespace ValvaVan.View.Almacenes {
                 txtInfoProceso.Text = "Consolidando stock total de producto raiz con la suma de sus combinaciones";
                 txtInfoProceso.Refresh();
                 progressBar1.Value = 0;
-                for( int h = 0; h < psShopDependencyFromWarehouse.Rows.Count; h++ ) {
+                DataTable tiendasConsolidadas = this.mainController.ejecutarMainSQL( "SELECT DISTINCT b.id_shop from " + mysql_prefix + "warehouse_shop b inner join " + mysql_prefix + "warehouse w on (w.id_warehouse = b.id_warehouse) where w.deleted = 0" );
+                for( int h = 0; h < tiendasConsolidadas.Rows.Count; h++ ) {
                     progressBar1.Value = 0;
                     //Obtenemos los productos raiz de cada tienda y asociamos su stock a la suma de stocks de sus combinaciones
-                    DataTable getRooted = this.mainController.ejecutarMainSQL( "SELECT id_product, sum(quantity) as suma, id_shop FROM " + mysql_prefix + "stock_available  where id_shop = " + psShopDependencyFromWarehouse.Rows[h]["id_shop"].ToString() + " AND id_product_attribute <> 0 GROUP BY id_product" );
+                    DataTable getRooted = this.mainController.ejecutarMainSQL( "SELECT id_product, sum(quantity) as suma, id_shop FROM " + mysql_prefix + "stock_available  where id_shop = " + tiendasConsolidadas.Rows[h]["id_shop"].ToString() + " AND id_product_attribute <> 0 GROUP BY id_product" );
                     for( var x1 = 0; x1 < getRooted.Rows.Count; x1++ ) {
                         progressBar1.Value = 100 * x1 / getRooted.Rows.Count;
                         //Realizamos la operación sobre el stock del producto raiz
-                        this.mainController.ejecutarMainSQL( "UPDATE " + mysql_prefix + "stock_available SET quantity = " + getRooted.Rows[x1]["suma"] + " WHERE id_product = " + getRooted.Rows[x1]["id_product"] + " and id_product_attribute = 0 and id_shop = " + psShopDependencyFromWarehouse.Rows[h]["id_shop"].ToString() );
+                        this.mainController.ejecutarMainSQL( "UPDATE " + mysql_prefix + "stock_available SET quantity = " + getRooted.Rows[x1]["suma"] + " WHERE id_product = " + getRooted.Rows[x1]["id_product"] + " and id_product_attribute = 0 and id_shop = " + tiendasConsolidadas.Rows[h]["id_shop"].ToString() );
                     }
                 }
 
@@ -351,7 +356,7 @@ namespace ValvaVan.View.Almacenes {
                         this.sql_string_builder_shops( psShopTAble, "left_join_tax" ) + " " +
                         this.sql_string_builder_shops( psShopTAble, "left_join_specific_price" ) + " WHERE pl.id_lang = " + Settings.Default.strIdLang + " AND cl.id_lang = " + Settings.Default.strIdLang + " " + cadBusqueda + " GROUP BY  p.id_product, pac.id_product_attribute";
             } else {
-                query = "SELECT p.id_product,IFNULL(pac.id_product_attribute,0) as id_product_attribute, pl.name, " +
+                query = "SELECT p.id_product,IFNULL(pac.id_product_attribute,0) as id_product_attribute, pl.name, cp.id_category, " +
                         "GROUP_CONCAT(DISTINCT(CONCAT(agl.name,': ',al.name)) ORDER BY agl.id_attribute_group SEPARATOR ', ') AS product_combination, " +
                         this.sql_string_builder_shops( psShopDependencyFromWarehouse, "stock_available" ) + " " +
                         this.sql_string_builder_warehouses( psSelectedWarehouse, "stock_warehouse_sumatory", "0", "0" ) + " " +
@@ -374,7 +379,7 @@ namespace ValvaVan.View.Almacenes {
                         this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_tax" ) + " " +
                         this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_specific_price" ) + " " +
                         " WHERE pl.id_lang = " + Settings.Default.strIdLang + " AND cl.id_lang = " + Settings.Default.strIdLang + " " + cadBusqueda + " " +
-                        "and (select sum(st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + ".physical_quantity) from " + mysql_prefix + "stock as st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + " where id_product = p.id_product and id_product_attribute in (0,pac.id_product_attribute)) <> s" + psShopDependencyFromWarehouse.Rows[0]["id_shop"].ToString() + ".quantity " +
+                        "and (select sum(st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + ".physical_quantity) from " + mysql_prefix + "stock as st" + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + " where id_product = p.id_product and id_product_attribute in (0,pac.id_product_attribute) and id_warehouse = " + psSelectedWarehouse.Rows[0]["id_warehouse"].ToString() + ") <> s" + psShopDependencyFromWarehouse.Rows[0]["id_shop"].ToString() + ".quantity " +
                         "GROUP BY  p.id_product, pac.id_product_attribute";
             }
 
@@ -571,7 +576,8 @@ namespace ValvaVan.View.Almacenes {
             }
 
             var parsedInt = 0;
-            var isCorrect = int.TryParse( counter, out parsedInt );
+            var parsedDecimal = 0m;
+            var isCorrect = int.TryParse( counter, out parsedInt ) || ( e.GridCell.GridColumn.HeaderText == "Precio coste" && decimal.TryParse( counter.Replace( ",", "." ), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out parsedDecimal ) );
             if( isCorrect == false ) {
                 MessageBox.Show( PerformTranslate("COM_DATO_FORMATO_INCORRECTO",TranslationType.Form ), "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
                 e.Cancel = true;
@@ -687,7 +693,7 @@ namespace ValvaVan.View.Almacenes {
                 }
 
                 if( tipo == "stock_warehouse_sumatory" ) {
-                    sql = sql + "(SELECT cast(concat(sum(st" + idWarehouse + ".physical_quantity),' (',ifnull(round(sum(st" + idWarehouse + ".physical_quantity)*sum(st" + idWarehouse + ".price_te)/sum(st" + idWarehouse + ".physical_quantity),2),0),')') as char) as unidades from " + ps_ + "stock as st" + idWarehouse + " where st" + idWarehouse + ".id_product = p.id_product and st" + idWarehouse + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + idWarehouse + ".id_warehouse = " + idWarehouse + ") as `Stock almacenado en \n" + warehouseName + "` ";
+                    sql = sql + "(SELECT cast(concat(sum(st" + idWarehouse + ".physical_quantity),' (',ifnull(round(sum(st" + idWarehouse + ".physical_quantity*st" + idWarehouse + ".price_te)/sum(st" + idWarehouse + ".physical_quantity),2),0),')') as char) as unidades from " + ps_ + "stock as st" + idWarehouse + " where st" + idWarehouse + ".id_product = p.id_product and st" + idWarehouse + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + idWarehouse + ".id_warehouse = " + idWarehouse + ") as `Stock almacenado en \n" + warehouseName + "` ";
                 }
 
                 if( tipo == "stock_warehouse_sumatory_ajuste" ) {
@@ -1285,6 +1291,7 @@ namespace ValvaVan.View.Almacenes {
             this.ButtonX9.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
             this.ButtonX9.TabIndex = 71;
             this.ButtonX9.Tooltip = "Teclado en pantalla";
+            this.ButtonX9.Click += new System.EventHandler( this.ButtonX9_Click );
             // 
             // ButtonX8
             // 
@@ -1297,6 +1304,7 @@ namespace ValvaVan.View.Almacenes {
             this.ButtonX8.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
             this.ButtonX8.TabIndex = 70;
             this.ButtonX8.Tooltip = "Recargar dataset";
+            this.ButtonX8.Click += new System.EventHandler( this.ButtonX8_Click );
             // 
             // SuperTabControl1
             // 

@@ -231,18 +231,20 @@ namespace ValvaVan.View.Almacenes
                     // A combination id of "0" means the product has no combination. The lookup is
                     // then made without the combination flag, so strIdCombinacion keeps its
                     // default "0".
+                    LineaTicket lntNuevo;
                     if (alPropiedadesVenta.strIdCombinacionSeleccionada == "0")
                     {
                         // The quantity of 1 is only used for the price lookup. The batch quantity
                         // comes from nudCantidadProducto.
-                        lntProducto = calcularPrecio(alPropiedadesVenta.strIdProductoSeleccionado, alPropiedadesVenta.strNombreProducto, 1);
+                        lntNuevo = calcularPrecio(alPropiedadesVenta.strIdProductoSeleccionado, alPropiedadesVenta.strNombreProducto, 1);
                     }
                     else
                     {
-                        lntProducto = calcularPrecio(alPropiedadesVenta.strIdProductoSeleccionado, alPropiedadesVenta.strNombreProducto, 1, true, alPropiedadesVenta.strIdCombinacionSeleccionada);
+                        lntNuevo = calcularPrecio(alPropiedadesVenta.strIdProductoSeleccionado, alPropiedadesVenta.strNombreProducto, 1, true, alPropiedadesVenta.strIdCombinacionSeleccionada);
                     }
-                    if (lntProducto != null)
+                    if (lntNuevo != null)
                     {
+                        lntProducto = lntNuevo;
                         txtProducto.Text = lntProducto.StrProducto; 
                     }
                 }

@@ -42,7 +42,7 @@ namespace ValvaVan.View.Almacenes
             DataTable table = new DataTable();
             ps_stockDAO stock = new ps_stockDAO();
 
-            table = stock.selectPedidoProveedorStockMinimo(id_supplier, id_shop, id_warehouse, true);
+            table = stock.selectPedidoProveedorStockMinimo(id_supplier, id_shop, id_warehouse, false);
 
             if (table.Rows.Count > 0)
             {
@@ -197,9 +197,8 @@ namespace ValvaVan.View.Almacenes
                     System.IO.StreamReader file = new System.IO.StreamReader(nombrearchivo);
 
                     // Each line is split on ';' as code;name;units. An empty first field stops
-                    // reading the whole file, not just that line. A line with only two fields
-                    // passes the Length check but throws on campos[2]. The empty catch below then
-                    // abandons the rest of the file and leaves the waiting window shown.
+                    // reading the whole file, not just that line. A line with fewer than three
+                    // fields is skipped.
                     while ((line = file.ReadLine()) != null)
                     {
                         string[] campos = line.Split(';');
@@ -207,7 +206,7 @@ namespace ValvaVan.View.Almacenes
                         if (string.IsNullOrEmpty(campos[0]))
                             break;
 
-                        if (campos.Length > 1)
+                        if (campos.Length > 2)
                         {
                             // The code is first matched as a product in the chosen shop and
                             // warehouse. Next it is matched as a combination, where the columns
@@ -252,8 +251,10 @@ namespace ValvaVan.View.Almacenes
                     ValvaVan.View.Generics.frmWaiting.ocultar();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ValvaVan.View.Generics.frmWaiting.ocultar();
+                MessageBox.Show(ex.Message, "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -466,10 +467,10 @@ namespace ValvaVan.View.Almacenes
                                         trackingmtDTO.Manipulation = "";
                                         trackingmtDTO.id_certificate = "0";
                                         trackingmtDTO.id_status = "1";
-                                        // int.Parse throws on a fractional unit count such as
-                                        // "2.5". Units loaded from a file go through
+                                        // A fractional unit count such as "2.5" is rounded to
+                                        // whole units. Units loaded from a file go through
                                         // ConvertToDecimal and may hold such values.
-                                        trackingmtDTO.quantity = int.Parse(rowTracking.Cells["dgc_uds"].Value.ToString());
+                                        trackingmtDTO.quantity = Convert.ToInt32(Convert.ToDecimal(rowTracking.Cells["dgc_uds"].Value));
                                         trackingmtDTO.retirado = "";
                                         trackingmtDTO.type = 1;
                                         trackingmtDTO.id_shop = int.Parse(cmbMultitiendaDestino.SelectedValue.ToString());
@@ -521,7 +522,7 @@ namespace ValvaVan.View.Almacenes
                                         trackingmtDTO.Manipulation = "";
                                         trackingmtDTO.id_certificate = "0";
                                         trackingmtDTO.id_status = "1";
-                                        trackingmtDTO.quantity = int.Parse(rowTracking.Cells["dgc_uds"].Value.ToString());
+                                        trackingmtDTO.quantity = Convert.ToInt32(Convert.ToDecimal(rowTracking.Cells["dgc_uds"].Value));
                                         trackingmtDTO.retirado = "";
                                         trackingmtDTO.id_shop = int.Parse(cmbMultitiendaOrigen.SelectedValue.ToString());
 
@@ -700,8 +701,8 @@ namespace ValvaVan.View.Almacenes
             ps_stockDAO stock = new ps_stockDAO();
 
 
-            // False selects the below-threshold set. The other loaders pass true, and only this
-            // one warns when nothing is found.
+            // False selects the below-threshold set. The load-all and quantity loaders pass true,
+            // and only this one warns when nothing is found.
             table = stock.selectPedidoProveedorStockMinimo(id_supplier, id_shop, id_warehouse, false);
 
             if (table.Rows.Count > 0)

@@ -622,7 +622,7 @@ namespace ValvaVan.View.Almacenes
 
             {
                 string product = LiteralSql(obMovimientoMasivo.product_name);
-                string quantity = obMovimientoMasivo.uds.ToString();
+                string quantity = decimal.Truncate(obMovimientoMasivo.uds).ToString("0");
                 string producto = "";
                 string referencia = "";
                 string ean = "";

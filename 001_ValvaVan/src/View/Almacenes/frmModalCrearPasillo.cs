@@ -53,6 +53,11 @@ namespace ValvaVan.View.Almacenes
         {
             // The DTO is refreshed from the controls on both paths, so update and insert both save
             // what is currently on screen.
+            if (cmbAlmacen.SelectedValue == null)
+            {
+                MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.Control), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             rellenarDTOs();
             if(blUpdate){
 

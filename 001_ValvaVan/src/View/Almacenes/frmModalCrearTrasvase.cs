@@ -64,9 +64,13 @@ namespace ValvaVan.View.Almacenes
 
         private void btnGuardar_Click(object sender, EventArgs e)
         {
-            // Both product lines are read without a null check, so saving before a product has
-            // been chosen on each side throws a NullReferenceException. That happens in new mode,
-            // or when calcularPrecio returned null.
+            // Saving does nothing until a product has been chosen on each side. A line can be
+            // missing in new mode, or when calcularPrecio returned null.
+            if (lntProductoInicial == null || lntProductoFinal == null)
+            {
+                return;
+            }
+
             obTrasvase.obTransferControlDTO.Transfer_description =  txtDescripcionTransferencia.Text;
 
             obTrasvase.obTransferControlDTO.Initial_product_description = lntProductoInicial.StrProducto;
@@ -98,6 +102,14 @@ namespace ValvaVan.View.Almacenes
                 obTrasvase.obTransferControlDTO.Deleted = "0";
             }
 
+            int intCantidadInicial = 0;
+            int intCantidadFinal = 0;
+            if (chkTrasvaseRealizado.Checked && (!int.TryParse(obTrasvase.obTransferControlDTO.Initial_quantity, out intCantidadInicial) || !int.TryParse(obTrasvase.obTransferControlDTO.Final_quantity, out intCantidadFinal)))
+            {
+                MessageBox.Show(PerformTranslate("COM_LA_CANTIDAD_DEBE_SER_ENTERO"), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
             if (blUpdate)
             {
                 obTrasvase.actualizar();
@@ -107,10 +119,10 @@ namespace ValvaVan.View.Almacenes
                     CStock obStockOld = new CStock();
                     // Marking the transfer done moves stock on every save, so saving an
                     // already-done transfer again subtracts and adds the quantities a second time.
-                    // The quantities are the raw textbox strings, so Convert.ToInt32 throws on
-                    // empty or non-integer text, after the record has already been updated.
-                    obStockOld.restarStock(obTrasvase.obTransferControlDTO.Initial_id_product, Convert.ToInt32(obTrasvase.obTransferControlDTO.Initial_quantity), obTrasvase.obTransferControlDTO.Initial_id_combination);
-                    obStockOld.sumarStock(obTrasvase.obTransferControlDTO.Final_id_product, Convert.ToInt32(obTrasvase.obTransferControlDTO.Final_quantity), obTrasvase.obTransferControlDTO.Final_id_combination);
+                    // The quantities are parsed before the record is updated, so empty or
+                    // non-integer text stops the save.
+                    obStockOld.restarStock(obTrasvase.obTransferControlDTO.Initial_id_product, intCantidadInicial, obTrasvase.obTransferControlDTO.Initial_id_combination);
+                    obStockOld.sumarStock(obTrasvase.obTransferControlDTO.Final_id_product, intCantidadFinal, obTrasvase.obTransferControlDTO.Final_id_combination);
                 }
             }
             else
@@ -120,11 +132,10 @@ namespace ValvaVan.View.Almacenes
                 if (chkTrasvaseRealizado.Checked)
                 {
                     CStock obStockOld = new CStock();
-                    // The record is stored before any stock moves, so if Convert.ToInt32 throws on
-                    // an empty or non-integer quantity, the transfer exists without its stock
-                    // change and the dialog stays open.
-                    obStockOld.restarStock(obTrasvase.obTransferControlDTO.Initial_id_product, Convert.ToInt32(obTrasvase.obTransferControlDTO.Initial_quantity), obTrasvase.obTransferControlDTO.Initial_id_combination);
-                    obStockOld.sumarStock(obTrasvase.obTransferControlDTO.Final_id_product, Convert.ToInt32(obTrasvase.obTransferControlDTO.Final_quantity), obTrasvase.obTransferControlDTO.Final_id_combination);
+                    // The quantities were parsed before the record was stored, so the stock
+                    // change uses those values.
+                    obStockOld.restarStock(obTrasvase.obTransferControlDTO.Initial_id_product, intCantidadInicial, obTrasvase.obTransferControlDTO.Initial_id_combination);
+                    obStockOld.sumarStock(obTrasvase.obTransferControlDTO.Final_id_product, intCantidadFinal, obTrasvase.obTransferControlDTO.Final_id_combination);
                 }
             }
 
@@ -320,6 +331,8 @@ namespace ValvaVan.View.Almacenes
             {
                 try
                 {
+                    LineaTicket lntAnterior = lntProductoInicial;
+
                     // A combination id of "0" means the product has no combination, so the cost is
                     // looked up for the product alone.
                     if (obBuscadorProductos.strIdCombinacionSeleccionada == "0")
@@ -341,11 +354,15 @@ namespace ValvaVan.View.Almacenes
                     }
 
                     // calcularPrecio returns null on any failure. The previous selection is then
-                    // replaced by null while the textbox still shows the old name.
+                    // kept, matching the name the textbox still shows.
                     if (lntProductoInicial != null)
                     {
                         txtProductoInicial.Text = lntProductoInicial.StrProducto;
 
+                    }
+                    else
+                    {
+                        lntProductoInicial = lntAnterior;
                     }
                 }
                 catch (Exception ex)
@@ -366,6 +383,8 @@ namespace ValvaVan.View.Almacenes
             {
                 try
                 {
+                    LineaTicket lntAnterior = lntProductoFinal;
+
                     if (obBuscadorProductos.strIdCombinacionSeleccionada == "0")
                     {
                         lntProductoFinal = calcularPrecio(
@@ -388,6 +407,10 @@ namespace ValvaVan.View.Almacenes
                     {
                         txtProductoFinal.Text = lntProductoFinal.StrProducto;
 
+                    }
+                    else
+                    {
+                        lntProductoFinal = lntAnterior;
                     }
                 }
                 catch (Exception ex)
@@ -431,6 +454,7 @@ namespace ValvaVan.View.Almacenes
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
                 return null;
             }
         }

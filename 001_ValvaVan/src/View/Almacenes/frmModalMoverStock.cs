@@ -95,6 +95,13 @@ namespace ValvaVan.View.Almacenes
                 return;
             }
 
+            ps_warehouse_product_locationDAO obWarehouseProductLocationDAO = new ps_warehouse_product_locationDAO();
+            if (obWarehouseProductLocationDAO.selectByFullParameters(lntProducto.StrIdProducto, lntProducto.StrIdCombinacion, cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0 || cmbAlmacen.SelectedValue.ToString() == cmbAlmacenDest.SelectedValue.ToString() || cmbAlmacenDest.SelectedValue.ToString() == "0")
+            {
+                MessageBox.Show(this.PerformTranslate("ALM_ERROR_PRODUCTO_NO_ALMACENADO"));
+                return;
+            }
+
             //Tratamos la cantidad
             lntProducto.StrUnidades = nudCantidadProducto.Value.ToString();
             lntProducto.DblPrecioSinIva = nudPrecioProducto.Value;
@@ -299,6 +306,7 @@ namespace ValvaVan.View.Almacenes
                         if (obWarehouseProductLocationDAO.selectByFullParameters(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0 || cmbAlmacen.SelectedValue.ToString() == cmbAlmacenDest.SelectedValue.ToString() || cmbAlmacenDest.SelectedValue.ToString() == "0")
                         {
                             txtProductoInicial.Text = "";
+                            lntProducto = null;
                             MessageBox.Show(this.PerformTranslate("ALM_ERROR_PRODUCTO_NO_ALMACENADO"));
                             return;
                         }

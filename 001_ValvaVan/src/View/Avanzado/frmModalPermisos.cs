@@ -34,6 +34,8 @@ namespace ValvaVan.View.Avanzado
             strPerfil = strId;
             InitializeComponent();
             DoubleBuffered = true;
+            dgvPermisos.CellValueChanged += dgvPermisos_CellValueChanged;
+            dgvPermisosTPV.CellValueChanged += dgvPermisos_CellValueChanged;
 
             //Llamada a la carga de la plantilla
             obXml = new CXml();
@@ -93,8 +95,8 @@ namespace ValvaVan.View.Avanzado
                 }
             }
             // This loop runs after the back-office one. For a text found in both grids, Find
-            // returns the same record, so the TPV row's ticks and tpv "1" overwrite the
-            // back-office values.
+            // returns the same record, so the TPV row's ticks, kept equal to the back-office row,
+            // and tpv "1" overwrite the back-office values.
             foreach (DataGridViewRow drwFila in dgvPermisosTPV.Rows)
             {
                 ps_in_permissionsDTO obItem = obAcceso.lstPermissionsDTO.Find(x => x.Funcionalidad == drwFila.Cells[0].Value.ToString());
@@ -125,6 +127,23 @@ namespace ValvaVan.View.Avanzado
             {
                 this.DialogResult = DialogResult.OK;
                 this.Close();
+            }
+        }
+
+        // Keeps a tick in one grid equal in the row with the same text in the other grid, since
+        // both rows share one stored record.
+        private void dgvPermisos_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 1)
+                return;
+            DataGridView dgvOrigen = (DataGridView)sender;
+            DataGridView dgvDestino = dgvOrigen == dgvPermisos ? dgvPermisosTPV : dgvPermisos;
+            object obValor = dgvOrigen.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            string strTexto = Convert.ToString(dgvOrigen.Rows[e.RowIndex].Cells[0].Value);
+            foreach (DataGridViewRow drwFila in dgvDestino.Rows)
+            {
+                if (Convert.ToString(drwFila.Cells[0].Value) == strTexto && !object.Equals(drwFila.Cells[e.ColumnIndex].Value, obValor))
+                    drwFila.Cells[e.ColumnIndex].Value = obValor;
             }
         }
 

@@ -200,15 +200,20 @@ namespace ValvaVan.View.Catalogo
                     // null first cell, ends there too and shows the same message.
                     throw new ErrorSeleccionVaciaException();
                 }
+                bool blnRecargar = false;
                 foreach (GridRow row in dgvPedidos.PrimaryGrid.SelectedRows)
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     // The first cell holds id_attribute_group, which is passed as text to the
-                    // dialog; the list is reloaded only when the dialog returns OK.
+                    // dialog; the list is reloaded once after the loop if a dialog returned OK.
                     if (Tools.abrirModal(new frmModalCrearGrupoAtributo(row.Cells[0].Value.ToString())) == DialogResult.OK)
                     {
-                        cargar();
+                        blnRecargar = true;
                     }
+                }
+                if (blnRecargar)
+                {
+                    cargar();
                 }
             }
             catch (Exception)
@@ -230,10 +235,10 @@ namespace ValvaVan.View.Catalogo
                     foreach (GridRow row in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         // Each selected row is deleted by its id in the first cell, and the list
-                        // is reloaded after every single deletion rather than once at the end.
+                        // is reloaded once at the end.
                         obAtributosYValores.eliminar(row.Cells[0].Value.ToString());
-                        cargar();
                     }
+                    cargar();
                 }
             }
             catch (Exception)

@@ -135,15 +135,16 @@ namespace ValvaVan.View.Catalogo
                     if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", TranslationType.COMMONWEB), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
 
+                        List<GridRow> lstFilas = new List<GridRow>();
                         foreach (GridRow obFila in dgvPedidos.PrimaryGrid.SelectedRows)
+                            lstFilas.Add(obFila);
+                        foreach (GridRow obFila in lstFilas)
                         {
-                            // Each deletion is followed by a reload that resets the grid's
-                            // DataSource while SelectedRows is still being enumerated, so rows
-                            // after the first may not be reached or may raise, and any exception
-                            // here is reported as an empty selection.
+                            // The selected rows are copied before deleting, and the grid is
+                            // reloaded once after the last deletion.
                             this.obCaracteristicas.delete(obFila.Cells[0].Value.ToString(), Settings.Default.strIdLang);
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else
@@ -153,9 +154,13 @@ namespace ValvaVan.View.Catalogo
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.COMMONWEB), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -173,23 +178,30 @@ namespace ValvaVan.View.Catalogo
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool blnRecargar = false;
                     foreach (GridRow obFila in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        // One modal editor opens per selected row, one after another; a row
-                        // confirmed with OK triggers a reload before the next row's editor opens.
+                        // One modal editor opens per selected row, one after another; the grid is
+                        // reloaded once after the last editor if any was confirmed with OK.
                         if (Tools.abrirModal(new frmModalCrearCaracteristica(obFila.GetCell("CAT_ID").Value.ToString())) == DialogResult.OK)
-                            cargar();
+                            blnRecargar = true;
                     }
+                    if (blnRecargar)
+                        cargar();
                 }
                 else
                 {
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.COMMONWEB), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -213,9 +225,13 @@ namespace ValvaVan.View.Catalogo
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.COMMONWEB), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -167,6 +167,7 @@ namespace ValvaVan.View.Catalogo
                         // Descendants are deleted before the selected category itself.
                         this.EliminarHijos(this.trvCategorias.SelectedNode.Nodes);
                         this.obCategorias.eliminar(this.trvCategorias.SelectedNode.Tag.ToString());
+                        this.cargar();
                     }
                 }
                 else
@@ -174,11 +175,16 @@ namespace ValvaVan.View.Catalogo
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(
                 this.PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.FORM_CONFIG_SHOP),
                 "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                this.cargar();
             }
         }
 
@@ -429,8 +435,13 @@ namespace ValvaVan.View.Catalogo
                     this.tsbRecargar.PerformClick();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                this.loading = true;
+                this.swcActiva.Value = !this.swcActiva.Value;
+                this.obCategorias.obCategoryDTO.Active = this.swcActiva.Value ? "1" : "0";
+                this.loading = false;
                 
             }
         }

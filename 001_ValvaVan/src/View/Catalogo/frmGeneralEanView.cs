@@ -21,12 +21,11 @@ namespace ValvaVan.View.Catalogo
         CXml obXml;
 
         /// <summary>
-        /// Static, so the value is shared by every instance of this form, and constructing another
-        /// frmGeneralEan replaces it for any form still open.
+        /// Held per instance, so each open frmGeneralEan keeps the ids it was constructed with.
         /// </summary>
-        private static string id_product;
+        private string id_product;
 
-        private static string id_product_attribute;
+        private string id_product_attribute;
 
         /// <summary>
         /// 0 when both ids are given, 1 when only a product other than "0" is given, 2 otherwise.
@@ -216,7 +215,8 @@ namespace ValvaVan.View.Catalogo
             {
                 if (this.dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
-                    // The grid is reloaded after every accepted edit, inside the loop.
+                    // The grid is reloaded once after the loop if any edit was accepted.
+                    bool blnRecargar = false;
                     foreach (GridRow row in this.dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -241,8 +241,12 @@ namespace ValvaVan.View.Catalogo
 
                         if (result == DialogResult.OK)
                         {
-                            this.cargar();
+                            blnRecargar = true;
                         }
+                    }
+                    if (blnRecargar)
+                    {
+                        this.cargar();
                     }
 
                 }
@@ -272,8 +276,8 @@ namespace ValvaVan.View.Catalogo
                         {
                             // The id is read from the first cell of the row.
                             this.oEan.eliminar(row.Cells[0].Value.ToString());
-                            this.cargar();
                         }
+                        this.cargar();
                     }
                 }
                 else
@@ -281,10 +285,14 @@ namespace ValvaVan.View.Catalogo
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(this.PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.Informatica), "Valvavan",
                                       MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -198,10 +198,9 @@ namespace ValvaVan.View.Catalogo
             sqlMainSQL = "SELECT cl.name, cl.id_lang, cl.id_shop, c.id_category, c.id_parent, c.level_depth, c.position, c.active FROM " + strPrefixoBBDD + "category_lang AS cl INNER JOIN " + strPrefixoBBDD + "category AS c ON (c.id_category = cl.id_category) INNER JOIN " + strPrefixoBBDD + "category_shop cs ON (c.id_category = cs.id_category) WHERE cl.id_lang = " + strIdLang + " AND cs.id_shop = " + strTemp + " AND cl.id_shop = " + strTemp + " GROUP BY c.id_category ORDER BY cl.name";
             tb5 = obDAO.ejecutarMainSQL(sqlMainSQL);
 
-            // Only trvCategorias is cleared here. trvBusquedaCategorias is filled by
-            // CrearNodosDelPadre2 without being cleared, so every reload adds another copy of its
-            // top-level nodes.
+            // Both trees are cleared here, so every reload rebuilds them from tb5.
             trvCategorias.Nodes.Clear();
+            trvBusquedaCategorias.Nodes.Clear();
             // With no category rows, neither tree is built and trvCategorias stays empty.
             if (tb5.Rows.Count != 0)
             {
@@ -351,6 +350,11 @@ namespace ValvaVan.View.Catalogo
         /// </summary>
         private void cMenuCantidadFija_Click(object sender, EventArgs e)
         {
+            int intCantidadEtiquetas;
+            if (!int.TryParse(cMenuTextoCantidadEtiquetas.Text, out intCantidadEtiquetas))
+            {
+                return;
+            }
             frmWaiting.mostrar();
             ps_productDAO bd = new ps_productDAO();
             // Grid column indexes are fixed: 0 is id_product, 2 is name, 5 is the base price, 6
@@ -406,8 +410,8 @@ namespace ValvaVan.View.Catalogo
                             v_precio = v_precio - descuentoespecifico;
                         }
                     }
-                    // Convert.ToInt32 throws on text that is not a whole number. Zero or a
-                    // negative quantity inserts no labels for this combination.
+                    // The quantity was checked above to be a whole number. Zero or a negative
+                    // quantity inserts no labels for this combination.
                     for (int j = 0; j < Convert.ToInt32(v_cant); j++)
                     {
                         //Pasar a tabla temporal innova_labels

@@ -134,8 +134,8 @@ namespace ValvaVan.View.Catalogo
                             // id_attribute. Column order must not change, or a different value is
                             // passed as the id.
                             obValores.eliminar(ogvPedidos.Cells[0].Value.ToString());
-                            cargar();
-                        }                        
+                        }
+                        cargar();
                     }
                 }
                 else
@@ -208,6 +208,7 @@ namespace ValvaVan.View.Catalogo
                 // a dialog.
                 if (this.dgvPedidos.PrimaryGrid.SelectedRowCount > 0)
                 {
+                    bool blnRecargar = false;
                     foreach (GridRow gvrCategoria in this.dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         // The group is reloaded for each selected row, so the image flag reflects
@@ -224,8 +225,12 @@ namespace ValvaVan.View.Catalogo
                         if (Tools.abrirModal(new frmModalCrearValorAtributo(gvrCategoria.Cells[0].Value.ToString(), blnImagen)) == System.Windows.Forms.DialogResult.OK)
 
                         {
-                            cargar();
+                            blnRecargar = true;
                         }
+                    }
+                    if (blnRecargar)
+                    {
+                        cargar();
                     }
 
                 }

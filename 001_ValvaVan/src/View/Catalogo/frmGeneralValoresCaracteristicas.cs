@@ -23,7 +23,7 @@ namespace ValvaVan.View.Catalogo {
     private string strIdCaracteristica;
     /// <summary>
     /// This field is static, so every open instance shares it and the last constructed form sets
-    /// it. The create and edit dialogs read this field, not strIdCaracteristica.
+    /// it. The create and edit dialogs read strIdCaracteristica, not this field.
     /// </summary>
     private static string id_feature;
 
@@ -80,7 +80,7 @@ namespace ValvaVan.View.Catalogo {
       //al abrirse la ventana confirmación se cambia el cursor del puntero 
       Cursor.Current = Cursors.WaitCursor;
       // The list is reloaded only when the dialog returns OK. Cancelling leaves the grid as it is.
-      if (Tools.abrirModal(new frmModalCrearValorCaracteristica(frmGeneralValoresCaracteristicas.id_feature)) == DialogResult.OK) {
+      if (Tools.abrirModal(new frmModalCrearValorCaracteristica(strIdCaracteristica)) == DialogResult.OK) {
         this.cargar();
       }
     }
@@ -176,16 +176,20 @@ namespace ValvaVan.View.Catalogo {
     private void tsbEdiciónAvanzada_Click(object sender, EventArgs e) {
       try {
         if (this.dgvPedidos.PrimaryGrid.SelectedRowCount != 0) {
+          bool blnRecargar = false;
           foreach (GridRow gdrFila in this.dgvPedidos.PrimaryGrid.SelectedRows) {
             //al abrirse la ventana confirmación se cambia el cursor del puntero 
             Cursor.Current = Cursors.WaitCursor;
             // "CAT_ID" is the Name of gridColumn13 in dgvPedidos, bound to id_feature_value.
             // gridColumn15 has the same name but lives in superGridControl1, which is never placed
-            // on the form. The grid is reloaded only when the dialog returns OK. Each selected row
-            // opens its own dialog, one after another.
-            if (Tools.abrirModal(new frmModalCrearValorCaracteristica(frmGeneralValoresCaracteristicas.id_feature, gdrFila.GetCell("CAT_ID").Value.ToString())) == DialogResult.OK) {
-              cargar();
+            // on the form. Each selected row opens its own dialog, one after another, and the grid
+            // is reloaded once after the last one if any dialog returned OK.
+            if (Tools.abrirModal(new frmModalCrearValorCaracteristica(strIdCaracteristica, gdrFila.GetCell("CAT_ID").Value.ToString())) == DialogResult.OK) {
+              blnRecargar = true;
             }
+          }
+          if (blnRecargar) {
+            cargar();
           }
         } else {
           // An empty selection is thrown so that it reaches the shared message in the catch block.
@@ -211,8 +215,8 @@ namespace ValvaVan.View.Catalogo {
               // id_feature_value. Reordering the grid's columns changes which value is sent for
               // deletion.
               obValores.eliminar(gdrFila.Cells[0].Value.ToString());
-              cargar();
             }
+            cargar();
           }
         } else {
           throw new ErrorSeleccionVaciaException();

@@ -23,8 +23,7 @@ namespace ValvaVan.View.Catalogo
         private Cean obEan;
         /// <summary>
         /// These fields are static, so every instance of the dialog shares them. The creation
-        /// constructor sets blUpdate, Id_product and Id_product_attribute but leaves Id as the last
-        /// instance set it.
+        /// constructor sets blUpdate, Id_product and Id_product_attribute and clears Id.
         /// </summary>
         private static bool blUpdate = false;
         private static string Id;
@@ -54,6 +53,7 @@ namespace ValvaVan.View.Catalogo
         {
             load();
             blUpdate = false;
+            Id = null;
             Id_product = id_product;
             Id_product_attribute = id_product_attribute;
         }

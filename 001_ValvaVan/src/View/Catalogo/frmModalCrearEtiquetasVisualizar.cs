@@ -230,7 +230,7 @@ namespace ValvaVan.View.Catalogo
                             DataTable dsImpacto = controller.ejecutarMainSQL("SELECT a.*, b.price as impacto_precio, b.* FROM " + Settings.Default.strBDPrefix + "product_attribute a INNER JOIN " + Settings.Default.strBDPrefix + "product_attribute_shop b on (a.id_product_attribute = b.id_product_attribute AND b.id_shop = " + id_shop + ") WHERE b.id_product_attribute = " + id_product_attribute);
                             string strIvaSQL = "SELECT a.rate, b.* FROM " + Settings.Default.strBDPrefix + "tax a inner join " + Settings.Default.strBDPrefix + "tax_rule b ON(a.id_tax = b.id_tax and b.id_country = " + Settings.Default.strIdCountry + ") where b.id_tax_rules_group = " + dsProducto.Rows[0]["id_tax_rules_group_real"].ToString();
                             DataTable dsIva = controller.ejecutarMainSQL(strIvaSQL);
-                            if (chkReferenciaPadre.Checked)
+                            if (chkReferenciaPadre.Checked && dsImpacto.Rows.Count > 0)
                             {
                                 dsImpacto.Rows[0]["reference"] = dsProducto.Rows[0]["reference"];
                             }
@@ -284,8 +284,9 @@ namespace ValvaVan.View.Catalogo
                             }
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
 
                     }
                 }

@@ -84,6 +84,7 @@ namespace ValvaVan.View.Catalogo
                     {
                         obProductoImprimir.total_price_tax_incl = retNceIncl.Item2;
                         obProductoImprimir.total_price_tax_excl = retNceExcl.Item2;
+                        obProductoImprimir.unit_price_tax_incl = retNceIncl.Item2;
                     }
                 }
 
@@ -196,6 +197,7 @@ namespace ValvaVan.View.Catalogo
                     {
                         obProductoImprimir.total_price_tax_incl = retNceIncl.Item2;
                         obProductoImprimir.total_price_tax_excl = retNceExcl.Item2;
+                        obProductoImprimir.unit_price_tax_incl = retNceIncl.Item2;
                     }
                 }
                 if (dgvCombinaciones != null && dgvCombinaciones.Rows.Count > 0)
@@ -285,6 +287,9 @@ namespace ValvaVan.View.Catalogo
                 MessageBox.Show(PerformTranslate("COM_NO_COMBINACIONES_CREADAS", ValvaVan.SharedServices.Core.Classes.TranslationType.messages_back_office), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+
+            if (dgvCombinaciones.SelectedRows.Count == 0)
+                return;
 
             var getRowSelected = dgvCombinaciones.SelectedRows[0].Cells[1].Value.ToString();
 
@@ -441,6 +446,9 @@ namespace ValvaVan.View.Catalogo
                     // combination object directly.
                     if (result == DialogResult.OK || result == DialogResult.Cancel)
                     {
+                        var dicFlags = new Dictionary<string, object[]>();
+                        foreach (DataGridViewRow row in dgvCombinaciones.Rows)
+                            dicFlags[Convert.ToString(row.Cells[1].Value)] = new object[] { row.Cells[8].Value, row.Cells[9].Value, row.Cells[10].Value };
                         dgvCombinaciones.Rows.Clear();
                         foreach (Controller.Productos.CCombinacion item in lstCombinaciones)
                         {
@@ -467,6 +475,9 @@ namespace ValvaVan.View.Catalogo
                                     blSelected = true;
                                 }
                             }
+                            object[] flags = item.strDescripcion == strNombreCombinacion
+                                ? new object[] { f.chPrecioMayor, f.chImpactoPrecio, f.chImpactoPeso }
+                                : (item.strDescripcion != null && dicFlags.ContainsKey(item.strDescripcion) ? dicFlags[item.strDescripcion] : new object[3]);
                             dgvCombinaciones.Rows.Add(new object[] {
                                 item.obProductAttributeDTO.Id_product_attribute,
                                 item.strDescripcion, 
@@ -476,9 +487,9 @@ namespace ValvaVan.View.Catalogo
                                 item.obProductAttributeDTO.Ean13, 
                                 item.obProductAttributeDTO.Upc, 
                                 blSelected, 
-                                f.chPrecioMayor, 
-                                f.chImpactoPrecio, 
-                                f.chImpactoPeso});
+                                flags[0], 
+                                flags[1], 
+                                flags[2]});
                             
                             // The edited combination is selected again after the rebuild.
                             if (item.strDescripcion == strNombreCombinacion)

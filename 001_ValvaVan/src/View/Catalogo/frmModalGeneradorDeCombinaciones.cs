@@ -94,9 +94,12 @@ namespace ValvaVan.View.Catalogo
         {
             // The combinations are built before the dialog closes, so the caller can read
             // lstProductAttribute once ShowDialog returns OK.
-            generarCombinaciones();
             DialogResult = DialogResult.OK;
-            this.Close();
+            generarCombinaciones();
+            if (DialogResult == DialogResult.OK)
+            {
+                this.Close();
+            }
         }
 
         /// <summary>
@@ -307,6 +310,7 @@ namespace ValvaVan.View.Catalogo
                                     // separated by a space, so its order matches the order of the
                                     // attribute ids.
                                     cNew.strDescripcion = i.strDescripcion + " " + tn.Text + ": " + j.Text;
+                                    cNew.obProductAttributeDTO.Default_on = i.obProductAttributeDTO.Default_on;
 
                                     // The earlier attribute ids come first and the new value's id
                                     // is added last. Each combination therefore holds one id per
@@ -334,7 +338,8 @@ namespace ValvaVan.View.Catalogo
             }
             catch (Exception ex) 
             {
-                ex.ToString();
+                MessageBox.Show(ex.Message);
+                DialogResult = DialogResult.None;
             }
         }
         /// <summary>

@@ -572,7 +572,7 @@ namespace ValvaVan.View.Catalogo
         private void btnGuardar_Click(object sender, EventArgs e)
         {
             Bitmap bmp = new Bitmap(this.pcbImagenRealSize.Width, pcbImagenRealSize.Height);
-            this.pcbImagen.DrawToBitmap(bmp, new Rectangle(0, 0, this.pcbImagenRealSize.Width, pcbImagenRealSize.Height));
+            this.pcbImagenRealSize.DrawToBitmap(bmp, new Rectangle(0, 0, this.pcbImagenRealSize.Width, pcbImagenRealSize.Height));
             bmp.Save(Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "\\valvavan\\icecat_image_file.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
 
             this.nombreProducto = this.txtNombreProducto.Text;

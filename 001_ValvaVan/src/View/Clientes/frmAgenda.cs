@@ -183,10 +183,10 @@ namespace ValvaVan.View.Clientes
             calendarView1.SelectedView = eCalendarView.Week;
             calendarView1.CalendarModel.Appointments.Clear();
             DataTable dtbworkfrom = new DataTable();
-            // BETWEEN is inclusive at both ends and tests start_time only. An appointment that
-            // starts before the week and runs into it is not loaded. The rows are mapped the same
-            // way as in btnDay_Click.
-            dtbworkfrom = mainController.ejecutarMainSQL("SELECT * FROM " + ps_ + "in_appointments WHERE start_time BETWEEN '" + CTime.toMysqlDateTime(calendarView1.WeekViewStartDate) + "' and '" + CTime.toMysqlDateTime(calendarView1.WeekViewEndDate) + "'");
+            // The range runs to the midnight after the last day and tests start_time only. An
+            // appointment that starts before the week and runs into it is not loaded. The rows are
+            // mapped the same way as in btnDay_Click.
+            dtbworkfrom = mainController.ejecutarMainSQL("SELECT * FROM " + ps_ + "in_appointments WHERE start_time >= '" + CTime.toMysqlDateTime(calendarView1.WeekViewStartDate) + "' and start_time < '" + CTime.toMysqlDateTime(calendarView1.WeekViewEndDate.Date.AddDays(1)) + "'");
 
             for (int i = 0; i < dtbworkfrom.Rows.Count; i++)
             {
@@ -215,7 +215,7 @@ namespace ValvaVan.View.Clientes
             calendarView1.CalendarModel.Appointments.Clear();
             DataTable dtbworkfrom = new DataTable();
             // Same mapping as btnDay_Click, over the month range.
-            dtbworkfrom = mainController.ejecutarMainSQL("SELECT * FROM " + ps_ + "in_appointments WHERE start_time BETWEEN '" + CTime.toMysqlDateTime(calendarView1.MonthViewStartDate) + "' and '" + CTime.toMysqlDateTime(calendarView1.MonthViewEndDate) + "'");
+            dtbworkfrom = mainController.ejecutarMainSQL("SELECT * FROM " + ps_ + "in_appointments WHERE start_time >= '" + CTime.toMysqlDateTime(calendarView1.MonthViewStartDate) + "' and start_time < '" + CTime.toMysqlDateTime(calendarView1.MonthViewEndDate.Date.AddDays(1)) + "'");
 
             for (int i = 0; i < dtbworkfrom.Rows.Count; i++)
             {
@@ -304,9 +304,8 @@ namespace ValvaVan.View.Clientes
             {
                 Appointment app = view.Appointment;
                 string id = "0";
-                // An appointment added in this session still has Id 0. Its row's id was written
-                // from AutoId in AddNewAppointment, so the fallback reaches the same row as a
-                // loaded appointment's Id would.
+                // An appointment added in this session gets its Id in AddNewAppointment, the same
+                // value written to its row's id. The AutoId fallback only applies while Id is 0.
                 if ((app.Id.ToString() == "") || (app.Id.ToString() == "0"))
                 {
                     id = app.AutoId.ToString();
@@ -701,12 +700,14 @@ namespace ValvaVan.View.Clientes
             // The table stores visibility as 1 or 0.
             string visible = "0";
             if (app.Visible) visible = "1";
-            // The id column gets AutoId, which is the same value the handlers use while Id is 0.
+            // The id column gets the next unused id, which is also stored in Id for the handlers.
             // This makes later UPDATE and DELETE statements by id reach this row.
+            DataTable dtbNextId = mainController.ejecutarMainSQL("SELECT IFNULL(MAX(id), 0) + 1 AS next_id FROM " + ps_ + "in_appointments");
+            app.Id = Convert.ToInt32(dtbNextId.Rows[0]["next_id"].ToString());
             mainController.ejecutarMainSQL("INSERT INTO " + ps_ + "in_appointments " +
                 "(category_color,description,end_time,local_end_time,local_start_time,start_time,subject,tooltip,utc_end_time,utc_start_time,visible,id)" +
                 " VALUES " +
-                "('" + app.CategoryColor + "','" + app.Description + "','" + CTime.toMysqlDateTime(app.EndTime) + "','" + CTime.toMysqlDateTime(app.LocalEndTime) + "','" + CTime.toMysqlDateTime(app.LocalStartTime) + "','" + CTime.toMysqlDateTime(app.StartTime) + "','" + app.Subject + "','" + app.Tooltip + "','" + CTime.toMysqlDateTime(app.UtcEndTime ) + "','" + CTime.toMysqlDateTime(app.UtcStartTime) + "','" + visible + "','" + app.AutoId + "')");
+                "('" + app.CategoryColor + "','" + app.Description + "','" + CTime.toMysqlDateTime(app.EndTime) + "','" + CTime.toMysqlDateTime(app.LocalEndTime) + "','" + CTime.toMysqlDateTime(app.LocalStartTime) + "','" + CTime.toMysqlDateTime(app.StartTime) + "','" + app.Subject + "','" + app.Tooltip + "','" + CTime.toMysqlDateTime(app.UtcEndTime ) + "','" + CTime.toMysqlDateTime(app.UtcStartTime) + "','" + visible + "','" + app.Id + "')");
             return app;
         }
 

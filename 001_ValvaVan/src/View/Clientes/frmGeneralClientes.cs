@@ -187,6 +187,10 @@ namespace ValvaVan.View.Clientes {
         }
 
         private void btnPedido_Click(object sender, EventArgs e) {
+            if (dgvClientes.PrimaryGrid.ActiveRow == null) {
+                MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO",SharedServices.Core.Classes.TranslationType.Clients), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             Tools.abrirModal(new frmCrearPedido(Convert.ToInt32(dgvClientes.PrimaryGrid.GetCell(dgvClientes.PrimaryGrid.ActiveRow.RowIndex, 0).Value),false));
         }
@@ -528,27 +532,27 @@ namespace ValvaVan.View.Clientes {
             // Both date pickers also raise this handler through ValueChanged, so moving either
             // date applies the custom range at once and reloads, even if another radio button is
             // checked.
-            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(dtDesde.Value) + "' AND '" + CTime.toMysqlDate(dtHasta.Value) + "'";
+            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(dtDesde.Value) + "' AND '" + CTime.toMysqlDate(dtHasta.Value.AddDays(1)) + "'";
             tsbRecargar.PerformClick();
         }
 
         private void rdRegistradosHoy_Click(object sender, EventArgs e) {
-            // Both ends of the range are today. Which rows match depends on how toMysqlDate
-            // formats the date against the date_add column.
-            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(DateTime.Today) + "' AND '" + CTime.toMysqlDate(DateTime.Today) + "'";
+            // The range runs from the start of today to the start of tomorrow, so every
+            // date_add value within today matches.
+            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(DateTime.Today) + "' AND '" + CTime.toMysqlDate(DateTime.Today.AddDays(1)) + "'";
             tsbRecargar.PerformClick();
         }
 
         private void rdUltimaSemana_Click(object sender, EventArgs e) {
-            // The range is seven days back from today up to today. If today is day 10, the range
-            // runs from day 3 to day 10.
-            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(DateTime.Today.AddDays(-7)) + "' AND '" + CTime.toMysqlDate(DateTime.Today) + "'";
+            // The range is seven days back from today up to the start of tomorrow. If today is
+            // day 10, the range runs from day 3 to the end of day 10.
+            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(DateTime.Today.AddDays(-7)) + "' AND '" + CTime.toMysqlDate(DateTime.Today.AddDays(1)) + "'";
             tsbRecargar.PerformClick();
         }
 
         private void rdUltimoMes_Click(object sender, EventArgs e) {
             // This is a fixed 30 days back from today, not the calendar month.
-            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(DateTime.Today.AddDays(-30)) + "' AND '" + CTime.toMysqlDate(DateTime.Today) + "'";
+            this.filtroEspecial = " AND A.date_add BETWEEN '" + CTime.toMysqlDate(DateTime.Today.AddDays(-30)) + "' AND '" + CTime.toMysqlDate(DateTime.Today.AddDays(1)) + "'";
             tsbRecargar.PerformClick();
         }
 
@@ -811,15 +815,15 @@ namespace ValvaVan.View.Clientes {
                             // Synchronize is called after RegData so that the report dictionary
                             // picks up the newly registered tables and their columns.
                             informe.Dictionary.Synchronize();
-                            // Because of the short-circuit &&, once one send returns false,
-                            // sendReport is not called for the remaining customers. Those
-                            // customers get no PDF, no email and no update to their send date.
-                            enviado = enviado && sendReport(obcustomerDAO.GetCustomerById(rowItem["id_customer"].ToString()), informe, fmModalModelo347.year);
+                            // sendReport is called first so that every customer is sent even
+                            // after an earlier send returned false.
+                            enviado = sendReport(obcustomerDAO.GetCustomerById(rowItem["id_customer"].ToString()), informe, fmModalModelo347.year) && enviado;
                         } catch (Exception) {
+                            enviado = false;
                         }
                     }
                     // The success message is shown only when every attempted send returned true.
-                    // Exceptions caught in the loop do not change enviado.
+                    // Exceptions caught in the loop set enviado to false.
                     if (enviado) {
                         MessageBox.Show(PerformTranslate("CLI_MAIL_ENVIADO",SharedServices.Core.Classes.TranslationType.Clients), "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }

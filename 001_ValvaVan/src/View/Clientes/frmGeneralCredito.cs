@@ -191,7 +191,7 @@ namespace ValvaVan.View.Clientes
             // Runs for any cell of any row, so rows are tracked here without checking which column
             // changed or whether the value really differs. Each row is added once, since it is
             // skipped when already listed.
-            if (!lstActualizables.Contains(dgvClientes.PrimaryGrid.Rows[e.GridCell.RowIndex]))
+            if (!lstActualizables.Contains((GridRow)dgvClientes.PrimaryGrid.Rows[e.GridCell.RowIndex]))
             {
                 lstActualizables.Add((GridRow)dgvClientes.PrimaryGrid.Rows[e.GridCell.RowIndex]);
             }
@@ -256,17 +256,21 @@ namespace ValvaVan.View.Clientes
                 // the cases that lead there.
                 if (dgvClientes.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool blnRecargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow gr in dgvClientes.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
 
-                        // Opens one modal for each selected row. The grid is reloaded after each
-                        // confirmed edit, while the loop keeps running over the selection that was
-                        // taken before the reload.
+                        // Opens one modal for each selected row. The grid is reloaded once after
+                        // the loop if any edit was confirmed.
                         if (Tools.abrirModal(new frmModalCrearCredito(esTPV, gr.GetCell("CLI_ID").Value.ToString())) == DialogResult.OK)
                         {
-                            this.cargar();
+                            blnRecargar = true;
                         }
+                    }
+                    if (blnRecargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else
@@ -303,11 +307,8 @@ namespace ValvaVan.View.Clientes
                             // it still holds the last deleted customer.
                             objCobrosACuenta.obCustomerCreditDTO.Id_customer = gr.GetCell("CLI_ID").Value.ToString();
                             objCobrosACuenta.eliminar(objCobrosACuenta.obCustomerCreditDTO.Id_customer);
-                            // Reloads after every single deletion instead of once at the end,
-                            // while the loop continues over the selection from before the first
-                            // delete.
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else

@@ -146,22 +146,25 @@ namespace ValvaVan.View.Clientes
             {
                 if (dgvClientes.PrimaryGrid.SelectedRowCount != 0)
                 {
-                    // One dialog opens for each selected row, in turn, and the grid reloads after
-                    // every OK.
+                    // One dialog opens for each selected row, in turn, and the grid reloads once
+                    // after the last one if any returned OK.
+                    bool blnRecargar = false;
                     foreach (GridRow objRow in dgvClientes.PrimaryGrid.SelectedRows)
                     {
                         if (this.WindowState == System.Windows.Forms.FormWindowState.Normal)
                         {
                             // The group id comes from the first cell, the id_group column.
                             if (Tools.abrirModal(new frmModalCrearGrupo(objRow.GetCell(0).Value.ToString())) == DialogResult.OK)
-                                cargar();
+                                blnRecargar = true;
                         }
                         else
                         {
                             if (Tools.abrirModal(new frmModalCrearGrupo(objRow.GetCell(0).Value.ToString())) == DialogResult.OK)
-                                cargar();
+                                blnRecargar = true;
                         }
                     }
+                    if (blnRecargar)
+                        cargar();
                 }
                 else
                     throw new ErrorSeleccionVaciaException();
@@ -183,10 +186,10 @@ namespace ValvaVan.View.Clientes
             {
                 if (dgvClientes.PrimaryGrid.SelectedRowCount != 0)
                 {
-                    // Only the id of the first selected row is checked. Ids 1 to 3 are the base
+                    // The id of every selected row is checked. Ids 1 to 3 are the base
                     // groups and are never deleted from here; for them no confirmation is asked
                     // and no message is shown.
-                    if (Convert.ToInt32(dgvClientes.PrimaryGrid.GetSelectedRows().GetCells()[0].Value.ToString()) > 3)
+                    if (dgvClientes.PrimaryGrid.SelectedRows.Cast<GridRow>().All(r => Convert.ToInt32(r.GetCell(0).Value.ToString()) > 3))
                         if (MessageBox.Show(PerformTranslate("CLI_ESTA_SEGURO_ELIMINAR_GRUPO", SharedServices.Core.Classes.TranslationType.Vense), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             foreach (GridRow objRow in dgvClientes.PrimaryGrid.SelectedRows)
@@ -197,10 +200,9 @@ namespace ValvaVan.View.Clientes
                                 // no rate rows are left pointing at a deleted group.
                                 oGrupoDAO.borrarGrupoTarifa(objGrupos.obGroupDTO.Id_group);
                                 objGrupos.borrar();
-                                // The grid is reloaded after each deleted row, so every deletion
-                                // shows up at once, at the cost of one query per row.
-                                cargar();
                             }
+                            // The grid is reloaded once, after the last deleted row.
+                            cargar();
                         }
                 }
                 else

@@ -4,6 +4,7 @@ using ValvaVan.View;
 using ValvaVan.View.Tpv;
 using ValvaVan.View.Tpv.img;
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Runtime.InteropServices;
@@ -115,12 +116,16 @@ namespace ValvaVan.View.Clientes {
         private void tsbEdiciónAvanzada_Click(object sender, EventArgs e) {
             try {
                 if (this.dgvCuentasBancarias.SelectedRows.Count > 0) {
+                    List<string> ids = new List<string>();
                     foreach (DataGridViewRow row in this.dgvCuentasBancarias.SelectedRows) {
+                        ids.Add(row.Cells["dgcId"].Value.ToString());
+                    }
+                    foreach (string id in ids) {
                         Cursor.Current = Cursors.WaitCursor;
                         // Rows are edited one after another, each in its own modal dialog. The
                         // grid reloads after every dialog closed with OK. The id is read from the
                         // column named dgcId, which is bound to id_bank_account.
-                        if (Tools.abrirModal(new frmModalCrearCuenta(row.Cells["dgcId"].Value.ToString(), this.strCliente)) == DialogResult.OK) {
+                        if (Tools.abrirModal(new frmModalCrearCuenta(id, this.strCliente)) == DialogResult.OK) {
                             this.cargar();
                         }
                     }

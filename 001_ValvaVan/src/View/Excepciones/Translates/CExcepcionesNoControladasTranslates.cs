@@ -64,7 +64,7 @@ namespace ValvaVan.View.Excepciones.Translates
         public const string EN_EXC_DATOS_EXC = "More information";
         public const string EN_EXC_LOPD = "I agree that technical data are sent to the application developers.";
         public const string EN_EXC_CAPTURA_APP = "Attach a screen capture (automatic)";
-        public const string EN_EXC_FICHERO_CONEXION = "Adjuntar fichero de conexión (encriptado)";
+        public const string EN_EXC_FICHERO_CONEXION = "Attach connection file (encrypted)";
         /// <summary>
         /// Quotes EN_EXC_LOPD without its final full stop. Keep the two in step when either
         /// changes.

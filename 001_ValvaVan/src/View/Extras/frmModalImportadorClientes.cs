@@ -399,7 +399,11 @@ namespace ValvaVan.View.Extras
                 }
                 objReader.Close();
             }
-            catch(Exception ex) { }
+            catch(Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             DialogResult = DialogResult.OK;
             Close();
         }

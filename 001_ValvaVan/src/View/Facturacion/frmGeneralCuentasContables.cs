@@ -5,6 +5,7 @@ using ValvaVan.Controller;
 using ValvaVan.Controller.Facturacion;
 using ValvaVan.SharedServices.Core.Classes;
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Drawing;
 using System.Windows.Forms;
@@ -136,11 +137,14 @@ namespace ValvaVan.View.Facturacion
                 {
                     if (MessageBox.Show(PerformTranslate("PED_ESTA_SEGURO_ELIMINAR", TranslationType.FACTURACION), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
-                        // SelectedRows is read while cargar() rebinds the grid inside this loop.
+                        // SelectedRows is copied before cargar() rebinds the grid inside the loop below.
+                        // Cells[0] is the id_accounting_account column.
+                        List<string> idsSeleccionados = new List<string>();
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow filaSeleccionada in dgvPedidos.PrimaryGrid.SelectedRows)
+                            idsSeleccionados.Add(filaSeleccionada.Cells[0].Value.ToString());
+                        foreach (string idSeleccionado in idsSeleccionados)
                         {
-                            // Cells[0] is the id_accounting_account column.
-                            obCuentaAsientoContable.eliminar(filaSeleccionada.Cells[0].Value.ToString());
+                            obCuentaAsientoContable.eliminar(idSeleccionado);
                             cargar();
                         }
                     }
@@ -175,11 +179,14 @@ namespace ValvaVan.View.Facturacion
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
                     // One edit dialog opens for each selected row, one after another.
+                    List<string> idsSeleccionados = new List<string>();
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow filaSeleccionada in dgvPedidos.PrimaryGrid.SelectedRows)
+                        idsSeleccionados.Add(filaSeleccionada.Cells[0].Value.ToString());
+                    foreach (string idSeleccionado in idsSeleccionados)
                     {
                         Cursor.Current = Cursors.WaitCursor;
 
-                        if (Tools.abrirModal(new frmModalCrearCuentaContable(filaSeleccionada.Cells[0].Value.ToString())) == DialogResult.OK)
+                        if (Tools.abrirModal(new frmModalCrearCuentaContable(idSeleccionado)) == DialogResult.OK)
                         {
                             cargar();
                         }

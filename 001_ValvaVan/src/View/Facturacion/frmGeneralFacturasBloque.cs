@@ -342,7 +342,7 @@ namespace ValvaVan.View.Facturacion
 			if (Properties.Settings.Default.blActivarEcotasa)
             {
 				string ampliacion_ecotasa = @",(Select de.`invoice_text` from " + prefix + @"feature_product as fp
-Inner Join ps_deluxeecotax_conf as dc on(fp.id_feature_value = dc.id_feature_value)
+Inner Join "+prefix+ @"deluxeecotax_conf as dc on(fp.id_feature_value = dc.id_feature_value)
 Inner Join "+prefix+ @"deluxeecotax_ecotax as de on(dc.id_ecotax = de.id_ecotax)
 where fp.id_product = a.product_id) as invoice_text";
 				string ampliacion_producto = @",CAST(ifnull(pvpl.`value`,0) AS DECIMAL(10,2)) as PVP,ifnull(conl.`value`,'') as consumo,ifnull(llul.`value`,'')  as lluvia,ifnull(ruil.`value`,'') as ruido,ifnull(ondl.`value`,'') as ondas, cr.customer_reference ";
@@ -449,7 +449,7 @@ left join ps_cart_customer_reference as cr on(cr.id_cart = o.id_cart) ";
 				{
 					// The date column is used as is on newer shop versions and converted from a
 					// unix timestamp on older ones, as in the query above.
-					sTracking = " SELECT *, '' as TextoCertificadora, " + (Tools.Prestashop17oSuperior() ?"A.date_out_invoice" : "from_unixtime(A.date_out_invoice)") + " as fecha_formateada FROM  " + prefix + obDeluxetrackingDAO.tableName + " where id_order in (" + strOrders + ")";
+					sTracking = " SELECT *, '' as TextoCertificadora, " + (Tools.Prestashop17oSuperior() ?"A.date_out_invoice" : "from_unixtime(A.date_out_invoice)") + " as fecha_formateada FROM  " + prefix + obDeluxetrackingDAO.tableName + " as A where id_order in (" + strOrders + ")";
 					dt_tracking = obProductDAO.ejecutarMainSQL(sTracking);
 				}
 			}
@@ -977,11 +977,11 @@ left join ps_cart_customer_reference as cr on(cr.id_cart = o.id_cart) ";
 					}
 					else if (selected == 3) //open office
 					{
-						oStiReport.ExportDocument(StiExportFormat.Mht, path);
+						oStiReport.ExportDocument(StiExportFormat.Ods, path);
 					}
 					else if (selected == 4) //jpg
 					{
-						oStiReport.ExportDocument(StiExportFormat.ImageTiff, path);
+						oStiReport.ExportDocument(StiExportFormat.ImageJpeg, path);
 					}
 				}
 			}

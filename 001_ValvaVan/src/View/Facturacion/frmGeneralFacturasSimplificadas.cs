@@ -597,6 +597,11 @@ namespace ValvaVan.View.Facturacion
         /// <param name="blTicketRegalo">false-ticket, true-ticket regalo</param>
         private void imprimirTicket(bool blTicketRegalo)
         {
+            if (dgvPedidos.PrimaryGrid.ActiveRow == null)
+            {
+                MessageBox.Show(PerformTranslate("COM_NECEARIO_SELECCIONAR_ANTES_LINEA", ValvaVan.SharedServices.Core.Classes.TranslationType.USE_XML_SOURCE), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             Cursor.Current = Cursors.WaitCursor;
             string strIdPedido = dgvPedidos.PrimaryGrid.GetCell(dgvPedidos.PrimaryGrid.ActiveRow.RowIndex, 0).Value.ToString();
             objPedido.cargarIdSimplificadaToDTO(strIdPedido);

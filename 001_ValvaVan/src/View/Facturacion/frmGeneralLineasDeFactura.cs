@@ -158,16 +158,19 @@ namespace ValvaVan.View.Facturacion
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount == 0)
                     throw (new ErrorSeleccionVaciaException());
 
-                // Each selected row opens its own modal in turn, and the list reloads after every
-                // one closed with OK.
+                // Each selected row opens its own modal in turn, and the list reloads once at the
+                // end if any was closed with OK.
+                bool recargar = false;
                 foreach (GridRow obRow in dgvPedidos.PrimaryGrid.SelectedRows)
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     // Column 0 is the id_invoice_line column; false is passed to the modal for
                     // editing as it is for a new line.
                     if (Tools.abrirModal(new frmModalCrearLineaDeFactura(obRow.Cells[0].Value.ToString(), false)) == DialogResult.OK)
-                        cargar();
+                        recargar = true;
                 }
+                if (recargar)
+                    cargar();
             }
             catch (Exception)
             {
@@ -205,20 +208,25 @@ namespace ValvaVan.View.Facturacion
                     if (result == DialogResult.Yes)
                     {
                         // Deletion goes row by row by the value in column 0, the id_invoice_line
-                        // column, and the grid reloads after each row.
+                        // column, and the grid reloads once after the last row.
                         foreach (GridRow obRow in dgvPedidos.PrimaryGrid.SelectedRows)
                         {
 
                             obLineaFactura.eliminar(obRow.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(this.PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", ValvaVan.SharedServices.Core.Classes.TranslationType.Message), "Valvavan",
                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                cargar();
             }
         }
         private void tsbNuevoCliente_Click(object sender, EventArgs e)

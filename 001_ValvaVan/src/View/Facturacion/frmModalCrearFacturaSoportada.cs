@@ -118,8 +118,9 @@ namespace ValvaVan.View.Facturacion
             obFacturaSoportada.obSupportedInvoiceDTO.DNI = txtCif.Text;
             obFacturaSoportada.obSupportedInvoiceDTO.Postcode = txtCodPos.Text;
             obFacturaSoportada.obSupportedInvoiceDTO.City = txtCiudad.Text;
-            // Throws if no rule is selected, because SelectedValue is then null.
-            obFacturaSoportada.obSupportedInvoiceDTO.Id_tax_rules_group = cbxReglaImpuesto.SelectedValue.ToString();
+            // If no rule is selected, SelectedValue is null and the rule already held is kept.
+            if (cbxReglaImpuesto.SelectedValue != null)
+                obFacturaSoportada.obSupportedInvoiceDTO.Id_tax_rules_group = cbxReglaImpuesto.SelectedValue.ToString();
             obFacturaSoportada.obSupportedInvoiceDTO.Expiration_date = CTime.toMysqlDateTime(dtpFechaExpiracion.Value); 
             obFacturaSoportada.obSupportedInvoiceDTO.Withholding_percentage = txtPorcentajeRetencion.Text;
             obFacturaSoportada.obSupportedInvoiceDTO.Withholding_fee = txtCuotaRetencion.Text;

@@ -219,7 +219,9 @@ namespace ValvaVan.View.Facturacion
             }
             catch (Exception)
             {
+                chkSimplificada.CheckedChanged -= chkSimplificada_CheckedChanged;
                 chkSimplificada.Checked = !(chkSimplificada.Checked);
+                chkSimplificada.CheckedChanged += chkSimplificada_CheckedChanged;
             }
 
             ModificarInterfaz();

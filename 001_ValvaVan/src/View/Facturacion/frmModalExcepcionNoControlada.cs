@@ -209,14 +209,15 @@ namespace ValvaVan.View.Facturacion
                 string strMailSmtpPassTmp = Settings.Default.strMailSmtpPass;
 
                 // The global SMTP settings are overwritten only for this send and restored
-                // afterwards; if enviar throws, the restore below never runs and the rest of the
-                // program keeps sending through these values.
+                // afterwards, also when building or sending the report throws.
                 Settings.Default.strMailSmtpUser = "bugs@reports.example";
                 Settings.Default.strMailSmtpServer = "mail.reports.example";
                 Settings.Default.strMailSmtpPort = "25";
                 Settings.Default.strMailSmtpSsl = false;
                 Settings.Default.strMailSmtpPass = "SMTP_PASSWORD_PLACEHOLDER";
 
+                try
+                {
                 CMail loEnvioMailCliente = new CMail();
 
                 // The shop code is the text before the first '-' of the first valid licence, e.g.
@@ -274,7 +275,9 @@ namespace ValvaVan.View.Facturacion
 
                 loEnvioMailCliente.Cuerpo += "Pila: " + exNoControlada.StackTrace + "\n";
                 loEnvioMailCliente.enviar("");
-
+                }
+                finally
+                {
                 // Restores the values saved before the send, so mail sent elsewhere in the program
                 // goes out with the user's own configuration again.
                 Settings.Default.strMailSmtpUser = strMailSmtpUserTmp;
@@ -282,6 +285,7 @@ namespace ValvaVan.View.Facturacion
                 Settings.Default.strMailSmtpPort = strMailSmtpPortTmp;
                 Settings.Default.strMailSmtpSsl = strMailSmtpSslTmp;
                 Settings.Default.strMailSmtpPass = strMailSmtpPassTmp;
+                }
 
                 // The confirmation dialog is modal to this form, so the form closes only after the
                 // user dismisses it.

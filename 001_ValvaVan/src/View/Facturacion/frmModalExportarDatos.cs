@@ -168,7 +168,7 @@ namespace ValvaVan.View.Facturacion
                 String cn = (row["number"].ToString()) + ";" +
                     (CTime.toSageDate(DateTime.Parse(row["date_add"].ToString()))) + ";" +
                     (row["accounting_account_reference"].ToString()) + ";;0.00;" +
-                    (row["concepto"].ToString()) + ";0.00;0;0.00;0.00;0.00;;;;;0;0;0;0.000000;0.00;0.00;;;;;0.00;" +
+                    (row["concepto"].ToString().Replace(';', ',')) + ";0.00;0;0.00;0.00;0.00;;;;;0;0;0;0.000000;0.00;0.00;;;;;0.00;" +
                     2 + ";" +
                         (row["debe"].ToString().Replace(',', '.')) + ";" +
                         (row["haber"].ToString().Replace(',', '.')) + ";0.00;"+
@@ -246,7 +246,7 @@ namespace ValvaVan.View.Facturacion
 
                 String subcuenta =
                     (row["accounting_account_reference"].ToString()) + ";" +
-                    (row["name"].ToString()) + ";" +
+                    (row["name"].ToString().Replace(';', ',')) + ";" +
                     "" + ";" +
                     "" + ";" +
                     "" + ";" +
@@ -266,7 +266,7 @@ namespace ValvaVan.View.Facturacion
                     "0.00;" +
                     "" + ";" +
                     "" + ";" +
-                    (row["name"].ToString()) + ";" +
+                    (row["name"].ToString().Replace(';', ',')) + ";" +
                     "0;" +
                     "" + ";" +
                     "" + ";" +
@@ -315,7 +315,7 @@ namespace ValvaVan.View.Facturacion
 
                     String subcuenta =
                         (row["accounting_account_reference"].ToString()) + ";" +
-                        "cliente: "+(obCliente.obCustomerDTO.Firstname + " "+ obCliente.obCustomerDTO.Lastname) + ";" +
+                        "cliente: "+(obCliente.obCustomerDTO.Firstname + " "+ obCliente.obCustomerDTO.Lastname).Replace(';', ',') + ";" +
                         (obCliente.obAddressDTO.Dni) + ";" +
                         (obCliente.obAddressDTO.Address1+" "+obCliente.obAddressDTO.Address2) + ";" +
                         (obCliente.obAddressDTO.City) + ";" +
@@ -335,7 +335,7 @@ namespace ValvaVan.View.Facturacion
                         "0.00;" +
                         "" + ";" + 
                         "" + ";" +
-                        ("cliente: " + obCliente.obCustomerDTO.Firstname + " " + obCliente.obCustomerDTO.Lastname) + ";" +
+                        ("cliente: " + obCliente.obCustomerDTO.Firstname + " " + obCliente.obCustomerDTO.Lastname).Replace(';', ',') + ";" +
                         "1;" +
                         "" + ";" +
                         "" + ";" +
@@ -371,7 +371,7 @@ namespace ValvaVan.View.Facturacion
 
                     String subcuenta =
                         (row["accounting_account_reference"].ToString()) + ";" +
-                        "Proveedor: " + (obProveedor.obSupplierDTO.Name) + ";" +
+                        ("Proveedor: " + obProveedor.obSupplierDTO.Name).Replace(';', ',') + ";" +
                         (obProveedor.obAdressDTO.Dni) + ";" +
                         (obProveedor.obAdressDTO.Address1+ " " + obProveedor.obAdressDTO.Address2) + ";" +
                         (obProveedor.obAdressDTO.City) + ";" +
@@ -391,7 +391,7 @@ namespace ValvaVan.View.Facturacion
                         "0.00;" +
                         "" + ";" +
                         "" + ";" +
-                        ("Proveedor: " + obProveedor.obSupplierDTO.Name) + ";" +
+                        ("Proveedor: " + obProveedor.obSupplierDTO.Name).Replace(';', ',') + ";" +
                         "1;" + 
                         "" + ";" +
                         "" + ";" +

@@ -479,7 +479,7 @@ namespace ValvaVan.View
 
                     // Only the first level of drop-down items is translated. Nested sub-menus are
                     // not visited.
-                    foreach (ToolStripDropDownItem Ddmitem in item2.DropDownItems)
+                    foreach (ToolStripDropDownItem Ddmitem in item2.DropDownItems.OfType<ToolStripDropDownItem>())
                     {
                         var Text2 =
                             translationService.TranslateNonAsync(Ddmitem.Text, settingService.strLanguaje, type);

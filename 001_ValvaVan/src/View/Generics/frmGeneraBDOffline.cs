@@ -328,9 +328,16 @@ namespace ValvaVan.View.Generics
                                 client.DownloadProgressChanged += DownloadProgressCallback;
                                 client.DownloadFileCompleted += DownloadFileCompleted;
                                 client.DownloadFileAsync(new Uri(address), Rutaarchivo);
-                                while (lblSync.Text != "Preparando tablas de la base de datos")
+                                while (lblSync.Text != "Preparando tablas de la base de datos" && !worker.CancellationPending)
                                 {
 
+                                }
+                                if (worker.CancellationPending)
+                                {
+                                    client.CancelAsync();
+                                    ejecutando = false;
+                                    e.Cancel = true;
+                                    return;
                                 }
                             }
                         }
@@ -342,7 +349,8 @@ namespace ValvaVan.View.Generics
                             }
                             ejecutando = false;
                             e.Cancel = true;
-                            this.Close();
+                            this.BeginInvoke((MethodInvoker)this.Close);
+                            return;
                         }
                     }
 
@@ -360,6 +368,12 @@ namespace ValvaVan.View.Generics
                     worker.ReportProgress(Convert.ToInt32(final));
                     foreach (string table in data)
                     {
+                        if (worker.CancellationPending)
+                        {
+                            ejecutando = false;
+                            e.Cancel = true;
+                            return;
+                        }
                         tablaPorSeparado = table;
                         temp.insertaTablaEnLocal(table);
                         final += increment;
@@ -408,7 +422,7 @@ namespace ValvaVan.View.Generics
                 }
                 ejecutando = false;
                 e.Cancel = true;
-                this.Close();
+                this.BeginInvoke((MethodInvoker)this.Close);
             }
         }
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -465,7 +479,8 @@ namespace ValvaVan.View.Generics
             // Cancelar el trabajo en segundo plano        
             try
             {
-                this.workerThread.Abort();
+                if (this.worker.IsBusy)
+                    this.worker.CancelAsync();
                 this.workerThread = null;
                 this.worker.Dispose();
             }
@@ -491,6 +506,17 @@ namespace ValvaVan.View.Generics
         {
             this.BeginInvoke(new MethodInvoker(() =>
             {
+                if (e.Cancelled || e.Error != null)
+                {
+                    if (e.Error != null)
+                    {
+                        this.lblPorcentaje.Text = "Error: " + e.Error.Message;
+                        MessageBox.Show("Imposible Crear base de datos: " + e.Error.Message, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                    if (this.worker.IsBusy)
+                        this.worker.CancelAsync();
+                    return;
+                }
                 this.lblPorcentaje.Text = "Descarga completada";
                 //La bd Online es muy grande por lo que para reducir mucho el tiempo de espera se optó por utilizar un archivo que contenga todos los datos setiados y no tengan que descargar la BD entera
                 string Rutaarchivo = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\basedir.zip";

@@ -317,7 +317,7 @@ namespace ValvaVan.View.Generics
         {
             ejecutando = true;
             var worker = sender as BackgroundWorker;
-            // Kept so FormClosed can abort the worker if the form closes while a sync is running.
+            // Kept so FormClosed can release the reference if the form closes while a sync is running.
             workerThread = Thread.CurrentThread;
             // Holds the table being processed in the generic loop, so the error message can name
             // it; it stays empty for the fixed steps before the loop.
@@ -457,10 +457,10 @@ namespace ValvaVan.View.Generics
                 {
                     MessageBox.Show("Se ha producido un fallo sincronizando los datos" + (tabla != "" ? " (Tabla " + tabla + ")" : "") + " Mensaje de error: " + ex.Message + " traza: " + ex.StackTrace, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
-                // This runs on the worker thread, so the MessageBox and Close calls here are made
-                // off the UI thread.
+                // This runs on the worker thread, so the MessageBox is shown off the UI thread and
+                // the Close call is posted to the UI thread.
                 e.Cancel = true;
-                this.Close();
+                this.BeginInvoke((MethodInvoker)this.Close);
             }
         }
 
@@ -538,14 +538,13 @@ namespace ValvaVan.View.Generics
 
         #region Cierra el formulario en caso de fallo o cierre
         /// <summary>
-        /// Closing during a sync aborts the worker thread; the check stops this from running once
-        /// the worker has finished.
+        /// Closing during a sync leaves the worker thread to finish its run; the check stops this
+        /// from running once the worker has finished.
         /// </summary>
         private void frmSincronizar_FormClosed(object sender, FormClosedEventArgs e)
         {
             if (bw.IsBusy)
             {
-                workerThread.Abort();
                 workerThread = null;
                 bw.Dispose();
             }

@@ -45,7 +45,7 @@ namespace ValvaVan.View.Generics
         /// </summary>
         public static frmWaitingOld Instance()
         {
-            if (instancia == null)
+            if (instancia == null || instancia.IsDisposed)
             {
                 instancia = new frmWaitingOld();
                 {

@@ -86,12 +86,8 @@ namespace ValvaVan.View.Herramientas.Translates
         public const string ES_HER_IVA_SOPORTADO_21 = "IVA soportado (21%)";
         public const string ES_HER_IVA_SOPORTADO_10 = "IVA soportado (10%)";
         public const string ES_HER_IVA_SOPORTADO_4 = "IVA soportado (4%)";
-        /// <summary>
-        /// The text is matched to the key name exactly as it stands. Check which date field a
-        /// screen binds before reusing either of these two keys.
-        /// </summary>
-        public const string ES_HER_FECHA_FIN = "Fecha de inicio";
-        public const string ES_HER_FECHA_INI = "Fecha de fin";
+        public const string ES_HER_FECHA_FIN = "Fecha de fin";
+        public const string ES_HER_FECHA_INI = "Fecha de inicio";
 
         //********************** CHerramientasModelo130Hacienda *************************
         public const string ES_HER_MODELO_303_HACIENDA = "Modelo 303 Hacienda";
@@ -308,8 +304,8 @@ namespace ValvaVan.View.Herramientas.Translates
         public const string EN_HER_IVA_SOPORTADO_21 = "IVA soportado (21%)";
         public const string EN_HER_IVA_SOPORTADO_10 = "IVA soportado (10%)";
         public const string EN_HER_IVA_SOPORTADO_4 = "IVA soportado (4%)";
-        public const string EN_HER_FECHA_FIN = "Fecha de inicio";
-        public const string EN_HER_FECHA_INI = "Fecha de fin";
+        public const string EN_HER_FECHA_FIN = "Fecha de fin";
+        public const string EN_HER_FECHA_INI = "Fecha de inicio";
 
         //********************** CHerramientasModelo130Hacienda *************************
         public const string EN_HER_MODELO_303_HACIENDA = "Modelo 303 Hacienda";
@@ -407,8 +403,8 @@ namespace ValvaVan.View.Herramientas.Translates
         public const string PT_HER_IVA_SOPORTADO_21 = "IVA soportado (21%)";
         public const string PT_HER_IVA_SOPORTADO_10 = "IVA soportado (10%)";
         public const string PT_HER_IVA_SOPORTADO_4 = "IVA soportado (4%)";
-        public const string PT_HER_FECHA_FIN = "Fecha de inicio";
-        public const string PT_HER_FECHA_INI = "Fecha de fin";
+        public const string PT_HER_FECHA_FIN = "Fecha de fin";
+        public const string PT_HER_FECHA_INI = "Fecha de inicio";
 
         //********************** CHerramientasModelo130Hacienda *************************
         public const string PT_HER_MODELO_303_HACIENDA = "Modelo 303 Hacienda";
@@ -500,8 +496,8 @@ namespace ValvaVan.View.Herramientas.Translates
         public const string FR_HER_IVA_SOPORTADO_21 = "IVA soportado (21%)";
         public const string FR_HER_IVA_SOPORTADO_10 = "IVA soportado (10%)";
         public const string FR_HER_IVA_SOPORTADO_4 = "IVA soportado (4%)";
-        public const string FR_HER_FECHA_FIN = "Fecha de inicio";
-        public const string FR_HER_FECHA_INI = "Fecha de fin";
+        public const string FR_HER_FECHA_FIN = "Fecha de fin";
+        public const string FR_HER_FECHA_INI = "Fecha de inicio";
 
         //********************** CHerramientasModelo130Hacienda *************************
         public const string FR_HER_MODELO_303_HACIENDA = "Modelo 303 Hacienda";

@@ -39,6 +39,8 @@ namespace ValvaVan.View.Herramientas
 
         private void btnDuplicarPlantilla_Click(object sender, EventArgs e)
         {
+            if (lstPlantillas.SelectedItem == null)
+                return;
             Cursor.Current = Cursors.WaitCursor;
             String strNombre = "Plantilla Modificada";
             if (CInputBox.Show(PerformTranslate("PLAN_DUPLICAR_PLANTILLA"), PerformTranslate("PLAN_NOMBRE_PLANTILLA_DUPLICADA"), ref strNombre) == DialogResult.OK)
@@ -54,6 +56,8 @@ namespace ValvaVan.View.Herramientas
 
         private void btnEditarPlantilla_Click(object sender, EventArgs e)
         {
+            if (lstPlantillas.SelectedItem == null)
+                return;
             Cursor.Current = Cursors.WaitCursor;
             // The list is reloaded after the modal closes so renamed or new files show up.
             Tools.abrirModal(new frmEditarPlantilla(strDirectory + "\\" + lstPlantillas.SelectedItem.ToString()));
@@ -270,6 +274,13 @@ namespace ValvaVan.View.Herramientas
         private void lstPlantillas_SelectedIndexChanged(object sender, EventArgs e)
         {
             visualizarPlantilla();
+            if (lstPlantillas.SelectedItem == null)
+            {
+                btnEliminarPlantilla.Enabled = false;
+                btnDuplicarPlantilla.Enabled = false;
+                btnEditarPlantilla.Enabled = false;
+                return;
+            }
             // Any name containing "default", in any position, is treated as a built-in template
             // and cannot be deleted from this screen.
             if (lstPlantillas.SelectedItem.ToString().Contains("default"))

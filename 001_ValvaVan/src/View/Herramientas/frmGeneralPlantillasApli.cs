@@ -121,8 +121,8 @@ namespace ValvaVan.View.Herramientas {
             }
             if (lstPlantillas.Items.Count > 0) {
                 // Selecting the first item raises SelectedIndexChanged, which loads the preview
-                // and sets the button states. With an empty folder, nothing is selected and the
-                // buttons keep their previous state.
+                // and sets the button states. With an empty folder, nothing is selected; clearing
+                // a previous selection disables editing and deleting.
                 lstPlantillas.SelectedIndex = 0;
             }
         }
@@ -141,6 +141,11 @@ namespace ValvaVan.View.Herramientas {
         /* visualizar la Plantilla seleccionada */
         private void lstPlantillas_SelectedIndexChanged(object sender, EventArgs e) {
             visualizarPlantilla();
+            if (lstPlantillas.SelectedItem == null) {
+                btnEliminarPlantilla.Enabled = false;
+                btnEditarPlantilla.Enabled = false;
+                return;
+            }
             // Any file whose name contains "default" anywhere is treated as locked. The match is
             // case-sensitive, so "Default" is not locked. Creating stays enabled in both branches.
             if (lstPlantillas.SelectedItem.ToString().Contains("default")) {
@@ -180,6 +185,9 @@ namespace ValvaVan.View.Herramientas {
         }
 
         private void btnEliminarPlantilla_Click(object sender, EventArgs e) {
+            if (lstPlantillas.SelectedItem == null) {
+                return;
+            }
             // The path must be taken before the selection moves. Setting SelectedIndex raises
             // SelectedIndexChanged, and after that SelectedItem names a different file.
             String strFilePath = strDirectory + "\\" + lstPlantillas.SelectedItem.ToString();

@@ -437,12 +437,18 @@ namespace ValvaVan.View.Herramientas
                     //cambiamos el cursor a modo cargando
                     Cursor.Current = Cursors.WaitCursor;
 
+                    List<string> lstIds = new List<string>();
                     foreach (DataGridViewRow row in dgvTickets.SelectedRows)
+                    {
+                        lstIds.Add(row.Cells["id_customer_thread"].Value.ToString());
+                    }
+
+                    foreach (string id in lstIds)
                     {
                         Cursor.Current = Cursors.WaitCursor;
 
                         // Every OK reloads the grid before the next modal opens.
-                        if (Tools.abrirModal(new Almacenes.frmModalCrearMensaje(row.Cells["id_customer_thread"].Value.ToString())) == DialogResult.OK)
+                        if (Tools.abrirModal(new Almacenes.frmModalCrearMensaje(id)) == DialogResult.OK)
                         {
                             //forzamos la recarga después de editar.
                             cargar(tscVisualizarRegistros.ComboBox.Text);

@@ -40,6 +40,10 @@ namespace ValvaVan.View.Herramientas
         private void lstPlantillas_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.visualizarPlantilla();
+            if (this.lstPlantillas.SelectedItem == null)
+            {
+                return;
+            }
             // Any file name containing "default", matched case-sensitively, can only be duplicated
             // here, not edited or deleted.
             if (this.lstPlantillas.SelectedItem.ToString().Contains("default"))
@@ -68,11 +72,19 @@ namespace ValvaVan.View.Herramientas
         }
         private void btnEditar_Click(object sender, EventArgs e)
         {
+            if (this.lstPlantillas.SelectedItem == null)
+            {
+                return;
+            }
             frmEditarPlantilla frmEditarPlantilla = new frmEditarPlantilla(this.strDirectory + "\\" + this.lstPlantillas.SelectedItem.ToString());
             frmEditarPlantilla.Show();
         }
         private void btnEliminar_Click(object sender, EventArgs e)
         {
+            if (this.lstPlantillas.SelectedItem == null)
+            {
+                return;
+            }
             string text = this.strDirectory + "\\" + this.lstPlantillas.SelectedItem.ToString();
             // Selection and preview move to the first entry before deleting; the list is reloaded
             // whether or not the delete succeeded.
@@ -90,6 +102,10 @@ namespace ValvaVan.View.Herramientas
         }
         private void btnDuplicar_Click(object sender, EventArgs e)
         {
+            if (this.lstPlantillas.SelectedItem == null)
+            {
+                return;
+            }
             string text = "Plantilla Modificada";
             if (ValvaVan.AppResources.Operations.CInputBox.Show(this.PerformTranslate("PLAN_DUPLICAR_PLANTILLA", TranslationType.Herramientas, 0), this.PerformTranslate("PLAN_NOMBRE_PLANTILLA_DUPLICADA", TranslationType.Herramientas, 0), ref text) == DialogResult.OK)
             {

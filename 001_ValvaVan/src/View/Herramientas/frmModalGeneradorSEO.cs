@@ -380,13 +380,13 @@ namespace ValvaVan.View.Herramientas
             string strSQL = "";
             // Index 0 selects every product linked to any category in the shop. Any other index
             // filters by the id stored at the same position in ListBox1.
-            if (cat1.SelectedIndex == 0)
+            if (cat2.SelectedIndex == 0)
             {
                 strSQL = "SELECT pcp.id_category, pp.id_product FROM " + mysql_prefix + "category_product as pcp INNER JOIN " + mysql_prefix + "product AS pp ON (pcp.`id_product` = pp.`id_product`) INNER JOIN " + mysql_prefix + "product_shop as pps ON (pps.id_product = pp.id_product) WHERE pps.id_shop = " + id_shop;
             }
             else
             {
-                strSQL = "SELECT pcp.id_category, pp.id_product FROM " + mysql_prefix + "category_product as pcp INNER JOIN " + mysql_prefix + "product AS pp ON (pcp.`id_product` = pp.`id_product`) INNER JOIN " + mysql_prefix + "product_shop as pps ON (pps.id_product = pp.id_product) WHERE pcp.id_category = " + ListBox1.Items[cat1.SelectedIndex] + " AND pps.id_shop = " + id_shop;
+                strSQL = "SELECT pcp.id_category, pp.id_product FROM " + mysql_prefix + "category_product as pcp INNER JOIN " + mysql_prefix + "product AS pp ON (pcp.`id_product` = pp.`id_product`) INNER JOIN " + mysql_prefix + "product_shop as pps ON (pps.id_product = pp.id_product) WHERE pcp.id_category = " + ListBox1.Items[cat2.SelectedIndex] + " AND pps.id_shop = " + id_shop;
             }
 
             DataTable tb = controller.ejecutarMainSQL(strSQL);
@@ -440,22 +440,23 @@ namespace ValvaVan.View.Herramientas
             }
 
             // cat3 was filled in the same order as ListBox1, so its index picks the matching id.
-            // Index 0 gives "0".
+            // Index 0, "Todas", leaves out the category condition so every category is reset.
             string strIdCategory = ListBox1.Items[cat3.SelectedIndex].ToString();
+            string strFiltroCategoria = cat3.SelectedIndex == 0 ? "" : "id_category = " + strIdCategory + " AND ";
             string strSQL = null;
 
             // All checked statements are joined with ';' and sent in a single call.
             if (CheckBoxX8.Checked)
             {
-                strSQL = strSQL + "UPDATE " + Properties.Settings.Default.strBDPrefix + "category_lang SET meta_title = '' WHERE id_category = " + strIdCategory + " AND id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
+                strSQL = strSQL + "UPDATE " + Properties.Settings.Default.strBDPrefix + "category_lang SET meta_title = '' WHERE " + strFiltroCategoria + "id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
             }
             if (CheckBoxX7.Checked)
             {
-                strSQL = strSQL + "UPDATE " + Properties.Settings.Default.strBDPrefix + "category_lang SET meta_description = '' WHERE id_category = " + strIdCategory + " AND id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
+                strSQL = strSQL + "UPDATE " + Properties.Settings.Default.strBDPrefix + "category_lang SET meta_description = '' WHERE " + strFiltroCategoria + "id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
             }
             if (CheckBoxX6.Checked)
             {
-                strSQL = strSQL + "UPDATE " + Properties.Settings.Default.strBDPrefix + "category_lang SET meta_keywords = '' WHERE id_category = " + strIdCategory + " AND id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
+                strSQL = strSQL + "UPDATE " + Properties.Settings.Default.strBDPrefix + "category_lang SET meta_keywords = '' WHERE " + strFiltroCategoria + "id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
             }
 
             controller.ejecutarMainSQL(strSQL);
@@ -980,6 +981,13 @@ namespace ValvaVan.View.Herramientas
                         + Properties.Settings.Default.strBDPrefix + "category A inner join "
                         + Properties.Settings.Default.strBDPrefix + "category_lang B on A.id_parent = B.id_category where A.id_category = '"
                         + cat_id + "'");
+
+                case "parent_cat_meta":
+
+                    return Tools.ejecutaConsultaGenericoCampo<string>("select distinct meta_title from "
+                        + Properties.Settings.Default.strBDPrefix + "category A inner join "
+                        + Properties.Settings.Default.strBDPrefix + "category_lang B on A.id_parent = B.id_category where A.id_category = '"
+                        + cat_id + "' AND B.id_lang = " + default_language_id);
                  default:
 
                     return (tag_string);
@@ -1018,60 +1026,74 @@ namespace ValvaVan.View.Herramientas
         }
 
         /// <summary>
-        /// Builds one UPDATE whose SET list holds only the templates that are not empty. With all
+        /// Builds one UPDATE per category whose SET list holds only the templates that are not empty. With all
         /// four templates empty, nothing runs and no message appears. The progress values are fixed
         /// milestones, not a measure of work done.
         /// </summary>
         private void ButtonX11_Click(object sender, EventArgs e)
         {            
             // cat1 and the hidden ListBox1 share indexes, so the same index gives the category id.
-            string intIdCategory = ListBox1.Items[cat1.SelectedIndex].ToString();
-            
-
-            ProgressBar1.Value = 0;
-
-            List<string> lstSets = new List<string>();
-
-            if (!String.IsNullOrEmpty(cat_title.Text))            
-                lstSets.Add("meta_title = '" + escaparCadenaSQL(getTags(cat_title.Text, intIdCategory)) + "'");
-
-            ProgressBar1.Value = 25;
-
-            if (!String.IsNullOrEmpty(cat_metadesc.Text))            
-                lstSets.Add("meta_description = '" + escaparCadenaSQL(getTags(cat_metadesc.Text, intIdCategory)) + "'");
-
-            ProgressBar1.Value = 50;
-
-            if (!String.IsNullOrEmpty(cat_keywords.Text))            
-                lstSets.Add("meta_keywords = '" + escaparCadenaSQL(getTags(cat_keywords.Text, intIdCategory)) + "'");
-
-            ProgressBar1.Value = 75;
-
-            if (!String.IsNullOrEmpty(cat_linkrewrite.Text))            
-                lstSets.Add("meta_linkrewrite = '" + escaparCadenaSQL(getTags(cat_linkrewrite.Text, intIdCategory)) + "'");
-
-            ProgressBar1.Value = 100;
-
-            if (lstSets.Count>0)
+            // Index 0, "Todas", runs the generation once for every listed category.
+            List<string> lstIdCategorias = new List<string>();
+            if (cat1.SelectedIndex == 0)
             {
-                string strSQL = "update "+ Properties.Settings.Default.strBDPrefix +"category_lang set ";
-
-                foreach (var item in lstSets)
-                {
-                    // The comparison is by string value. Each item starts with a different column
-                    // name, so only the last item matches and it alone gets no trailing comma.
-                    if (item == lstSets[lstSets.Count-1])
-                        strSQL += item;
-                    else
-                        strSQL += item + ", ";
-                }
-
-                strSQL += " where id_category = '"+intIdCategory+"';";
-
-                controller.ejecutarMainSQL(strSQL);
-
-                MessageBox.Show(this.PerformTranslate("COM_SEO_ACTUALIZADO", SharedServices.Core.Classes.TranslationType.AdminOrder), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                for (int k = 1; k < ListBox1.Items.Count; k++)
+                    lstIdCategorias.Add(ListBox1.Items[k].ToString());
             }
+            else
+                lstIdCategorias.Add(ListBox1.Items[cat1.SelectedIndex].ToString());
+
+            bool blnActualizado = false;
+            foreach (string intIdCategory in lstIdCategorias)
+            {
+                ProgressBar1.Value = 0;
+
+                List<string> lstSets = new List<string>();
+
+                if (!String.IsNullOrEmpty(cat_title.Text))            
+                    lstSets.Add("meta_title = '" + escaparCadenaSQL(getTags(cat_title.Text, intIdCategory)) + "'");
+
+                ProgressBar1.Value = 25;
+
+                if (!String.IsNullOrEmpty(cat_metadesc.Text))            
+                    lstSets.Add("meta_description = '" + escaparCadenaSQL(getTags(cat_metadesc.Text, intIdCategory)) + "'");
+
+                ProgressBar1.Value = 50;
+
+                if (!String.IsNullOrEmpty(cat_keywords.Text))            
+                    lstSets.Add("meta_keywords = '" + escaparCadenaSQL(getTags(cat_keywords.Text, intIdCategory)) + "'");
+
+                ProgressBar1.Value = 75;
+
+                if (!String.IsNullOrEmpty(cat_linkrewrite.Text))            
+                    lstSets.Add("link_rewrite = '" + escaparCadenaSQL(CParser.ToUrlAmigable(getTags(cat_linkrewrite.Text, intIdCategory) ?? "")) + "'");
+
+                ProgressBar1.Value = 100;
+
+                if (lstSets.Count>0)
+                {
+                    string strSQL = "update "+ Properties.Settings.Default.strBDPrefix +"category_lang set ";
+
+                    foreach (var item in lstSets)
+                    {
+                        // The comparison is by string value. Each item starts with a different column
+                        // name, so only the last item matches and it alone gets no trailing comma.
+                        if (item == lstSets[lstSets.Count-1])
+                            strSQL += item;
+                        else
+                            strSQL += item + ", ";
+                    }
+
+                    strSQL += " where id_category = '"+intIdCategory+"' AND id_lang = " + default_language_id + " AND id_shop = " + id_shop + ";";
+
+                    controller.ejecutarMainSQL(strSQL);
+
+                    blnActualizado = true;
+                }
+            }
+
+            if (blnActualizado)
+                MessageBox.Show(this.PerformTranslate("COM_SEO_ACTUALIZADO", SharedServices.Core.Classes.TranslationType.AdminOrder), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         protected override void Dispose(bool disposing)

@@ -34,7 +34,7 @@ namespace ValvaVan.View.Herramientas
             switch (entidad)
             {
                 case 0: // Categorías
-                    dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { "ID", "", 0, "", "id_cateogory", strIdLang, 0, 0, "category" }));
+                    dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { "ID", "", 0, "", "id_category", strIdLang, 0, 0, "category" }));
                     dgvCamposDisponibles.PrimaryGrid.Rows.Add(new GridRow(new object[] { traduce("TOOL_ACTIVO_0_1"), "", 0, "", "active", strIdLang, 0, 0, "category" }));
 
                     for (int c = 0; c < dtTraducciones.Rows.Count; c++)

@@ -142,7 +142,11 @@ namespace ValvaVan.View.Herramientas
             // Every '.' and ',' ends up as ','. The value is then parsed with the current culture,
             // so the default "3005.06" becomes "3005,06", read as 3005.06 where comma is the
             // decimal separator.
-            decimal importe = Decimal.Parse(txtImporte.Text.Replace(",", ".").Replace(".", ","));
+            decimal importe;
+            if (!Decimal.TryParse(txtImporte.Text.Replace(",", ".").Replace(".", ","), out importe))
+            {
+                return;
+            }
 
 
             string tipoDato = "";
@@ -230,12 +234,11 @@ namespace ValvaVan.View.Herramientas
             // example, a working directory on C: gives C:\ValvaVan\Templates\modelo347.mrt.
             nombreFichero = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\modelo347.mrt";
             informe.ReportFile = nombreFichero;
-            // A missing template throws here, outside the try block below.
-            informe.Load(nombreFichero);
 
 
             try
 			{
+                informe.Load(nombreFichero);
                 DataTable dtb = datos347in;
 				// The names registered below must match the data sources defined in the report
 				// template.

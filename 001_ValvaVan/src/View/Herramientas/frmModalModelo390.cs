@@ -274,7 +274,7 @@ namespace ValvaVan.View.Herramientas
         /// 00:00:00 to 31 December 23:59:59. Each base total repeats the same query as its VAT
         /// total, so every output is recomputed from the data source and nothing is reused between
         /// lines. Any exception stops filling at that line. Boxes already written keep their new
-        /// values and the rest keep their old ones, with no message shown.
+        /// values and the rest keep their old ones, and the error text is shown in a message box.
         /// </summary>
         private void btnCalcular_Click(object sender, EventArgs e)
         {
@@ -282,7 +282,7 @@ namespace ValvaVan.View.Herramientas
             {
                 // Convert.ToInt32 throws FormatException for empty or non-numeric text and
                 // OverflowException for values beyond Int32. A year outside 1 to 9999 makes the
-                // DateTime constructor throw ArgumentOutOfRangeException. The catch below absorbs
+                // DateTime constructor throw ArgumentOutOfRangeException. The catch below reports
                 // all of these.
                 txtIvaSoportado4.Text = obModelosIva.ivaSoportado4(new DateTime(Convert.ToInt32(txtAno.Text), 1, 1), new DateTime(Convert.ToInt32(txtAno.Text), 12, 31, 23, 59, 59)).ToString(Settings.Default.strDecimalPattern);
                 txtIvaSoportado10.Text = obModelosIva.ivaSoportado10(new DateTime(Convert.ToInt32(txtAno.Text), 1, 1), new DateTime(Convert.ToInt32(txtAno.Text), 12, 31, 23, 59, 59)).ToString(Settings.Default.strDecimalPattern);
@@ -306,8 +306,9 @@ namespace ValvaVan.View.Herramientas
                 txtBaseIvaRepercutido10.Text = (obModelosIva.ivaRepercutido10(new DateTime(Convert.ToInt32(txtAno.Text), 1, 1), new DateTime(Convert.ToInt32(txtAno.Text), 12, 31, 23, 59, 59)) / 0.10m).ToString(Settings.Default.strDecimalPattern);
                 txtBaseIvaRepercutido21.Text = (obModelosIva.ivaRepercutido21(new DateTime(Convert.ToInt32(txtAno.Text), 1, 1), new DateTime(Convert.ToInt32(txtAno.Text), 12, 31, 23, 59, 59)) / 0.21m).ToString(Settings.Default.strDecimalPattern);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -331,6 +331,8 @@ namespace ValvaVan.View.Herramientas
 
         private void tsbRecargar_Click(object sender, EventArgs e)
         {
+            if (lstTablas.SelectedIndex < 0)
+                return;
             String sqlCarga = "SELECT * FROM " + lstTablas.Items[lstTablas.SelectedIndex].ToString() +" WHERE " + txtFiltro.Text;
             cargar(sqlCarga);
         }

@@ -517,6 +517,7 @@ namespace ValvaVan.View.Informes
 			if (id_shop != "")
 			{
 				id_shop = cmbTiendaSeleccionada.SelectedValue.ToString();
+				id_shop_group = ((DataRowView)cmbTiendaSeleccionada.SelectedItem)["id_shop_group"].ToString();
 				cargarCategorias();
 				cargarClientes();
 			}
@@ -715,11 +716,11 @@ namespace ValvaVan.View.Informes
 					}
 					else if (fileType == "OpenOffice (ods)")
 					{
-						stiReport.ExportDocument(Stimulsoft.Report.StiExportFormat.Mht, fileName);
+						stiReport.ExportDocument(Stimulsoft.Report.StiExportFormat.Ods, fileName);
 					}
 					else if (fileType == "Imagen (jpg)")
 					{
-						stiReport.ExportDocument(Stimulsoft.Report.StiExportFormat.ImageTiff, fileName);
+						stiReport.ExportDocument(Stimulsoft.Report.StiExportFormat.ImageJpeg, fileName);
 					}
 				}
 			}

@@ -1042,11 +1042,11 @@ namespace ValvaVan.View.Informes
                     }
                     else if (fileType == "OpenOffice (ods)")
                     {
-                        informe.ExportDocument(Stimulsoft.Report.StiExportFormat.Mht, fileName);
+                        informe.ExportDocument(Stimulsoft.Report.StiExportFormat.Ods, fileName);
                     }
                     else if (fileType == "Imagen (jpg)")
                     {
-                        informe.ExportDocument(Stimulsoft.Report.StiExportFormat.ImageTiff, fileName);
+                        informe.ExportDocument(Stimulsoft.Report.StiExportFormat.ImageJpeg, fileName);
                     }
                 }
             }

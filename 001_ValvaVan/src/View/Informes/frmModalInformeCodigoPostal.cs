@@ -413,11 +413,11 @@ namespace ValvaVan.View.Informes
                     }
                     else if (fileType == "OpenOffice (ods)")
                     {
-                        informe_.ExportDocument(StiExportFormat.Mht, fileName);
+                        informe_.ExportDocument(StiExportFormat.Ods, fileName);
                     }
                     else if (fileType == "Imagen (jpg)")
                     {
-                        informe_.ExportDocument(StiExportFormat.ImageTiff, fileName);
+                        informe_.ExportDocument(StiExportFormat.ImageJpeg, fileName);
                     }
                 }
             }

@@ -1133,13 +1133,13 @@ namespace ValvaVan.View.Informes
                     }
                     else if (fileType == "OpenOffice (ods)")
                     {
-                        report.ExportDocument(Stimulsoft.Report.StiExportFormat.Mht, fileName);
+                        report.ExportDocument(Stimulsoft.Report.StiExportFormat.Ods, fileName);
 
                     }
                     else if (fileType == "Imagen (jpg)")
                     {
 
-                        report.ExportDocument(Stimulsoft.Report.StiExportFormat.ImageTiff, fileName);
+                        report.ExportDocument(Stimulsoft.Report.StiExportFormat.ImageJpeg, fileName);
                     }
 
 

@@ -769,11 +769,11 @@ namespace ValvaVan.View.Informes
 
                     else if (fileType == "OpenOffice (ods)") // OpenOffice
                     {
-                        prueba.ExportDocument(StiExportFormat.Mht, fileName);
+                        prueba.ExportDocument(StiExportFormat.Ods, fileName);
                     }
                     else if (fileType == "Imagen (jpg)") // Imagen
                     {
-                        prueba.ExportDocument(StiExportFormat.ImageTiff, fileName);
+                        prueba.ExportDocument(StiExportFormat.ImageJpeg, fileName);
                     }
 
 

@@ -989,11 +989,11 @@ namespace ValvaVan.View.Informes
                     }
                     else if (fileType == "OpenOffice (ods)")
                     {
-                        Report.ExportDocument(StiExportFormat.Mht, fileName);
+                        Report.ExportDocument(StiExportFormat.Ods, fileName);
                     }
                     else if (fileType == "Imagen (jpg)")
                     {
-                        Report.ExportDocument(StiExportFormat.ImageTiff, fileName);
+                        Report.ExportDocument(StiExportFormat.ImageJpeg, fileName);
                     }
                 }
                 

@@ -1286,11 +1286,11 @@ namespace ValvaVan.View.Informes
                     }
                     else if (fileType == "OpenOffice (ods)")
                     {
-                        report.ExportDocument(StiExportFormat.Mht, fileName);
+                        report.ExportDocument(StiExportFormat.Ods, fileName);
                     }
                     else if (fileType == "Imagen (jpg)")
                     {
-                        report.ExportDocument(StiExportFormat.ImageTiff, fileName);
+                        report.ExportDocument(StiExportFormat.ImageJpeg, fileName);
                     }
                 }
             }

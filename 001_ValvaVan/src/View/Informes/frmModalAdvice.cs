@@ -671,7 +671,7 @@ namespace ValvaVan.View.Informes {
             string templateFile = "";
             // The loader also sets eleccion, which row field 2 reads below, so loading must come
             // before the table is filled.
-            lst1 = carga_Productos();
+            lst1 = cargaInformeInventario(Settings.Default.lstOpcionesInformeVentasDiario);
             List<ps_product_reportDTO> lst2 = new List<ps_product_reportDTO>();
             if (rdCategoria.Checked) {
                 // Only the category report has a second data set. For the others an empty list is
@@ -763,14 +763,14 @@ namespace ValvaVan.View.Informes {
                 NuevaFila_d[0] = dtDesde.Value.ToString("dd/MM/yyyy");
                 NuevaFila_d[1] = dtHasta.Value.ToString("dd/MM/yyyy");
                 NuevaFila_d[2] = eleccion;
-                // Names come from the saved settings, not from the options passed to the query.
+                // Names come from the saved settings, the same options passed to the query.
                 // The settings need at least 4 groups and 12 payment groups; fewer throws
                 // IndexOutOfRange, which the catch turns into the generic message.
                 NuevaFila_d[3] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[0].nombre;
                 NuevaFila_d[4] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[1].nombre;
                 NuevaFila_d[5] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[2].nombre;
                 NuevaFila_d[6] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[3].nombre;
-                // Only fp1..fp12 get a name, although the fixed query returns fp13 too.
+                // Only fp1..fp12 get a name, although the query may return fp13 too.
                 NuevaFila_d[7] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[0].nombre;
                 NuevaFila_d[8] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[1].nombre;
                 NuevaFila_d[9] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[2].nombre;

@@ -41,10 +41,10 @@ namespace ValvaVan.Integration.Tests
             almacenA = CrearAlmacen(); almacenB = CrearAlmacen();
         }
 
-        private static string CrearAlmacen()
+        private static string CrearAlmacen(string nombre = null)
         {
             var a = new CAlmacenes();
-            a.obWarehouseDTO = Initializer<ps_warehouseDTO>.Initilize(new ps_warehouseDTO { Name = Nombre(), Id_currency = "1", Id_employee = "1", Management_type = "FIFO", Deleted = "0" });
+            a.obWarehouseDTO = Initializer<ps_warehouseDTO>.Initilize(new ps_warehouseDTO { Name = nombre ?? Nombre(), Id_currency = "1", Id_employee = "1", Management_type = "FIFO", Deleted = "0" });
             a.lstWarehouseShopDTO.Add(new ps_warehouse_shopDTO { Id_shop = "1" });
             a.obAddressDTO = Initializer<ps_addressDTO>.Initilize(new ps_addressDTO { Id_country = "6", Alias = "almacen", Lastname = "A", Firstname = "A", Address1 = "C/ 1", City = "Madrid", Date_add = DateTime.Now.ToMySQLDateTime(), Date_upd = DateTime.Now.ToMySQLDateTime(), Active = "1", Deleted = "0" });
             Assert.IsTrue(a.guardar(), Avisos.Tomar());
@@ -95,12 +95,39 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(almacenA, Convert.ToString(w[2]));
         }
 
+        /// <summary>A warehouse named with an apostrophe is saved, and renamed with another, under its names.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Almacen_NombreConApostrofo_SeGuardaYSeRenombra()
+        {
+            string almacen = CrearAlmacen("Almacén d'Olot " + Nombre()), otro = "Magatzem l'Estany " + Nombre();
+            var a = new CAlmacenes();
+            a.cargarIdToDTO(almacen);
+            a.obWarehouseDTO.Name = otro;
+            Assert.IsTrue(a.actualizar(), Avisos.Tomar());
+            Assert.AreEqual(otro, bd.v("SELECT name FROM ps_warehouse WHERE id_warehouse = " + almacen));
+        }
+
         [TestMethod, Timeout(60000)]
         public void StockAlmacen_ListaElProductoConSuCantidad()
         {
             Assert.AreEqual(10m, Stock(almacenA), Avisos.Tomar());
             DataRow fila = new CAlmacenes().cargarResumenAlmacenNew(almacenA, "Todos").Select("id_product = " + producto)[0];
             Assert.AreEqual(10m, Convert.ToDecimal(fila["pQuantity"]));
+        }
+
+        /// <summary>frmModalProductos' search by category and supplier, with several warehouses: the product shows the 10 units of the default warehouse, once.</summary>
+        [TestMethod, Timeout(60000)]
+        public void BuscarPorCategoriaYProveedor_VariosAlmacenes_DaElStockDelAlmacen()
+        {
+            string proveedor = CrearProveedor().obSupplierDTO.Id_supplier, almacen = S.Default.strDefaultWarehouse;
+            bd.q("UPDATE ps_product_shop SET id_tax_rules_group = 1 WHERE id_product = " + producto + "; INSERT INTO ps_product_supplier (id_product, id_product_attribute, id_supplier) VALUES (" + producto + ", 0, " + proveedor + ")");
+            S.Default.strDefaultWarehouse = almacenA;
+            try
+            {
+                DataRow fila = new CProducto().cargarProductosFiltroEspecialCategoriaProveedor("", "2", proveedor).Select("id_product = " + producto + " AND id_warehouse = '" + almacenA + "'")[0];
+                Assert.AreEqual(10m, Convert.ToDecimal(fila["quantity"]), Avisos.Tomar());
+            }
+            finally { S.Default.strDefaultWarehouse = almacen; }
         }
 
         [TestMethod, Timeout(60000)]
@@ -201,6 +228,31 @@ namespace ValvaVan.Integration.Tests
                 c.Close();
             }))
                 typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Control(principal, "btnConsolidarStock"), new object[] { EventArgs.Empty });
+            StringAssert.Contains(Avisos.Tomar(), "Proceso finalizado");
+            Assert.AreEqual("10", bd.v("SELECT quantity FROM ps_stock_available WHERE id_product=" + producto + " AND id_product_attribute=0 AND id_shop=1"));
+        }
+
+        /// <summary>With one more warehouse that no shop depends on, Consolidar stock still ends and shop 1 takes A's stock.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ConsolidarStock_AlmacenSinTiendas_TerminaElProceso()
+        {
+            string sinTiendas = CrearAlmacen(), error = null;
+            bd.q("DELETE FROM ps_warehouse_shop WHERE id_warehouse = " + sinTiendas);
+            bd.q("UPDATE ps_stock_available SET quantity = 3 WHERE id_product = " + producto + " AND id_shop = 1");
+            try
+            {
+                using (var principal = new ValvaVan.View.frmPrincipalInterfaz())
+                using (Responder("frmModalConsolidarStock", c =>
+                {
+                    ((DevComponents.DotNetBar.SuperTabControl)Control(c, "SuperTabControl1")).SelectedTabIndex = 1;
+                    ((RadioButton)Control(c, "rdConsolidarTiendas")).Checked = true;
+                    try { ((Button)Control(c, "button1")).PerformClick(); } catch (Exception e) { error = e.Message; }
+                    c.Close();
+                }))
+                    typeof(System.Windows.Forms.Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Control(principal, "btnConsolidarStock"), new object[] { EventArgs.Empty });
+            }
+            finally { bd.q("UPDATE ps_warehouse SET deleted = 1 WHERE id_warehouse = " + sinTiendas); }
+            Assert.IsNull(error, error);
             StringAssert.Contains(Avisos.Tomar(), "Proceso finalizado");
             Assert.AreEqual("10", bd.v("SELECT quantity FROM ps_stock_available WHERE id_product=" + producto + " AND id_product_attribute=0 AND id_shop=1"));
         }

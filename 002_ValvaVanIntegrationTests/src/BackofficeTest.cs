@@ -111,6 +111,16 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(nombre, Valor("SELECT name FROM ps_profile_lang WHERE id_lang = 1 AND id_profile = " + perfil));
         }
 
+        /// <summary>frmModalCrearPerfil's Guardar on a name with an apostrophe saves it as typed.</summary>
+        [TestMethod]
+        public void CrearPerfil_NombreConApostrofo_SeGuarda()
+        {
+            var acceso = new CAcceso();
+            acceso.lstProfileLangDTO.Add(new ps_profile_langDTO { Id_lang = "1", Name = "Dependiente d'Oro" });
+            Assert.IsTrue(acceso.guardarPerfil(), Avisos.Tomar());
+            Assert.AreEqual("Dependiente d'Oro", Valor("SELECT name FROM ps_profile_lang WHERE id_lang = 1 AND id_profile = " + acceso.obProfileDTO.Id_profile));
+        }
+
         [TestMethod]
         public void PerfilSinPermiso_EmpleadoNoSuper_NoPuedeVerYConPermisoSi()
         {
@@ -131,6 +141,20 @@ namespace ValvaVan.Integration.Tests
                 Assert.IsFalse(principal.permisoParaVer("--Clientes"));
                 Assert.IsTrue(principal.permisoParaVer("--Grupos"));
             }
+        }
+
+        /// <summary>In frmModalPermisos, "Entrada de Mercancia" ticked in the back-office grid (the TPV grid lists the same text) is stored as granted.</summary>
+        [TestMethod]
+        public void Permisos_EntradaDeMercanciaMarcadaEnBackoffice_SeGuardaConcedida()
+        {
+            CrearEmpleadoConPerfil(out string perfil);
+            using (var f = new ValvaVan.View.Avanzado.frmModalPermisos(perfil))
+            {
+                f.Show();
+                ((DataGridView)Campo(f, "dgvPermisos")).Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "---Entrada de Mercancia").Cells[1].Value = true;
+                Pulsar(f, "btnGuardar");
+            }
+            Assert.AreEqual("1", Valor("SELECT MAX(ver) FROM ps_in_permissions WHERE id_profile = " + perfil + " AND funcionalidad = '---Entrada de Mercancia'"));
         }
 
         [TestMethod]
@@ -171,7 +195,7 @@ namespace ValvaVan.Integration.Tests
             var v = new CVendedores();
             Assert.IsTrue(v.tablas());
             v.obSellerDTO = new ps_sellerDTO { nombre = "Vend", apellidos = Nombre(), _CIF = "B1", email = "v@example.com", direccion1 = "", direccion2 = "", id_country = "6", id_state = "0", cp = "", ciudad = "", telefono = "", delete = "0" };
-            v.lstSellersCustomersDTO.Add(new ps_seller_customersDTO { Id_customer = cliente, Is_tax_include = "1", Percentage = porcentaje, Delete = "0" });
+            if (cliente != null) v.lstSellersCustomersDTO.Add(new ps_seller_customersDTO { Id_customer = cliente, Is_tax_include = "1", Percentage = porcentaje, Delete = "0" });
             if (hijo != null) v.lstSellersChildSellersDTO.Add(new ps_seller_child_sellersDTO { Id_child_seller = hijo, Is_tax_include = "1", Percentage = porcentajeHijo, Delete = "0" });
             Assert.IsTrue(v.guardar());
             return v.obSellerDTO.id_seller;
@@ -187,6 +211,16 @@ namespace ValvaVan.Integration.Tests
 
             // 10 % of 242 with tax, plus half of the sub-seller's 10 % of 200.
             Assert.AreEqual(34.2m, new CVendedores().calcularComisiones(vendedor));
+        }
+
+        /// <summary>The seller list (frmModalVendedores) shows a seller who has no customers yet, with 0 customers.</summary>
+        [TestMethod]
+        public void ListaDeVendedores_VendedorSinClientes_SeListaConCero()
+        {
+            string vendedor = CrearVendedor(null, null);
+            DataRow[] filas = new CVendedores().cargarResumen().Select("id_seller = " + vendedor);
+            Assert.AreEqual(1, filas.Length, Avisos.Tomar());
+            Assert.AreEqual(0L, Convert.ToInt64(filas[0]["customers"]));
         }
 
         [TestMethod, Timeout(60000)]
@@ -548,6 +582,54 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(nombre, Valor("SELECT name FROM ps_product_lang WHERE id_product = " + producto), Avisos.Tomar());
         }
 
+        /// <summary>A category under Home in shop 1, named in language 1; returns its id.</summary>
+        static string CrearCategoria(string nombre)
+        {
+            Sql("INSERT INTO ps_category (id_parent, id_shop_default, level_depth, active, date_add, date_upd) VALUES (2, 1, 2, 1, NOW(), NOW())");
+            string id = Valor("SELECT MAX(id_category) FROM ps_category");
+            Sql("INSERT INTO ps_category_lang (id_category, id_shop, id_lang, name, link_rewrite, meta_title) VALUES (" + id + ", 1, 1, '" + nombre + "', 'c', 'Titulo')");
+            Sql("INSERT INTO ps_category_shop (id_category, id_shop) VALUES (" + id + ", 1)");
+            return id;
+        }
+
+        /// <summary>Gestor SEO → Productos → Resetear SEO on the category chosen in that group (the top selector left at "Todas"): only that category's products lose their title.</summary>
+        [TestMethod]
+        public void GestorSeo_ResetearProductos_SoloLosDeLaCategoriaElegida()
+        {
+            string elegida = CrearCategoria(Nombre()), otra = CrearCategoria(Nombre()), a = CrearProducto("0", "10"), b = CrearProducto("0", "10");
+            Sql("INSERT INTO ps_category_product (id_category, id_product, position) VALUES (" + elegida + ", " + a + ", 0), (" + otra + ", " + b + ", 0)");
+            Sql("UPDATE ps_product_lang SET meta_title = 'Titulo' WHERE id_product IN (" + a + ", " + b + ")");
+            using (var f = new ValvaVan.View.Herramientas.frmModalGeneradorSEO())
+            {
+                f.Show();
+                ((ComboBox)Campo(f, "cat2")).SelectedIndex = ((ListBox)Campo(f, "ListBox1")).Items.Cast<object>().Select(Convert.ToString).ToList().IndexOf(elegida);
+                ((CheckBox)Campo(f, "CheckBoxX1")).Checked = true;
+                Avisos.Respuesta = DialogResult.Yes;
+                Pulsar(f, "ButtonX9");
+                Avisos.Tomar();
+            }
+            Assert.AreEqual("", Valor("SELECT meta_title FROM ps_product_lang WHERE id_product = " + a));
+            Assert.AreEqual("Titulo", Valor("SELECT meta_title FROM ps_product_lang WHERE id_product = " + b));
+        }
+
+        /// <summary>Gestor SEO → Categorías: title and friendly URL made from the category's name are stored in its row.</summary>
+        [TestMethod]
+        public void GestorSeo_GenerarCategoria_GuardaTituloYUrlAmigable()
+        {
+            string nombre = Nombre(), categoria = CrearCategoria(nombre);
+            using (var f = new ValvaVan.View.Herramientas.frmModalGeneradorSEO())
+            {
+                f.Show();
+                ((ComboBox)Campo(f, "cat1")).SelectedIndex = ((ListBox)Campo(f, "ListBox1")).Items.Cast<object>().Select(Convert.ToString).ToList().IndexOf(categoria);
+                ((TextBox)Campo(f, "cat_title")).Text = "Comprar {category_name}";
+                ((TextBox)Campo(f, "cat_linkrewrite")).Text = "{category_name} online";
+                Pulsar(f, "ButtonX11");
+                StringAssert.Contains(Avisos.Tomar(), "SEO");
+            }
+            Assert.AreEqual("Comprar " + nombre, Valor("SELECT meta_title FROM ps_category_lang WHERE id_lang = 1 AND id_category = " + categoria));
+            Assert.AreEqual(nombre.ToLower() + "-online", Valor("SELECT link_rewrite FROM ps_category_lang WHERE id_lang = 1 AND id_category = " + categoria));
+        }
+
         [TestMethod]
         public void TicketCliente_RespondidoCerradoYEliminado()
         {
@@ -566,6 +648,33 @@ namespace ValvaVan.Integration.Tests
             Assert.IsTrue(mensajes.eliminarConversacion(hilo));
             Assert.IsNull(fila());
             Assert.AreEqual("0", Valor("SELECT COUNT(*) FROM ps_customer_message WHERE id_customer_thread = " + hilo));
+        }
+
+        /// <summary>Tickets → Ver ticket on two selected conversations: the reply window opens for each, the second after the first is sent.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Tickets_VerDosSeleccionados_AbreLaRespuestaDeCadaUno()
+        {
+            var hilos = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                Sql("INSERT INTO ps_customer_thread (id_shop, id_lang, id_contact, id_customer, id_order, id_product, status, email, token, date_add, date_upd) VALUES (1, 1, 0, " + CrearCliente() + ", 0, 0, 'open', '', 't', NOW(), NOW())");
+                hilos.Add(Valor("SELECT MAX(id_customer_thread) FROM ps_customer_thread"));
+                Sql("INSERT INTO ps_customer_message (id_customer_thread, message, date_add) VALUES (" + hilos[i] + ", 'Hola', NOW())");
+            }
+            S.Default.intSelectorProductos = 5; // "Todos"
+            var abiertos = new List<string>();
+            Action<Form> enviar = null;
+            enviar = m => { abiertos.Add((string)Campo(m, "strIdHilo")); m.DialogResult = DialogResult.OK; if (abiertos.Count < hilos.Count) Responder("frmModalCrearMensaje", enviar); };
+            using (var f = new ValvaVan.View.Herramientas.frmGeneralTickets())
+            {
+                f.Show();
+                Llamar(f, "frmGeneralClientes_load", f, EventArgs.Empty);
+                var rejilla = (DataGridView)Campo(f, "dgvTickets");
+                foreach (DataGridViewRow r in rejilla.Rows) r.Selected = hilos.Contains(r.Cells["id_customer_thread"].Value.ToString());
+                Responder("frmModalCrearMensaje", enviar);
+                Pulsar(f, "tsbVerTicket");
+            }
+            CollectionAssert.AreEquivalent(hilos, abiertos, Avisos.Tomar());
         }
 
         /// <summary>frmModalCrearMensaje: a reply with an apostrophe is sent and kept with its text.</summary>
@@ -630,6 +739,24 @@ namespace ValvaVan.Integration.Tests
             Assert.IsNotNull(cliente, Avisos.Tomar());
             Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer_group WHERE id_group = 3 AND id_customer = " + cliente));
             Assert.AreEqual("Soria", Valor("SELECT city FROM ps_address WHERE id_customer = " + cliente));
+        }
+
+        /// <summary>Extras → Importar clientes: a row short of a chosen column stops the import with a message and the window does not end in OK; the rows before it are saved.</summary>
+        [TestMethod]
+        public void ImportadorClientes_FilaSinUnaColumna_LoDiceYNoTerminaEnOk()
+        {
+            string apellido = Nombre();
+            using (var f = new ValvaVan.View.Extras.frmModalImportadorClientes())
+            {
+                f.Show();
+                using (ElegirFichero(f, "Luis;" + apellido + ";" + apellido + "@example.com\r\nAna;" + apellido + "\r\n")) Pulsar(f, "btnSeleccionarFichero");
+                Elegir((ComboBox)Campo(f, "cmbNombre"), "0"); Elegir((ComboBox)Campo(f, "cmbApellidos"), "1"); Elegir((ComboBox)Campo(f, "cmbEmail"), "2");
+                Elegir((ComboBox)Campo(f, "cmbGrupoDef"), "cus"); Elegir((ComboBox)Campo(f, "cmbActivo"), "act");
+                Pulsar(f, "btnGuardar");
+                Assert.AreNotEqual(DialogResult.OK, f.DialogResult);
+            }
+            Assert.AreNotEqual("", Avisos.Tomar());
+            Assert.AreEqual("1", Valor("SELECT COUNT(*) FROM ps_customer WHERE lastname = '" + apellido + "'"));
         }
 
         [TestMethod]

@@ -308,6 +308,18 @@ namespace ValvaVan.Integration.Tests
             Assert.IsNull(Valor("SELECT id_group FROM ps_group WHERE id_group = " + grupo));
         }
 
+        /// <summary>frmGeneralClientes' "registered today" filter lists a customer saved today.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Clientes_RegistradosHoy_ListaElDeHoy()
+        {
+            string id = GuardarCliente(new frmModalCrearCliente(), Nombre(), Clientes).id_customer;
+            var f = new frmGeneralClientes(false);
+            f.Show();
+            Llamar(f, "rdRegistradosHoy_Click");
+            DataTable t = new ps_customerDAO().selectShort(1, 1, "Todos", false, Campo<string>(f, "filtroEspecial"));
+            Assert.AreEqual(1, t.Select("id_customer = " + id).Length, Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearDireccion(customer id) adds a second address; frmModalCrearDireccion(address id) edits it; the customer lists both.</summary>
         [TestMethod, Timeout(60000)]
         public void DireccionNuevaYEditada_SeListaConElCliente()
@@ -331,6 +343,28 @@ namespace ValvaVan.Integration.Tests
         /// <summary>frmModalCrearGrupoAtributo then frmModalCrearValorAtributo for it: both saved with lang/shop rows, the value listed under its group.</summary>
         [TestMethod, Timeout(60000)]
         public void AtributoYValor_GuardadosYListados() => CrearAtributoYValor(Nombre(), Nombre());
+
+        /// <summary>frmGeneralCaracteristicas: Eliminar with two features selected, answered Yes, deletes both.</summary>
+        [TestMethod, Timeout(60000)]
+        public void Caracteristicas_EliminarDosSeleccionadas_BorraAmbas()
+        {
+            string[] ids = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                Sql("INSERT INTO ps_feature (position) VALUES (0)");
+                ids[i] = Valor("SELECT MAX(id_feature) FROM ps_feature");
+                Sql("INSERT INTO ps_feature_lang (id_feature, id_lang, name) VALUES (" + ids[i] + ", 1, '" + Nombre() + "')");
+                Sql("INSERT INTO ps_feature_shop (id_feature, id_shop) VALUES (" + ids[i] + ", 1)");
+            }
+            var f = new frmGeneralCaracteristicas();
+            f.Show();
+            Llamar(f, "frmGeneralClientes_load");
+            foreach (DevComponents.DotNetBar.SuperGrid.GridRow r in Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "dgvPedidos").PrimaryGrid.Rows)
+                r.IsSelected = Array.IndexOf(ids, r.Cells[0].Value.ToString()) >= 0;
+            Avisos.Respuesta = DialogResult.Yes;
+            Llamar(f, "tsbEliminar_Click");
+            Assert.AreEqual("0", Valor("SELECT COUNT(*) FROM ps_feature WHERE id_feature IN (" + ids[0] + ", " + ids[1] + ")"), Avisos.Tomar());
+        }
 
         static string CrearAtributoYValor(string nombre, string valor)
         {

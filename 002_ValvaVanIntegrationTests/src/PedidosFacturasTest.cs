@@ -264,6 +264,27 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("FS-" + marca + "|121.000000", leida.obSupportedInvoiceDTO.Numero_factura + "|" + leida.obSupportedInvoiceDTO.Total_con_impuestos);
         }
 
+        /// <summary>Facturación → Facturas soportadas: an invoice whose tax rule has since been deleted is saved when edited (the window warns of the rule, the invoice keeps it).</summary>
+        [TestMethod]
+        public void FacturaSoportada_ConReglaBorrada_SeGuardaAlEditar()
+        {
+            var f = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
+            var d = f.obSupportedInvoiceDTO;
+            d.Numero_factura = "FB-" + marca; d.Descripcion = "Material"; d.Empresa = "Proveedor " + marca; d.Base_imponible = "100"; d.Total_con_impuestos = "121";
+            d.Forma_de_pago = "Transferencia"; d.Fecha_valor = d.Fecha_creacion = d.Expiration_date = "2026-01-15 00:00:00"; d.DNI = "B12345678"; d.Postcode = "28001"; d.City = "Madrid";
+            d.Id_tax_rules_group = "999999"; d.Withholding_percentage = "0"; d.Withholding_fee = "0"; d.Esta_pagada = "0"; d.unidadesb = d.unidadesc = d.kg = "0";
+            Assert.IsTrue(f.guardar(), Avisos.Tomar());
+            using (var frm = new ValvaVan.View.Facturacion.frmModalCrearFacturaSoportada(d.Id_supported_invoice))
+            {
+                frm.Show();
+                Application.DoEvents();
+                frm.Controls.Find("txtConcepto", true)[0].Text = "Material corregido";
+                Privado(frm, "btnGuardar_Click", null, EventArgs.Empty);
+            }
+            StringAssert.Contains(Avisos.Tomar(), "ya no existe");
+            Assert.AreEqual("Material corregido|999999", Sql($"SELECT CONCAT_WS('|',descripcion,id_tax_rules_group) FROM ps_supported_invoice WHERE id_supported_invoice={d.Id_supported_invoice}"));
+        }
+
         [TestMethod]
         public void FormaDePago_Guardada_ApareceEnLaLista()
         {

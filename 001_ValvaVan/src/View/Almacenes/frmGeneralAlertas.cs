@@ -140,8 +140,8 @@ namespace ValvaVan.View.Almacenes
                             controller.ejecutarMainSQL("DELETE FROM " + Settings.Default.strBDPrefix + "in_warehouse_movement_master WHERE Id = " + idMovimiento);
                             controller.ejecutarMainSQL("DELETE FROM " + Settings.Default.strBDPrefix + "in_warehouse_movement_detail WHERE id_warehouse_master_movement = " + idMovimiento);
                            
-                            cargar();
                         }
+                        cargar();
                     }
                 }
 

@@ -207,7 +207,7 @@ namespace ValvaVan.View.Almacenes
       
         /// <summary>
         /// Deletes each selected transfer by the id in cell 0, the hidden id column, and reloads
-        /// the grid after each deletion.
+        /// the grid once after all deletions.
         /// </summary>
         private void tsbEliminar_Click(object sender, EventArgs e)
         {
@@ -220,8 +220,8 @@ namespace ValvaVan.View.Almacenes
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow row in this.dgvPasillos.PrimaryGrid.SelectedRows)
                         {
                             obMovimientosMercancia.eliminar(row.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else
@@ -259,12 +259,17 @@ namespace ValvaVan.View.Almacenes
             {
                 if (this.dgvPasillos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow dgvRow in this.dgvPasillos.PrimaryGrid.SelectedRows)
                     {
                         if (Tools.abrirModal(new frmModalEnviosEntreTiendas(dgvRow.Cells[0].Value.ToString(),false)) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -345,8 +350,8 @@ namespace ValvaVan.View.Almacenes
         }
 
         /// <summary>
-        /// Same modal as editing, opened with true to receive the transfer; the grid reloads after
-        /// each modal closed with OK.
+        /// Same modal as editing, opened with true to receive the transfer; the grid reloads once at
+        /// the end if any modal closed with OK.
         /// </summary>
         private void tsbRecepcionarEnvio_Click(object sender, EventArgs e)
         {
@@ -355,12 +360,17 @@ namespace ValvaVan.View.Almacenes
             {
                 if (this.dgvPasillos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow dgvRow in this.dgvPasillos.PrimaryGrid.SelectedRows)
                     {
                         if (Tools.abrirModal(new frmModalEnviosEntreTiendas(dgvRow.Cells[0].Value.ToString(),true)) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

@@ -97,11 +97,10 @@ namespace ValvaVan.View.Almacenes
 
                             controller.ejecutarMainSQL("DELETE FROM " + Settings.Default.strBDPrefix + "in_warehouse_movement_master WHERE Id = " + id);
                             controller.ejecutarMainSQL("DELETE FROM " + Settings.Default.strBDPrefix + "in_warehouse_movement_detail WHERE id_warehouse_master_movement = " + id);
-                            // The grid is reloaded after each deleted row, not once after the
-                            // loop.
-                            cargar();
 
                         }
+                        // The grid is reloaded once after the loop, after all deletions.
+                        cargar();
                     }
 
                 }

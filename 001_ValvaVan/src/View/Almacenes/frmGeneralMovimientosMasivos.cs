@@ -166,9 +166,9 @@ namespace ValvaVan.View.Almacenes
 
                             controller.ejecutarMainSQL("DELETE FROM " + ValvaVan.Properties.Settings.Default.strBDPrefix + "in_warehouse_movement_master WHERE Id = " + gridRow.Cells[0].Value.ToString());
                             controller.ejecutarMainSQL("DELETE FROM " + ValvaVan.Properties.Settings.Default.strBDPrefix + "in_warehouse_movement_detail WHERE id_warehouse_master_movement = " + gridRow.Cells[0].Value.ToString());
-                            // The grid is reloaded inside the loop, after each deleted row.
-                            cargar();
                         }
+                        // The grid is reloaded once after the loop, after all deletions.
+                        cargar();
                     }
                 }
                 else

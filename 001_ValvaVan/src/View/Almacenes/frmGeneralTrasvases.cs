@@ -135,13 +135,13 @@ namespace ValvaVan.View.Almacenes
                     if (System.Windows.Forms.MessageBox.Show(this.PerformTranslate("COM_ESTA_SEGURO_ELIMINAR"), "Valvavan", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         // Each selected row is deleted by the value in its first cell, which the
-                        // designer binds to id_transfer_control. The grid is reloaded after every
-                        // single deletion, not once at the end.
+                        // designer binds to id_transfer_control. The grid is reloaded once at the
+                        // end, after all deletions.
                         foreach (GridRow fila in this.dgvTrasvases.PrimaryGrid.SelectedRows)
                         {
                             this.obTrasvases.eliminar(fila.Cells[0].Value.ToString());
-                            this.cargar();
                         }
+                        this.cargar();
                     }
                 }
                 else
@@ -167,8 +167,8 @@ namespace ValvaVan.View.Almacenes
 
         /// <summary>
         /// Opens the edit dialog once per selected row, passing the id from the first cell. The
-        /// grid is reloaded only when a dialog returns OK. The catch shows the "no record selected"
-        /// message for any failure.
+        /// grid is reloaded once at the end, only if a dialog returned OK. The catch shows the
+        /// "no record selected" message for any failure.
         /// </summary>
         private void tsbEdiciónAvanzada_Click(object sender, EventArgs e)
         {
@@ -176,13 +176,18 @@ namespace ValvaVan.View.Almacenes
             {
                 if (this.dgvTrasvases.PrimaryGrid.SelectedRowCount!=0)
                 {
+                    bool recargar = false;
                     foreach (GridRow fila in this.dgvTrasvases.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         if (Tools.abrirModal(new frmModalCrearTrasvase(fila.Cells[0].Value.ToString()))==DialogResult.OK)
                         {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else

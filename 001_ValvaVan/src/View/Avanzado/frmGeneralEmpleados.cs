@@ -151,15 +151,18 @@ namespace ValvaVan.View.Avanzado
                 // any failure from the modal.
                 if (dgvClientes.PrimaryGrid.SelectedRowCount != 0) {
                     // Each selected row opens its own modal one after another, and the grid is
-                    // reloaded after every modal that returns OK.
+                    // reloaded once at the end if any modal returned OK.
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow fila in dgvClientes.PrimaryGrid.SelectedRows) {
                         Cursor.Current = Cursors.WaitCursor;
                         // The cell is looked up by the translated name because the Shown handler
                         // renames every column through PerformTranslate; looking up the raw
                         // "EMP_ID" key would not find the cell after that.
                         if (Tools.abrirModal(new frmModalCrearEmpleado(fila.GetCell(PerformTranslate("EMP_ID", TranslationType.Young)).Value.ToString())) == DialogResult.OK)
-                            cargar();
+                            recargar = true;
                     }
+                    if (recargar)
+                        cargar();
                 } else throw new ErrorSeleccionVaciaException();
             } catch (Exception er ) { MessageBox.Show(er.Message); }
         }

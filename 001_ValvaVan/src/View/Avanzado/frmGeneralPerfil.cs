@@ -201,19 +201,24 @@ namespace ValvaVan.View.Avanzado
                 //si hay alguna fila seleccionada
                 if (dgvClientes.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow fila in dgvClientes.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
 
                         // "EMP_ID" is translated because the column was renamed on Shown. One
-                        // modal opens per selected row, and the grid reloads after each one that
-                        // returns OK.
+                        // modal opens per selected row, and the grid reloads once at the end if
+                        // any returned OK.
                         if (
                         Tools.abrirModal(new frmModalCrearPerfil(fila.GetCell(PerformTranslate("EMP_ID", TranslationType.Interface)).Value.ToString()))
                          == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
 
                 }
@@ -259,6 +264,7 @@ namespace ValvaVan.View.Avanzado
                 //si hay alguna fila seleccionada
                 if (dgvClientes.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow fila in dgvClientes.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -267,8 +273,12 @@ namespace ValvaVan.View.Avanzado
                         Tools.abrirModal(new frmModalPermisos(fila.GetCell(PerformTranslate("EMP_ID", TranslationType.Interface)).Value.ToString()))
                          == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
 
                 }

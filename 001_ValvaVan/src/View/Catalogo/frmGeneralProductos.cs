@@ -1134,15 +1134,20 @@ namespace ValvaVan.View.Catalogo
             {
                 if (dgvProductos.PrimaryGrid.SelectedRowCount != 0)
                 {
-                    // One editor opens per selected row, one after another. The grid reloads after
-                    // each one that returns OK.
+                    // One editor opens per selected row, one after another. The grid reloads once
+                    // at the end if any returned OK.
+                    bool recargar = false;
                     foreach (GridRow fila in dgvProductos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         if (Tools.abrirModal(new frmModalCrearProductoNew(fila.GetCell("CAT_ID").Value.ToString(), false, "")) == DialogResult.OK)
                         {
-                            cargar(tscVisualizarRegistros.ComboBox.Text);
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar(tscVisualizarRegistros.ComboBox.Text);
                     }
                 }
                 else
@@ -1239,10 +1244,9 @@ namespace ValvaVan.View.Catalogo
                         {
                             ps_productDAO ProductDAO = new ps_productDAO();
                             ProductDAO.deletePorTienda(fila.GetCell("CAT_ID").Value.ToString(), tiendasSeleccionadas);
-                            // The grid is reloaded after each row. SelectedRows is evaluated once
-                            // when the loop starts, so the remaining rows are still processed.
-                            cargar(tscVisualizarRegistros.ComboBox.Text);
                         }
+                        // The grid is reloaded once at the end, after all deletions.
+                        cargar(tscVisualizarRegistros.ComboBox.Text);
                     }
                     else
                     {
@@ -1261,8 +1265,8 @@ namespace ValvaVan.View.Catalogo
                         {
                             ps_productDAO ProductDAO = new ps_productDAO();
                             ProductDAO.delete(fila.GetCell("CAT_ID").Value.ToString());
-                            cargar(tscVisualizarRegistros.ComboBox.Text);
                         }
+                        cargar(tscVisualizarRegistros.ComboBox.Text);
                     }
                     else
                     {

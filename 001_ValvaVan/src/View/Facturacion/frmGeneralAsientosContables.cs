@@ -168,6 +168,7 @@ namespace ValvaVan.View.Facturacion
                 // "no record selected" message.
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (var item in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -175,11 +176,15 @@ namespace ValvaVan.View.Facturacion
                         // Cells[0] is the hidden id_accounting_entry column because it was added
                         // to the grid first, so changing the column order changes the id passed to
                         // the edit dialog. One dialog opens per selected row, and the grid reloads
-                        // after each one that returns OK.
+                        // once at the end if any returned OK.
                         if (Tools.abrirModal(new frmModalCrearAsientoContable(strAsientoContable, ((GridRow)item).Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

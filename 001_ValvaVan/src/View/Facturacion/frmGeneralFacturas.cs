@@ -373,12 +373,9 @@ namespace ValvaVan.View.Facturacion
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow i in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        // One edit dialog opens per selected row. The list reloads again after the
+                        // One edit dialog opens per selected row. The list reloads once after the
                         // loop whatever the outcome.
-                        if(Tools.abrirModal(new frmModalCrearFactura(this.strLineaFactura, i.Cells[0].Value.ToString())) == DialogResult.OK)
-                        {
-                            cargar();
-                        }
+                        Tools.abrirModal(new frmModalCrearFactura(this.strLineaFactura, i.Cells[0].Value.ToString()));
                     }
                 }
                 else
@@ -846,6 +843,7 @@ namespace ValvaVan.View.Facturacion
 
                     if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                     {
+                        bool recargar = false;
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow i in dgvPedidos.PrimaryGrid.SelectedRows)
                         {
                             frmModalDevolucionPedido m = new frmModalDevolucionPedido();
@@ -878,11 +876,15 @@ namespace ValvaVan.View.Facturacion
                                     }
                                     Cursor.Current = Cursors.Default;
                                     MessageBox.Show(PerformTranslate("FAC_PROCESO_FINALIZADO_RECTIFICATIVAS"), "ValvaVan", MessageBoxButtons.OK);
-                                    // The list is reloaded by clicking the reload button, which
-                                    // runs cargar.
-                                    this.tsbRecargar.PerformClick();
+                                    recargar = true;
                                 }
                             }
+                        }
+                        if (recargar)
+                        {
+                            // The list is reloaded once after the loop by clicking the reload
+                            // button, which runs cargar.
+                            this.tsbRecargar.PerformClick();
                         }
                     }
                     else

@@ -747,16 +747,21 @@ obTicket.ImprimirTicket(objPedido.obOrdersDTO.Payment, 0, 0,objPedido.obOrdersDT
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow item in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
                         if (Tools.abrirModal(new frmModalCrearFactura(strLineaFactura, item.Cells[0].Value.ToString())) == System.Windows.Forms.DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
 
                         }
 
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

@@ -402,14 +402,19 @@ namespace ValvaVan.View.Facturacion
             {
                 if (dgvFacturasSoportadas.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow fila in dgvFacturasSoportadas.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         DialogResult result = Tools.abrirModal(new frmModalCrearFacturaSoportada(((DevComponents.DotNetBar.SuperGrid.GridRow)fila).Cells[0].Value.ToString()));
                         if (result == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -423,7 +428,7 @@ namespace ValvaVan.View.Facturacion
 
         /// <summary>
         /// A single confirmation covers all selected rows. Each row is deleted by the value in cell
-        /// 0, and the grid is reloaded after each deletion.
+        /// 0, and the grid is reloaded once after all deletions.
         /// </summary>
         private void tsbEliminar_Click(object sender, EventArgs e)
         {
@@ -436,8 +441,8 @@ namespace ValvaVan.View.Facturacion
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow fila in dgvFacturasSoportadas.PrimaryGrid.SelectedRows)
                         {
                             obFacturaSoportada.eliminar(((DevComponents.DotNetBar.SuperGrid.GridRow)fila).Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else

@@ -191,10 +191,12 @@ namespace ValvaVan.View.Facturacion
             {
                 if (this.dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow item in this.dgvPedidos.PrimaryGrid.SelectedRows)
                     {
-                        // Inside the main MDI shell the list is reloaded only when the dialog
+                        // Inside the main MDI shell the list is reloaded only when a dialog
                         // returns OK. Without a shell it is reloaded whatever the dialog returns.
+                        // Either way it is reloaded once, after the loop.
                         if ((frmPrincipalInterfaz)this.MdiParent != null)
                         {
                             // Ids 1 to 3 are the built-in payment methods, so only ids above 3 are
@@ -205,7 +207,7 @@ namespace ValvaVan.View.Facturacion
                                 Cursor.Current = Cursors.WaitCursor;
                                 if (Tools.abrirModal(new frmModalCrearFormaDePago(item.Cells[0].Value.ToString())) == DialogResult.OK)
                                 {
-                                    cargar();
+                                    recargar = true;
                                 }
                             }
                             else
@@ -220,13 +222,17 @@ namespace ValvaVan.View.Facturacion
                                 Cursor.Current = Cursors.WaitCursor;
                                 Tools.abrirModal(new frmModalCrearFormaDePago(item.Cells[0].Value.ToString()));
 
-                                cargar();
+                                recargar = true;
                             }
                             else
                             {
                                 MessageBox.Show(this.PerformTranslate("COM_FORMA_DE_PAGO_NO_DEBE_BORRARSE", TranslationType.Form), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -264,11 +270,9 @@ namespace ValvaVan.View.Facturacion
                             {
                                 MessageBox.Show(this.PerformTranslate("COM_FORMA_DE_PAGO_NO_DEBE_BORRARSE", TranslationType.Form), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
-
-                            // The list is reloaded after each selected row, so with three rows
-                            // selected the grid is reloaded three times.
-                            cargar();
                         }
+                        // The list is reloaded once at the end, after all selected rows.
+                        cargar();
                     }
                 }
                 else

@@ -361,16 +361,21 @@ namespace ValvaVan.View.Herramientas
             {
                 if (dgvTickets.SelectedRows.Count != 0)
                 {
+                    bool recargar = false;
                     foreach (DataGridViewRow row in dgvTickets.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        // One modal opens per selected row, one after another. Every OK triggers a
-                        // full reload before the next row's modal opens.
+                        // One modal opens per selected row, one after another. The grid is
+                        // reloaded once at the end if any returned OK.
                         if (Tools.abrirModal(new Clientes.frmModalCrearCliente(row.Cells["dgcId"].Value.ToString())) == DialogResult.OK)
                         {
-                            //forzamos la recarga después de editar.
-                            cargar(tscVisualizarRegistros.ComboBox.Text);
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        //forzamos la recarga después de editar.
+                        cargar(tscVisualizarRegistros.ComboBox.Text);
                     }
                 }
                 else

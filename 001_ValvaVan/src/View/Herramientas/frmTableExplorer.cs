@@ -281,13 +281,18 @@ namespace ValvaVan.View.Herramientas
             {
                 if (dgvTableView.SelectedRows.Count != 0)
                 {
+                    bool recargar = false;
                     foreach (DataGridViewRow row in dgvTableView.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         if (Tools.abrirModal(new frmModalCrearCliente(row.Cells["dgcId"].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar("");
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar("");
                     }
                 }
                 else

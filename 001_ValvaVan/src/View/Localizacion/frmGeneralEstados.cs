@@ -181,15 +181,20 @@ namespace ValvaVan.View.Localizacion
 				// exception in the block shows the same message.
 				if (this.dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
 				{
+					bool recargar = false;
 					foreach (GridRow gridRow in this.dgvPedidos.PrimaryGrid.SelectedRows)
 					{
 						Cursor.Current = Cursors.WaitCursor;
-						// One dialog opens for each selected row, in turn. The grid reloads after
-						// every dialog that returns OK.
+						// One dialog opens for each selected row, in turn. The grid reloads once at
+						// the end if any dialog returned OK.
 						if (Tools.abrirModal(new frmModalCrearEstado((String)gridRow.Cells[0].Value.ToString())) == DialogResult.OK)
 						{
-							this.cargar();
+							recargar = true;
 						}
+					}
+					if (recargar)
+					{
+						this.cargar();
 					}
 				}
 				else
@@ -214,9 +219,9 @@ namespace ValvaVan.View.Localizacion
 						{
 							// Cells[0] holds the id_state value.
 							this.obState.eliminar(gridRow.Cells[0].Value.ToString());
-							// The grid reloads after every deletion, not once at the end.
-							this.cargar();
 						}
+						// The grid reloads once at the end, after all deletions.
+						this.cargar();
 					}
 				}
 				else

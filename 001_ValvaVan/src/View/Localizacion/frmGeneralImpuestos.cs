@@ -229,6 +229,7 @@ namespace ValvaVan.View.Localizacion
             {
                 if (dgvImpuestos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow item in this.dgvImpuestos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -236,8 +237,12 @@ namespace ValvaVan.View.Localizacion
                         // One dialog opens per selected row, each with that row's id_tax.
                         if (Tools.abrirModal(new frmModalAsignarREQ(item.Cells[0].Value.ToString())) == System.Windows.Forms.DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -259,17 +264,22 @@ namespace ValvaVan.View.Localizacion
             {
                 if (this.dgvImpuestos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow item in this.dgvImpuestos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
 
                         // Passing the id opens the create dialog in edit mode for that tax.
-                        // Without an id it creates a new tax. The grid reloads only when the
-                        // dialog returns OK.
+                        // Without an id it creates a new tax. The grid reloads once at the end,
+                        // only if a dialog returned OK.
                         if (Tools.abrirModal(new frmModalCrearImpuesto(item.Cells[0].Value.ToString())) == System.Windows.Forms.DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -296,8 +306,8 @@ namespace ValvaVan.View.Localizacion
                         foreach (GridRow item in this.dgvImpuestos.PrimaryGrid.SelectedRows)
                         {
                             this.obReglasImpuestos.eliminarImpuesto(item.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else

@@ -180,13 +180,17 @@ namespace ValvaVan.View.Localizacion {
         private void tsbEdiciónAvanzada_Click(object sender, System.EventArgs e) {
             try {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0) {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow objFilas in dgvPedidos.PrimaryGrid.SelectedRows) {
                         Cursor.Current = Cursors.WaitCursor;
                         // Cell 0 holds id_currency. One modal opens for each selected row, and the
-                        // grid reloads after each one confirmed with OK.
+                        // grid reloads once at the end if any was confirmed with OK.
                         if (Tools.abrirModal(new frmModalCrearMoneda(objFilas.Cells[0].Value.ToString())) == DialogResult.OK) {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar) {
+                        this.cargar();
                     }
                 } else {
                     throw new ErrorSeleccionVaciaException();
@@ -203,11 +207,11 @@ namespace ValvaVan.View.Localizacion {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0) {
                     if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", TranslationType.Currency), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow objFilas in dgvPedidos.PrimaryGrid.SelectedRows) {
-                            // Each selected row is deleted by its id in cell 0, and the grid
-                            // reloads after each delete.
+                            // Each selected row is deleted by its id in cell 0; the grid
+                            // reloads once after the last delete.
                             obCurrency.eliminar(objFilas.Cells[0].Value.ToString());
-                            this.cargar();
                         }
+                        this.cargar();
                     }
                 } else {
                     throw new ErrorSeleccionVaciaException();

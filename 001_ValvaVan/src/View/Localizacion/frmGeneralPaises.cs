@@ -177,15 +177,20 @@ namespace ValvaVan.View.Localizacion
             {
                 if (dgvPaises.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (DevComponents.DotNetBar.SuperGrid.GridRow row in dgvPaises.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // The country id in the first column tells the modal which record to edit.
-                        // The list is reloaded only when the modal returns OK.
+                        // The list is reloaded once at the end, only if a modal returned OK.
                         if (Tools.abrirModal(new frmModalCrearPais(row.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -213,8 +218,8 @@ namespace ValvaVan.View.Localizacion
                         foreach (DevComponents.DotNetBar.SuperGrid.GridRow row in dgvPaises.PrimaryGrid.SelectedRows)
                         {
                             obCountry.eliminar(row.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else

@@ -202,15 +202,20 @@ namespace ValvaVan.View.Localizacion
                 if (dgvImpuestos.PrimaryGrid.SelectedRowCount != 0)
                 {
                     Cursor.Current = Cursors.WaitCursor;
+                    bool recargar = false;
                     foreach (GridRow oCell in dgvImpuestos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // Cells[0] is the id_tax_rules_group column. Each selected row opens its
-                        // own modal, and the grid reloads only when that modal returns OK.
+                        // own modal, and the grid reloads once at the end if any modal returned OK.
                         if (Tools.abrirModal(new frmModalCrearGrupoReglaImpuesto(oCell.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -237,11 +242,10 @@ namespace ValvaVan.View.Localizacion
                     {
                         foreach (GridRow oCell in dgvImpuestos.PrimaryGrid.SelectedRows)
                         {
-                            // The grid reloads after every single deletion. The rows keep being
-                            // read from the SelectedRows taken before the loop started.
                             obReglasImpuestos.eliminarReglaImpuesto(oCell.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        // The grid is rebound once at the end, after all deletions.
+                        cargar();
                     }
                 }
                 else

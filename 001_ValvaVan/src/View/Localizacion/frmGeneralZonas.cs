@@ -104,12 +104,10 @@ namespace ValvaVan.View.Localizacion
                     {
                         foreach (GridRow row in dgvPedidos.PrimaryGrid.SelectedRows)
                         {
-                            // Each deleted row reloads the grid, which replaces the data source
-                            // while SelectedRows is still being walked; only the first selected id
-                            // is certain to be the one the user picked.
                             obZone.eliminar(row.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        // The grid is rebound once at the end, after all deletions.
+                        cargar();
                     }
                 }
                 else

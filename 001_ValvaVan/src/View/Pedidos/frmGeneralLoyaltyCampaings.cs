@@ -165,8 +165,9 @@ namespace ValvaVan.View.Pedidos
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
-                    // Opens one dialog per selected row, one after another. Each OK reloads the
-                    // grid.
+                    // Opens one dialog per selected row, one after another. The grid reloads once
+                    // at the end if any returned OK.
+                    bool recargar = false;
                     foreach (GridRow row in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -178,8 +179,12 @@ namespace ValvaVan.View.Pedidos
                                new frmModalTrackingEcologico(row.Cells[0].Value.ToString())) ==
                            DialogResult.OK)
                         {
-                            cargar();    
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

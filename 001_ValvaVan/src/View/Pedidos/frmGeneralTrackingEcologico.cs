@@ -172,16 +172,19 @@ namespace ValvaVan.View.Pedidos
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow row in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         row.Index.ToString();
                         e.GridCell.RowIndex.ToString();
                         Cursor.Current = Cursors.WaitCursor;
-                        // Cell 0 is bound to id_tracking. The grid is reloaded after each modal
-                        // that closes with OK.
+                        // Cell 0 is bound to id_tracking. The grid is reloaded once at the end if
+                        // any modal closed with OK.
                         if (Tools.abrirModal(new frmModalTrackingEcologico(row.Cells[0].Value.ToString())) == DialogResult.OK)
-                            cargar();
+                            recargar = true;
                     }
+                    if (recargar)
+                        cargar();
 
                 }
                 else throw new ErrorSeleccionVaciaException();

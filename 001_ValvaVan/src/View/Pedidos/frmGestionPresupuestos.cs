@@ -645,18 +645,22 @@ namespace ValvaVan.View.Pedidos
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow c in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // Each selected row opens its own modal, one after another. The grid is
-                        // reloaded after each OK, and that reload can change the rows still being
-                        // looped over.
+                        // reloaded once at the end if any returned OK.
                         if (Tools.abrirModal(
                                 new Pedidos.frmCrearPedido(c.Cells[0].Value.ToString(), c.Cells[8].Value.ToString() == "1"))
                             == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

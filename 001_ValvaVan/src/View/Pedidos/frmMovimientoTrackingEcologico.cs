@@ -184,6 +184,7 @@ namespace ValvaVan.View.Pedidos
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow fila in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -191,8 +192,12 @@ namespace ValvaVan.View.Pedidos
                         // lands in the catch below.
                         if (Tools.abrirModal(new View.Herramientas.frmModalTrackingEcologico(fila.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else
@@ -250,13 +255,18 @@ namespace ValvaVan.View.Pedidos
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow fila in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         if (Tools.abrirModal(new View.Herramientas.frmModalTrackingEcologicoEditor(fila.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else

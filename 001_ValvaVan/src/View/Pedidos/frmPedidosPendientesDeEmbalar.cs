@@ -400,22 +400,24 @@ namespace ValvaVan.View.Pedidos
         private void tsbEmbalarPedido_Click(object sender, EventArgs e)
         {
             // One modal dialog opens per selected row, one after another. Confirming any of them
-            // with OK reloads the grid.
+            // with OK reloads the grid once at the end.
             Cursor.Current = Cursors.WaitCursor;
             try
             {
                 if (this.dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow gridRow in this.dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        // cargar() rebinds the grid while SelectedRows is still being iterated, so
-                        // the rows still to come may no longer be the ones that were selected at
-                        // the start.
                         if (Tools.abrirModal(new frmModalEmbalarPedido(gridRow.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

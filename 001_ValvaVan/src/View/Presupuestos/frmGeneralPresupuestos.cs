@@ -159,13 +159,12 @@ namespace ValvaVan.View.Presupuestos
                 {
                     if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", ValvaVan.SharedServices.Core.Classes.TranslationType.Translator, 0), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        // The grid is reloaded after each deletion, so with several rows selected
-                        // the list is rebuilt before the next id is deleted.
+                        // The grid is reloaded once at the end, after all deletions.
                         foreach (GridRow Row in dgvPedidos.PrimaryGrid.SelectedRows)
                         {
                             obPresupuesto.eliminar(Row.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else
@@ -213,6 +212,7 @@ namespace ValvaVan.View.Presupuestos
             {
                 if (dgvPedidos.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow Row in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
 
@@ -223,12 +223,16 @@ namespace ValvaVan.View.Presupuestos
                         //Comprobación de guardado desde detalle
                         if (editar == System.Windows.Forms.DialogResult.OK)  //HEMOS GUARDADO
                         {
-                            // Reloading through the button click runs the same handler a user
-                            // click would.
-                            tsbRecargar.PerformClick();
+                            recargar = true;
                         }
                         else
                         { }
+                    }
+                    if (recargar)
+                    {
+                        // Reloading through the button click runs the same handler a user
+                        // click would.
+                        tsbRecargar.PerformClick();
                     }
                 }
                 else

@@ -223,14 +223,14 @@ namespace ValvaVan.View.Proveedores
                                         MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         Cursor.Current = Cursors.WaitCursor;
-                        // Each selected row is deleted in turn, and the grid is reloaded after
-                        // every delete.
+                        // Each selected row is deleted in turn, and the grid is reloaded once
+                        // after the last delete.
                         foreach (GridRow obFila in dgvProveedores.PrimaryGrid.SelectedRows)
                         {
                             this.objFabricante.obManufacturerDTO.Id_manufacturer = obFila.Cells[0].Value.ToString();
                             this.objFabricante.borrar();
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else
@@ -334,15 +334,20 @@ namespace ValvaVan.View.Proveedores
                 if (dgvProveedores.PrimaryGrid.SelectedRowCount != 0)
                 {
                     // One detail dialog opens per selected row, one after another; the grid
-                    // reloads only when a dialog returns OK.
+                    // reloads once at the end, only if a dialog returned OK.
+                    bool recargar = false;
                     foreach (GridRow obFila in this.dgvProveedores.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         if (Tools.abrirModal(new frmModalCrearFabricante(obFila.Cells[0].Value.ToString())) ==
                             DialogResult.OK)
                         {
-                            this.cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        this.cargar();
                     }
                 }
                 else

@@ -299,15 +299,20 @@ namespace ValvaVan.View.Proveedores
             {
                 if (dgvProveedores.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow row in dgvProveedores.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         // One modal opens per selected row, one after another; the grid reloads
-                        // only after a dialog that returns OK.
+                        // once at the end, only if a dialog returned OK.
                         if (Tools.abrirModal(new frmModalCrearProveedor(row.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -345,10 +350,9 @@ namespace ValvaVan.View.Proveedores
                             // to not editable in the designer.
                             objProveedores.obSupplierDTO.Id_supplier = row.Cells[0].Value.ToString();
                             objProveedores.borrar();
-                            // The grid is reloaded after each deletion, inside the loop over the
-                            // selected rows.
-                            cargar();
                         }
+                        // The grid is reloaded once at the end, after all deletions.
+                        cargar();
                     }
                 }
                 else
@@ -401,6 +405,7 @@ namespace ValvaVan.View.Proveedores
             {
                 if (dgvProveedores.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow row in dgvProveedores.PrimaryGrid.SelectedRows)
                     {
                         Cursor.Current = Cursors.WaitCursor;
@@ -408,8 +413,12 @@ namespace ValvaVan.View.Proveedores
                         // once per selected row.
                         if (Tools.abrirModal(new frmModalTiempoTransito(row.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else

@@ -268,17 +268,22 @@ namespace ValvaVan.View.Transporte
             {
                 if (this.dgvTransportistas.PrimaryGrid.SelectedRowCount != 0)
                 {
+                    bool recargar = false;
                     foreach (GridRow gRow in dgvTransportistas.PrimaryGrid.SelectedRows)
                     {
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
                         // Cells[0] is the id_carrier column. A non-null id opens the dialog in
                         // edit mode, and each selected row gets its own dialog in turn. The grid
-                        // reloads after every dialog closed with OK.
+                        // reloads once at the end if any dialog closed with OK.
                         if (Tools.abrirModal(new frmModalCrearTransportista(gRow.Cells[0].Value.ToString())) == System.Windows.Forms.DialogResult.OK)
                         {
-                            cargar();
+                            recargar = true;
                         }
+                    }
+                    if (recargar)
+                    {
+                        cargar();
                     }
                 }
                 else
@@ -312,8 +317,8 @@ namespace ValvaVan.View.Transporte
                         {
                             // Cells[0] holds id_carrier, the key passed to the controller.
                             obTransportistas.eliminar(gRow.Cells[0].Value.ToString());
-                            cargar();
                         }
+                        cargar();
                     }
                 }
                 else

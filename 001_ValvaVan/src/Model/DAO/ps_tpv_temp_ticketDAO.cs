@@ -249,9 +249,9 @@ namespace ValvaVan.Model.DAO
                         valorSQL(obOrder.discount_code) + "','" +
                         valorSQL(obOrder.reduction_product) + "'" + (bl_reimpresion ? ",'1'" : "")+ ",'" +
                         Tools.decimalFormatToString(obOrder.calculated_pvp).Replace(",",".") + "','" +
-                        Tools.decimalFormatToString(obOrder.calculated_porcentual_discount).Replace(",", ".") + "','" +
-                        Tools.decimalFormatToString(obOrder.reduction_amount).Replace(",", ".") + "','" +
-                        Tools.decimalFormatToString(obOrder.reduction_percent).Replace(",", ".") + "','" +
+                        Tools.decimalFormatToString(obOrder.calculated_porcentual_discount) + "','" +
+                        Tools.decimalFormatToString(obOrder.reduction_amount) + "','" +
+                        Tools.decimalFormatToString(obOrder.reduction_percent) + "','" +
                         String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}','{1}'", obOrder.canon_tax_excl, obOrder.canon_tax_incl) +" ),";
                     }
                     // Removes the comma left after the last row. The connection is closed here

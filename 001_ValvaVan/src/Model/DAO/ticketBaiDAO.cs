@@ -219,7 +219,7 @@ namespace ValvaVan.Model.DAO
 
                     // Each line is six quoted fields: company, name, quantity, tax rate, price,
                     // discount percent.
-                    tmp = string.Format("\"{0}\",\"{1}\",\"{2}\",\"{3}\",\"{4}\",\"{5}\"", nombreEmpresa, escapeJson(product.product_name), product.product_quantity, product.tax_rate, product.calculated_pvp, porcentaje_descuento_cupon);
+                    tmp = string.Format("\"{0}\",{1},\"{2}\",\"{3}\",\"{4}\",\"{5}\"", nombreEmpresa, Newtonsoft.Json.JsonConvert.ToString(product.product_name), product.product_quantity, product.tax_rate, product.calculated_pvp, porcentaje_descuento_cupon);
                     products_ticketBAI.Add(tmp);
                 }
 
@@ -276,10 +276,6 @@ namespace ValvaVan.Model.DAO
 
         private static string escapeSql(string value) {
             return value == null ? null : global::MySql.Data.MySqlClient.MySqlHelper.EscapeString(value);
-        }
-
-        private static string escapeJson(string value) {
-            return value == null ? null : value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         /// <summary>

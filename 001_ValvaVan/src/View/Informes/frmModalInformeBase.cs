@@ -648,18 +648,21 @@ namespace ValvaVan.View.Informes
             {
                 eleccion = "ventas";
                 consultaModificada += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
-                consultaModificada += " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 from(select sum(total_products_wt+total_shipping_tax_incl) as tienda1, " +
+                consultaModificada += " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 from(select sum(total_products_wt+total_shipping_tax_incl) as tienda0, " +
                                       "current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 " +
-                                      "and payment not like '%vale%' and current_state in(19, 22) GROUP BY CAST(`date_add` AS DATE)) as t1 ";
+                                      "and payment not like '%vale%' GROUP BY CAST(`date_add` AS DATE)) as t0 ";
+                consultaModificada += " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda1, current_state, " +
+                                      "CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 " +
+                                      "and payment not like '%vale%' and current_state in(19, 22) GROUP BY CAST(`date_add` AS DATE)) as t1 on(t1.fecha = t0.fecha) ";
                 consultaModificada += " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda2, current_state, " +
                                       "CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 " +
-                                      "and payment not like '%vale%' and current_state in(24, 25) GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
+                                      "and payment not like '%vale%' and current_state in(24, 25) GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t0.fecha) ";
                 consultaModificada += " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda3, current_state, "+
                                       "CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 "+
-                                      "and payment not like '%vale%' and current_state in(23) GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
+                                      "and payment not like '%vale%' and current_state in(23) GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t0.fecha) ";
                 consultaModificada += " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda4, current_state, "+
                                       "CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 "+
-                                      "and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25) GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha)";
+                                      "and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25) GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t0.fecha)";
             }
             else if (rdFormasPago.Checked)
             {
@@ -670,8 +673,8 @@ namespace ValvaVan.View.Informes
                                       "IFNULL(Efectivo, 0) as fp1, IFNULL(Tarjeta, 0) as fp2, IFNULL(Paypal, 0) as fp3, IFNULL(Transferencia, 0) as fp4, "+
                                       "IFNULL(Vale_descuento, 0) as fp5, IFNULL(Puntos, 0) as fp6, IFNULL(Bonos, 0) as fp7, IFNULL(redsys, 0) as fp8, IFNULL(contraReembolso, 0) as fp9, " +
                                       "IFNULL(tienda, 0) as fp10, IFNULL(credito, 0) as fp11,IFNULL(cobra_deuda, 0) as fp12, IFNULL(gratuito, 0) as fp13 ";
-                consultaModificada += "from((select sum(amount) as Efectivo, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-                consultaModificada += "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Efectivo%' GROUP BY CAST(po.`date_add` AS DATE)) as t1 ";
+                consultaModificada += "from((select d.fecha, e.Efectivo from(select distinct CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po where valid = 1) as d left join(select sum(amount) as Efectivo, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+                consultaModificada += "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Efectivo%' GROUP BY CAST(po.`date_add` AS DATE)) as e on(e.fecha = d.fecha)) as t1 ";
                 consultaModificada += "left join(select sum(amount) as Tarjeta, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
                 consultaModificada += "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Tarjeta%' GROUP BY CAST(po.`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
                 consultaModificada += "left join(select sum(amount) as Paypal, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
@@ -710,7 +713,10 @@ namespace ValvaVan.View.Informes
                 // repeats the same shape for category 13 and feeds the second data source.
                 consultaModificada += "select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1," +
                                       "IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-                consultaModificada += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+                consultaModificada += "(select d.fecha, e.tienda from(select distinct CAST(o.`date_add` AS DATE) as fecha from " + ps_ + "order_detail as pod " +
+                                      "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) " +
+                                      "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) " +
+                                      "where valid = 1 and payment not like '%vale%') as d left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 consultaModificada += "from " + ps_ + "order_detail as pod ";
                 consultaModificada += "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
                 consultaModificada += "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
@@ -719,7 +725,7 @@ namespace ValvaVan.View.Informes
                 consultaModificada += "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
                 consultaModificada += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
                 consultaModificada += "GROUP BY CAST(`date_add` AS DATE) ";
-                consultaModificada += ") as t1 ";
+                consultaModificada += ") as e on(e.fecha = d.fecha)) as t1 ";
 
                 consultaModificada += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 consultaModificada += "from " + ps_ + "order_detail as pod ";
@@ -758,7 +764,10 @@ namespace ValvaVan.View.Informes
 
                 consultaModificada2 += "select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1," +
                                       "IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-                consultaModificada2 += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+                consultaModificada2 += "(select d.fecha, e.tienda from(select distinct CAST(o.`date_add` AS DATE) as fecha from " + ps_ + "order_detail as pod " +
+                                      "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) " +
+                                      "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) " +
+                                      "where valid = 1 and payment not like '%vale%') as d left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 consultaModificada2 += "from " + ps_ + "order_detail as pod ";
                 consultaModificada2 += "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
                 consultaModificada2 += "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
@@ -767,7 +776,7 @@ namespace ValvaVan.View.Informes
                 consultaModificada2 += "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
                 consultaModificada2 += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
                 consultaModificada2 += "GROUP BY CAST(`date_add` AS DATE) ";
-                consultaModificada2 += ") as t1 ";
+                consultaModificada2 += ") as e on(e.fecha = d.fecha)) as t1 ";
 
                 consultaModificada2 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 consultaModificada2 += "from " + ps_ + "order_detail as pod ";

@@ -222,7 +222,7 @@ namespace ValvaVan.View.Informes
                     else
                     {
                         // Si el producto está a modo de importe fijo entonces se elimina de los totales de iva lo que corresponde a su peso porcentual sobre el total del precio con iva.
-                        var porcentajePedido = (Math.Abs(impuesto) * 100) / totalPedido / 100;
+                        var porcentajePedido = totalPedido == 0 ? 0 : (Math.Abs(impuesto) * 100) / totalPedido / 100;
                         foreach (var cct in retVal2)
                         {
                             cct.Total *= 1 - porcentajePedido;
@@ -244,12 +244,14 @@ namespace ValvaVan.View.Informes
                         {
                             resDto.Total += lnvDesgloseIvaPedido.Total;
                             resDto.BaseImponible += lnvDesgloseIvaPedido.BaseImponible;
+                            resDto.Importe = resDto.Total - resDto.BaseImponible;
                         }
-                        else if (Tools.ConvertToDecimal(drwProducto.ItemArray[0].ToString(), false) >= 0)
+                        else if (Tools.ConvertToDecimal(lnvDesgloseIvaPedido.Porcentaje, false) >= 0)
                         {
                             resDto = new LineaIva();
                             resDto.Total = lnvDesgloseIvaPedido.Total;
                             resDto.BaseImponible = lnvDesgloseIvaPedido.BaseImponible;
+                            resDto.Importe = resDto.Total - resDto.BaseImponible;
                             resDto.Porcentaje = lnvDesgloseIvaPedido.Porcentaje;
                             retVal.Add(resDto);
                         }
@@ -291,7 +293,7 @@ namespace ValvaVan.View.Informes
                     else
                     {
                         // Si el producto está a modo de importe fijo entonces se elimina de los totales de iva lo que corresponde a su peso porcentual sobre el total del precio con iva.
-                        var porcentajePedido = (Math.Abs(impuesto) * 100) / totalPedido / 100;
+                        var porcentajePedido = totalPedido == 0 ? 0 : (Math.Abs(impuesto) * 100) / totalPedido / 100;
                         foreach (var cct in retVal2)
                         {
                             cct.Total *= 1 - porcentajePedido;
@@ -321,6 +323,7 @@ namespace ValvaVan.View.Informes
                     res.Porcentaje = lnvDesgloseIvaPedido.Porcentaje;
                     retVal.Add(res);
                 }
+            }
 
 
 
@@ -333,7 +336,6 @@ namespace ValvaVan.View.Informes
                     drTotales[c3] = retTot.Total.ToString();
                     dt.Rows.Add(drTotales);
                 }
-            }
 
             return dt;
 
@@ -597,7 +599,7 @@ namespace ValvaVan.View.Informes
                     }
                 }
                 filtroProductos = filtroProductos + "," + filtroProductosAux.TrimEnd(',');
-                filtroProductos = filtroProductos.TrimStart(',');
+                filtroProductos = filtroProductos.Trim(',');
                 lstboxProductos.DataSource = null;
                 lstboxProductos.DataSource = nombreProductos;
             }

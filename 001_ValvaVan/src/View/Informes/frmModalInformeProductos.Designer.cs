@@ -301,6 +301,11 @@ namespace ValvaVan.View.Informes
             this.nudDesde.Dock = System.Windows.Forms.DockStyle.Fill;
             this.nudDesde.Location = new System.Drawing.Point(8, 6);
             this.nudDesde.Margin = new System.Windows.Forms.Padding(0);
+            this.nudDesde.Maximum = new decimal(new int[] {
+            99999999,
+            0,
+            0,
+            0});
             this.nudDesde.Name = "nudDesde";
             this.nudDesde.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.nudDesde.Size = new System.Drawing.Size(65, 16);

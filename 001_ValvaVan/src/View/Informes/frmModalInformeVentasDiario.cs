@@ -30,6 +30,8 @@ namespace ValvaVan.View.Informes
 
 		  private bool actualizando;
 
+		  private bool reintentando;
+
 		  private string strCategorias;
 
 		  private bool descuentosIncluidos;
@@ -1489,19 +1491,26 @@ namespace ValvaVan.View.Informes
 					 cmbPaymentSelected12.ValueMember = "nombre";
 					 cmbPaymentSelected12.DisplayMember = "nombre";
 					 cmbPaymentSelected12.SelectedIndex = indexFormasPagoSeleccionadas[11];
-					 // The flag is only cleared on the success path. On failure the recursive call
-					 // below clears it once the rebind succeeds.
+					 // The flag is cleared here on the success path. On failure the catch block
+					 // below clears it, either through the retry or directly.
 					 actualizando = false;
 				}
 				catch (Exception)
 				{
 					 // Recovery path: every stored index becomes 0, keeping the list lengths, and
-					 // the whole rebind is tried again. This recursion ends only if index 0 is
-					 // valid for every list, so each bound list needs at least one entry.
+					 // the whole rebind is tried again once. If that retry also fails, the combos
+					 // are left as they are.
+					 if (reintentando)
+					 {
+						  actualizando = false;
+						  return;
+					 }
 					 Settings.Default.lstOpcionesInformeVentasDiario.indexTiendasSeleccionadas = repairListInt(Settings.Default.lstOpcionesInformeVentasDiario.indexTiendasSeleccionadas);
 					 Settings.Default.lstOpcionesInformeVentasDiario.indexFormasPagoSeleccionadas = repairListInt(Settings.Default.lstOpcionesInformeVentasDiario.indexFormasPagoSeleccionadas);
 					 Settings.Default.lstOpcionesInformeVentasDiario.indexSelectedCategoryGroup = 0;
+					 reintentando = true;
 					 actualizar_ventana();
+					 reintentando = false;
 				}
 		  }
 

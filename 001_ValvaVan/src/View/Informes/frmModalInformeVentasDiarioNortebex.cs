@@ -629,7 +629,7 @@ namespace ValvaVan.View.Informes
                 eleccion = "formasPago";
                 // The fpN aliases are what the payment template reads. Their order must match the
                 // labels written into the "datos" row in generarInforme.
-                sql10 = sql10 + "Select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, IFNULL(t4.fecha, t5.fecha))))) as dia, IFNULL(Efectivo, 0) as fp1, IFNULL(Tarjeta, 0) as fp2, IFNULL(Paypal, 0) as fp3, IFNULL(Transferencia, 0) as fp4, IFNULL(Vale_descuento, 0) as fp5, IFNULL(Puntos, 0) as fp6, IFNULL(Bonos, 0) as fp7, IFNULL(redsys, 0) as fp8, IFNULL(contraReembolso, 0) as fp9, IFNULL(tienda, 0) as fp10, IFNULL(credito, 0) as fp11,IFNULL(cobra_deuda, 0) as fp12, IFNULL(gratuito, 0) as fp13 ";
+                sql10 = sql10 + "Select t0.fecha as dia, IFNULL(Efectivo, 0) as fp1, IFNULL(Tarjeta, 0) as fp2, IFNULL(Paypal, 0) as fp3, IFNULL(Transferencia, 0) as fp4, IFNULL(Vale_descuento, 0) as fp5, IFNULL(Puntos, 0) as fp6, IFNULL(Bonos, 0) as fp7, IFNULL(redsys, 0) as fp8, IFNULL(contraReembolso, 0) as fp9, IFNULL(tienda, 0) as fp10, IFNULL(credito, 0) as fp11,IFNULL(cobra_deuda, 0) as fp12, IFNULL(gratuito, 0) as fp13 ";
                 sql10 = sql10 + "from((";
                 sql10 = sql10 + " select CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
                 // t0 lists days with at least one payment on a valid order, and each method joins
@@ -668,10 +668,13 @@ namespace ValvaVan.View.Informes
             //////////////////// CATEGORIAS PRINCIPALES ////////////////////
             else if (rdCategoria.Checked)
             {
-                // t1 is the base table, so a day appears only when the first state group sold in
-                // category 12 that day.
+                // d lists every day with category 12 sales and each state group joins onto it, so a
+                // day appears whichever group sold in category 12 that day.
                 sql10 = sql10 + "select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-                sql10 = sql10 + "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+                sql10 = sql10 + "(select d.fecha, e.tienda from(select distinct CAST(o.`date_add` AS DATE) as fecha from " + ps_ + "order_detail as pod " +
+                        "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) " +
+                        "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) " +
+                        "where valid = 1 and payment not like '%vale%') as d left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 sql10 = sql10 + "from " + ps_ + "order_detail as pod ";
                 sql10 = sql10 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
                 sql10 = sql10 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
@@ -680,7 +683,7 @@ namespace ValvaVan.View.Informes
                 sql10 = sql10 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
                 sql10 = sql10 + "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
                 sql10 = sql10 + "GROUP BY CAST(`date_add` AS DATE) ";
-                sql10 = sql10 + ") as t1 ";
+                sql10 = sql10 + ") as e on(e.fecha = d.fecha)) as t1 ";
                 sql10 = sql10 + "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 sql10 = sql10 + "from " + ps_ + "order_detail as pod ";
                 sql10 = sql10 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
@@ -715,7 +718,10 @@ namespace ValvaVan.View.Informes
 
                 // Same shape as sql10, but for category 13. It is returned only when option is 2.
                 sql22 = sql22 + "select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-                sql22 = sql22 + "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+                sql22 = sql22 + "(select d.fecha, e.tienda from(select distinct CAST(o.`date_add` AS DATE) as fecha from " + ps_ + "order_detail as pod " +
+                        "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) " +
+                        "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) " +
+                        "where valid = 1 and payment not like '%vale%') as d left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 sql22 = sql22 + "from " + ps_ + "order_detail as pod ";
                 sql22 = sql22 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
                 sql22 = sql22 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
@@ -724,7 +730,7 @@ namespace ValvaVan.View.Informes
                 sql22 = sql22 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
                 sql22 = sql22 + "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
                 sql22 = sql22 + "GROUP BY CAST(`date_add` AS DATE) ";
-                sql22 = sql22 + ") as t1 ";
+                sql22 = sql22 + ") as e on(e.fecha = d.fecha)) as t1 ";
                 sql22 = sql22 + "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 sql22 = sql22 + "from " + ps_ + "order_detail as pod ";
                 sql22 = sql22 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";

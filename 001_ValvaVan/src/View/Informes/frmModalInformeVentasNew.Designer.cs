@@ -817,7 +817,7 @@ namespace ValvaVan.View.Informes
             }
             else
             {
-                intCodGrupoHasta.Value = 0;
+                intCodGrupoHasta.Value = 999;
                 txtGrupoHasta.Text = "";
             }
         }
@@ -1126,6 +1126,7 @@ namespace ValvaVan.View.Informes
             this.cmbPeriodo.Name = "cmbPeriodo";
             this.cmbPeriodo.Size = new System.Drawing.Size(102, 23);
             this.cmbPeriodo.TabIndex = 122;
+            this.cmbPeriodo.SelectedIndexChanged += new System.EventHandler(this.cmbPeriodo_SelectedIndexChanged);
             // 
             // label16
             // 

@@ -744,12 +744,12 @@ namespace ValvaVan.View.Informes
                     " INNER JOIN " + ps_ + "product_attribute as pa ON(pa.id_product_attribute = pas.id_product_attribute)" +
                     " LEFT JOIN " + ps_ + "stock_available as sa ON(sa.id_product = pa.id_product and sa.id_product_attribute = pa.id_product_attribute" +
                     " and sa." + pfShared[0][0] + " = " + pfShared[0][1] + " )" +
-                    " LEFT JOIN " + ps_ + "product_lang pl ON(pas.id_product = pl.id_product and pl.id_lang = 1 " +
-                    " and pl.id_shop = 1)" +
+                    " LEFT JOIN " + ps_ + "product_lang pl ON(pas.id_product = pl.id_product and pl.id_lang = " + id_lang + " " +
+                    " and pl.id_shop = " + pfTienda + ")" +
                     " LEFT JOIN " + ps_ + "product_attribute_combination as pac ON(pac.id_product_attribute = pas.id_product_attribute)" +
-                    " LEFT JOIN " + ps_ + "attribute_lang as al ON(al.id_attribute = pac.id_attribute) and al.id_lang = 1" +
+                    " LEFT JOIN " + ps_ + "attribute_lang as al ON(al.id_attribute = pac.id_attribute) and al.id_lang = " + id_lang +
                     " LEFT JOIN " + ps_ + "attribute as att ON(al.id_attribute = att.id_attribute) LEFT JOIN " + ps_ + "attribute_group_lang as agl ON(att.id_attribute_group = agl.id_attribute_group)" +
-                    " where pas.id_shop = 1" +
+                    " where pas.id_shop = " + pfTienda +
                     " and ((pas.id_product, pas.id_product_attribute) not in (select product_id as id_product, product_attribute_id as id_product_attribute" +
                     " from " + ps_ + "orders as o" +
                     " inner join " + ps_ + "order_detail as pod on(pod.id_order = o.id_order)" +
@@ -1435,10 +1435,10 @@ namespace ValvaVan.View.Informes
                         }
                     }
                 }
-                // When the dialog is cancelled, aux is empty. Trimming the leading comma then
+                // When the dialog is cancelled, aux is empty. Trimming the commas at both ends then
                 // leaves the filter as it was.
                 filtroProductos = filtroProductos + "," + aux.TrimEnd(',');
-                filtroProductos = filtroProductos.TrimStart(',');
+                filtroProductos = filtroProductos.Trim(',');
 
                 // Setting DataSource to null first makes the ListBox rebind. Without it, assigning
                 // the same list instance again would not show the new items.

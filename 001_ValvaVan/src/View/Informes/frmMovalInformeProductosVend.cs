@@ -778,9 +778,6 @@ namespace ValvaVan.View.Informes
             try
             {
                 listado = Tools.ejecutaConsultaGenericoTabla<ps_product_reportDTO>(consultaFinal);
-            }
-            catch (Exception)
-            {
                 if (sold)
                 {
                     var list = Tools.ejecutaConsultaGenericoTabla<ps_product_reportDTO>(shopsAndWarehouses2query);
@@ -788,6 +785,10 @@ namespace ValvaVan.View.Informes
                     listado.AddRange(list);
                     listado.AddRange(list2);
                 }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.Message);
             }
             return listado;
             #endregion
@@ -1230,7 +1231,7 @@ namespace ValvaVan.View.Informes
 
         private void cmbTiendaSeleccionada_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (id_shop != "")
+            if (id_shop != "" && id_shop != cmbTiendaSeleccionada.SelectedValue.ToString())
             {
                 id_shop = cmbTiendaSeleccionada.SelectedValue.ToString();
                 DataTable objTable = new DataTable();
@@ -1606,6 +1607,7 @@ namespace ValvaVan.View.Informes
                 }
                 filtroProductos = filtroProductos + "," + idProdSel.TrimEnd(',');
                 filtroProductos = filtroProductos.TrimStart(',');
+                filtroProductos = filtroProductos.TrimEnd(',');
 
                 #endregion
                 lstboxProductos.DataSource = null;

@@ -90,6 +90,8 @@ namespace ValvaVan.View.Localizacion
                 {
                     if (!Convert.IsDBNull(tb11.Rows[a]["product_supplier_price_te"]))
                         psucosto = Tools.ConvertToDecimal(tb11.Rows[a]["product_supplier_price_te"]);
+                    else
+                        psucosto = 0;
                     if (!Convert.IsDBNull(tb11.Rows[a]["wholesale_price"]))
                         preciot = Tools.ConvertToDecimal(tb11.Rows[a]["wholesale_price"]);
                     if (psucosto != 0)
@@ -191,6 +193,8 @@ namespace ValvaVan.View.Localizacion
                     {
                         if (!Convert.IsDBNull(tb11_1.Rows[a]["product_supplier_price_te"]))
                             psucosto = Tools.ConvertToDecimal(tb11_1.Rows[a]["product_supplier_price_te"]);
+                        else
+                            psucosto = 0;
                         if (!Convert.IsDBNull(tb11_1.Rows[a]["wholesale_price"]))
                             preciot = Tools.ConvertToDecimal(tb11_1.Rows[a]["wholesale_price"]);
                         else
@@ -241,6 +245,8 @@ namespace ValvaVan.View.Localizacion
                         {
                             if (!Convert.IsDBNull(tb11_1.Rows[a]["product_supplier_price_te"]))
                                 psucosto = Tools.ConvertToDecimal(tb11_1.Rows[a]["product_supplier_price_te"]);
+                            else
+                                psucosto = 0;
                             preciot = Tools.ConvertToDecimal(tb11_1.Rows[a]["wholesale_price"]);
                             if (psucosto != 0)
                                 preciott = psucosto;
@@ -261,6 +267,8 @@ namespace ValvaVan.View.Localizacion
                             {
                                 if (!Convert.IsDBNull(tb11_1.Rows[a]["product_supplier_price_te"]))
                                     psucosto = Tools.ConvertToDecimal(tb11_1.Rows[a]["product_supplier_price_te"]);
+                                else
+                                    psucosto = 0;
                                 preciot = Tools.ConvertToDecimal(tb11_1.Rows[a]["wholesale_price"]);
                                 if (psucosto != 0)
                                     preciott = psucosto;
@@ -284,6 +292,8 @@ namespace ValvaVan.View.Localizacion
                     {
                         if (!Convert.IsDBNull(tb11_1.Rows[a]["product_supplier_price_te"]))
                             psucosto = Tools.ConvertToDecimal(tb11_1.Rows[a]["product_supplier_price_te"]);
+                        else
+                            psucosto = 0;
                         preciot = Tools.ConvertToDecimal(tb11_1.Rows[a]["wholesale_price"]);
                         if (psucosto != 0)
                             preciott = psucosto;
@@ -304,6 +314,8 @@ namespace ValvaVan.View.Localizacion
                         {
                             if (!Convert.IsDBNull(tb11_1.Rows[a]["product_supplier_price_te"]))
                                 psucosto = Tools.ConvertToDecimal(tb11_1.Rows[a]["product_supplier_price_te"]);
+                            else
+                                psucosto = 0;
                             preciot = Tools.ConvertToDecimal(tb11_1.Rows[a]["wholesale_price"]);
                             if (psucosto != 0)
                                 preciott = psucosto;
@@ -350,7 +362,7 @@ namespace ValvaVan.View.Localizacion
                 int actual = Convert.ToInt32(atributostable.Rows[0][0]);
                 int x = 0;
                 int y = 0;
-                for (int i = 0; i < atributostable.Rows.Count - 1; i++)
+                for (int i = 0; i < atributostable.Rows.Count; i++)
                 {
                     if (actual == Convert.ToInt32(atributostable.Rows[i][0]))
                     {
@@ -370,12 +382,15 @@ namespace ValvaVan.View.Localizacion
                         }
                         SuperGridControl1.PrimaryGrid.DefaultRowHeight = x * 16;
                         actual = Convert.ToInt32(atributostable.Rows[i][0]);
-                        var datos = new GridRow(atributostable.Rows[i]["id_product"], atributostable.Rows[i]["id_product_attribute"], atributostable.Rows[i]["product_name"], combis, atributostable.Rows[i]["quantity"], atributostable.Rows[i]["price"]);
+                        var datos = new GridRow(atributostable.Rows[i - 1]["id_product"], atributostable.Rows[i - 1]["id_product_attribute"], atributostable.Rows[i - 1]["product_name"], combis, atributostable.Rows[i - 1]["quantity"], atributostable.Rows[i - 1]["price"]);
                         SuperGridControl1.PrimaryGrid.Rows.Add(datos);
                         combis = "";
+                        x = 0;
                         i--;
                     }
                 }
+                var ultima = atributostable.Rows[atributostable.Rows.Count - 1];
+                SuperGridControl1.PrimaryGrid.Rows.Add(new GridRow(ultima["id_product"], ultima["id_product_attribute"], ultima["product_name"], combis, ultima["quantity"], ultima["price"]));
                 return;
             }
             else
@@ -407,7 +422,7 @@ namespace ValvaVan.View.Localizacion
                     int actual = Convert.ToInt32(atributostable.Rows[0][0]);
                     int x = 0;
                     int y = 0;
-                    for (int i = 0; i < atributostable.Rows.Count - 1; i++)
+                    for (int i = 0; i < atributostable.Rows.Count; i++)
                     {
                         if (actual == Convert.ToInt32(atributostable.Rows[i][0]))
                         {
@@ -428,11 +443,15 @@ namespace ValvaVan.View.Localizacion
                             SuperGridControl1.PrimaryGrid.DefaultRowHeight = x * 16;
                             actual = Convert.ToInt32(atributostable.Rows[i][0]);
                             combis = "";
+                            x = 0;
                             i--;
                             continue;
                         }
-                        var datos = new GridRow(atributostable.Rows[i]["id_product"], atributostable.Rows[i]["id_product_attribute"], atributostable.Rows[i]["product_name"],combis, atributostable.Rows[i]["quantity"], atributostable.Rows[i]["price"]);
-                        SuperGridControl1.PrimaryGrid.Rows.Add(datos);
+                        if (i == atributostable.Rows.Count - 1 || actual != Convert.ToInt32(atributostable.Rows[i + 1][0]))
+                        {
+                            var datos = new GridRow(atributostable.Rows[i]["id_product"], atributostable.Rows[i]["id_product_attribute"], atributostable.Rows[i]["product_name"],combis, atributostable.Rows[i]["quantity"], atributostable.Rows[i]["price"]);
+                            SuperGridControl1.PrimaryGrid.Rows.Add(datos);
+                        }
                     }
                 }
 

@@ -211,6 +211,7 @@ namespace ValvaVan.View.Localizacion
                         if (Convert.ToInt32(tabla2.Rows[i]["id_customer"]) == 0)
                         {
                             column5.Value = "Todos";
+                            column6.Value = tabla2.Rows[i]["price"];
                         }
                         else
                         {
@@ -460,7 +461,12 @@ namespace ValvaVan.View.Localizacion
                 {
 
                     int I = 0;
-                    // The grid has rows here, but ActiveRow can still be null and would throw.
+                    // The grid has rows here, but ActiveRow can still be null.
+                    if (SuperGridControl6.PrimaryGrid.ActiveRow == null)
+                    {
+                        MessageBox.Show("Seleccione primero un producto","Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     int filaActiva = SuperGridControl6.PrimaryGrid.ActiveRow.RowIndex;
                     GridElement fila = SuperGridControl6.PrimaryGrid.Rows[filaActiva];
                     I = SuperGridControl6.PrimaryGrid.ActiveRow.RowIndex;
@@ -483,6 +489,11 @@ namespace ValvaVan.View.Localizacion
                     {
                         blTodasCombinaciones = false;
                         int I2 = 0;
+                        if (superGridControl2.PrimaryGrid.ActiveRow == null)
+                        {
+                            MessageBox.Show("Seleccione primero un producto","Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            return;
+                        }
                         int filaActiva = superGridControl2.PrimaryGrid.ActiveRow.RowIndex;
                         GridElement fila2 = superGridControl2.PrimaryGrid.Rows[filaActiva];
                         I2 = superGridControl2.PrimaryGrid.ActiveRow.RowIndex;

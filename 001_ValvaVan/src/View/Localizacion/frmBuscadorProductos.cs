@@ -302,6 +302,8 @@ namespace ValvaVan.View.Localizacion
                 "GROUP BY pa.id_product_attribute ORDER BY pa.id_product_attribute ";
 
 
+            if (formu_cargado != 1)
+            {
             var warehouseDAO = new ps_warehouseDAO();
             var warehouseDs = new DataTable();
             warehouseDs = warehouseDAO.selectResume(Settings.Default.intIdShop.ToString());
@@ -409,11 +411,13 @@ namespace ValvaVan.View.Localizacion
 
 
 
+            }
+
             TextBoxX1.Focus();
 
             // On a second Load, only expands the tree and reruns the search, then returns. This
-            // skips the tree, data and stock-view setup below, but the stock columns above have
-            // already been added again.
+            // skips the tree, data and stock-view setup below, and the stock columns above are
+            // not added again.
             if (formu_cargado == 1)
             {
                 TreeView1.ExpandAll();

@@ -718,7 +718,7 @@ namespace ValvaVan.View.Localizacion
 
         /// <summary>
         /// Search. The grids are reloaded from scratch, and the tab titles show the row count even
-        /// when it is zero. With no rows, the grids keep their previous DataSource.
+        /// when it is zero. With no rows, the grids are bound to the empty result.
         /// </summary>
         private void ButtonX2_Click(object sender, EventArgs e)
         {
@@ -740,7 +740,7 @@ namespace ValvaVan.View.Localizacion
             // tb11_1 becomes a copy of the view, and both result grids bind to it. RowActivated
             // looks rows up in this copy.
             tb11_1 = dv11_1.ToTable();                                              // Elegimos las columnas y exportamos a la store
-            if (tb11_1.Rows.Count > 0)
+            if (tb11_1 != null)
             {
                 this.SuperGridControl6.PrimaryGrid.AutoGenerateColumns = false;          // Cancelamos autogeneracion datagrid de SGC1
                 SuperGridControl6.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
@@ -798,7 +798,7 @@ namespace ValvaVan.View.Localizacion
             dv11_1.RowFilter = "id_category = " + TreeView1.SelectedNode.Tag.ToString() + "";
             tb11_1 = dv11_1.ToTable();
 
-            if (tb11_1.Rows.Count > 0)
+            if (tb11_1 != null)
             {
                 SuperGridControl6.PrimaryGrid.AutoGenerateColumns = false;  // Cancelamos autogeneracion datagrid de SGC1
                 SuperGridControl6.PrimaryGrid.DataSource = tb11_1;          // Asignamos el origen de datos
@@ -901,10 +901,12 @@ namespace ValvaVan.View.Localizacion
                 ToolStripButton11.Enabled = false;
                 if (SuperGridControl6.PrimaryGrid.ActiveRow == null)
                 {
+                    ToolStripButton11.Enabled = true;
                     return;
                 }
                 if (SuperGridControl6.PrimaryGrid.ActiveRow.RowIndex == -1)
                 {
+                    ToolStripButton11.Enabled = true;
                     return;
                 }
                 GridRow filaseleccionada = (GridRow)SuperGridControl6.PrimaryGrid.Rows[SuperGridControl6.PrimaryGrid.ActiveRow.RowIndex];
@@ -925,7 +927,7 @@ namespace ValvaVan.View.Localizacion
                 mainController.ejecutarMainSQL("DELETE FROM " + mysql_prefix + "image WHERE id_product = " + idProducto);
                 mainController.ejecutarMainSQL("DELETE FROM " + mysql_prefix + "product_tag WHERE id_product = " + idProducto);
                 mainController.ejecutarMainSQL("DELETE FROM " + mysql_prefix + "product_shop WHERE id_product = " + idProducto + " AND id_shop = " + id_shop);
-                carga_productos_en_dataview();
+                ButtonX2.PerformClick();
                 ToolStripButton11.Enabled = true;
             }
             catch (Exception)
@@ -1528,7 +1530,7 @@ namespace ValvaVan.View.Localizacion
                         mainController.ejecutarMainSQL("UPDATE " + mysql_prefix + "product_attribute SET ean13 = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(barcode) + "' where id_product_attribute = " + idCombinacion);
                     }
                 }
-                filaseleccionada.GridPanel.GetCell(fila, 4).Value = barcode;
+                ((DataRowView)filaseleccionada.DataItem)["ean13"] = barcode;
             }
         }
 
@@ -1607,10 +1609,10 @@ namespace ValvaVan.View.Localizacion
         /// <summary>
         /// Loads the search result in slices of product ids instead of one query. The query text
         /// comes back with a "****" placeholder, and each pass swaps it for "AND p.id_product
-        /// BETWEEN i AND i+step". Every slice is merged into one DataView. With blSlowDatabase off,
+        /// BETWEEN i AND i+step-1". Every slice is merged into one DataView. With blSlowDatabase off,
         /// the step is max id + 1000, so one pass covers every id. Example: max id 250 gives step
-        /// 1250 and the single range 0..1250. With blSlowDatabase on, the step is 100, so max id
-        /// 250 gives the ranges 0..100, 100..200 and 200..300.
+        /// 1250 and the single range 0..1249. With blSlowDatabase on, the step is 100, so max id
+        /// 250 gives the ranges 0..99, 100..199 and 200..299.
         /// </summary>
         private DataView CargaParcial(bool exacto, string texto_buscar, string id_shop, string id_warehouse, bool manual, bool blTPV = false, bool blTodos_los_datos = false, bool fabricacion = false, string id_category = "",string agrupacionExtra="")
         {
@@ -1637,7 +1639,7 @@ namespace ValvaVan.View.Localizacion
                 while (i <= cuantosdatos + 1)
                 {
                     DataView ddvv = null;
-                    string agregoFiltrointeligente = blablabla.Replace("****", "AND p.id_product BETWEEN " + i + " AND " + (i + valoraiterar));
+                    string agregoFiltrointeligente = blablabla.Replace("****", "AND p.id_product BETWEEN " + i + " AND " + (i + valoraiterar - 1));
                     ddvv = mainController.ejecutarMainSQLToDataView(agregoFiltrointeligente);
                     // The first slice supplies the table schema, and later slices are merged into
                     // it. Merge matches rows by primary key when one is set, otherwise it appends
@@ -1655,13 +1657,16 @@ namespace ValvaVan.View.Localizacion
             }
             catch (Exception ex)
             {
-                // Only a lost-connection message is shown to the user. Any other failure is
-                // swallowed, and the slices merged so far are returned, or an empty view if none
-                // were.
+                // Only a lost-connection message is shown here; a query failure was already shown by
+                // the DAO. The slices merged so far are returned, or an empty table if none were.
                 if (ex.Message.ToLower().Contains("lost connect"))
                 {
                     MessageBox.Show(new FormBase().PerformTranslate("BDLENTA", TranslationType.COMPONENTES), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
+            }
+            if (dv.Table == null)
+            {
+                dv.Table = new DataTable();
             }
             return dv;
 

@@ -327,7 +327,7 @@ namespace ValvaVan.View.Localizacion
                 producto = filtroProducto.Select("id_product = " + elem.GridPanel.GetCell(rowAct, 0).Value.ToString());
 
                 productoModificado = producto[0]["id_product"].ToString();
-                precioAntesModificar = Tools.ConvertToDecimal(producto[0]["precioTarifa"].ToString());
+                precioAntesModificar = Tools.ConvertToDecimal(datatableProductos.Select("id_product = '" + productoModificado + "'")[0]["precioTarifa"].ToString());
             }
             catch (Exception)
             {

@@ -46,12 +46,15 @@ namespace ValvaVan.View.Localizacion
         /// </summary>
         private void btnGuardar_Click(object sender, EventArgs e)
         {
-            // Each combo must have a selected item here, since SelectedValue.ToString() is called
-            // on it directly.
-            obConfiguration.setValue("PS_CURRENCY_DEFAULT", cmbMonedaDef.SelectedValue.ToString());
-            obConfiguration.setValue("PS_COUNTRY_DEFAULT", cmbPaisDef.SelectedValue.ToString());
-            obConfiguration.setValue("PS_LANG_DEFAULT", cmbIdiomaDef.SelectedValue.ToString());
-            obConfiguration.setValue("PS_TIMEZONE", cmbZonaHoraria.SelectedValue.ToString());
+            // A combo with no selected item leaves its stored key as it was.
+            if (cmbMonedaDef.SelectedValue != null)
+                obConfiguration.setValue("PS_CURRENCY_DEFAULT", cmbMonedaDef.SelectedValue.ToString());
+            if (cmbPaisDef.SelectedValue != null)
+                obConfiguration.setValue("PS_COUNTRY_DEFAULT", cmbPaisDef.SelectedValue.ToString());
+            if (cmbIdiomaDef.SelectedValue != null)
+                obConfiguration.setValue("PS_LANG_DEFAULT", cmbIdiomaDef.SelectedValue.ToString());
+            if (cmbZonaHoraria.SelectedValue != null)
+                obConfiguration.setValue("PS_TIMEZONE", cmbZonaHoraria.SelectedValue.ToString());
             // Unit fields are saved as free text, with no check on their content.
             obConfiguration.setValue("PS_DISTANCE_UNIT", txtDistancia.Text);
             obConfiguration.setValue("PS_DIMENSION_UNIT", txtMedida.Text);

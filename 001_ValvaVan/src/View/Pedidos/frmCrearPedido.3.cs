@@ -385,7 +385,7 @@ namespace ValvaVan.View.Pedidos
                     {
                         // Preset schedules are three payments; an unrecognised text falls back to
                         // 0-15-30, the same as that option.
-                        string selectedText = this.cmbPagosPersonalizados.SelectedText;
+                        string selectedText = this.cmbPagosPersonalizados.Text;
                         if (!(selectedText == "0-15-30"))
                         {
                             if (!(selectedText == "15-30-45"))
@@ -436,7 +436,7 @@ namespace ValvaVan.View.Pedidos
                 // invoice is numbered on it.
                 if (newState.Id_order_state == ValvaVan.Properties.Settings.Default.strIdEstadoFacturacionExterna)
                 {
-                    this.obPedido.actualizarPedido((this.dgvPedido.DataSource as BindingList<ps_order_detailDTONew>).ToList<ps_order_detailDTONew>(), this.oldState, this.newState, this.chkTransporteGratuito.Checked ? 0m : this.shipping_req_amount, this.chkTransporteGratuito.Checked, false, int.Parse(cmbLineaFacturacion.SelectedValue.ToString()));
+                    this.obPedido.guardarPedido((this.dgvPedido.DataSource as BindingList<ps_order_detailDTONew>).ToList<ps_order_detailDTONew>(), this.oldState, this.newState, this.chkTransporteGratuito.Checked ? 0m : this.shipping_req_amount, this.chkTransporteGratuito.Checked, false, cmbLineaFacturacion.SelectedValue.ToString(), false, true);
                 }
                 else
                 {

@@ -37,6 +37,7 @@ namespace ValvaVan.View.Pedidos
                     obDiscounts.DevuelveCuponSinUsar(cuponAnadido.id_cart_rule);
                 }
             }
+            frmWaiting.ocultar();
         }
 
         private void frmCrearPedido_Load(object sender, EventArgs e)

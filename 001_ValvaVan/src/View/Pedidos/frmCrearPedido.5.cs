@@ -90,7 +90,8 @@ namespace ValvaVan.View.Pedidos
 
         /// <summary>
         /// Sets the customer, group, country, state and zone that tax calculation uses. Any failure
-        /// is swallowed, so the previous values stay in place.
+        /// clears those values and marks the customer as having no address, so no previous
+        /// customer data stays in place and the tab guard stops the order.
         /// </summary>
         private void setearClienteYDirecciones()
         {
@@ -99,7 +100,7 @@ namespace ValvaVan.View.Pedidos
                 DataGridViewRow row = new DataGridViewRow();
 
                 // With several rows selected, the last one enumerated wins. With none selected,
-                // the empty row makes the cell access throw into the empty catch.
+                // the empty row makes the cell access throw into the catch.
                 foreach (DataGridViewRow r in dgvClientes.SelectedRows)
                 {
                     row = r;
@@ -131,9 +132,18 @@ namespace ValvaVan.View.Pedidos
                 // address.
                 strIdZone = obDirecciones.getZone(strIdCountry, strIdState);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                strIdCliente = string.Empty;
+                strIdGrupoCliente = string.Empty;
+                strIdCountry = string.Empty;
+                strIdState = string.Empty;
+                strIdZone = string.Empty;
+                deleted_id_address = false;
+                // The tab guard reports a customer without a usable address, so the error is
+                // only logged here.
+                tieneDirecion = false;
+                CAppLogAndDebug.writeLine("setearClienteYDirecciones: " + ex.Message, true, true);
             }
         }
         #endregion

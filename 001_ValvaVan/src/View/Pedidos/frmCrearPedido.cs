@@ -397,8 +397,9 @@ namespace ValvaVan.View.Pedidos {
                     "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 total_shipping_tax_incl = decimal.Zero;
-                // This early return skips the final ocultar call, so the waiting window is not
-                // hidden on this path.
+                // This early return skips the final ocultar call, so the waiting window is hidden
+                // here first.
+                frmWaiting.ocultar();
                 return;
             } else {
                 // For a saved order or quote, the carrier is reread from the database so the

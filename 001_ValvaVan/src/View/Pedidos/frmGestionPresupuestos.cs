@@ -259,8 +259,8 @@ namespace ValvaVan.View.Pedidos
                         foreach (GridRow c in dgvPedidos.PrimaryGrid.SelectedRows)
                         {
                             // The chosen state is read again for every row, so an empty combo
-                            // makes SelectedValue null. That exception is also caught below and
-                            // shown as the "no record selected" message.
+                            // makes SelectedValue null. That exception is caught below and its
+                            // own message is shown.
                             var newSelectedEstado = osDao.select_by_id(this.cmbEstados.ComboBox.SelectedValue.ToString());
 
                             //cargamos cada uno de los pedidos
@@ -287,18 +287,26 @@ namespace ValvaVan.View.Pedidos
                 }
                 else
                 {
-                    // An empty selection is signalled by throwing, so that it reaches the shared
-                    // catch and its message.
+                    // An empty selection is signalled by throwing, so that it reaches its own
+                    // catch and message.
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(
                     PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.VALVAVAN, 0),
                     @"Valvavan",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(
+                    ex.Message,
+                    @"Valvavan",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
             }
         }
 

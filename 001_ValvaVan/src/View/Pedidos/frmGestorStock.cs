@@ -343,8 +343,8 @@ namespace ValvaVan.View.Pedidos
                         // orders not yet shipped. When no rows match, the result depends on how
                         // ejecutaConsultaGenericoCampo handles a null sum.
                         int prodPend = Tools.ejecutaConsultaGenericoCampo<int>("SELECT SUM(od.product_quantity-od.product_quantity_refunded) as difQuantity FROM "
-                        + ps_ + "order_detail od LEFT JOIN ps_orders o ON o.id_order = od.id_order "
-                            + "LEFT JOIN ps_order_history oh ON oh.id_order = o.id_order AND oh.id_order_state = o.current_state LEFT JOIN ps_order_state os ON "
+                        + ps_ + "order_detail od LEFT JOIN " + ps_ + "orders o ON o.id_order = od.id_order "
+                            + "LEFT JOIN " + ps_ + "order_history oh ON oh.id_order = o.id_order AND oh.id_order_state = o.current_state LEFT JOIN " + ps_ + "order_state os ON "
                                 + "os.id_order_state = oh.id_order_state WHERE (od.product_id = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(productId) + "') AND " +
                                     "(od.product_attribute_id = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(productIdAttribute) + "') AND (os.shipped != 1) AND (o.valid = 1 " +
                                     "OR (os.id_order_state != 8 AND os.id_order_state != 6 "
@@ -475,8 +475,8 @@ namespace ValvaVan.View.Pedidos
 
             bool blSuccess = false;
             // With lot tracking and hooks enabled, both the quantity and the lot are changed
-            // through hooks. Any exception from them is swallowed, so the user sees no error, and
-            // blSuccess stays false on this path.
+            // through hooks. Any exception from them is shown to the user, and blSuccess stays
+            // false on this path.
             if (Properties.Settings.Default.blTrakingEco
                 && (Properties.Settings.Default.blHabilitarHooksAccionTPV
                 || Properties.Settings.Default.blForceHook))
@@ -495,9 +495,9 @@ namespace ValvaVan.View.Pedidos
                                     difQuantity,
                                     "Gestor_de_stock");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
             }

@@ -145,16 +145,26 @@ namespace ValvaVan.View.Pedidos
         private void cargar()
         {
 
-            // The waiting window is hidden only at the end of this method. If the query throws, it
-            // stays visible because there is no finally block.
+            // The waiting window is hidden in the finally block, so it also closes when the query
+            // throws; the error is shown to the user.
             Generics.frmWaiting.mostrar();
-            var obTracking = new ps_deluxetrackingDAO();
+            try
+            {
+                var obTracking = new ps_deluxetrackingDAO();
 
-            // The list is limited to the product and attribute this form was opened with, so every
-            // row shown belongs to the same variant being withdrawn.
-            dgvPedidos.PrimaryGrid.DataSource = obTracking.selectLista("id_product= '"+ escaparValor(idProducto) +"' and id_attribute='"+ escaparValor(idAttribute) +"' ");
-            Refresh();
-            Generics.frmWaiting.ocultar();
+                // The list is limited to the product and attribute this form was opened with, so every
+                // row shown belongs to the same variant being withdrawn.
+                dgvPedidos.PrimaryGrid.DataSource = obTracking.selectLista("id_product= '"+ escaparValor(idProducto) +"' and id_attribute='"+ escaparValor(idAttribute) +"' ");
+                Refresh();
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+            }
+            finally
+            {
+                Generics.frmWaiting.ocultar();
+            }
         }
 
         /// <summary>

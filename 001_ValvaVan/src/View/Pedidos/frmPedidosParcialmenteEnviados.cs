@@ -190,8 +190,7 @@ namespace ValvaVan.View.Pedidos
 							// them in that order.
 							ps_order_stateDTO objNewStatus = obEstadoPedidoDAO.select_by_id(objPedido.obOrdersDTO.Current_state);
 							// If nothing is selected in cmbEstados, SelectedValue is null and
-							// ToString throws; the catch below then reports it as an empty
-							// selection.
+							// ToString throws; the catch below then shows that error.
 							ps_order_stateDTO objOldStatus = obEstadoPedidoDAO.select_by_id(cmbEstados.ComboBox.SelectedValue.ToString());
 
 							// Evitamos actualizar a un estado igual ya que si actualizamos a un estado igual nos envía a todos los clientes registrados el mensaje.
@@ -211,9 +210,14 @@ namespace ValvaVan.View.Pedidos
 					throw new ErrorSeleccionVaciaException();
 				}
 			}
-			catch (Exception)
+			catch (ErrorSeleccionVaciaException)
 			{
 				MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.Pedidos), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				cargar();
 			}
 		}
 

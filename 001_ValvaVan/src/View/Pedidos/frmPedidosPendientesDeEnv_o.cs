@@ -62,6 +62,7 @@ namespace ValvaVan.View.Pedidos
                         // A new CPedido replaces the field for each row, and this field is the one
                         // the other buttons use afterwards.
                         objPedido = new CPedido();
+                        customer = new List<string>();
                         // Column 0 holds id_order. All actions on this form key on it.
                         objPedido.cargarIdToDTO(row.Cells[0].Value.ToString());
                         CClientes c = new CClientes(true);
@@ -151,12 +152,16 @@ namespace ValvaVan.View.Pedidos
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO"),
                                 "Valvavan",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

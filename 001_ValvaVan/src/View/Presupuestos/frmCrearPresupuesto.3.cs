@@ -362,8 +362,14 @@ namespace ValvaVan.View.Presupuestos
                 // Example: a net line of 300 with a surcharge of 5.2 adds 15.6.
                 dblIvaAcumulado += Tools.ConvertToDecimal(dgrFila.Cells[5].Value.ToString()) * (decPorcentajeRecargo / 100);
                 dblTotalIva = dblTotalIva + Tools.ConvertToDecimal(dgrFila.Cells[6].Value.ToString());
+                // Product and manual lines (id 0 or above) already carry the surcharge in their
+                // tax-included total, so it is taken out here; discount lines do not carry it.
+                if (Convert.ToInt32(dgrFila.Cells[7].Value.ToString()) >= 0)
+                {
+                    dblTotalIva -= Tools.ConvertToDecimal(dgrFila.Cells[5].Value.ToString()) * (decPorcentajeRecargo / 100);
+                }
             }
-            // The accumulated surcharge is added on top of the summed tax-included line totals.
+            // The accumulated surcharge is added once on top of the tax-included line totals.
             dblTotalIva += dblIvaAcumulado;
 
             // The tax and surcharge boxes show amounts only when prices include tax. Otherwise
@@ -461,6 +467,10 @@ namespace ValvaVan.View.Presupuestos
         /// </summary>
         private void btnDescuento_Click(object sender, EventArgs e)
         {
+            if (dgvPresupuesto.SelectedCells == null || dgvPresupuesto.SelectedCells.Count == 0)
+            {
+                return;
+            }
             Tpv.frmModalDescuentos frmModalDescuentos = new Tpv.frmModalDescuentos(Tools.ConvertToDecimal(dgvPresupuesto.Rows[dgvPresupuesto.SelectedCells[0].RowIndex].Cells[9].Value.ToString()));
             if (dgvPresupuesto.SelectedCells != null && dgvPresupuesto.SelectedCells.Count > 0)
             {
@@ -553,7 +563,7 @@ namespace ValvaVan.View.Presupuestos
                 obPresupuesto.obBudgetDTO.Cp = txtCP.Text;
                 obPresupuesto.obBudgetDTO.Cuidad = txtCiudad.Text;
                 obPresupuesto.obBudgetDTO.Id_country = cmbPais.SelectedValue.ToString();
-                obPresupuesto.obBudgetDTO.Id_state = cmbEstados.SelectedValue.ToString();
+                obPresupuesto.obBudgetDTO.Id_state = cmbEstados.SelectedValue != null ? cmbEstados.SelectedValue.ToString() : "0";
                 obPresupuesto.obBudgetDTO.Telefono = txtTelefono.Text;
                 obPresupuesto.obBudgetDTO.Movil = txtMovil.Text;
                 obPresupuesto.obBudgetDTO.Id_address = "0";
@@ -645,6 +655,12 @@ namespace ValvaVan.View.Presupuestos
             {
                 ntcPestanas.SelectedIndex = 1;
                 ntcPestanas.SelectedIndex = 2;
+            }
+
+            // The tab handler sends the user back to the first tab when the customer name is empty.
+            if (ntcPestanas.SelectedIndex != 2)
+            {
+                return;
             }
 
             // A typed-in customer must have an email before the quote can be saved.
@@ -806,6 +822,12 @@ namespace ValvaVan.View.Presupuestos
             if (btnGuardar.Enabled)
             {
                 btnGuardar.PerformClick();
+                // The save above is refused for a typed-in customer without an email, so there is
+                // no stored quote to print.
+                if (chkClienteNoExiste.Checked && CValidations.isVoid(txtMail.Text))
+                {
+                    return;
+                }
             }
 
             generarDocumento();

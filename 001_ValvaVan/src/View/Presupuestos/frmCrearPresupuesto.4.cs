@@ -141,8 +141,7 @@ namespace ValvaVan.View.Presupuestos
         private void btnTransformarEnPedido_Click(object sender, EventArgs e)
         {
             // A quote may be saved only with an existing customer or, when the customer is new,
-            // with an e-mail address; otherwise the user is warned, although the conversion steps
-            // below still run.
+            // with an e-mail address; otherwise the user is warned and the conversion stops.
             if(chkClienteNoExiste.Checked == false || CValidations.isVoid(txtMail.Text) == false)
             {
                 guardar();
@@ -150,6 +149,7 @@ namespace ValvaVan.View.Presupuestos
             else
             {
                 MessageBox.Show(PerformTranslate("PRES_IMPOSIBLE_CREAR_SIN_CLIENTE_NI_MAIL", ValvaVan.SharedServices.Core.Classes.TranslationType.AllReplace), PerformTranslate("TPV_PELDAZA_MESSAGE_BOX", ValvaVan.SharedServices.Core.Classes.TranslationType.AllReplace), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
 
             lstLineas = new List<LineaTicket>();

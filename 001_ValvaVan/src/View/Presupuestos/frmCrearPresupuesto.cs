@@ -298,6 +298,12 @@ namespace ValvaVan.View.Presupuestos{
                 // quote's own location rather than the customer's default one.
                 comprobarIVA();
             }
+            else{
+                Tools.seleccionarValor(cmbPais, obPresupuesto.obBudgetDTO.Id_country);
+                if (!string.IsNullOrEmpty(obPresupuesto.obBudgetDTO.Id_state)){
+                    Tools.seleccionarValor(cmbEstados, obPresupuesto.obBudgetDTO.Id_state);
+                }
+            }
             TranslateForm(this, SharedServices.Core.Classes.TranslationType.PlatformPreset);
         }//Constructor para modificar.
 

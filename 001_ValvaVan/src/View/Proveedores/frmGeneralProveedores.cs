@@ -100,6 +100,7 @@ namespace ValvaVan.View.Proveedores
             Cursor.Current = Cursors.WaitCursor;
             // The controller result replaces the whole data source, which also drops any inline
             // edits that were not saved.
+            lstActualizables.Clear();
             dgvProveedores.PrimaryGrid.DataSource = objProveedores.cargar();
         }
 
@@ -360,9 +361,13 @@ namespace ValvaVan.View.Proveedores
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.application), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -476,9 +481,13 @@ namespace ValvaVan.View.Proveedores
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.application), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion METODOS

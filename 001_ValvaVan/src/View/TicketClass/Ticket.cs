@@ -330,8 +330,11 @@ namespace ValvaVan.View.TicketClass
                     maxCharDescription = maxCharDescription - 13;
                 }
 
-                decimal relativeHeaderWitdh = headerImage.Width / new decimal(84) ;
-                decimal relativeHeaderHeight = headerImage.Height / new decimal(84);
+                if (headerImage != null)
+                {
+                    decimal relativeHeaderWitdh = headerImage.Width / new decimal(84) ;
+                    decimal relativeHeaderHeight = headerImage.Height / new decimal(84);
+                }
                 
             } catch (Exception e)
             {

@@ -114,7 +114,7 @@ namespace ValvaVan.View {
                     string cookie_id = Properties.Settings.Default.strCookieId;
                     int force_hook = Properties.Settings.Default.blForceHook ? 1 : 0;
                     try {
-                        string url = getHookUrl() + "?secure_key=" + cookie_id + (movimiento ? "&db" : "&id_product=") + id + "&from=" + from + "&action=" + action + "&force_hook=" + force_hook;
+                        string url = getHookUrl() + "?secure_key=" + cookie_id + (movimiento ? "&db=" : "&id_product=") + id + "&from=" + from + "&action=" + action + "&force_hook=" + force_hook;
                         if (Properties.Settings.Default.blDebug)
                             CAppLogAndDebug.writeLine(hideSecureKey(url, cookie_id), true, true);
                         obLogDAO.insert(Properties.Settings.Default.strIdEmpleado, Properties.Settings.Default.strIdEmpleado, hideSecureKey(url, cookie_id), "Hook action:" + action);
@@ -375,14 +375,14 @@ namespace ValvaVan.View {
             decimal precise_value;
             decimal precision_factor = precision == 0 ? 1 : pow(10, precision);
             precise_value = value * precision_factor;
-            string precise_text = precise_value.ToString();
+            string precise_text = precise_value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             // Decides from the decimal's text. No decimal point means the scaled value is treated
             // as exact, and value is returned untouched.
             if (!precise_text.Contains("."))
                 return value;
-            // A trailing zero in the text also counts as exact. For example, 1.20 at precision 1
+            // Only zeros after the point also count as exact. For example, 1.20 at precision 1
             // gives "12.00", and the value is returned as is.
-            if (precise_text[precise_text.Length - 1] == '0')
+            if (precise_text.TrimEnd('0').EndsWith("."))
                 return value;
             return ceil(precise_value) / precision_factor;
         }
@@ -397,10 +397,10 @@ namespace ValvaVan.View {
             decimal precise_value;
             decimal precision_factor = precision == 0 ? 1 : pow(10, precision);
             precise_value = value * precision_factor;
-            string precise_text = precise_value.ToString();
+            string precise_text = precise_value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             if (!precise_text.Contains("."))
                 return value;
-            if (precise_text[precise_text.Length - 1] == '0')
+            if (precise_text.TrimEnd('0').EndsWith("."))
                 return value;
             return floor(precise_value) / precision_factor;
         }

@@ -243,6 +243,8 @@ namespace ValvaVan.View
                         }                        
                     }
 
+                    if (blDescuentos && !desgloseCierreCaja && !Settings.Default.strUrlShop.Contains("talvidor"))
+                        row.total_tax_amount = ((row.total_price_tax_excl) * (row.tax_rate) / 100);
                     row.total_req_amount = ((row.total_price_tax_excl) * (row.req_rate) / 100);
 
                     if (row.tax_rate + row.req_rate != 0)
@@ -288,7 +290,17 @@ namespace ValvaVan.View
                                 var izigositu = pr.SingleOrDefault();
                                 total_products += desglose_shipp.total_price_tax_excl;
                                 impuestos += desglose_shipp.total_tax_amount;
-                                lista_desgloses_products.Add(desglose_shipp);
+                                if (izigositu != null)
+                                {
+                                    izigositu.total_tax_amount += desglose_shipp.total_tax_amount;
+                                    izigositu.total_req_amount += desglose_shipp.total_req_amount;
+                                    izigositu.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
+                                    izigositu.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
+                                }
+                                else
+                                {
+                                    lista_desgloses_products.Add(desglose_shipp);
+                                }
                             }
                         }
                     }
@@ -376,6 +388,15 @@ namespace ValvaVan.View
                             if (desglose_shipp.total_tax_amount != 0)
                             {
                                 var pr = lista_desgloses_products.Where(r => r.tax_rate == desglose_shipp.tax_rate);
+                                var coincidente = pr.SingleOrDefault();
+                                if (coincidente != null)
+                                {
+                                    coincidente.total_tax_amount += desglose_shipp.total_tax_amount;
+                                    coincidente.total_req_amount += desglose_shipp.total_req_amount;
+                                    coincidente.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
+                                    coincidente.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
+                                    continue;
+                                }
                                 var izigositu = pr.SingleOrDefault();                                 
                                 lista_desgloses_products.Add(desglose_shipp);
                             }

@@ -313,13 +313,13 @@ namespace ValvaVan.View
         }
 
         /// <summary>
-        /// This compares the two strings ordinally, not as versions, so "1.10" sorts before "1.7".
+        /// This compares the two strings as versions, so "1.10" sorts after "1.7".
         /// It is true only when the current version sorts after specific_version.
         /// </summary>
         public static bool CurrentVersionAboveTo(string specific_version)
         {
             string currentVersion = ValvaVan.Properties.Settings.Default.strVersionPrestashop;
-            return specific_version.CompareTo(currentVersion) < 0;
+            return compareVersion(currentVersion, specific_version) > 0;
         }
 
         /// <summary>

@@ -237,6 +237,7 @@ namespace ValvaVan.View
                 }
                 catch (Exception ex)
                 {
+                    throw;
                     
                 }
             }
@@ -385,7 +386,7 @@ namespace ValvaVan.View
 
             inicioBusquedaManual = inicioBusquedaManual + "%'";
 
-            bool init = false;
+            bool init = objTpvEspecifico.usar_busqueda_intensiva;
             String inicioBusquedaMultiple = texto_buscar.Replace("\\", "\\\\").Replace("'", "''");
             if (!String.IsNullOrEmpty(inicioBusquedaMultiple))
             {
@@ -437,10 +438,10 @@ namespace ValvaVan.View
                 }
                 if (Settings.Default.blNombreCampo)
                 {
-                    inicioBusquedaManual += (exacto == (false) ? " OR (p." + Settings.Default.strNombreCampo + " LIKE '%" + inicioBusquedaMultiple + "%' " : " OR (p." + Settings.Default.strNombreCampo + " = '" + inicioBusquedaMultiple + "' ");
+                    inicioBusquedaManual += (exacto == (false) ? " OR (p." + Settings.Default.strNombreCampo + " LIKE '%" + inicioBusquedaMultiple + "%') " : " OR (p." + Settings.Default.strNombreCampo + " = '" + inicioBusquedaMultiple + "') ");
                     if (queryConfiguracion.ean13 == 1)
                     {
-                        inicioBusquedaManual += (exacto == (false) ? "%' OR pa.ean13 LIKE '%" + inicioBusquedaMultiple + "%') " : "%' OR pa.ean13 = '" + inicioBusquedaMultiple + "') ");
+                        inicioBusquedaManual += (exacto == (false) ? " OR pa.ean13 LIKE '%" + inicioBusquedaMultiple + "%' " : " OR pa.ean13 = '" + inicioBusquedaMultiple + "' ");
                     }
                 }
             }
@@ -528,7 +529,7 @@ namespace ValvaVan.View
                 query = query + "AND cl.id_lang = " + Settings.Default.strIdLang + " ";
             
 
-           query = query + (manual == (false) ? "" : inicioBusquedaManual) + " ";
+           query = query + (manual == (false) ? "" : " AND (1=1" + inicioBusquedaManual + ")") + " ";
 
             if (Settings.Default.blOcultarProductosInactivosBuscador)
             {

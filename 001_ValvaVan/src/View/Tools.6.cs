@@ -185,9 +185,11 @@ namespace ValvaVan.View
                     listdtoOrderDetailTax.Add(dtoOrderDetailTax);
                 }
 
-                  // Takes Rows[0] without checking the count. An order with no
-                  // tpv_connection_orders row throws here, and the copy stops at that order.
-                  DataRow drTpvOrder = Accesobd.ejecutarConsultaExternaOnline("Select * from "+ ValvaVan.Properties.Settings.Default.strBDPrefix + "tpv_connection_orders where id_order ="+id_order) .Tables[0].Rows[0];
+                  // An order with no tpv_connection_orders row is skipped, and the copy goes on
+                  // with the next order.
+                  DataTable dtTpvOrder = Accesobd.ejecutarConsultaExternaOnline("Select * from "+ ValvaVan.Properties.Settings.Default.strBDPrefix + "tpv_connection_orders where id_order ="+id_order) .Tables[0];
+                  if (dtTpvOrder.Rows.Count == 0) continue;
+                  DataRow drTpvOrder = dtTpvOrder.Rows[0];
                   ps_tpv_connection_ordersDTO dtoTpv_connection_order = new ps_tpv_connection_ordersDTO();
                 dtoTpv_connection_order.Id_order = drTpvOrder["id_order"].ToString();
                 dtoTpv_connection_order.Id_tpv_connection = drTpvOrder["id_tpv_connection"].ToString();

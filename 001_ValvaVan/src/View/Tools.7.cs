@@ -191,9 +191,9 @@ namespace ValvaVan.View
                                 producto.Id_product = ejecutaConsultaGenericoCampo<string>("SELECT LAST_INSERT_ID();");
                                 foreach (string category in categories.Split(','))
                                 {
-                                    // For a category with no products yet, max(position)+1 is
-                                    // NULL, so pos is null.
-                                    string pos = ejecutaConsultaGenericoCampo<string>("select max(`position`)+1 from " + Settings.Default.strBDPrefix + "category_product where id_category = '" + EscapeSqlString(category) + "'");
+                                    // For a category with no products yet, the position
+                                    // starts at 0.
+                                    string pos = ejecutaConsultaGenericoCampo<string>("select ifnull(max(`position`)+1, 0) from " + Settings.Default.strBDPrefix + "category_product where id_category = '" + EscapeSqlString(category) + "'");
                                     EjecutaConsulta("INSERT INTO `" + Settings.Default.strBDPrefix + "category_product` (`id_category`,`id_product`,`position`) " +
                                            "VALUES('" + EscapeSqlString(category) + "', '" + EscapeSqlString(producto.Id_product) + "', '" + EscapeSqlString(pos) + "')");
                                 }
@@ -298,7 +298,7 @@ namespace ValvaVan.View
                                 // Subtracts the price already stored for this product from
                                 // producto.Price. For a product created in this same row the two
                                 // are equal, so the impact is Ceiling(0) = 0.
-                                combinacionProducto.Price = Math.Ceiling(producto.Price-ejecutaConsultaGenericoCampo<decimal>("Select Price from ps_product where id_product="+combinacionProducto.Id_product));// teniendo en cuenta el iva seleccionado
+                                combinacionProducto.Price = Math.Ceiling(producto.Price-ejecutaConsultaGenericoCampo<decimal>("Select Price from " + Settings.Default.strBDPrefix + "product where id_product="+combinacionProducto.Id_product));// teniendo en cuenta el iva seleccionado
                                 combinacionProducto.Ecotax = 0;
                                 combinacionProducto.Quantity = "0";
                                 combinacionProducto.Weight = 0;
@@ -871,6 +871,11 @@ namespace ValvaVan.View
             foreach (ps_order_detailDTO productos_faltantes_de_factura in lst)
             {
                 ps_tpv_connection_ordersDTO ordertpvwe = ejecutaConsultaGenericoObjeto<ps_tpv_connection_ordersDTO>("Select * from " + ps_ + "tpv_connection_orders where id_order=" + productos_faltantes_de_factura.Id_order);
+                if (ordertpvwe == null)
+                {
+                    error++;
+                    continue;
+                }
                 // Lines whose order has no rectified order id (0) are counted and left unchanged.
                 int idpedidoRectifacativa = ordertpvwe.id_rectificado;
                 if (idpedidoRectifacativa == 0)

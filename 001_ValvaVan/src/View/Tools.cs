@@ -153,7 +153,7 @@ namespace ValvaVan.View
 
             }
 
-            // All remaining steps share one try block. The first exception silently skips every
+            // All remaining steps share one try block. The first exception is logged and skips every
             // later step, so a step should only be placed after the ones whose tables it needs.
             try
             {
@@ -292,9 +292,9 @@ namespace ValvaVan.View
 
                 TicketBaiDAO.createTables();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                CAppLogAndDebug.writeLine("error en la comprobación de la base de datos: " + ex.Message, true, true);
             }
         }
 

@@ -145,7 +145,10 @@ namespace ValvaVan.View
                     " LEFT JOIN " + strBDPrefix + "product_tag pt ON(p.id_product = pt.id_product) ";
             }
 
-            querySQL = querySQL + " LEFT JOIN " + strBDPrefix + "product_attribute pa ON(p.id_product = pa.id_product) " + "LEFT JOIN `" + strBDPrefix + "product_attribute_combination` pac " +
+            querySQL = querySQL + " LEFT JOIN " + strBDPrefix + "product_attribute pa ON(p.id_product = pa.id_product) " +
+                                (Settings.Default.blBuscarReferenciaProveedor ? " LEFT JOIN " + strBDPrefix + "product_supplier psup ON(p.id_product = psup.id_product) " +
+                                "AND IFNULL(pa.id_product_attribute, 0) = psup.id_product_attribute " : "") +
+                                "LEFT JOIN `" + strBDPrefix + "product_attribute_combination` pac " +
                                 "ON (pac.`id_product_attribute` = pa.`id_product_attribute` " + text + " )" + Tools.sql_string_builder_shops(shops, "left_join_product", blTPV, id_shop) + " ";
 
             querySQL = querySQL + Tools.sql_string_builder_shops(shops, "left_join_product_attribute", blTPV, id_shop) + " ";
@@ -166,12 +169,6 @@ namespace ValvaVan.View
                 querySQL = querySQL + "INNER JOIN " + strBDPrefix + "idx_fabricacion as pif on (pa.id_product=pif.id_product and pa.id_product_attribute=pif.id_product_attribute)";
             }
 
-            if (Settings.Default.blBuscarReferenciaProveedor)
-            {
-                querySQL = querySQL +
-                           " LEFT JOIN " + strBDPrefix + "product_supplier psup ON(p.id_product = psup.id_product) " +
-                           "AND IFNULL(pa.id_product_attribute, 0) = psup.id_product_attribute ";
-            }
 
             querySQL = querySQL + "WHERE pl.id_lang = " + strIdLang + " and pl.id_shop in (" + id_shop + ") " + filtroCantidad + " ";
             querySQL = querySQL + (manual ? text : "") + " ";
@@ -183,7 +180,7 @@ namespace ValvaVan.View
 
             if (id_category != "")
             {
-                querySQL = querySQL + " AND cl.id_category =" + id_category + " ";
+                querySQL = querySQL + (blTodos_los_datos ? " AND cl.id_category =" + id_category + " " : " AND p.id_product IN (SELECT id_product FROM " + strBDPrefix + "category_product WHERE id_category =" + id_category + ") ");
             }
 
             if (exacto)

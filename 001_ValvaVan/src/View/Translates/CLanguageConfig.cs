@@ -278,7 +278,7 @@ namespace ValvaVan.View.Translates
         public static bool missingConstantsFromFile(string strPrefix) {
             XmlDocument xmlDoc;
             XmlNode Raiz;
-            bool value = false;
+            bool value = true;
 
             //Recorre todas las constantes
             foreach (string strFile in constants())
@@ -338,7 +338,7 @@ namespace ValvaVan.View.Translates
         {
             XmlDocument xmlDoc;
             XmlNode Raiz;
-            bool value = false;
+            bool value = true;
 
             //Recorre todas las constantes
             foreach (string strFile in constants())

@@ -494,7 +494,7 @@ namespace ValvaVan.View
                             tablesExists.ejecutarMainSQL("ALTER TABLE " + Settings.Default.strBDPrefix + "supported_invoice ADD COLUMN `dni` varchar(16) DEFAULT NULL," +
                                 "ADD COLUMN `postcode` varchar(12) DEFAULT NULL," +
                                 "ADD COLUMN `city` varchar(64) NOT NULL," +
-                                "ADD COLUMN `expiration_date` date NOT NULL DEFAULT '1000-01-00'," +
+                                "ADD COLUMN `expiration_date` date NOT NULL DEFAULT '1000-01-01'," +
                                 "ADD COLUMN `id_tax_rules_group` int(11) NOT NULL");
                         }
 

@@ -190,6 +190,7 @@ namespace ValvaVan.View
                 switch (cbxIdioma.Text)
                 {
                     case "Español": Settings.Default.strLanguaje = "ES"; break;
+                    case "Catalán": Settings.Default.strLanguaje = "CA"; break;
                     case "English": Settings.Default.strLanguaje = "EN"; break;
                     case "Français": Settings.Default.strLanguaje = "FR"; break;
                     case "Português": Settings.Default.strLanguaje = "PT"; break;

@@ -211,6 +211,7 @@ namespace ValvaVan.View
 
                 try
                 {
+                    obConfiguration = new CConfiguration();
                     int precisionDecimal = Convert.ToInt32(obConfiguration.getValue("PS_PRICE_DISPLAY_PRECISION"));
                     if (precisionDecimal != -1)
                     {

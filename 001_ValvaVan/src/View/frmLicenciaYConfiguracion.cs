@@ -1544,6 +1544,7 @@ namespace ValvaVan.View
             btnNoTienda.Visible = false;
             txtNombreTienda.Text = "Conexión local";
             txtNombreConexion.Text = "Conexion_local";
+            intPestanaActual = tbcConfiguracion.TabPages.IndexOf(tbpTiendaEncontrada);
             tbcConfiguracion.SelectedTab = tbpTiendaEncontrada;
         }
 

@@ -185,10 +185,9 @@ namespace ValvaVan.View
                     // An empty list, when the group has no shops, is stored as "0" rather than an
                     // empty string.
                     Settings.Default.strTiendasSeleccionadas = string.IsNullOrEmpty(strShopsTotal.ToString()) ? "0" : strShopsTotal.ToString();
-                    // A single id is used as the current shop only when the joined string has
-                    // length 1, so one shop with a two-digit id such as "12" still leaves
-                    // intIdShop at 0.
-                    Settings.Default.intIdShop = (strShopsTotal.Length == 1) ? int.Parse(strShopsTotal) : 0;
+                    // A single id is used as the current shop only when the joined string holds
+                    // exactly one id, with no comma.
+                    Settings.Default.intIdShop = (strShopsTotal.Length > 0 && !strShopsTotal.Contains(",")) ? int.Parse(strShopsTotal) : 0;
                     Settings.Default.intIdShopGroup = Convert.ToInt32(strGrupo);
                     Settings.Default.intCantidadDecimalesPrestashop = int.Parse(obConfiguration.getValuePorTienda("PS_PRICE_DISPLAY_PRECISION", "0", strGrupo));
                     Settings.Default.intRoundType = int.Parse(obConfiguration.getValuePorTienda("PS_ROUND_TYPE", "0", strGrupo));
@@ -542,22 +541,6 @@ namespace ValvaVan.View
             // Al primero que se pintará será al de clientes
             this.btnClientes.PerformClick();
 
-            if (cmbMultitienda.ComboBox.SelectedValue != null)
-            {
-                string[] strIds = cmbMultitienda.ComboBox.SelectedValue.ToString().Split('|');
-                string strGrupo = strIds[0].ToString();
-                string strShop = strIds[1].ToString();
-
-                if (strGrupo == "0")
-                {
-                    Settings.Default.strTiendasSeleccionadas = strShop;
-                    // For all shops, the first id in the list becomes the current shop, e.g.
-                    // "3,5,7" gives 3.
-                    Settings.Default.intIdShop = Convert.ToInt32(strShop.Split(',')[0]);
-                    Settings.Default.intIdShopGroup = Convert.ToInt32(strGrupo);
-                }
-            }
-
             /*Multitienda*/
             if (cmbMultitienda.Visible)
             {
@@ -568,8 +551,13 @@ namespace ValvaVan.View
                 cIniArray ini = new cIniArray();
 
                 // Restores the position saved on close; setting SelectedIndex fires the change
-                // handler, which loads that scope's settings.
-                cmbMultitienda.ComboBox.SelectedIndex = Convert.ToInt32(ini.IniGet(strPathFileIni, Properties.Settings.Default.strIdNombreConexion, "defaultMultiStoreComboId", "0"));
+                // handler, which loads that scope's settings. If that index is already selected
+                // no change fires, so the handler is called directly.
+                int intIndiceGuardado = Convert.ToInt32(ini.IniGet(strPathFileIni, Properties.Settings.Default.strIdNombreConexion, "defaultMultiStoreComboId", "0"));
+                if (cmbMultitienda.ComboBox.SelectedIndex == intIndiceGuardado)
+                    cmbMultitienda_SelectedIndexChange(cmbMultitienda, EventArgs.Empty);
+                else
+                    cmbMultitienda.ComboBox.SelectedIndex = intIndiceGuardado;
             }
             else
             {
@@ -595,6 +583,23 @@ namespace ValvaVan.View
                 ps_currencyDTO dtDefaultCurrency = Tools.ejecutaConsultaGenericoObjeto<ps_currencyDTO>("SELECT * FROM " + Settings.Default.strBDPrefix + "currency WHERE id_currency = '" + (Settings.Default.strDefaultCurrency ?? "").Replace("\\", "\\\\").Replace("'", "''") + "'");
                 if (dtDefaultCurrency != null)
                     Tools.cargar_FORMAT_CURRENCY(dtDefaultCurrency, false);
+            }
+
+            if (cmbMultitienda.ComboBox.SelectedValue != null)
+            {
+                string[] strIds = cmbMultitienda.ComboBox.SelectedValue.ToString().Split('|');
+                string strGrupo = strIds[0].ToString();
+                string strShop = strIds[1].ToString();
+
+                if (strGrupo == "0")
+                {
+                    Settings.Default.strTiendasSeleccionadas = strShop;
+                    // For all shops, the first id in the list becomes the current shop, e.g.
+                    // "3,5,7" gives 3.
+                    Settings.Default.intIdShop = Convert.ToInt32(strShop.Split(',')[0]);
+                    Settings.Default.intIdShopGroup = Convert.ToInt32(strGrupo);
+                    Settings.Default.Save();
+                }
             }
 
             if (strSkipCheck == "false")

@@ -128,7 +128,7 @@ namespace ValvaVan.View
 
         private void btnModelo130_Click(object sender, EventArgs e)
         {
-            if (permisoParaCrear("-Modelos hacienda"))
+            if (permisoParaCrear("--Modelos hacienda"))
             {
                 this.makeSublevelActive(sender);
                 Cursor.Current = Cursors.WaitCursor;

@@ -278,12 +278,15 @@ namespace ValvaVan.View
                     }
                 }
 
-                // The body is written even for GET. A null body makes GetBytes throw, and that
-                // lands in the catch below, which returns "".
-                var unCodedtext = Encoding.UTF8.GetBytes(body);
-                using (Stream stream = wr.GetRequestStream())
+                // The body is written for every method except GET. A null body makes GetBytes
+                // throw, and that lands in the catch below, which returns "".
+                if (!method.Equals("GET", StringComparison.OrdinalIgnoreCase))
                 {
-                    stream.Write(unCodedtext, 0, unCodedtext.Length);
+                    var unCodedtext = Encoding.UTF8.GetBytes(body);
+                    using (Stream stream = wr.GetRequestStream())
+                    {
+                        stream.Write(unCodedtext, 0, unCodedtext.Length);
+                    }
                 }
 
                 string curlCommand = GenerateCurlCommand(wr);
@@ -394,7 +397,7 @@ namespace ValvaVan.View
 
                     string myConnString = "SERVER=" + server + ";DATABASE=" + bd + ";Uid=" + user + ";pwd=" + password + ";Convert Zero Datetime=True";
 
-                    using (MySqlConnection conn = new MySqlConnection("SERVER =" + server + "; DATABASE =" + bd + "; Uid =" + user + "; pwd =" + password + "; Convert Zero Datetime = True"))
+                    using (MySqlConnection conn = new MySqlConnection("SERVER =" + server + (string.IsNullOrEmpty(port) ? "" : "; PORT =" + port) + "; DATABASE =" + bd + "; Uid =" + user + "; pwd =" + password + "; Convert Zero Datetime = True"))
                     {
                         using (MySqlCommand cmd = new MySqlCommand())
                         {
@@ -444,7 +447,7 @@ namespace ValvaVan.View
 
 
         /// <summary>
-        /// Plain GET with no extra headers. If a logged WebException occurs, the method returns "".
+        /// Plain GET with no extra headers. If a logged exception occurs, the method returns "".
         /// </summary>
         public static string apiGet(string url)
         {
@@ -462,7 +465,7 @@ namespace ValvaVan.View
                     var response = client.GetAsync(url).Result;
                     rta = (response.Content.ReadAsStringAsync().Result);
                 }
-                catch (WebException wex)
+                catch (Exception wex)
                 {
                     obLogDAO.insert(Settings.Default.strIdEmpleado, Settings.Default.strIdEmpleado, "respuesta: exception: " + wex.Message, "apiCall");
                 }

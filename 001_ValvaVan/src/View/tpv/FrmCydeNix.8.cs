@@ -61,10 +61,10 @@ namespace ValvaVan.View.Tpv
                         det.unit_price_tax_excl = Tools.ps_round(
                             det.unit_price_tax_incl / (1 + (det.tax_rate + det.req_rate) / 100),
                             Settings.Default.intCantidadDecimalesPrestashop);
-                        // On a weighed line the total is set equal to one unit price, so the
-                        // quantity is not multiplied in here.
-                        det.total_price_tax_incl = det.unit_price_tax_incl;
-                        det.total_price_tax_excl = det.unit_price_tax_excl;
+                        // On a weighed line the total is the unit price multiplied by the
+                        // quantity.
+                        det.total_price_tax_incl = det.unit_price_tax_incl * det.product_quantity;
+                        det.total_price_tax_excl = det.unit_price_tax_excl * det.product_quantity;
                         det.unit_tax_amount = det.unit_price_tax_excl * (det.tax_rate / 100);
                         det.unit_req_amount = det.unit_price_tax_excl * (det.req_rate / 100);
 
@@ -340,7 +340,7 @@ namespace ValvaVan.View.Tpv
                             det.unit_price_tax_excl = Tools.ps_round(
                                 det.unit_price_tax_incl / (1 + (det.tax_rate + det.req_rate) / 100),
                                 Settings.Default.intCantidadDecimalesPrestashop);
-                            // Unlike recalcularPreciosEspecíficos, weighed lines here are
+                            // As in recalcularPreciosEspecíficos, weighed lines here are
                             // multiplied by the quantity.
                             det.total_price_tax_incl = det.unit_price_tax_incl * det.product_quantity;
                             det.total_price_tax_excl = det.unit_price_tax_excl * det.product_quantity;

@@ -487,8 +487,7 @@ namespace ValvaVan.View.Tpv
                 txtTotalEnCaja.Visible = true;
                 txtDescuadre.Visible = true;
 
-                // Every selected id is collected first because cargarCierreToDTO below loads all
-                // of them together on each pass.
+                // Every selected id is collected first; descripciónAvanzada reads the full list.
                 foreach (DataGridViewCell cell in dgvCierres.SelectedCells)
                 {
                     lstCierres.Add(dgvCierres.Rows[cell.RowIndex].Cells[1].Value.ToString());
@@ -500,10 +499,10 @@ namespace ValvaVan.View.Tpv
                     {
                         strIdConexion = dgvCierres.Rows[celda.RowIndex].Cells[1].Value.ToString();
                         obTerminales = new CTerminales();
-                        // cargarCierreToDTO is given the full list each time. The closing DTO that
-                        // the ticket and the breakdown rows read therefore reflects that call, not
-                        // only the current cell.
-                        obTerminales.cargarCierreToDTO(lstCierres, cierreGlobal);
+                        // cargarCierreToDTO is given only the current closing. The closing DTO that
+                        // the ticket and the breakdown rows read therefore reflects the last
+                        // closing processed.
+                        obTerminales.cargarCierreToDTO(new List<string> { strIdConexion }, cierreGlobal);
                         if (cierreGlobal)
                         {
                             id_global = strIdConexion;
@@ -1297,11 +1296,10 @@ namespace ValvaVan.View.Tpv
                     decimal total_cierres = decimal.Zero;
                     obTerminalesAUX = new CTerminales();
 
-                    // lstCierres comes from the last selection change, so a stale or null list
-                    // here reflects the previous selection.
-                    obTerminalesAUX.cargarCierreToDTO(lstCierres, true);
+                    // Only the closing of the current row is loaded.
+                    obTerminalesAUX.cargarCierreToDTO(new List<string> { strIdConexion }, true);
 
-                    if (!string.IsNullOrEmpty(obTerminales.obTpvConnectionClosuresDTO.Id_tpv_connection_closures))
+                    if (!string.IsNullOrEmpty(obTerminalesAUX.obTpvConnectionClosuresDTO.Id_tpv_connection_closures))
                     {
                         saldo += Tools.ConvertToDecimal(obTerminalesAUX.obTpvConnectionClosuresDTO.Saldo_inicial, false);
                     }
@@ -1401,7 +1399,7 @@ namespace ValvaVan.View.Tpv
 
         /// <summary>
         /// Renders the sales breakdown report for exactly one selected cell. The report's date
-        /// range is fixed to today 00:00 to 23:59, whatever closing is selected. groupBy is passed
+        /// range runs from 00:00 to 23:59 of the selected closing's date. groupBy is passed
         /// as raw SQL to selectByDateRangeNew.
         /// </summary>
         private StiReport generateInformeDesglose(string groupBy = "")
@@ -1424,8 +1422,8 @@ namespace ValvaVan.View.Tpv
                 dt = obTpv_connection_ordersDAO.resumeSellerByIdConnection(strIdConexion, cierreGlobal);
                 ps_order_detailDAO psOrderDetailDAO = new ps_order_detailDAO();
                 DataTable dtDesglosePedidos = new DataTable();
-                DateTime fechahoraInicio = DateTime.Today;
-                DateTime fechahoraFin = DateTime.Today;
+                DateTime fechahoraInicio = Convert.ToDateTime(dgvCierres.Rows[dgvCierres.SelectedCells[0].RowIndex].Cells[2].Value).Date;
+                DateTime fechahoraFin = fechahoraInicio;
                 fechahoraInicio = fechahoraInicio.AddHours(00);
                 fechahoraInicio = fechahoraInicio.AddMinutes(00);
                 fechahoraFin = fechahoraFin.AddHours(23);

@@ -827,20 +827,21 @@ namespace ValvaVan.View.Tpv
         /// </summary>
         private void categoriasImages()
         {
-            foreach (ImageButton item in flpCategorias.Controls)
+            foreach (ImageButton item in (ImageButton[])this.Invoke(new Func<ImageButton[]>(() => flpCategorias.Controls.Cast<ImageButton>().ToArray())))
             {
                 // Only visible buttons whose Tag parses as an integer greater than 1 get an image.
                 // Convert.ToInt32 throws if the Tag is not numeric.
-                if (item.Tag != null && item.Visible && item.Tag.ToString() != string.Empty && Convert.ToInt32(item.Tag.ToString()) > 1)
+                string strTag = (string)this.Invoke(new Func<string>(() => item.Tag != null && item.Visible ? item.Tag.ToString() : null));
+                if (strTag != null && strTag != string.Empty && Convert.ToInt32(strTag) > 1)
                 {
-                    Image img = CImage.GetImageCategoriasTPV(item.Tag.ToString(), CImagesType.CATEGORY_TPV);
+                    Image img = CImage.GetImageCategoriasTPV(strTag, CImagesType.CATEGORY_TPV);
                     if (img != null)
                     {
-                        item.ButtonImage = img;
+                        this.Invoke(new MethodInvoker(() => { if (item.Tag != null && item.Tag.ToString() == strTag) item.ButtonImage = img; }));
                     }
                     else
                     {
-                        item.ButtonImage = null;
+                        this.Invoke(new MethodInvoker(() => { if (item.Tag != null && item.Tag.ToString() == strTag) item.ButtonImage = null; }));
                     }
                 }
             }

@@ -788,6 +788,7 @@ namespace ValvaVan.View.Tpv
             complexButton117.StockVisible = true;
             ((System.Windows.Forms.Control)complexButton117).TabIndex = 116;
             ((System.Windows.Forms.Control)complexButton117).Visible = false;
+            ((System.Windows.Forms.Control)complexButton117).Click += new System.EventHandler(btnProducto_Click);
             ((System.Windows.Forms.Control)complexButton118).BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             complexButton118.ButtonHeight = 150;
             complexButton118.ButtonImage = (System.Drawing.Image)null;
@@ -815,6 +816,7 @@ namespace ValvaVan.View.Tpv
             complexButton118.StockVisible = true;
             ((System.Windows.Forms.Control)complexButton118).TabIndex = 117;
             ((System.Windows.Forms.Control)complexButton118).Visible = false;
+            ((System.Windows.Forms.Control)complexButton118).Click += new System.EventHandler(btnProducto_Click);
             ((System.Windows.Forms.Control)complexButton119).BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             complexButton119.ButtonHeight = 150;
             complexButton119.ButtonImage = (System.Drawing.Image)null;

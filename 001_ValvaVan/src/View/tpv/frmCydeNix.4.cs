@@ -301,7 +301,9 @@ namespace ValvaVan.View.Tpv {
                     {
                     }
                 }
-                trhImagesWeb = new Thread(() => this.productosImagesWeb(lstControls, lstStringTags));
+                List<Control> lstControlsHilo = lstControls;
+                List<string> lstStringTagsHilo = lstStringTags;
+                trhImagesWeb = new Thread(() => this.productosImagesWeb(lstControlsHilo, lstStringTagsHilo));
                 trhImagesWeb.IsBackground = true;
                 trhImagesWeb.Start();
             }
@@ -309,9 +311,9 @@ namespace ValvaVan.View.Tpv {
 
         private void productosImagesWeb(List<Control> lstBotons, List<string> RealTags)
         {
-            for (int i = 0; i < lstControls.Count; i++)
+            for (int i = 0; i < lstBotons.Count; i++)
             {
-                Velvavan.ComplexButton lstBoton = (Velvavan.ComplexButton)lstControls[i];
+                Velvavan.ComplexButton lstBoton = (Velvavan.ComplexButton)lstBotons[i];
                 string RealTag = RealTags[i];
                 if (!string.IsNullOrEmpty(RealTag) && RealTag != "")
                 {
@@ -413,7 +415,7 @@ namespace ValvaVan.View.Tpv {
                     {
                         if(valoresBuscador == null || valoresBuscador.Length <=1 )
                         {
-                            string temp = valoresBuscador[0];
+                            string temp = valoresBuscador == null ? txtBuscador.Text : valoresBuscador[0];
                             valoresBuscador = new string[2];
                             // Both '.' and ',' are turned into the current culture's decimal
                             // separator, so "2.5" and "2,5" parse the same.

@@ -53,8 +53,8 @@ namespace ValvaVan.View.Tpv
                         else
                         {
                             // When decimal_points is 1, the exact negated quotient is sent.
-                            // Otherwise the quotient is rounded up with its sign kept.
-                            Accesobd.ejecutaConsultaVoid(obTpv_loyalty_customerDAO.ActualizarPuntos(vendedorSeleccionado.idCustomer, obTpv_loyalty_settingDTO.decimal_points == 1 ? -Tools.ConvertToDecimal(ps_order_detailDTO.total_price_tax_incl / obTpv_loyalty_settingDTO.one_point) : Math.Ceiling(Tools.ConvertToDecimal(ps_order_detailDTO.total_price_tax_incl / obTpv_loyalty_settingDTO.one_point))));
+                            // Otherwise the negated quotient is rounded up.
+                            Accesobd.ejecutaConsultaVoid(obTpv_loyalty_customerDAO.ActualizarPuntos(vendedorSeleccionado.idCustomer, obTpv_loyalty_settingDTO.decimal_points == 1 ? -Tools.ConvertToDecimal(ps_order_detailDTO.total_price_tax_incl / obTpv_loyalty_settingDTO.one_point) : Math.Ceiling(-Tools.ConvertToDecimal(ps_order_detailDTO.total_price_tax_incl / obTpv_loyalty_settingDTO.one_point))));
                         }
                     }
                 }
@@ -507,8 +507,11 @@ namespace ValvaVan.View.Tpv
                 while (dgvTicket.Rows[intLineaSeleccionada].Displayed == false)
                 {
                    
-                    // Scrolls one row at a time until the selected line is visible.
-                    dgvTicket.FirstDisplayedScrollingRowIndex++;
+                    // Scrolls up to the selected line, or down one row at a time, until it is visible.
+                    if (intLineaSeleccionada < dgvTicket.FirstDisplayedScrollingRowIndex)
+                        dgvTicket.FirstDisplayedScrollingRowIndex = intLineaSeleccionada;
+                    else
+                        dgvTicket.FirstDisplayedScrollingRowIndex++;
                 }
             }
         }

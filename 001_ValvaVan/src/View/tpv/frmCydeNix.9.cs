@@ -361,7 +361,7 @@ namespace ValvaVan.View.Tpv
         {
             // One coupon is printed per matching campaign, each picked at random from the table.
             int numPrints = customerCampaings.Rows.Count;
-            for (int i = 1; i == numPrints; i++)
+            for (int i = 1; i <= numPrints; i++)
             {
                 DataRow row = customerCampaings.Rows[new Random().Next(0, customerCampaings.Rows.Count - 1)];
 

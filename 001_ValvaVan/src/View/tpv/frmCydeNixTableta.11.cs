@@ -307,6 +307,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton117.StockVisible = true;
       this.complexButton117.TabIndex = 116;
       this.complexButton117.Visible = false;
+      this.complexButton117.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton118.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton118.ButtonHeight = 150;
@@ -336,6 +337,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton118.StockVisible = true;
       this.complexButton118.TabIndex = 117;
       this.complexButton118.Visible = false;
+      this.complexButton118.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton119.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton119.ButtonHeight = 150;
@@ -365,6 +367,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton119.StockVisible = true;
       this.complexButton119.TabIndex = 118;
       this.complexButton119.Visible = false;
+      this.complexButton119.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton120.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton120.ButtonHeight = 150;
@@ -394,6 +397,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton120.StockVisible = true;
       this.complexButton120.TabIndex = 119;
       this.complexButton120.Visible = false;
+      this.complexButton120.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton121.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton121.ButtonHeight = 150;
@@ -423,6 +427,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton121.StockVisible = true;
       this.complexButton121.TabIndex = 120;
       this.complexButton121.Visible = false;
+      this.complexButton121.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton122.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton122.ButtonHeight = 150;
@@ -452,6 +457,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton122.StockVisible = true;
       this.complexButton122.TabIndex = 121;
       this.complexButton122.Visible = false;
+      this.complexButton122.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton123.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton123.ButtonHeight = 150;
@@ -481,6 +487,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton123.StockVisible = true;
       this.complexButton123.TabIndex = 122;
       this.complexButton123.Visible = false;
+      this.complexButton123.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton124.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton124.ButtonHeight = 150;
@@ -510,6 +517,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton124.StockVisible = true;
       this.complexButton124.TabIndex = 123;
       this.complexButton124.Visible = false;
+      this.complexButton124.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton125.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton125.ButtonHeight = 150;
@@ -539,6 +547,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton125.StockVisible = true;
       this.complexButton125.TabIndex = 124;
       this.complexButton125.Visible = false;
+      this.complexButton125.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton126.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton126.ButtonHeight = 150;
@@ -568,6 +577,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton126.StockVisible = true;
       this.complexButton126.TabIndex = 125;
       this.complexButton126.Visible = false;
+      this.complexButton126.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton127.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton127.ButtonHeight = 150;
@@ -597,6 +607,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton127.StockVisible = true;
       this.complexButton127.TabIndex = 126;
       this.complexButton127.Visible = false;
+      this.complexButton127.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton128.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton128.ButtonHeight = 150;
@@ -626,6 +637,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton128.StockVisible = true;
       this.complexButton128.TabIndex = 127;
       this.complexButton128.Visible = false;
+      this.complexButton128.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton129.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton129.ButtonHeight = 150;
@@ -655,6 +667,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton129.StockVisible = true;
       this.complexButton129.TabIndex = 128;
       this.complexButton129.Visible = false;
+      this.complexButton129.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton130.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton130.ButtonHeight = 150;
@@ -684,6 +697,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton130.StockVisible = true;
       this.complexButton130.TabIndex = 129;
       this.complexButton130.Visible = false;
+      this.complexButton130.Click += new System.EventHandler(this.btnProducto_Click);
       
       this.complexButton131.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton131.ButtonHeight = 150;
@@ -713,6 +727,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton131.StockVisible = true;
       this.complexButton131.TabIndex = 130;
       this.complexButton131.Visible = false;
+      this.complexButton131.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton132.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton132.ButtonHeight = 150;
@@ -742,6 +757,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton132.StockVisible = true;
       this.complexButton132.TabIndex = 131;
       this.complexButton132.Visible = false;
+      this.complexButton132.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton133.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton133.ButtonHeight = 150;
@@ -771,6 +787,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton133.StockVisible = true;
       this.complexButton133.TabIndex = 132;
       this.complexButton133.Visible = false;
+      this.complexButton133.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton134.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton134.ButtonHeight = 150;
@@ -800,6 +817,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton134.StockVisible = true;
       this.complexButton134.TabIndex = 133;
       this.complexButton134.Visible = false;
+      this.complexButton134.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton135.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton135.ButtonHeight = 150;
@@ -829,6 +847,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton135.StockVisible = true;
       this.complexButton135.TabIndex = 134;
       this.complexButton135.Visible = false;
+      this.complexButton135.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton136.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton136.ButtonHeight = 150;
@@ -858,6 +877,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton136.StockVisible = true;
       this.complexButton136.TabIndex = 135;
       this.complexButton136.Visible = false;
+      this.complexButton136.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton137.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton137.ButtonHeight = 150;
@@ -887,6 +907,7 @@ namespace ValvaVan.View.Tpv
       this.complexButton137.StockVisible = true;
       this.complexButton137.TabIndex = 136;
       this.complexButton137.Visible = false;
+      this.complexButton137.Click += new System.EventHandler(this.btnProducto_Click);
 
       this.complexButton138.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
       this.complexButton138.ButtonHeight = 150;

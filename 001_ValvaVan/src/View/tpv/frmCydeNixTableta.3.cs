@@ -876,22 +876,31 @@ namespace ValvaVan.View.Tpv
     /// </summary>
     private void categoriasImages()
     {
-      foreach (Control A in flpCategorias.Controls)
+      Control[] controles = (Control[])this.Invoke(new Func<Control[]>(() => flpCategorias.Controls.Cast<Control>().ToArray()));
+      foreach (Control A in controles)
       {
         ImageButton ctlActual = (ImageButton)A;
         // Only visible buttons whose Tag is a number greater than 1 get an image. The Tag must
         // parse as an integer, or Convert.ToInt32 throws.
-        if (ctlActual.Tag != null && ctlActual.Visible && ctlActual.Tag.ToString() != "" && Convert.ToInt32(ctlActual.Tag.ToString()) > 1)
+        string strTag = (string)this.Invoke(new Func<string>(() => (ctlActual.Tag != null && ctlActual.Visible) ? ctlActual.Tag.ToString() : ""));
+        if (strTag != "" && Convert.ToInt32(strTag) > 1)
         {
-          Image imgCat = CImage.GetImageCategoriasTPV(ctlActual.Tag.ToString(), CImagesType.CATEGORY_TPV, false, "0");
-          if (imgCat != null)
+          Image imgCat = CImage.GetImageCategoriasTPV(strTag, CImagesType.CATEGORY_TPV, false, "0");
+          this.Invoke(new Action(() =>
           {
-            ctlActual.ButtonImage = imgCat;
-          }
-          else
-          {
-            ctlActual.ButtonImage = null;
-          }
+            if (ctlActual.Tag == null || ctlActual.Tag.ToString() != strTag)
+            {
+              return;
+            }
+            if (imgCat != null)
+            {
+              ctlActual.ButtonImage = imgCat;
+            }
+            else
+            {
+              ctlActual.ButtonImage = null;
+            }
+          }));
         }
       }
     }

@@ -177,6 +177,15 @@ namespace ValvaVan.View.Tpv
                     // Only one local image loader runs at a time. Any earlier loader is aborted
                     // before a new one starts for this page, so it cannot write images onto
                     // buttons that now belong to other products.
+                    if (trhImagesWeb != null)
+                    {
+                        try
+                        {
+                            trhImagesWeb.Abort();
+                            trhImagesWeb = null;
+                        }
+                        catch (Exception) { }
+                    }
                     if (trhImagesLocal != null)
                     {
                         try
@@ -240,7 +249,9 @@ namespace ValvaVan.View.Tpv
             // In offline mode images are read only from local storage and no web request is made.
             bool Offline_images = obTPV_Specific_ConfigDTO.offline_images == 1 ? true : false;
 
-            foreach (Control ctrFor in this.flpListaProductos.Controls)
+            List<Control> lstPanel = new List<Control>();
+            enHiloUI(() => lstPanel.AddRange(this.flpListaProductos.Controls.Cast<Control>()));
+            foreach (Control ctrFor in lstPanel)
             {
                 string strTagTodoTemp = "";
                 ComplexButton btnProductoFor = (ComplexButton)ctrFor;
@@ -253,7 +264,7 @@ namespace ValvaVan.View.Tpv
                         // The tag is cut back to the product id alone, because the combination
                         // dialog and the add-to-ticket path expect just that id. The full tag is
                         // kept in strTagTodoTemp.
-                        btnProductoFor.Tag = tags[0];//Esto es así para mantener la coherencia con lo que  espera el diálogo de la combinación para buscarla
+                        enHiloUI(() => btnProductoFor.Tag = tags[0]);//Esto es así para mantener la coherencia con lo que  espera el diálogo de la combinación para buscarla
                         if (tags.Length>1) //Si tienes las 2 cosas, tag y la direccion de la imagen
                         {
                             //Carga las imagenes de los productos de la Tableta.
@@ -275,11 +286,11 @@ namespace ValvaVan.View.Tpv
                                 // label.
                                 if (Properties.Settings.Default.blMostrarImagenTPV && !Properties.Settings.Default.blMostrarTextoTPV)
                                 {
-                                        btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 80,100);
+                                        enHiloUI(() => btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 80,100));
                                 }
                                 else
                                 {
-                                        btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 70,65);
+                                        enHiloUI(() => btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 70,65));
                               
                                 }
                             }
@@ -310,7 +321,9 @@ namespace ValvaVan.View.Tpv
                 }
                 // A second thread fetches the missing images from the web, so slow downloads never
                 // hold up images that are already available locally.
-                this.trhImagesWeb = new Thread(new ThreadStart(() => productosImagesWeb(lstControls, lstStringTags)));
+                List<Control> lstBotonesWeb = lstControls;
+                List<string> lstTagsWeb = lstStringTags;
+                this.trhImagesWeb = new Thread(new ThreadStart(() => productosImagesWeb(lstBotonesWeb, lstTagsWeb)));
                 trhImagesWeb.IsBackground = true;     //Puesto como  backgroundthread para que no se quede la aplicación colgada al cerrar
                 trhImagesWeb.Start();
             }
@@ -324,11 +337,11 @@ namespace ValvaVan.View.Tpv
         /// <param name="RealTags"></param>
         private void productosImagesWeb(List<Control> lstBotons, List<string> RealTags)
         {
-            // The loop reads the lstControls field, not the lstBotons parameter. Both must stay
-            // the same length as RealTags, because entries are matched by index.
-            for (int i = 0; i < lstControls.Count; i++)
+            // The loop reads the lstBotons parameter, which must stay the same length as
+            // RealTags, because entries are matched by index.
+            for (int i = 0; i < lstBotons.Count; i++)
             {
-                ComplexButton btnProductoFor = (ComplexButton)lstControls[i];
+                ComplexButton btnProductoFor = (ComplexButton)lstBotons[i];
                 string strTagTodoTemp = RealTags[i];
                 if (!string.IsNullOrEmpty(strTagTodoTemp) && strTagTodoTemp != "")
                 {
@@ -336,7 +349,7 @@ namespace ValvaVan.View.Tpv
 
                     // The tag is stripped again in case it still holds the combined "id|image"
                     // form, so that every button ends up carrying just the product id.
-                    btnProductoFor.Tag = tags[0];//Esto es así para mantener la coherencia con lo que  espera el diálogo de la combinación para buscarla
+                    enHiloUI(() => btnProductoFor.Tag = tags[0]);//Esto es así para mantener la coherencia con lo que  espera el diálogo de la combinación para buscarla
                     if (tags.Length > 1) //Si tienes las 2 cosas, tag y la direccion de la imagen
                     {
                         //Carga las imagenes de los productos de la Tableta.
@@ -346,16 +359,33 @@ namespace ValvaVan.View.Tpv
                         {
                             if (Properties.Settings.Default.blMostrarImagenTPV && !Properties.Settings.Default.blMostrarTextoTPV)
                             {
-                                    btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 80,100);
+                                    enHiloUI(() => btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 80,100));
                             }
                             else
                             {
-                                btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 70,65);
+                                enHiloUI(() => btnProductoFor.ButtonImage = CImage.FixedSize(webImage, 70,65));
                             }
                         }
                     }
                 }
             }
+        }
+        /// Ejecuta la acción en el hilo de la interfaz si el hilo que la pide sigue siendo el cargador activo
+        private void enHiloUI(MethodInvoker accion)
+        {
+            Thread trhOrigen = Thread.CurrentThread;
+            try
+            {
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (trhOrigen == this.trhImagesLocal || trhOrigen == this.trhImagesWeb)
+                    {
+                        accion();
+                    }
+                });
+            }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
 		#endregion
 		#region probando

@@ -368,10 +368,18 @@ namespace ValvaVan.View.Tpv
                         }
                     }
 
-                    // Scrolls down one row at a time until the selected line is visible.
+                    // Scrolls down one row at a time until the selected line is visible, or jumps
+                    // straight to it when it lies above the visible area.
                     while (!dgvTicket.Rows[intLineaSeleccionada].Displayed)
                     {
-                        dgvTicket.FirstDisplayedScrollingRowIndex++;
+                        if (dgvTicket.FirstDisplayedScrollingRowIndex > intLineaSeleccionada)
+                        {
+                            dgvTicket.FirstDisplayedScrollingRowIndex = intLineaSeleccionada;
+                        }
+                        else
+                        {
+                            dgvTicket.FirstDisplayedScrollingRowIndex++;
+                        }
                     }
                 }
             }

@@ -272,12 +272,9 @@ namespace ValvaVan.View.Tpv
                         
                         total_paid_tax_incl = Tools.ps_round(total_paid_tax_incl, 2, Tools.EcartType.ECART_LARGEST);
                         total_paid_tax_excl = Tools.ps_round(total_paid_tax_excl, 2, Tools.EcartType.ECART_LARGEST);
-                        // CurrentRow must not be null here. If it is null, the exception is
-                        // swallowed and that coupon is skipped without any message.
-                        int intNumeroVuelta = dgvTicket.CurrentRow.Index;
-                        // discount_cupons must hold the coupon code. A missing key throws, and the
-                        // coupon is skipped without any message.
-                        int idPCR = discount_cupons[obProductoVenta.discount_code].Item1;
+                        // A coupon not registered in discount_cupons (typed as "#CODE" or from
+                        // redeemed points) is applied with -1, as no particular line.
+                        int idPCR = discount_cupons.ContainsKey(obProductoVenta.discount_code) ? discount_cupons[obProductoVenta.discount_code].Item1 : -1;
 
 
                         // When nuevoCupon is true, the coupon is applied as newly added rather
@@ -302,8 +299,9 @@ namespace ValvaVan.View.Tpv
                         total_paid_tax_excl += obProductoVenta.total_price_tax_excl;
                         total_paid_tax_incl += obProductoVenta.total_price_tax_incl;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message, "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 // Products are re-summed here so that the coupon totals are added only once on top

@@ -575,7 +575,7 @@ namespace ValvaVan.View.Tpv
 
       obTpv_loyalty_settingDTO = obTpv_loyalty_settingDAO.loadLoyaltySettings(Properties.Settings.Default.intIdShopGroup.ToString(),
                                                                               Properties.Settings.Default.intIdShop.ToString());
-      ps_tpv_loyalty_CustomerDTO obTpv_loyalty_customerDTO = Tools.ejecutaConsultaGenericoObjeto<ps_tpv_loyalty_CustomerDTO>(obTpv_loyalty_customerDAO.select(vendedorSeleccionado.idCustomer, (obTpv_loyalty_settingDTO.compatibility == 1)));
+      ps_tpv_loyalty_CustomerDTO obTpv_loyalty_customerDTO = Tools.ejecutaConsultaGenericoObjeto<ps_tpv_loyalty_CustomerDTO>(obTpv_loyalty_customerDAO.select(vendedorSeleccionado.idCustomer, (obTpv_loyalty_settingDTO?.compatibility == 1)));
       // The two warnings do not stop the flow: the redeem form still opens after either message.
       if (obTpv_loyalty_settingDTO == null || obTpv_loyalty_settingDTO.loyalty_method != 1)
       {

@@ -160,6 +160,13 @@ namespace ValvaVan.View.Tpv
                                                 imprimirTicket(obFrmModalCobro.strFormaPago, obFrmModalCobro.dblEntregado, obFrmModalCobro.dblCambio, "0", puntos_fidelizacion, obFrmModalCobro.blTicketRegalo, false, false, "0");
                                             }
                                         }
+                                    }
+                                    catch (Exception)
+                                    {
+                                        MessageBox.Show(PerformTranslate("TPV_ERROR_AL_IMPRIMIR"), PerformTranslate("TPV_PELDAZA_MESSAGE_BOX"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    }
+                                    try
+                                    {
                                         Decimal total_cupones_con_iva = 0;
                                         Decimal total_cupones_sin_iva = 0;
                                         // Lines with a negative product_id are special lines such
@@ -321,10 +328,10 @@ namespace ValvaVan.View.Tpv
         private void imprimirCupones(DataTable customerCampaings, DataTable ultimosUsos)
         {
             int numberRowstoPrint = customerCampaings.Rows.Count;
-            // The loop condition is i == count, so the body runs exactly once when there is one
-            // campaign row and never otherwise. Next(0, Count - 1) excludes the last row, because
+            // The body runs once when there is at least one
+            // campaign row. Next(0, Count - 1) excludes the last row, because
             // its upper bound is exclusive.
-            for (int i = 1; i == numberRowstoPrint; ++i)
+            for (int i = 1; i <= Math.Min(1, numberRowstoPrint); ++i)
             {
                 Random rnd = new Random();
                 int r = rnd.Next(0, customerCampaings.Rows.Count - 1);
@@ -354,12 +361,12 @@ namespace ValvaVan.View.Tpv
             {
                 dtDate = Convert.ToDateTime(dataRow["date_to"].ToString());
                 // Monthly-renewal cupons whose date_to falls outside the current month are valid
-                // until the last day of this month. The string is built month first, so parsing it
-                // depends on the culture.
+                // until the last day of this month. The date is built from its year, month and
+                // day.
                 if (dtDate.Month != DateTime.Today.Month || dtDate.Year != DateTime.Today.Year)
                 {
                     // The result is always the last day of the current month.
-                    dtDate = Convert.ToDateTime(DateTime.Today.Month.ToString() + "/" + DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month) + "/" + DateTime.Today.Year);
+                    dtDate = new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.DaysInMonth(DateTime.Today.Year, DateTime.Today.Month));
                 }
             }
             obTicket.AddHeaderLine("CUPÓN VÁLIDO EXCLUSIVAMENTE");
@@ -562,6 +569,7 @@ namespace ValvaVan.View.Tpv
                 {
                     List<ps_order_detailDTONew> DataBoundItems = new List<ps_order_detailDTONew>();
                     List<int> rows = new List<int>();
+                    List<int> discountRows = new List<int>();
                     foreach (DataGridViewRow item in dgvTicket.SelectedRows)
                     {
                         ps_order_detailDTONew DataBoundItem = ((ps_order_detailDTONew)item.DataBoundItem);
@@ -580,9 +588,11 @@ namespace ValvaVan.View.Tpv
                             if (par == rows[i])
                             {
                                 DataBoundItems.Add((ps_order_detailDTONew)dgvTicket.Rows[discount_cupons[item].Item2].DataBoundItem);
+                                discountRows.Add(discount_cupons[item].Item2);
                             }
                         }
                     }
+                    rows.AddRange(discountRows.Except(rows).ToList());
                     // The product_id encodes the kind of line. -1 is a discount on the total, -2
                     // is a cupon discount, -3 is a loyalty-points redemption, and 0 is a payment
                     // on account. Positive values are real products, whose stock is moved back
@@ -632,7 +642,7 @@ namespace ValvaVan.View.Tpv
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Id_customer = vendedorSeleccionado.idCustomer;
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Date_add= CTime.toMysqlDateTime(DateTime.Now);
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.H_amount = "0";
-                                    obCobrosACuenta.obCustomerCreditHistoryDTO.D_amount = dgvTicket.Rows[dgvTicket.SelectedCells[0].RowIndex].Cells[3].Value.ToString();
+                                    obCobrosACuenta.obCustomerCreditHistoryDTO.D_amount = dgvTicket.Rows[(dgvTicket.DataSource as BindingList<ps_order_detailDTONew>).IndexOf(DataBoundItem)].Cells[3].Value.ToString();
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Name = "Cancelación de entrega a cuenta";
                                     obCobrosACuenta.apunteCliente();
                                     this.blPagoACuenta = false;

@@ -287,11 +287,13 @@ namespace ValvaVan.View.Tpv
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception) 
+            catch (ErrorSeleccionVaciaException)
             {
 				MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.FormView, 0), "Valvavan",
 					MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
         private void tsbRecargar_Click(object sender, EventArgs e)

@@ -277,11 +277,13 @@ namespace ValvaVan.View.Tpv
         /// <summary>
         /// Each assign button edits one slot, refreshes its two boxes and saves straight away, so a
         /// choice persists even if the dialog is closed without pressing OK. If the slot's detalles
-        /// is still null after the editor, reading product_name throws before the save.
+        /// is still null after the editor, the handler returns without refreshing or saving.
         /// </summary>
         private void numAlt1chg_Click(object sender, EventArgs e)
         {
             bolsas.bolsa1 = newBag(bolsas.bolsa1);
+            if (bolsas.bolsa1.detalles == null)
+                return;
 
             tbAlt1Name.Text = bolsas.bolsa1.detalles.product_name;
             tbAlt1Price.Text = Tools.decimalFormatToString(bolsas.bolsa1.detalles.unit_price_tax_incl);
@@ -291,6 +293,8 @@ namespace ValvaVan.View.Tpv
         private void numAlt2chg_Click(object sender, EventArgs e)
         {
             bolsas.bolsa2 = newBag(bolsas.bolsa2);
+            if (bolsas.bolsa2.detalles == null)
+                return;
 
             tbAlt2Name.Text = bolsas.bolsa2.detalles.product_name;
             tbAlt2Price.Text = Tools.decimalFormatToString(bolsas.bolsa2.detalles.unit_price_tax_incl);
@@ -300,6 +304,8 @@ namespace ValvaVan.View.Tpv
         private void numAlt3chg_Click(object sender, EventArgs e)
         {
             bolsas.bolsa3 = newBag(bolsas.bolsa3);
+            if (bolsas.bolsa3.detalles == null)
+                return;
 
             tbAlt3Name.Text = bolsas.bolsa3.detalles.product_name;
             tbAlt3Price.Text = Tools.decimalFormatToString(bolsas.bolsa3.detalles.unit_price_tax_incl);
@@ -309,6 +315,8 @@ namespace ValvaVan.View.Tpv
         private void numAlt4chg_Click(object sender, EventArgs e)
         {
             bolsas.bolsa4 = newBag(bolsas.bolsa4);
+            if (bolsas.bolsa4.detalles == null)
+                return;
 
             tbAlt4Name.Text = bolsas.bolsa4.detalles.product_name;
             tbAlt4Price.Text = Tools.decimalFormatToString(bolsas.bolsa4.detalles.unit_price_tax_incl);

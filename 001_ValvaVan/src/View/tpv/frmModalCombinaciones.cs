@@ -136,6 +136,14 @@ namespace ValvaVan.View.Tpv
             }
         }
 
+        private void dgvCombinaciones_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0)
+            {
+                dgvCombinaciones.Rows[e.RowIndex].Selected = true;
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -210,6 +218,7 @@ namespace ValvaVan.View.Tpv
             this.dgvCombinaciones.Size = new System.Drawing.Size(595, 368);
             this.dgvCombinaciones.TabIndex = 30;
             this.dgvCombinaciones.SelectionChanged += new System.EventHandler(this.dgvCombinaciones_SelectionChanged);
+            this.dgvCombinaciones.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvCombinaciones_CellClick);
             // 
             // Id
             // 

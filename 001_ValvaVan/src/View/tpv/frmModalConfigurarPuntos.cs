@@ -50,7 +50,8 @@ namespace ValvaVan.View.Tpv
             TranslateForm(this, TranslationType.PageTypeConfigurations);
             // loyalty_method maps to the checkboxes as 0 = inactive, 1 = active and consuming
             // points, 2 = active without consuming points; btnGuardar_Click writes the same three
-            // values back, so both places must change together. Any other value leaves the
+            // values back and cmbMultitiendas_SelectedIndexChanged applies them again after a shop
+            // change, so these places must change together. Any other value leaves the
             // checkboxes as the designer set them.
             switch (obTpv_loyalty_settingDTO.loyalty_method)
             {
@@ -139,8 +140,8 @@ namespace ValvaVan.View.Tpv
                 chkApplyTaxes.DataBindings.Add("Checked", obTpv_loyalty_settingDTO, "voucherWithTaxes", false, DataSourceUpdateMode.OnPropertyChanged);
                 chkShareOptions.DataBindings.Add("Checked", obTpv_loyalty_settingDTO, "share_settings", false, DataSourceUpdateMode.OnPropertyChanged);
 
-                cmbAwardedState.DataBindings.Add("Text", obTpv_loyalty_settingDTO, "awardedState", false, DataSourceUpdateMode.OnPropertyChanged);
-                cmbCanceledState.DataBindings.Add("Text", obTpv_loyalty_settingDTO, "canceledState", false, DataSourceUpdateMode.OnPropertyChanged);
+                cmbAwardedState.DataBindings.Add("SelectedValue", obTpv_loyalty_settingDTO, "awardedState", true, DataSourceUpdateMode.OnPropertyChanged);
+                cmbCanceledState.DataBindings.Add("SelectedValue", obTpv_loyalty_settingDTO, "canceledState", true, DataSourceUpdateMode.OnPropertyChanged);
 
                 // compatibility == 1 forces decimal points off in
                 // chkCombinarLoyaltys_CheckedChanged, so the decimal checkbox is disabled here to
@@ -198,6 +199,7 @@ namespace ValvaVan.View.Tpv
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             onLoad = false;
         }
@@ -548,6 +550,17 @@ namespace ValvaVan.View.Tpv
             // Reloads with reload true so the combos keep their data sources and only the bindings
             // and category checks are refreshed for the chosen shop.
             cargarDatos(true);
+            switch (obTpv_loyalty_settingDTO.loyalty_method)
+            {
+                default: break;
+                case 0: chkActivar.Checked = false; break;
+                case 1: chkActivar.Checked = true;
+                    chkCosumirPuntos.Checked = true;
+                    break;
+                case 2: chkActivar.Checked = true;
+                    chkCosumirPuntos.Checked = false;
+                    break;
+            }
         }
         /// <summary>
         /// Same pattern as compatibility: reverted with a warning when embedded. Unchecking asks
@@ -573,7 +586,7 @@ namespace ValvaVan.View.Tpv
                     if (MessageBox.Show(PerformTranslate("ENABLESHAREOPTIONS", TranslationType.PageTypeConfigurations), PerformTranslate("IMPORTANT_WARNING", TranslationType.PageTypeConfigurations), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                     {
                         onLoad = true;
-                        chkShareOptions.Checked = false;
+                        chkShareOptions.Checked = true;
                         onLoad = false;
                     }
 

@@ -406,33 +406,41 @@ namespace ValvaVan.View.Tpv
 
 		private void btnSiete_Click(object sender, EventArgs e)
 		{
-			// Keys 6 to 9 rebuild the buffer from the current value before appending, while the
-			// other keys append to strValor as it stands. The typed digits therefore depend on
-			// which key was pressed last.
-			strValor = nudImporte.Value.ToString();
+			// Keys 6 to 9 rebuild the buffer from the current value before appending when the
+			// buffer no longer matches that value, while the other keys append to strValor as it
+			// stands. The typed digits therefore depend on which key was pressed last.
+			sincronizarBuffer();
 			strValor += "7";
 			procesarKeypad();
 		}
 
 		private void btnOcho_Click(object sender, EventArgs e)
 		{
-			strValor = nudImporte.Value.ToString();
+			sincronizarBuffer();
 			strValor += "8";
 			procesarKeypad();
 		}
 
 		private void btnNueve_Click(object sender, EventArgs e)
 		{
-			strValor = nudImporte.Value.ToString();
+			sincronizarBuffer();
 			strValor += "9";
 			procesarKeypad();
 		}
 
 		private void btnSeis_Click(object sender, EventArgs e)
 		{
-			strValor = nudImporte.Value.ToString();
+			sincronizarBuffer();
 			strValor += "6";
 			procesarKeypad();
+		}
+
+		private void sincronizarBuffer()
+		{
+			decimal actual;
+			if (!decimal.TryParse(strValor, NumberStyles.Number, CultureInfo.CurrentCulture, out actual) ||
+				actual != nudImporte.Value)
+				strValor = nudImporte.Value.ToString();
 		}
 
 		private void btnCinco_Click(object sender, EventArgs e)

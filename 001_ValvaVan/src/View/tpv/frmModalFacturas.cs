@@ -199,9 +199,14 @@ namespace ValvaVan.View.tpv
                 {
                     this.dgvPedidos.PrimaryGrid.DataSource = this.obFactura.cargarResumenIdLinea(strLineaFactura.Split(',')[1], this.pickerDesde.Value, this.pickerHasta.Value, tscVisualizar.ComboBox.Text); 
                 }
+                else if (!strLineaFactura.Contains(",") && strLineaFactura != "0")
+                {
+                    // cmbLineasFacturacion holds bare invoice_line ids; "0" is the online line.
+                    this.dgvPedidos.PrimaryGrid.DataSource = this.obFactura.cargarResumenIdLinea(strLineaFactura, this.pickerDesde.Value, this.pickerHasta.Value, tscVisualizar.ComboBox.Text);
+                }
                 else
                 {
-                    this.dgvPedidos.PrimaryGrid.DataSource = obInvoicePro.cargarFacturas(this.pickerDesde.Value, this.pickerHasta.Value, tscVisualizar.ComboBox.Text, strLineaFactura.Split(',')[1]);
+                    this.dgvPedidos.PrimaryGrid.DataSource = obInvoicePro.cargarFacturas(this.pickerDesde.Value, this.pickerHasta.Value, tscVisualizar.ComboBox.Text, strLineaFactura.Contains(",") ? strLineaFactura.Split(',')[1] : strLineaFactura);
                 }
 
 

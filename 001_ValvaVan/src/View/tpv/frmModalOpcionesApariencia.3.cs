@@ -528,7 +528,18 @@ namespace ValvaVan.View.Tpv
             if (ofdImagen.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
                 var directorio = ofdImagen.FileName;
-                var image = CImage.OpenImage(directorio);
+                Image image;
+                try
+                {
+                    image = CImage.OpenImage(directorio);
+                }
+                catch (Exception ex)
+                {
+                    // A file that is not an image makes Image.FromStream throw.
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
+                if (image == null) return;
                 // Scales the logo to a fixed 200 px width and keeps the aspect ratio. For example,
                 // a 400x100 image gives 100 / (400 / 200) = 50 px high.
                 var propor = (decimal)image.Height / (Tools.ConvertToDecimal(image.Width) / 200);

@@ -98,7 +98,7 @@ namespace ValvaVan.View.Tpv
             // 
             // ofdImagen
             // 
-            this.ofdImagen.Filter = "Image Files(*.BMP;*.JPG;*.GIF,*.PNG)|*.BMP;*.JPG;*.GIF,*.PNG";
+            this.ofdImagen.Filter = "Image Files(*.BMP;*.JPG;*.GIF;*.PNG)|*.BMP;*.JPG;*.GIF;*.PNG";
             // 
             // pnlPrincipal
             // 

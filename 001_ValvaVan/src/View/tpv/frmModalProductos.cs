@@ -25,6 +25,7 @@ namespace ValvaVan.View.Tpv
         DataTable dtbProductosFiltroEspecialCategoria, dtbProductosFiltroEspecialCategoriaProveedor, dtbProductosFiltroEspecial, dtbProductosFiltroEspecialProveedor, dtbProductos;
         private string strProveedor = "";
         private string strCategoria = "";
+        private string strUltimaBusqueda = null;
         /// <summary>
         /// Without a supplier, strProveedor stays empty and searches run over every product.
         /// </summary>
@@ -229,15 +230,24 @@ namespace ValvaVan.View.Tpv
             // With empty search text the grid is not filled from any table.
             if (txtDescripcion.Text.Length > 0)
             {
+                string strBusqueda = txtDescripcion.Text + "\n" + strCategoria + "\n" + (trvCategorias.SelectedNode != null ? Convert.ToString(trvCategorias.SelectedNode.Tag) : "");
+                if (strBusqueda != strUltimaBusqueda)
+                {
+                    dtbProductosFiltroEspecialCategoria = null;
+                    dtbProductosFiltroEspecialCategoriaProveedor = null;
+                    dtbProductosFiltroEspecial = null;
+                    dtbProductosFiltroEspecialProveedor = null;
+                    strUltimaBusqueda = strBusqueda;
+                }
                 // strCategoria stays empty until a category node is double-clicked, and from then
                 // on every search is limited to that category.
                 if (strCategoria.Length > 0)
                 {
                     if (String.IsNullOrEmpty(strProveedor))
                     {
-                        // Each of the four filter tables is fetched once and then reused for every
-                        // later search, even when the text or the category changes, until
-                        // btnRecargarDataset sets them back to null.
+                        // Each of the four filter tables is fetched once and then reused while the
+                        // text and the category stay the same, until btnRecargarDataset sets them
+                        // back to null.
                         if (dtbProductosFiltroEspecialCategoria == null)
                         {
                             // The category search sends the text as typed, with no '+'
@@ -290,25 +300,26 @@ namespace ValvaVan.View.Tpv
                     }
                     if (dtbProductosCombinaciones != null && dtbProductosCombinaciones.Rows.Count>0)
                     {
-                        // Variant rows are merged into the product table that is cached, so they
-                        // stay in it for later searches; preserveChanges is true and columns not
+                        // Variant rows are merged into a copy of the cached product table, so the
+                        // cache keeps only products; preserveChanges is true and columns not
                         // in that table are dropped.
+                        dtbProductos = dtbProductos.Copy();
                         dtbProductos.Merge(dtbProductosCombinaciones, true, MissingSchemaAction.Ignore);
                     }
                     dgvProductos.PrimaryGrid.DataSource = dtbProductos;
                 }
                 else
                 {
-                    // With no product match, variants are searched without the supplier filter, in
-                    // either mode.
-                    dtbProductos = obProductos.cargarCombinacionesFiltroEspecial(txtDescripcion.Text.Replace('+', '%'));
+                    // With no product match, variants are searched, with the supplier filter when
+                    // a supplier is set.
+                    dtbProductos = String.IsNullOrEmpty(strProveedor) ? obProductos.cargarCombinacionesFiltroEspecial(txtDescripcion.Text.Replace('+', '%')) : obProductos.cargarCombinacionesFiltroEspecialProveedor(txtDescripcion.Text.Replace('+', '%'), strProveedor);
                     dgvProductos.PrimaryGrid.DataSource = dtbProductos;
                 }
                 
             }
             else
             {
-                dgvProductos.PrimaryGrid.DataSource = true;
+                dgvProductos.PrimaryGrid.DataSource = null;
             }
         }
         

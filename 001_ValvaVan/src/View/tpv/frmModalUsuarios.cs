@@ -52,10 +52,13 @@ namespace ValvaVan.View.Tpv
                 if (id_shopQuery != 0)
                 {
                     id_shop = id_shopQuery;
-                    id_shop_groupQuery = Properties.Settings.Default.intIdShopGroup;
+                    id_shop_group = id_shop_groupQuery != 0 ? id_shop_groupQuery : Properties.Settings.Default.intIdShopGroup;
                 }
-                id_shop = Properties.Settings.Default.intIdShop;
-                id_shop_group = Properties.Settings.Default.intIdShopGroup;
+                else
+                {
+                    id_shop = Properties.Settings.Default.intIdShop;
+                    id_shop_group = Properties.Settings.Default.intIdShopGroup;
+                }
             }
 
             // With an id given, only that customer is loaded into the DTO and the grid is never

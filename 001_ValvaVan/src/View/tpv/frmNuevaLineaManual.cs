@@ -625,7 +625,7 @@ namespace ValvaVan.View.Tpv
         {
             // While the data source is being bound, before ValueMember is set, SelectedValue can
             // be a row object rather than an id. The decimal check skips those calls.
-            if (CValidations.isDecimal(cbxReglaImpuesto.SelectedValue.ToString()))
+            if (cbxReglaImpuesto.SelectedValue != null && CValidations.isDecimal(cbxReglaImpuesto.SelectedValue.ToString()))
             {
                 try
                 {
@@ -687,6 +687,7 @@ namespace ValvaVan.View.Tpv
         private void nudCoste_NumericBoxClick(object sender, EventArgs e)
         {
             nudSelected = nudCoste.nudValor;            
+            strValor = "";
         }
 
         private void nudCoste_ValueChanged(object sender, EventArgs e)
@@ -755,7 +756,7 @@ namespace ValvaVan.View.Tpv
         /// </summary>
         private void btnAtras_Click(object sender, EventArgs e)
         {
-            if (strValor.Length > 0)
+            if (!string.IsNullOrEmpty(strValor))
             {
                 strValor = strValor.Remove(strValor.Length - 1, 1);
                 if (strValor.Length > 0)
@@ -817,6 +818,7 @@ namespace ValvaVan.View.Tpv
         /// </summary>
         private void btnAddImage_Click(object sender, EventArgs e)
         {
+            string previo = imagen;
             try
             {
                 OpenFileDialog dialog = Tools.loadFileDialog(false);
@@ -831,6 +833,7 @@ namespace ValvaVan.View.Tpv
                 // Image.FromFile keeps its file locked. The current image is disposed before the
                 // copy so the target file can be overwritten.
                 btnShowImage.BackgroundImage.Dispose();
+                btnShowImage.BackgroundImage = null;
                 // The copy goes to the root of the current drive, named after the bag id. A second
                 // image for the same bag and extension overwrites the first.
                 imagen = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + @"ValvaVan\bag" + mybag.id_bolsa + System.IO.Path.GetExtension(fileName);
@@ -838,7 +841,11 @@ namespace ValvaVan.View.Tpv
                 btnShowImage.BackgroundImage = Image.FromFile(imagen); ;
                 mybag.imagen = imagen;
             }
-            catch (Exception en) { }
+            catch (Exception en)
+            {
+                imagen = previo;
+                MessageBox.Show(en.Message);
+            }
         }
 
         private void nudPrecioIva_Load(object sender, EventArgs e)

@@ -184,15 +184,12 @@ namespace ValvaVan.View.Tpv
             string strMail = "";
             // A closed or cancelled dialog leaves inputValue empty; that case is skipped silently
             // instead of reported as a bad address.
-            if (!CValidations.isEmail(frm.inputValue))
+            while (!CValidations.isEmail(frm.inputValue) && !string.IsNullOrEmpty(frm.inputValue))
             {
-                if (!string.IsNullOrEmpty(frm.inputValue))
-                {
-                    MessageBox.Show(PerformTranslate("El valor introducido no corresponde a un correo", TranslationType.Gui));
-                    Tools.abrirModal(frm);
-                }
+                MessageBox.Show(PerformTranslate("El valor introducido no corresponde a un correo", TranslationType.Gui));
+                if (Tools.abrirModal(frm) != DialogResult.OK) break;
             }
-            else
+            if (CValidations.isEmail(frm.inputValue))
             {
                 strMail = frm.inputValue;
                 // The test goes to the single entered address; the last argument is passed as an

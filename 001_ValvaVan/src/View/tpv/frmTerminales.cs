@@ -1203,11 +1203,11 @@ namespace ValvaVan.View.Tpv
 
             if (!Tools.TienePermiso("-Consultar Histórico", true) && !Tools.TienePermiso("-Consultar Histórico", false))
             {
-                this.btnPermisos.Enabled = false;
+                this.btnHistorico.Enabled = false;
             }
             else
             {
-                this.btnPermisos.Enabled = true;
+                this.btnHistorico.Enabled = true;
             }
         }
 

@@ -10,6 +10,7 @@ namespace ValvaVan.View.Tpv
         /// </summary>
         public frmbase()
         {
+            InitializeComponent();
         }
     }
 }

@@ -55,7 +55,7 @@ namespace ValvaVan.Model.Objects
             // Allowed sequence-type codes, in alphabetical order.
             Type = new List<string>();
             Type.Add("FNAL");
-            Type.Add("FSRT");
+            Type.Add("FRST");
             Type.Add("OOFF");
             Type.Add("RCUR");
             // Allowed category-purpose codes, in alphabetical order.

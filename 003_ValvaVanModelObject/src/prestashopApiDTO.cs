@@ -246,9 +246,9 @@ namespace ValvaVan.Model.Object
         public class Endpoint
         {
             /// <summary>
-            /// The attribute name is taken as written, with no XmlAttribute namespace given.
+            /// The attribute is read from the XLink namespace.
             /// </summary>
-            [XmlAttribute("xlink:href")]
+            [XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
             public string Href { get; set; }
 
             [XmlAttribute("get")]
@@ -282,7 +282,7 @@ namespace ValvaVan.Model.Object
         /// </summary>
         public class Description
         {
-            [XmlAttribute("xlink:href")]
+            [XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
             public string Href { get; set; }
 
             [XmlAttribute("get")]
@@ -312,7 +312,7 @@ namespace ValvaVan.Model.Object
         /// </summary>
         public class Schema
         {
-            [XmlAttribute("xlink:href")]
+            [XmlAttribute("href", Namespace = "http://www.w3.org/1999/xlink")]
             public string Href { get; set; }
 
             [XmlAttribute("type")]

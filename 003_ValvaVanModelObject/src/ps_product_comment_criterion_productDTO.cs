@@ -22,6 +22,7 @@ namespace ValvaVan.Model.Object
             set
             {
                 id_product = value;
+                RaisePropertyChanged();
             }
         }
 
@@ -34,6 +35,7 @@ namespace ValvaVan.Model.Object
             set
             {
                 id_product_comment_criterion = value;
+                RaisePropertyChanged();
             }
         }
 

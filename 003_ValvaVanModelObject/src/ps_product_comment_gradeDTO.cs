@@ -9,7 +9,7 @@ namespace ValvaVan.Model.Object
     /// record per criterion, all sharing Id_product_comment. The grade is text and must be parsed
     /// before averaging.
     /// </summary>
-    public class ps_product_comment_gradeDTO
+    public class ps_product_comment_gradeDTO : INotifyPropertyChanged
     {
         string id_product_comment = null;
         string id_product_comment_criterion = null;

@@ -58,10 +58,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "' AND `id_tab`= '" + SqlText.Escape(instance.Id_tab) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -70,7 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "' AND `id_tab`= '" + SqlText.Escape(instance.Id_tab) + "';");
             }
             catch (Exception e)
             {
@@ -86,6 +87,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

@@ -64,6 +64,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -88,6 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
 

@@ -577,6 +577,7 @@ namespace ValvaVan.View.Informes
                 if(ex.Message.ToLower().Contains("lost connect")){
                     throw ex;
                 }
+                MessageBox.Show(ex.Message);
             }
 
             return list;
@@ -689,6 +690,16 @@ namespace ValvaVan.View.Informes
 
             filtros += "and (p.ean13 BETWEEN '" + drBarraDesdeConvertida + "' and '" + drBarraHastaConvertida + "' OR pa.ean13 BETWEEN '" + drBarraDesdeConvertida + "' and '" + drBarraHastaConvertida + "')";
 
+            if ((txtNombreDesde.Text != "") && (txtNombreDesde.Text != "aaa"))
+            {
+                filtros += " and pl.name >= '" + SqlTexto.Escapar(txtNombreDesde.Text) + "' ";
+            }
+
+            if ((txtNombreHasta.Text != "") && (txtNombreHasta.Text != "zzz"))
+            {
+                filtros += " and pl.name <= '" + SqlTexto.Escapar(txtNombreHasta.Text) + "' ";
+            }
+
             
 
             filtros += "and p.id_product BETWEEN '" + Math.Max(min, intCodigosDesde.Value) + "' and '" + Math.Min(max, intCodigosHasta.Value) + "' ";
@@ -713,7 +724,7 @@ namespace ValvaVan.View.Informes
                 filtroStock += " WHERE (" + stockName + " > 0)";
             }
             else if (this.rdSinStock.Checked) {
-                filtroStock += " WHERE (" + stockName + " = '' OR stock_total <= 0)";
+                filtroStock += " WHERE (" + stockName + " = '' OR " + stockName + " <= 0)";
             }
             else if (this.rdBajoMinimo.Checked)
             {
@@ -742,7 +753,7 @@ namespace ValvaVan.View.Informes
                    sql_string_builder_warehouses(id_warehouse, "left_join_stock_warehouses") +
                    " LEFT JOIN " + ps_ + "product_attribute_combination pac ON(pac.id_product_attribute = pa.id_product_attribute)" +
                    " LEFT JOIN " + ps_ + "attribute_lang al ON(al.id_attribute = pac.id_attribute) and al.id_lang = " + Properties.Settings.Default.strIdLang + " LEFT JOIN " + ps_ + "attribute att ON (al.id_attribute = att.id_attribute)" +
-                   " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and al.id_lang = " + Properties.Settings.Default.strIdLang + " " +
+                   " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and agl.id_lang = " + Properties.Settings.Default.strIdLang + " " +
                    sql_string_builder_shops(id_shop, "left_join_tax_rule", false) + " " + sql_string_builder_shops(id_shop, "left_join_tax", false) + " " +
                    sql_string_builder_shops(id_shop, "left_join_specific_price", false) +
                " LEFT JOIN " + ps_ + "innova_stock_control stc ON (stc.id_product = p.id_product AND stc.id_product_attribute IN(0, pac.id_product_attribute) and stc.id_shop = '" + id_shop + "')" +
@@ -1150,6 +1161,7 @@ namespace ValvaVan.View.Informes
             catch (Exception ex)
             {
                 MessageBox.Show("Se produjo un error al accedre al informe o a la impresora. Por favor vuelva a intentarlo, si el error persiste, envíe un ticket al centro de soporte diciendo donde se produce este mensaje", "ValvaVan", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                frmWaiting.ocultar();
                 return;
             }
 

@@ -780,8 +780,10 @@ namespace ValvaVan.View.Informes
 
                 }
             }
-            catch (Exception)
+            catch (Exception error)
             {
+                Cursor.Current = Cursors.Default;
+                MessageBox.Show(error.Message);
             }
         }
 

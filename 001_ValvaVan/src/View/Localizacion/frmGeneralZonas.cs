@@ -112,16 +112,18 @@ namespace ValvaVan.View.Localizacion
                 }
                 else
                 {
-                    // An empty selection is turned into an exception so it reaches the same catch
-                    // and message as a failed delete.
+                    // An empty selection is turned into an exception so it reaches the catch
+                    // that shows the "no record selected" message.
                     throw new ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (ErrorSeleccionVaciaException)
             {
-                // Every exception lands here, so a failing delete or reload also shows the "no
-                // record selected" message rather than its own error.
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO"), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

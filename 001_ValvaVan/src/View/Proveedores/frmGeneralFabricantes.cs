@@ -168,42 +168,51 @@ namespace ValvaVan.View.Proveedores
             // The flag lives in a field because the worker thread reads it; it must be set before
             // the thread starts.
             blForce = blForceImages;
-            if (this.trhImages != null)
+            // The rows and their manufacturer ids (column 0) are read here, on the UI thread. A
+            // previous pass still running sees that it is no longer trhImages and stops.
+            var lstFilas = new List<KeyValuePair<GridRow, string>>();
+            foreach (GridRow obFila in dgvProveedores.PrimaryGrid.Rows)
             {
-                try
-                {
-                    this.trhImages.Suspend();
-                }
-                catch (Exception)
-                {
-                }
+                lstFilas.Add(new KeyValuePair<GridRow, string>(obFila, obFila.Cells[0].Value.ToString()));
             }
-            this.trhImages = new Thread(this.ImagenesThread);
+            this.trhImages = new Thread(() => this.ImagenesThread(lstFilas));
             this.trhImages.Start();
         }
 
-        private void ImagenesThread()
+        private void ImagenesThread(List<KeyValuePair<GridRow, string>> lstFilas)
         {
             try
             {
-                foreach (GridRow obFila in dgvProveedores.PrimaryGrid.Rows)
+                foreach (KeyValuePair<GridRow, string> obFila in lstFilas)
                 {
-                    // The manufacturer id in column 0 is the key used to look up its logo.
-                    var obImagen = CImage.GetImage(obFila.Cells[0].Value.ToString(),
+                    if (Thread.CurrentThread != this.trhImages)
+                    {
+                        return;
+                    }
+                    // The manufacturer id is the key used to look up its logo.
+                    var obImagen = CImage.GetImage(obFila.Value,
                                                    CImagesType.MANUFACTURER,
                                                    blForce: blForce);
                     // Rows with no image keep whatever the logo cell already holds.
                     if (obImagen != null)
                     {
                         // Logos are scaled to 60 by 60 before they go into the logo column, which
-                        // has no bound data property.
-                        obFila.Cells[1].Value = CImage.FixedSize(obImagen, 60, 60);
+                        // has no bound data property. The cell is written on the UI thread.
+                        var obLogo = CImage.FixedSize(obImagen, 60, 60);
+                        this.BeginInvoke((MethodInvoker)delegate { obFila.Key.Cells[1].Value = obLogo; });
                     }
                 }
                 // The force flag is cleared after a full pass, so later loads do not force a
-                // refresh unless asked again.
-                blForce = false;
-                dgvProveedores.Refresh();
+                // refresh unless asked again; a newer pass keeps its own flag.
+                Thread trhPropio = Thread.CurrentThread;
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (trhPropio == this.trhImages)
+                    {
+                        blForce = false;
+                        dgvProveedores.Refresh();
+                    }
+                });
             }
             catch (Exception)
             {
@@ -262,6 +271,11 @@ namespace ValvaVan.View.Proveedores
 
         private void dgvFabricantes_CellValueChanged(object sender, GridCellValueChangedEventArgs e)
         {
+            // Column 1 is the logo the image pass writes; it is not saved, so it queues nothing.
+            if (e.GridCell.ColumnIndex == 1)
+            {
+                return;
+            }
             // Rows are tracked by reference, so the Contains check keeps a row edited several
             // times queued only once and it is saved once.
             if (!this.lstActualizables.Contains(this.dgvProveedores.PrimaryGrid.Rows[e.GridCell.RowIndex]))
@@ -321,9 +335,10 @@ namespace ValvaVan.View.Proveedores
         private void tsbRecargarImagenes_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            // A forced logo pass is started before the data is rebound.
-            imagenes(true);
+            // The forced logo pass is started after the data is rebound, so the plain pass that
+            // cargar starts does not replace it.
             cargar();
+            imagenes(true);
         }
 
 

@@ -244,8 +244,8 @@ namespace ValvaVan.View.Localizacion
 				{
                     // Cells[0] is the id_state column, since gridColumn1 is added to the grid
                     // first.
-                    obState.obStateDTO.Id_country = current.Cells[0].Value.ToString();
-                    obState.obStateDTO.Active = current.Cells[5].Value.ToString();
+                    obState.obStateDTO.Id_state = current.Cells[0].Value.ToString();
+                    obState.obStateDTO.Active = current.Cells[4].Value.ToString();
 					this.obState.actualizarEstado();
 				}
 				this.cargar();

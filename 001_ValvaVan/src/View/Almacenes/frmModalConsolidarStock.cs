@@ -155,7 +155,7 @@ namespace ValvaVan.View.Almacenes {
                              " LEFT JOIN " + ps_ + "product_attribute_combination pac ON(pac.id_product_attribute = pa.id_product_attribute) " +
                              " LEFT JOIN " + ps_ + "attribute_lang al ON(al.id_attribute = pac.id_attribute) and al.id_lang = " + Settings.Default.strIdLang + " " +
                              " LEFT JOIN " + ps_ + "attribute att ON (al.id_attribute = att.id_attribute) " +
-                             " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and al.id_lang = " + Settings.Default.strIdLang + " " +
+                             " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and agl.id_lang = " + Settings.Default.strIdLang + " " +
                              this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_tax_rule" ) + " " +
                              this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_tax" ) + " " +
                              this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_specific_price" ) + " " +
@@ -351,7 +351,7 @@ namespace ValvaVan.View.Almacenes {
                         " LEFT JOIN " + ps_ + "product_attribute_combination pac ON(pac.id_product_attribute = pa.id_product_attribute) " +
                         " LEFT JOIN " + ps_ + "attribute_lang al ON(al.id_attribute = pac.id_attribute) and al.id_lang = " + Settings.Default.strIdLang + " " +
                         " LEFT JOIN " + ps_ + "attribute att ON (al.id_attribute = att.id_attribute) " +
-                        " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and al.id_lang = " + Settings.Default.strIdLang + " " +
+                        " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and agl.id_lang = " + Settings.Default.strIdLang + " " +
                         this.sql_string_builder_shops( psShopTAble, "left_join_tax_rule" ) + " " +
                         this.sql_string_builder_shops( psShopTAble, "left_join_tax" ) + " " +
                         this.sql_string_builder_shops( psShopTAble, "left_join_specific_price" ) + " WHERE pl.id_lang = " + Settings.Default.strIdLang + " AND cl.id_lang = " + Settings.Default.strIdLang + " " + cadBusqueda + " GROUP BY  p.id_product, pac.id_product_attribute";
@@ -374,7 +374,7 @@ namespace ValvaVan.View.Almacenes {
                         " LEFT JOIN " + ps_ + "product_attribute_combination pac ON(pac.id_product_attribute = pa.id_product_attribute) " +
                         " LEFT JOIN " + ps_ + "attribute_lang al ON(al.id_attribute = pac.id_attribute) and al.id_lang = " + Settings.Default.strIdLang + " " +
                         " LEFT JOIN " + ps_ + "attribute att ON (al.id_attribute = att.id_attribute) " +
-                        " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and al.id_lang = " + Settings.Default.strIdLang + " " +
+                        " LEFT JOIN " + ps_ + "attribute_group_lang agl ON(att.id_attribute_group = agl.id_attribute_group) and agl.id_lang = " + Settings.Default.strIdLang + " " +
                         this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_tax_rule" ) + " " +
                         this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_tax" ) + " " +
                         this.sql_string_builder_shops( psShopDependencyFromWarehouse, "left_join_specific_price" ) + " " +

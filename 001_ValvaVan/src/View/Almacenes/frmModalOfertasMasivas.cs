@@ -577,7 +577,7 @@ namespace ValvaVan.View.Almacenes
                 "LEFT JOIN " + ps_ + "product_attribute_combination pac ON(pac.id_product_attribute = pa.id_product_attribute) " +
                 "LEFT JOIN " + ps_ + "attribute_lang al ON(al.id_attribute = pac.id_attribute) and al.id_lang =" + Properties.Settings.Default.strIdLang + " " +
                 "LEFT JOIN " + ps_ + "attribute att on (al.id_attribute = att.id_attribute) " +
-                "LEFT JOIN " + ps_ + "attribute_group_lang agl on(att.id_attribute_group = agl.id_attribute_group) and al.id_lang =" + Properties.Settings.Default.strIdLang + " " +
+                "LEFT JOIN " + ps_ + "attribute_group_lang agl on(att.id_attribute_group = agl.id_attribute_group) and agl.id_lang =" + Properties.Settings.Default.strIdLang + " " +
                 sql_string_builder_shops(psShopTAble, "left_join_tax_rule") + " " +
                 sql_string_builder_shops(psShopTAble, "left_join_tax") + " " +
                 sql_string_builder_shops(psShopTAble, "left_join_specific_price") + " " +
@@ -611,7 +611,7 @@ namespace ValvaVan.View.Almacenes
                 "LEFT JOIN " + ps_ + "product_attribute_combination pac ON(pac.id_product_attribute = pa.id_product_attribute) " +
                 "LEFT JOIN " + ps_ + "attribute_lang al ON(al.id_attribute = pac.id_attribute) and al.id_lang =" + Properties.Settings.Default.strIdLang + " " +
                 "LEFT JOIN " + ps_ + "attribute att on (al.id_attribute = att.id_attribute) " +
-                "LEFT JOIN " + ps_ + "attribute_group_lang agl on(att.id_attribute_group = agl.id_attribute_group) and al.id_lang =" + Properties.Settings.Default.strIdLang + " " +
+                "LEFT JOIN " + ps_ + "attribute_group_lang agl on(att.id_attribute_group = agl.id_attribute_group) and agl.id_lang =" + Properties.Settings.Default.strIdLang + " " +
                 sql_string_builder_shops(psShopDependencyFromWarehouse, "left_join_tax_rule") + " " +
                 sql_string_builder_shops(psShopDependencyFromWarehouse, "left_join_tax") + " " +
                 sql_string_builder_shops(psShopDependencyFromWarehouse, "left_join_specific_price") + " " +

@@ -593,7 +593,10 @@ namespace ValvaVan.View.Informes {
                 // Built only for the category choice. option 2 needs this text, so it must be
                 // requested only when rdCategoria is checked.
                 consulta_2 += "select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-                consulta_2 += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+                consulta_2 += "(select d.fecha, e.tienda from(select distinct CAST(o.`date_add` AS DATE) as fecha from " + ps_ + "order_detail as pod " +
+                        "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) " +
+                        "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) " +
+                        "where valid = 1 and payment not like '%vale%') as d left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 consulta_2 = consulta_2 + "from " + ps_ + "order_detail as pod ";
                 consulta_2 = consulta_2 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
                 consulta_2 = consulta_2 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
@@ -602,7 +605,7 @@ namespace ValvaVan.View.Informes {
                 consulta_2 = consulta_2 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
                 consulta_2 += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
                 consulta_2 += "GROUP BY CAST(`date_add` AS DATE) ";
-                consulta_2 += ") as t1 ";
+                consulta_2 += ") as e on(e.fecha = d.fecha)) as t1 ";
                 consulta_2 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
                 consulta_2 = consulta_2 + "from " + ps_ + "order_detail as pod ";
                 consulta_2 = consulta_2 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";

@@ -405,10 +405,10 @@ namespace ValvaVan.View.Pedidos {
                         }
                     }
                 }
-                // The new pairs are appended after the loop. The TrimStart covers the case of an
-                // empty starting filter, for example "" + "," + "5:0,7:2" gives "5:0,7:2".
+                // The new pairs are appended after the loop. The Trim covers an empty starting
+                // filter, for example "" + "," + "5:0,7:2" gives "5:0,7:2", and no new pairs.
                 filtroProductos = filtroProductos + "," + consultaWhere.TrimEnd(',');
-                filtroProductos = filtroProductos.TrimStart(',');
+                filtroProductos = filtroProductos.Trim(',');
 
 
                 // The DataSource is cleared first because rebinding the same list instance would

@@ -217,42 +217,47 @@ namespace ValvaVan.View.Transporte
         {
             blForce = blForceImages;
 
-            // A previous image thread is suspended before a new one is started, so repeated
-            // reloads never leave two running. Suspend throws when that thread has already ended,
-            // and the empty catch lets a new thread start anyway.
-            if (trhImages != null)
+            // The rows and their ids (column 0, id_carrier) are read here, on the UI thread. A
+            // previous image thread still running sees that it is no longer trhImages and stops.
+            var lstFilas = new List<KeyValuePair<GridRow, string>>();
+            foreach (GridRow obFila in dgvTransportistas.PrimaryGrid.Rows)
             {
-                try
-                {
-                    trhImages.Suspend();
-                }
-                catch (Exception)
-                {
-
-                }
+                lstFilas.Add(new KeyValuePair<GridRow, string>(obFila, obFila.Cells[0].Value.ToString()));
             }
 
-            trhImages = new System.Threading.Thread(ImagenesThread);
+            trhImages = new System.Threading.Thread(() => ImagenesThread(lstFilas));
             // The thread is started from the UI thread after the grid has been bound and
             // repainted, so the rows exist before any image work begins.
             trhImages.Start();
         }
 
-        private void ImagenesThread()
+        private void ImagenesThread(List<KeyValuePair<GridRow, string>> lstFilas)
         {
             try
             {
-                foreach (GridRow obFila in dgvTransportistas.PrimaryGrid.Rows)
+                foreach (KeyValuePair<GridRow, string> obFila in lstFilas)
                 {
-                    // Column 0 holds id_carrier; the logo goes into the image column (2).
-                    Image obImagen = CImage.GetImage(obFila.Cells[0].Value.ToString(), CImagesType.CARRIER, blForce);
+                    if (System.Threading.Thread.CurrentThread != trhImages)
+                    {
+                        return;
+                    }
+                    // The logo goes into the image column (2), written on the UI thread.
+                    Image obImagen = CImage.GetImage(obFila.Value, CImagesType.CARRIER, blForce);
                     if (obImagen != null)
                     {
-                        obFila.Cells[2].Value = CImage.FixedSize(obImagen, 60, 60);
+                        Image obLogo = CImage.FixedSize(obImagen, 60, 60);
+                        this.BeginInvoke((MethodInvoker)delegate { obFila.Key.Cells[2].Value = obLogo; });
                     }
                 }
-                blForce = false;
-                dgvTransportistas.Refresh();
+                System.Threading.Thread trhPropio = System.Threading.Thread.CurrentThread;
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (trhPropio == trhImages)
+                    {
+                        blForce = false;
+                        dgvTransportistas.Refresh();
+                    }
+                });
             }
             catch (Exception)
             {

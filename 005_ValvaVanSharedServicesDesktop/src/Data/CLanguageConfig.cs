@@ -349,9 +349,7 @@ namespace ValvaVan.SharedServices.Desktop.Data
         /// </summary>
         public bool missingConstantsFromFile(string strPrefix)
         {
-            // result is never set to true here, so the method returns false even when all areas
-            // are updated.
-            bool result = false;
+            bool result = true;
             foreach (string strConstant in constants())
             {
                 try
@@ -407,7 +405,7 @@ namespace ValvaVan.SharedServices.Desktop.Data
         /// </summary>
         public bool missingConstantsFromLang(string strPrefix, string strExamplePrefix)
         {
-            bool result = false;
+            bool result = true;
             foreach (string strConstant in constants())
             {
                 try

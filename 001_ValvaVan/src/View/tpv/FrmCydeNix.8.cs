@@ -139,7 +139,7 @@ namespace ValvaVan.View.Tpv
                         total_paid_tax_excl = Tools.ps_round(total_paid_tax_excl, 2);
 
                         //COMPROBAR SI HAY CUPONES DE PRODUCTO ESPECIFICO Y COLOCARLOS EN EL ORDEN CORRECTO
-                        if (discount_cupons.Count > 0 && discount_cupons[cupon.discount_code].Item1 == -2)
+                        if (discount_cupons.ContainsKey(cupon.discount_code) && discount_cupons[cupon.discount_code].Item1 == -2)
                         {
                             // Coupons whose stored order is -2 are tied to one product. They take
                             // the grid index of the first line with that product as their new
@@ -154,11 +154,8 @@ namespace ValvaVan.View.Tpv
                             }
                         }
                         
-                        // Throws if no grid row is current. The catch below then swallows it and
-                        // skips the coupon.
-                        int posicionFila = dgvTicket.CurrentRow.Index;
-                        // Without any registered coupons, -1 is passed as the order.
-                        int ordenCupon = discount_cupons.Count > 0 ? discount_cupons[cupon.discount_code].Item1 : -1;
+                        // A coupon that is not registered gets -1 as the order.
+                        int ordenCupon = discount_cupons.ContainsKey(cupon.discount_code) ? discount_cupons[cupon.discount_code].Item1 : -1;
                         // The stored reduction amount is kept so that the value AnadeCupon returns
                         // cannot replace it.
                         Decimal realReductionAmount = cupon.reduction_amount;
@@ -238,8 +235,10 @@ namespace ValvaVan.View.Tpv
                             total_paid_tax_incl += cupon.total_price_tax_incl;
                         }
                     }
-                    catch (Exception)
+                    catch (Exception x)
                     {
+                        MessageBox.Show(x.Message, "ValvaVan", MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
                     }
                 }
 

@@ -18,6 +18,7 @@ namespace ValvaVan.View.Tpv
             complexButton150.StockVisible = true;
             complexButton150.TabIndex = 149;
             complexButton150.Visible = false;
+            complexButton150.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton151
             // 
@@ -48,6 +49,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton151.StockVisible = true;
             this.complexButton151.TabIndex = 150;
             this.complexButton151.Visible = false;
+            this.complexButton151.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton152
             // 
@@ -78,6 +80,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton152.StockVisible = true;
             this.complexButton152.TabIndex = 151;
             this.complexButton152.Visible = false;
+            this.complexButton152.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton153
             // 
@@ -108,6 +111,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton153.StockVisible = true;
             this.complexButton153.TabIndex = 152;
             this.complexButton153.Visible = false;
+            this.complexButton153.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton154
             // 
@@ -138,6 +142,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton154.StockVisible = true;
             this.complexButton154.TabIndex = 153;
             this.complexButton154.Visible = false;
+            this.complexButton154.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton155
             // 
@@ -168,6 +173,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton155.StockVisible = true;
             this.complexButton155.TabIndex = 154;
             this.complexButton155.Visible = false;
+            this.complexButton155.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton156
             // 
@@ -198,6 +204,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton156.StockVisible = true;
             this.complexButton156.TabIndex = 155;
             this.complexButton156.Visible = false;
+            this.complexButton156.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton157
             // 
@@ -228,6 +235,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton157.StockVisible = true;
             this.complexButton157.TabIndex = 156;
             this.complexButton157.Visible = false;
+            this.complexButton157.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton158
             // 
@@ -258,6 +266,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton158.StockVisible = true;
             this.complexButton158.TabIndex = 157;
             this.complexButton158.Visible = false;
+            this.complexButton158.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton159
             // 
@@ -288,6 +297,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton159.StockVisible = true;
             this.complexButton159.TabIndex = 158;
             this.complexButton159.Visible = false;
+            this.complexButton159.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton160
             // 
@@ -318,6 +328,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton160.StockVisible = true;
             this.complexButton160.TabIndex = 159;
             this.complexButton160.Visible = false;
+            this.complexButton160.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton161
             // 
@@ -348,6 +359,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton161.StockVisible = true;
             this.complexButton161.TabIndex = 160;
             this.complexButton161.Visible = false;
+            this.complexButton161.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton162
             // 
@@ -378,6 +390,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton162.StockVisible = true;
             this.complexButton162.TabIndex = 161;
             this.complexButton162.Visible = false;
+            this.complexButton162.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton163
             // 
@@ -408,6 +421,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton163.StockVisible = true;
             this.complexButton163.TabIndex = 162;
             this.complexButton163.Visible = false;
+            this.complexButton163.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton164
             // 
@@ -438,6 +452,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton164.StockVisible = true;
             this.complexButton164.TabIndex = 163;
             this.complexButton164.Visible = false;
+            this.complexButton164.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton165
             // 
@@ -468,6 +483,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton165.StockVisible = true;
             this.complexButton165.TabIndex = 164;
             this.complexButton165.Visible = false;
+            this.complexButton165.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton166
             // 
@@ -498,6 +514,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton166.StockVisible = true;
             this.complexButton166.TabIndex = 165;
             this.complexButton166.Visible = false;
+            this.complexButton166.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton167
             // 
@@ -528,6 +545,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton167.StockVisible = true;
             this.complexButton167.TabIndex = 166;
             this.complexButton167.Visible = false;
+            this.complexButton167.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton168
             // 
@@ -558,6 +576,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton168.StockVisible = true;
             this.complexButton168.TabIndex = 167;
             this.complexButton168.Visible = false;
+            this.complexButton168.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton169
             // 
@@ -588,6 +607,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton169.StockVisible = true;
             this.complexButton169.TabIndex = 168;
             this.complexButton169.Visible = false;
+            this.complexButton169.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton170
             // 
@@ -618,6 +638,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton170.StockVisible = true;
             this.complexButton170.TabIndex = 169;
             this.complexButton170.Visible = false;
+            this.complexButton170.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton171
             // 
@@ -648,6 +669,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton171.StockVisible = true;
             this.complexButton171.TabIndex = 170;
             this.complexButton171.Visible = false;
+            this.complexButton171.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton172
             // 
@@ -678,6 +700,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton172.StockVisible = true;
             this.complexButton172.TabIndex = 171;
             this.complexButton172.Visible = false;
+            this.complexButton172.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton173
             // 
@@ -708,6 +731,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton173.StockVisible = true;
             this.complexButton173.TabIndex = 172;
             this.complexButton173.Visible = false;
+            this.complexButton173.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton174
             // 
@@ -738,6 +762,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton174.StockVisible = true;
             this.complexButton174.TabIndex = 173;
             this.complexButton174.Visible = false;
+            this.complexButton174.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton175
             // 
@@ -768,6 +793,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton175.StockVisible = true;
             this.complexButton175.TabIndex = 174;
             this.complexButton175.Visible = false;
+            this.complexButton175.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton176
             // 
@@ -798,6 +824,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton176.StockVisible = true;
             this.complexButton176.TabIndex = 175;
             this.complexButton176.Visible = false;
+            this.complexButton176.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton177
             // 
@@ -828,6 +855,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton177.StockVisible = true;
             this.complexButton177.TabIndex = 176;
             this.complexButton177.Visible = false;
+            this.complexButton177.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton178
             // 
@@ -858,6 +886,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton178.StockVisible = true;
             this.complexButton178.TabIndex = 177;
             this.complexButton178.Visible = false;
+            this.complexButton178.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton179
             // 
@@ -888,6 +917,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton179.StockVisible = true;
             this.complexButton179.TabIndex = 178;
             this.complexButton179.Visible = false;
+            this.complexButton179.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton180
             // 
@@ -918,6 +948,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton180.StockVisible = true;
             this.complexButton180.TabIndex = 179;
             this.complexButton180.Visible = false;
+            this.complexButton180.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton181
             // 

@@ -189,6 +189,17 @@ namespace ValvaVan.View.Tpv {
                 }
                 if (Properties.Settings.Default.blMostrarImagenTPV)
                 {
+                    if (trhImagesWeb != null)
+                    {
+                        try
+                        {
+                            trhImagesWeb.Abort();
+                            trhImagesWeb = null;
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
                     if (trhImagesLocal != null)
                     {
                         try
@@ -247,7 +258,9 @@ namespace ValvaVan.View.Tpv {
             bool blModoMayorista = false;
             if (obTPV_Specific_ConfigDTO.offline_images == 1)
                 blModoMayorista = true;
-            foreach (Control fila in flpListaProductos.Controls)
+            List<Control> lstPanel = new List<Control>();
+            enHiloUI(() => lstPanel.AddRange(flpListaProductos.Controls.Cast<Control>()));
+            foreach (Control fila in lstPanel)
             {
                 string RealTag = "";
                 Velvavan.ComplexButton lstBotons = (Velvavan.ComplexButton)fila;
@@ -259,7 +272,7 @@ namespace ValvaVan.View.Tpv {
                         string[] dbltags = lstBotons.Tag.ToString().Split('|');
                         // The Tag is reset to the plain product id here. The original "id|image"
                         // text is kept in RealTag so the web pass can split it again.
-                        lstBotons.Tag = dbltags[0];
+                        enHiloUI(() => lstBotons.Tag = dbltags[0]);
 
                         if (dbltags.Length > 1)
                         {
@@ -273,9 +286,9 @@ namespace ValvaVan.View.Tpv {
                                 // Buttons showing only a picture get the larger 80x100 image. With
                                 // text shown they get 70x65 to leave room for the label.
                                 if (Properties.Settings.Default.blMostrarImagenTPV && !Properties.Settings.Default.blMostrarTextoTPV)
-                                    lstBotons.ButtonImage = CImage.FixedSize(myImage, 80, 100);
+                                    enHiloUI(() => lstBotons.ButtonImage = CImage.FixedSize(myImage, 80, 100));
                                 else
-                                    lstBotons.ButtonImage = CImage.FixedSize(myImage, 70, 65);
+                                    enHiloUI(() => lstBotons.ButtonImage = CImage.FixedSize(myImage, 70, 65));
                             }
                             else
                             {
@@ -318,20 +331,38 @@ namespace ValvaVan.View.Tpv {
                 if (!string.IsNullOrEmpty(RealTag) && RealTag != "")
                 {
                     string[] dbltags = RealTag.Split('|');
-                    lstBoton.Tag = dbltags[0];
+                    enHiloUI(() => lstBoton.Tag = dbltags[0]);
                     if (dbltags.Length > 1)
                     {
                         Image myImage = CImage.GetImageProductosTPVWeb(dbltags[1], lstBoton.Tag.ToString(), lstBoton.LabelText);
                         if (myImage != null)
                         {
                             if (Properties.Settings.Default.blMostrarImagenTPV && !Properties.Settings.Default.blMostrarTextoTPV)
-                                lstBoton.ButtonImage = CImage.FixedSize(myImage, 80, 100);
+                                enHiloUI(() => lstBoton.ButtonImage = CImage.FixedSize(myImage, 80, 100));
                             else
-                                lstBoton.ButtonImage = CImage.FixedSize(myImage, 70, 65);
+                                enHiloUI(() => lstBoton.ButtonImage = CImage.FixedSize(myImage, 70, 65));
                         }
                     }
                 }
             }
+        }
+
+        /// Ejecuta la acción en el hilo de la interfaz si el hilo que la pide sigue siendo el cargador activo
+        private void enHiloUI(MethodInvoker accion)
+        {
+            Thread trhOrigen = Thread.CurrentThread;
+            try
+            {
+                this.Invoke((MethodInvoker)delegate
+                {
+                    if (trhOrigen == this.trhImagesLocal || trhOrigen == this.trhImagesWeb)
+                    {
+                        accion();
+                    }
+                });
+            }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
 
         private void btnProducto_Click(object sender, EventArgs e)

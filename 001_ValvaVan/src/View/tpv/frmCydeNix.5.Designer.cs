@@ -12,6 +12,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton119.StockVisible = true;
             this.complexButton119.TabIndex = 118;
             this.complexButton119.Visible = false;
+            this.complexButton119.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton120
             // 
@@ -42,6 +43,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton120.StockVisible = true;
             this.complexButton120.TabIndex = 119;
             this.complexButton120.Visible = false;
+            this.complexButton120.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton121
             // 
@@ -72,6 +74,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton121.StockVisible = true;
             this.complexButton121.TabIndex = 120;
             this.complexButton121.Visible = false;
+            this.complexButton121.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton122
             // 
@@ -102,6 +105,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton122.StockVisible = true;
             this.complexButton122.TabIndex = 121;
             this.complexButton122.Visible = false;
+            this.complexButton122.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton123
             // 
@@ -132,6 +136,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton123.StockVisible = true;
             this.complexButton123.TabIndex = 122;
             this.complexButton123.Visible = false;
+            this.complexButton123.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton124
             // 
@@ -162,6 +167,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton124.StockVisible = true;
             this.complexButton124.TabIndex = 123;
             this.complexButton124.Visible = false;
+            this.complexButton124.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton125
             // 
@@ -192,6 +198,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton125.StockVisible = true;
             this.complexButton125.TabIndex = 124;
             this.complexButton125.Visible = false;
+            this.complexButton125.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton126
             // 
@@ -222,6 +229,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton126.StockVisible = true;
             this.complexButton126.TabIndex = 125;
             this.complexButton126.Visible = false;
+            this.complexButton126.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton127
             // 
@@ -252,6 +260,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton127.StockVisible = true;
             this.complexButton127.TabIndex = 126;
             this.complexButton127.Visible = false;
+            this.complexButton127.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton128
             // 
@@ -282,6 +291,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton128.StockVisible = true;
             this.complexButton128.TabIndex = 127;
             this.complexButton128.Visible = false;
+            this.complexButton128.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton129
             // 
@@ -312,6 +322,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton129.StockVisible = true;
             this.complexButton129.TabIndex = 128;
             this.complexButton129.Visible = false;
+            this.complexButton129.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton130
             // 
@@ -342,6 +353,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton130.StockVisible = true;
             this.complexButton130.TabIndex = 129;
             this.complexButton130.Visible = false;
+            this.complexButton130.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton131
             // 
@@ -372,6 +384,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton131.StockVisible = true;
             this.complexButton131.TabIndex = 130;
             this.complexButton131.Visible = false;
+            this.complexButton131.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton132
             // 
@@ -402,6 +415,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton132.StockVisible = true;
             this.complexButton132.TabIndex = 131;
             this.complexButton132.Visible = false;
+            this.complexButton132.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton133
             // 
@@ -432,6 +446,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton133.StockVisible = true;
             this.complexButton133.TabIndex = 132;
             this.complexButton133.Visible = false;
+            this.complexButton133.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton134
             // 
@@ -462,6 +477,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton134.StockVisible = true;
             this.complexButton134.TabIndex = 133;
             this.complexButton134.Visible = false;
+            this.complexButton134.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton135
             // 
@@ -492,6 +508,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton135.StockVisible = true;
             this.complexButton135.TabIndex = 134;
             this.complexButton135.Visible = false;
+            this.complexButton135.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton136
             // 
@@ -522,6 +539,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton136.StockVisible = true;
             this.complexButton136.TabIndex = 135;
             this.complexButton136.Visible = false;
+            this.complexButton136.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton137
             // 
@@ -552,6 +570,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton137.StockVisible = true;
             this.complexButton137.TabIndex = 136;
             this.complexButton137.Visible = false;
+            this.complexButton137.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton138
             // 
@@ -582,6 +601,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton138.StockVisible = true;
             this.complexButton138.TabIndex = 137;
             this.complexButton138.Visible = false;
+            this.complexButton138.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton139
             // 
@@ -612,6 +632,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton139.StockVisible = true;
             this.complexButton139.TabIndex = 138;
             this.complexButton139.Visible = false;
+            this.complexButton139.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton140
             // 
@@ -642,6 +663,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton140.StockVisible = true;
             this.complexButton140.TabIndex = 139;
             this.complexButton140.Visible = false;
+            this.complexButton140.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton141
             // 
@@ -672,6 +694,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton141.StockVisible = true;
             this.complexButton141.TabIndex = 140;
             this.complexButton141.Visible = false;
+            this.complexButton141.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton142
             // 
@@ -702,6 +725,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton142.StockVisible = true;
             this.complexButton142.TabIndex = 141;
             this.complexButton142.Visible = false;
+            this.complexButton142.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton143
             // 
@@ -732,6 +756,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton143.StockVisible = true;
             this.complexButton143.TabIndex = 142;
             this.complexButton143.Visible = false;
+            this.complexButton143.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton144
             // 
@@ -762,6 +787,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton144.StockVisible = true;
             this.complexButton144.TabIndex = 143;
             this.complexButton144.Visible = false;
+            this.complexButton144.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton145
             // 
@@ -792,6 +818,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton145.StockVisible = true;
             this.complexButton145.TabIndex = 144;
             this.complexButton145.Visible = false;
+            this.complexButton145.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton146
             // 
@@ -822,6 +849,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton146.StockVisible = true;
             this.complexButton146.TabIndex = 145;
             this.complexButton146.Visible = false;
+            this.complexButton146.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton147
             // 
@@ -852,6 +880,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton147.StockVisible = true;
             this.complexButton147.TabIndex = 146;
             this.complexButton147.Visible = false;
+            this.complexButton147.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton148
             // 
@@ -882,6 +911,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton148.StockVisible = true;
             this.complexButton148.TabIndex = 147;
             this.complexButton148.Visible = false;
+            this.complexButton148.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton149
             // 
@@ -912,6 +942,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton149.StockVisible = true;
             this.complexButton149.TabIndex = 148;
             this.complexButton149.Visible = false;
+            this.complexButton149.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton150
             // 

@@ -16,6 +16,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton181.StockVisible = true;
             this.complexButton181.TabIndex = 180;
             this.complexButton181.Visible = false;
+            this.complexButton181.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton182
             // 
@@ -46,6 +47,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton182.StockVisible = true;
             this.complexButton182.TabIndex = 181;
             this.complexButton182.Visible = false;
+            this.complexButton182.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton183
             // 
@@ -76,6 +78,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton183.StockVisible = true;
             this.complexButton183.TabIndex = 182;
             this.complexButton183.Visible = false;
+            this.complexButton183.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton184
             // 
@@ -106,6 +109,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton184.StockVisible = true;
             this.complexButton184.TabIndex = 183;
             this.complexButton184.Visible = false;
+            this.complexButton184.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton185
             // 
@@ -136,6 +140,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton185.StockVisible = true;
             this.complexButton185.TabIndex = 184;
             this.complexButton185.Visible = false;
+            this.complexButton185.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton186
             // 
@@ -166,6 +171,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton186.StockVisible = true;
             this.complexButton186.TabIndex = 185;
             this.complexButton186.Visible = false;
+            this.complexButton186.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton187
             // 
@@ -196,6 +202,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton187.StockVisible = true;
             this.complexButton187.TabIndex = 186;
             this.complexButton187.Visible = false;
+            this.complexButton187.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton188
             // 
@@ -226,6 +233,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton188.StockVisible = true;
             this.complexButton188.TabIndex = 187;
             this.complexButton188.Visible = false;
+            this.complexButton188.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton189
             // 
@@ -256,6 +264,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton189.StockVisible = true;
             this.complexButton189.TabIndex = 188;
             this.complexButton189.Visible = false;
+            this.complexButton189.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton190
             // 
@@ -286,6 +295,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton190.StockVisible = true;
             this.complexButton190.TabIndex = 189;
             this.complexButton190.Visible = false;
+            this.complexButton190.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton191
             // 
@@ -316,6 +326,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton191.StockVisible = true;
             this.complexButton191.TabIndex = 190;
             this.complexButton191.Visible = false;
+            this.complexButton191.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton192
             // 
@@ -346,6 +357,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton192.StockVisible = true;
             this.complexButton192.TabIndex = 191;
             this.complexButton192.Visible = false;
+            this.complexButton192.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton193
             // 
@@ -376,6 +388,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton193.StockVisible = true;
             this.complexButton193.TabIndex = 192;
             this.complexButton193.Visible = false;
+            this.complexButton193.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton194
             // 
@@ -406,6 +419,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton194.StockVisible = true;
             this.complexButton194.TabIndex = 193;
             this.complexButton194.Visible = false;
+            this.complexButton194.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton195
             // 
@@ -436,6 +450,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton195.StockVisible = true;
             this.complexButton195.TabIndex = 194;
             this.complexButton195.Visible = false;
+            this.complexButton195.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton196
             // 
@@ -466,6 +481,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton196.StockVisible = true;
             this.complexButton196.TabIndex = 195;
             this.complexButton196.Visible = false;
+            this.complexButton196.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton197
             // 
@@ -496,6 +512,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton197.StockVisible = true;
             this.complexButton197.TabIndex = 196;
             this.complexButton197.Visible = false;
+            this.complexButton197.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton198
             // 
@@ -526,6 +543,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton198.StockVisible = true;
             this.complexButton198.TabIndex = 197;
             this.complexButton198.Visible = false;
+            this.complexButton198.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton199
             // 
@@ -556,6 +574,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton199.StockVisible = true;
             this.complexButton199.TabIndex = 198;
             this.complexButton199.Visible = false;
+            this.complexButton199.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton200
             // 
@@ -586,6 +605,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton200.StockVisible = true;
             this.complexButton200.TabIndex = 199;
             this.complexButton200.Visible = false;
+            this.complexButton200.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton201
             // 
@@ -616,6 +636,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton201.StockVisible = true;
             this.complexButton201.TabIndex = 200;
             this.complexButton201.Visible = false;
+            this.complexButton201.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton202
             // 
@@ -646,6 +667,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton202.StockVisible = true;
             this.complexButton202.TabIndex = 201;
             this.complexButton202.Visible = false;
+            this.complexButton202.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton203
             // 
@@ -676,6 +698,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton203.StockVisible = true;
             this.complexButton203.TabIndex = 202;
             this.complexButton203.Visible = false;
+            this.complexButton203.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton204
             // 
@@ -706,6 +729,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton204.StockVisible = true;
             this.complexButton204.TabIndex = 203;
             this.complexButton204.Visible = false;
+            this.complexButton204.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton205
             // 
@@ -736,6 +760,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton205.StockVisible = true;
             this.complexButton205.TabIndex = 204;
             this.complexButton205.Visible = false;
+            this.complexButton205.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton206
             // 
@@ -766,6 +791,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton206.StockVisible = true;
             this.complexButton206.TabIndex = 205;
             this.complexButton206.Visible = false;
+            this.complexButton206.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton207
             // 
@@ -796,6 +822,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton207.StockVisible = true;
             this.complexButton207.TabIndex = 206;
             this.complexButton207.Visible = false;
+            this.complexButton207.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton208
             // 
@@ -826,6 +853,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton208.StockVisible = true;
             this.complexButton208.TabIndex = 207;
             this.complexButton208.Visible = false;
+            this.complexButton208.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton209
             // 
@@ -856,6 +884,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton209.StockVisible = true;
             this.complexButton209.TabIndex = 208;
             this.complexButton209.Visible = false;
+            this.complexButton209.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // pnlDatos
             // 

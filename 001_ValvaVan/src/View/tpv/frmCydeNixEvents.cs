@@ -621,9 +621,7 @@ namespace ValvaVan.View.Tpv
             Cursor.Current = Cursors.WaitCursor;
 
             obTpv_loyalty_settingDTO = obTpv_loyalty_settingDAO.loadLoyaltySettings(Settings.Default.intIdShopGroup.ToString(), Settings.Default.intIdShop.ToString());
-            // compatibility is read before the null check below, so a null settings object throws
-            // here and the caller swallows the exception.
-            var oLoyalty_customerDTO = Tools.ejecutaConsultaGenericoObjeto<ps_tpv_loyalty_CustomerDTO>(obTpv_loyalty_customerDAO.select(vendedorSeleccionado.idCustomer, obTpv_loyalty_settingDTO.compatibility == 1));
+            var oLoyalty_customerDTO = Tools.ejecutaConsultaGenericoObjeto<ps_tpv_loyalty_CustomerDTO>(obTpv_loyalty_customerDAO.select(vendedorSeleccionado.idCustomer, obTpv_loyalty_settingDTO?.compatibility == 1));
 
             // These checks only show a message; the redeem dialog still opens afterwards.
             if (obTpv_loyalty_settingDTO == null || obTpv_loyalty_settingDTO.loyalty_method != 1)

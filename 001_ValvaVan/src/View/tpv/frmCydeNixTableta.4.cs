@@ -484,7 +484,7 @@ namespace ValvaVan.View.Tpv
 						// parsing.
 						if (strCantidadPrecio == null || strCantidadPrecio.Length <= 1)
 						{
-						    string strTemp2= strCantidadPrecio[0];
+						    string strTemp2= strCantidadPrecio == null ? txtBuscador.Text : strCantidadPrecio[0];
 							strCantidadPrecio = new String[2];
 							strCantidadPrecio[1] = strTemp2.Replace(".",System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator).Replace(
 							    ",",System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator);

@@ -21,6 +21,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton138.StockVisible = true;
             ((Control)this.complexButton138).TabIndex = 137;
             ((Control)this.complexButton138).Visible = false;
+            ((Control)this.complexButton138).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton139).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton139.ButtonHeight = 150;
             this.complexButton139.ButtonImage = (Image)null;
@@ -48,6 +49,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton139.StockVisible = true;
             ((Control)this.complexButton139).TabIndex = 138;
             ((Control)this.complexButton139).Visible = false;
+            ((Control)this.complexButton139).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton140).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton140.ButtonHeight = 150;
             this.complexButton140.ButtonImage = (Image)null;
@@ -75,6 +77,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton140.StockVisible = true;
             ((Control)this.complexButton140).TabIndex = 139;
             ((Control)this.complexButton140).Visible = false;
+            ((Control)this.complexButton140).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton141).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton141.ButtonHeight = 150;
             this.complexButton141.ButtonImage = (Image)null;
@@ -102,6 +105,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton141.StockVisible = true;
             ((Control)this.complexButton141).TabIndex = 140;
             ((Control)this.complexButton141).Visible = false;
+            ((Control)this.complexButton141).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton142).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton142.ButtonHeight = 150;
             this.complexButton142.ButtonImage = (Image)null;
@@ -129,6 +133,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton142.StockVisible = true;
             ((Control)this.complexButton142).TabIndex = 141;
             ((Control)this.complexButton142).Visible = false;
+            ((Control)this.complexButton142).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton143).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton143.ButtonHeight = 150;
             this.complexButton143.ButtonImage = (Image)null;
@@ -156,6 +161,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton143.StockVisible = true;
             ((Control)this.complexButton143).TabIndex = 142;
             ((Control)this.complexButton143).Visible = false;
+            ((Control)this.complexButton143).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton144).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton144.ButtonHeight = 150;
             this.complexButton144.ButtonImage = (Image)null;
@@ -183,6 +189,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton144.StockVisible = true;
             ((Control)this.complexButton144).TabIndex = 143;
             ((Control)this.complexButton144).Visible = false;
+            ((Control)this.complexButton144).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton145).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton145.ButtonHeight = 150;
             this.complexButton145.ButtonImage = (Image)null;
@@ -210,6 +217,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton145.StockVisible = true;
             ((Control)this.complexButton145).TabIndex = 144;
             ((Control)this.complexButton145).Visible = false;
+            ((Control)this.complexButton145).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton146).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton146.ButtonHeight = 150;
             this.complexButton146.ButtonImage = (Image)null;
@@ -237,6 +245,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton146.StockVisible = true;
             ((Control)this.complexButton146).TabIndex = 145;
             ((Control)this.complexButton146).Visible = false;
+            ((Control)this.complexButton146).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton147).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton147.ButtonHeight = 150;
             this.complexButton147.ButtonImage = (Image)null;
@@ -264,6 +273,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton147.StockVisible = true;
             ((Control)this.complexButton147).TabIndex = 146;
             ((Control)this.complexButton147).Visible = false;
+            ((Control)this.complexButton147).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton148).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton148.ButtonHeight = 150;
             this.complexButton148.ButtonImage = (Image)null;
@@ -291,6 +301,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton148.StockVisible = true;
             ((Control)this.complexButton148).TabIndex = 147;
             ((Control)this.complexButton148).Visible = false;
+            ((Control)this.complexButton148).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton149).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton149.ButtonHeight = 150;
             this.complexButton149.ButtonImage = (Image)null;
@@ -318,6 +329,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton149.StockVisible = true;
             ((Control)this.complexButton149).TabIndex = 148;
             ((Control)this.complexButton149).Visible = false;
+            ((Control)this.complexButton149).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton150).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton150.ButtonHeight = 150;
             this.complexButton150.ButtonImage = (Image)null;
@@ -345,6 +357,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton150.StockVisible = true;
             ((Control)this.complexButton150).TabIndex = 149;
             ((Control)this.complexButton150).Visible = false;
+            ((Control)this.complexButton150).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton151).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton151.ButtonHeight = 150;
             this.complexButton151.ButtonImage = (Image)null;
@@ -372,6 +385,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton151.StockVisible = true;
             ((Control)this.complexButton151).TabIndex = 150;
             ((Control)this.complexButton151).Visible = false;
+            ((Control)this.complexButton151).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton152).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton152.ButtonHeight = 150;
             this.complexButton152.ButtonImage = (Image)null;
@@ -399,6 +413,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton152.StockVisible = true;
             ((Control)this.complexButton152).TabIndex = 151;
             ((Control)this.complexButton152).Visible = false;
+            ((Control)this.complexButton152).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton153).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton153.ButtonHeight = 150;
             this.complexButton153.ButtonImage = (Image)null;
@@ -426,6 +441,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton153.StockVisible = true;
             ((Control)this.complexButton153).TabIndex = 152;
             ((Control)this.complexButton153).Visible = false;
+            ((Control)this.complexButton153).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton154).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton154.ButtonHeight = 150;
             this.complexButton154.ButtonImage = (Image)null;
@@ -453,6 +469,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton154.StockVisible = true;
             ((Control)this.complexButton154).TabIndex = 153;
             ((Control)this.complexButton154).Visible = false;
+            ((Control)this.complexButton154).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton155).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton155.ButtonHeight = 150;
             this.complexButton155.ButtonImage = (Image)null;
@@ -480,6 +497,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton155.StockVisible = true;
             ((Control)this.complexButton155).TabIndex = 154;
             ((Control)this.complexButton155).Visible = false;
+            ((Control)this.complexButton155).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton156).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton156.ButtonHeight = 150;
             this.complexButton156.ButtonImage = (Image)null;
@@ -507,6 +525,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton156.StockVisible = true;
             ((Control)this.complexButton156).TabIndex = 155;
             ((Control)this.complexButton156).Visible = false;
+            ((Control)this.complexButton156).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton157).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton157.ButtonHeight = 150;
             this.complexButton157.ButtonImage = (Image)null;
@@ -534,6 +553,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton157.StockVisible = true;
             ((Control)this.complexButton157).TabIndex = 156;
             ((Control)this.complexButton157).Visible = false;
+            ((Control)this.complexButton157).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton158).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton158.ButtonHeight = 150;
             this.complexButton158.ButtonImage = (Image)null;
@@ -561,6 +581,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton158.StockVisible = true;
             ((Control)this.complexButton158).TabIndex = 157;
             ((Control)this.complexButton158).Visible = false;
+            ((Control)this.complexButton158).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton159).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton159.ButtonHeight = 150;
             this.complexButton159.ButtonImage = (Image)null;
@@ -588,6 +609,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton159.StockVisible = true;
             ((Control)this.complexButton159).TabIndex = 158;
             ((Control)this.complexButton159).Visible = false;
+            ((Control)this.complexButton159).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton160).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton160.ButtonHeight = 150;
             this.complexButton160.ButtonImage = (Image)null;
@@ -615,6 +637,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton160.StockVisible = true;
             ((Control)this.complexButton160).TabIndex = 159;
             ((Control)this.complexButton160).Visible = false;
+            ((Control)this.complexButton160).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton161).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton161.ButtonHeight = 150;
             this.complexButton161.ButtonImage = (Image)null;
@@ -642,6 +665,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton161.StockVisible = true;
             ((Control)this.complexButton161).TabIndex = 160;
             ((Control)this.complexButton161).Visible = false;
+            ((Control)this.complexButton161).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton162).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton162.ButtonHeight = 150;
             this.complexButton162.ButtonImage = (Image)null;
@@ -669,6 +693,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton162.StockVisible = true;
             ((Control)this.complexButton162).TabIndex = 161;
             ((Control)this.complexButton162).Visible = false;
+            ((Control)this.complexButton162).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton163).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton163.ButtonHeight = 150;
             this.complexButton163.ButtonImage = (Image)null;
@@ -696,6 +721,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton163.StockVisible = true;
             ((Control)this.complexButton163).TabIndex = 162;
             ((Control)this.complexButton163).Visible = false;
+            ((Control)this.complexButton163).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton164).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton164.ButtonHeight = 150;
             this.complexButton164.ButtonImage = (Image)null;
@@ -723,6 +749,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton164.StockVisible = true;
             ((Control)this.complexButton164).TabIndex = 163;
             ((Control)this.complexButton164).Visible = false;
+            ((Control)this.complexButton164).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton165).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton165.ButtonHeight = 150;
             this.complexButton165.ButtonImage = (Image)null;
@@ -750,6 +777,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton165.StockVisible = true;
             ((Control)this.complexButton165).TabIndex = 164;
             ((Control)this.complexButton165).Visible = false;
+            ((Control)this.complexButton165).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton166).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton166.ButtonHeight = 150;
             this.complexButton166.ButtonImage = (Image)null;
@@ -777,6 +805,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton166.StockVisible = true;
             ((Control)this.complexButton166).TabIndex = 165;
             ((Control)this.complexButton166).Visible = false;
+            ((Control)this.complexButton166).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton167).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton167.ButtonHeight = 150;
             this.complexButton167.ButtonImage = (Image)null;
@@ -804,6 +833,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton167.StockVisible = true;
             ((Control)this.complexButton167).TabIndex = 166;
             ((Control)this.complexButton167).Visible = false;
+            ((Control)this.complexButton167).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton168).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton168.ButtonHeight = 150;
             this.complexButton168.ButtonImage = (Image)null;
@@ -831,6 +861,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton168.StockVisible = true;
             ((Control)this.complexButton168).TabIndex = 167;
             ((Control)this.complexButton168).Visible = false;
+            ((Control)this.complexButton168).Click += new System.EventHandler(this.btnProducto_Click);
             ((Control)this.complexButton169).BackColor = Color.FromArgb(110, 110, 110);
             this.complexButton169.ButtonHeight = 150;
             this.complexButton169.ButtonImage = (Image)null;

@@ -17,6 +17,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton169.StockVisible = true;
             this.complexButton169.TabIndex = 168;
             this.complexButton169.Visible = false;
+            this.complexButton169.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton170.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton170.ButtonHeight = 150;
             this.complexButton170.ButtonImage = null;
@@ -44,6 +45,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton170.StockVisible = true;
             this.complexButton170.TabIndex = 169;
             this.complexButton170.Visible = false;
+            this.complexButton170.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton171.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton171.ButtonHeight = 150;
             this.complexButton171.ButtonImage = null;
@@ -71,6 +73,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton171.StockVisible = true;
             this.complexButton171.TabIndex = 170;
             this.complexButton171.Visible = false;
+            this.complexButton171.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton172.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton172.ButtonHeight = 150;
             this.complexButton172.ButtonImage = null;
@@ -98,6 +101,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton172.StockVisible = true;
             this.complexButton172.TabIndex = 171;
             this.complexButton172.Visible = false;
+            this.complexButton172.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton173.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton173.ButtonHeight = 150;
             this.complexButton173.ButtonImage = null;
@@ -125,6 +129,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton173.StockVisible = true;
             this.complexButton173.TabIndex = 172;
             this.complexButton173.Visible = false;
+            this.complexButton173.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton174.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton174.ButtonHeight = 150;
             this.complexButton174.ButtonImage = null;
@@ -152,6 +157,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton174.StockVisible = true;
             this.complexButton174.TabIndex = 173;
             this.complexButton174.Visible = false;
+            this.complexButton174.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton175.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton175.ButtonHeight = 150;
             this.complexButton175.ButtonImage = null;
@@ -179,6 +185,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton175.StockVisible = true;
             this.complexButton175.TabIndex = 174;
             this.complexButton175.Visible = false;
+            this.complexButton175.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton176.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton176.ButtonHeight = 150;
             this.complexButton176.ButtonImage = null;
@@ -206,6 +213,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton176.StockVisible = true;
             this.complexButton176.TabIndex = 175;
             this.complexButton176.Visible = false;
+            this.complexButton176.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton177.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton177.ButtonHeight = 150;
             this.complexButton177.ButtonImage = null;
@@ -233,6 +241,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton177.StockVisible = true;
             this.complexButton177.TabIndex = 176;
             this.complexButton177.Visible = false;
+            this.complexButton177.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton178.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton178.ButtonHeight = 150;
             this.complexButton178.ButtonImage = null;
@@ -260,6 +269,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton178.StockVisible = true;
             this.complexButton178.TabIndex = 177;
             this.complexButton178.Visible = false;
+            this.complexButton178.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton179.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton179.ButtonHeight = 150;
             this.complexButton179.ButtonImage = null;
@@ -287,6 +297,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton179.StockVisible = true;
             this.complexButton179.TabIndex = 178;
             this.complexButton179.Visible = false;
+            this.complexButton179.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton180.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton180.ButtonHeight = 150;
             this.complexButton180.ButtonImage = null;
@@ -314,6 +325,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton180.StockVisible = true;
             this.complexButton180.TabIndex = 179;
             this.complexButton180.Visible = false;
+            this.complexButton180.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton181.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton181.ButtonHeight = 150;
             this.complexButton181.ButtonImage = null;
@@ -341,6 +353,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton181.StockVisible = true;
             this.complexButton181.TabIndex = 180;
             this.complexButton181.Visible = false;
+            this.complexButton181.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton182.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton182.ButtonHeight = 150;
             this.complexButton182.ButtonImage = null;
@@ -368,6 +381,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton182.StockVisible = true;
             this.complexButton182.TabIndex = 181;
             this.complexButton182.Visible = false;
+            this.complexButton182.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton183.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton183.ButtonHeight = 150;
             this.complexButton183.ButtonImage = null;
@@ -395,6 +409,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton183.StockVisible = true;
             this.complexButton183.TabIndex = 182;
             this.complexButton183.Visible = false;
+            this.complexButton183.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton184.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton184.ButtonHeight = 150;
             this.complexButton184.ButtonImage = null;
@@ -422,6 +437,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton184.StockVisible = true;
             this.complexButton184.TabIndex = 183;
             this.complexButton184.Visible = false;
+            this.complexButton184.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton185.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton185.ButtonHeight = 150;
             this.complexButton185.ButtonImage = null;
@@ -449,6 +465,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton185.StockVisible = true;
             this.complexButton185.TabIndex = 184;
             this.complexButton185.Visible = false;
+            this.complexButton185.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton186.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton186.ButtonHeight = 150;
             this.complexButton186.ButtonImage = null;
@@ -476,6 +493,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton186.StockVisible = true;
             this.complexButton186.TabIndex = 185;
             this.complexButton186.Visible = false;
+            this.complexButton186.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton187.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton187.ButtonHeight = 150;
             this.complexButton187.ButtonImage = null;
@@ -503,6 +521,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton187.StockVisible = true;
             this.complexButton187.TabIndex = 186;
             this.complexButton187.Visible = false;
+            this.complexButton187.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton188.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton188.ButtonHeight = 150;
             this.complexButton188.ButtonImage = null;
@@ -530,6 +549,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton188.StockVisible = true;
             this.complexButton188.TabIndex = 187;
             this.complexButton188.Visible = false;
+            this.complexButton188.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton189.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton189.ButtonHeight = 150;
             this.complexButton189.ButtonImage = null;
@@ -557,6 +577,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton189.StockVisible = true;
             this.complexButton189.TabIndex = 188;
             this.complexButton189.Visible = false;
+            this.complexButton189.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton190.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton190.ButtonHeight = 150;
             this.complexButton190.ButtonImage = null;
@@ -584,6 +605,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton190.StockVisible = true;
             this.complexButton190.TabIndex = 189;
             this.complexButton190.Visible = false;
+            this.complexButton190.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton191.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton191.ButtonHeight = 150;
             this.complexButton191.ButtonImage = null;
@@ -611,6 +633,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton191.StockVisible = true;
             this.complexButton191.TabIndex = 190;
             this.complexButton191.Visible = false;
+            this.complexButton191.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton192.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton192.ButtonHeight = 150;
             this.complexButton192.ButtonImage = null;
@@ -638,6 +661,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton192.StockVisible = true;
             this.complexButton192.TabIndex = 191;
             this.complexButton192.Visible = false;
+            this.complexButton192.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton193.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton193.ButtonHeight = 150;
             this.complexButton193.ButtonImage = null;
@@ -665,6 +689,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton193.StockVisible = true;
             this.complexButton193.TabIndex = 192;
             this.complexButton193.Visible = false;
+            this.complexButton193.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton194.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton194.ButtonHeight = 150;
             this.complexButton194.ButtonImage = null;
@@ -692,6 +717,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton194.StockVisible = true;
             this.complexButton194.TabIndex = 193;
             this.complexButton194.Visible = false;
+            this.complexButton194.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton195.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton195.ButtonHeight = 150;
             this.complexButton195.ButtonImage = null;
@@ -719,6 +745,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton195.StockVisible = true;
             this.complexButton195.TabIndex = 194;
             this.complexButton195.Visible = false;
+            this.complexButton195.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton196.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton196.ButtonHeight = 150;
             this.complexButton196.ButtonImage = null;
@@ -746,6 +773,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton196.StockVisible = true;
             this.complexButton196.TabIndex = 195;
             this.complexButton196.Visible = false;
+            this.complexButton196.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton197.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton197.ButtonHeight = 150;
             this.complexButton197.ButtonImage = null;
@@ -773,6 +801,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton197.StockVisible = true;
             this.complexButton197.TabIndex = 196;
             this.complexButton197.Visible = false;
+            this.complexButton197.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton198.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton198.ButtonHeight = 150;
             this.complexButton198.ButtonImage = null;
@@ -800,6 +829,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton198.StockVisible = true;
             this.complexButton198.TabIndex = 197;
             this.complexButton198.Visible = false;
+            this.complexButton198.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton199.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton199.ButtonHeight = 150;
             this.complexButton199.ButtonImage = null;
@@ -827,6 +857,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton199.StockVisible = true;
             this.complexButton199.TabIndex = 198;
             this.complexButton199.Visible = false;
+            this.complexButton199.Click += new System.EventHandler(this.btnProducto_Click);
             this.complexButton200.BackColor = System.Drawing.Color.FromArgb(110, 110, 110);
             this.complexButton200.ButtonHeight = 150;
             this.complexButton200.ButtonImage = null;

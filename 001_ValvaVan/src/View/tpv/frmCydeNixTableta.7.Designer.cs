@@ -22,6 +22,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton200.StockVisible = true;
             this.complexButton200.TabIndex = 199;
             this.complexButton200.Visible = false;
+            this.complexButton200.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton201
             // 
@@ -52,6 +53,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton201.StockVisible = true;
             this.complexButton201.TabIndex = 200;
             this.complexButton201.Visible = false;
+            this.complexButton201.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton202
             // 
@@ -82,6 +84,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton202.StockVisible = true;
             this.complexButton202.TabIndex = 201;
             this.complexButton202.Visible = false;
+            this.complexButton202.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton203
             // 
@@ -112,6 +115,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton203.StockVisible = true;
             this.complexButton203.TabIndex = 202;
             this.complexButton203.Visible = false;
+            this.complexButton203.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton204
             // 
@@ -142,6 +146,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton204.StockVisible = true;
             this.complexButton204.TabIndex = 203;
             this.complexButton204.Visible = false;
+            this.complexButton204.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton205
             // 
@@ -172,6 +177,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton205.StockVisible = true;
             this.complexButton205.TabIndex = 204;
             this.complexButton205.Visible = false;
+            this.complexButton205.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton206
             // 
@@ -202,6 +208,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton206.StockVisible = true;
             this.complexButton206.TabIndex = 205;
             this.complexButton206.Visible = false;
+            this.complexButton206.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton207
             // 
@@ -232,6 +239,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton207.StockVisible = true;
             this.complexButton207.TabIndex = 206;
             this.complexButton207.Visible = false;
+            this.complexButton207.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton208
             // 
@@ -262,6 +270,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton208.StockVisible = true;
             this.complexButton208.TabIndex = 207;
             this.complexButton208.Visible = false;
+            this.complexButton208.Click += new System.EventHandler(this.btnProducto_Click);
             // 
             // complexButton209
             // 
@@ -292,6 +301,7 @@ namespace ValvaVan.View.Tpv
             this.complexButton209.StockVisible = true;
             this.complexButton209.TabIndex = 208;
             this.complexButton209.Visible = false;
+            this.complexButton209.Click += new System.EventHandler(this.btnProducto_Click);
             this.pnlDatos.Controls.Add(this.btnMostrarAgotados);
             this.pnlDatos.Controls.Add(this.btnOcultarStock);
             this.pnlDatos.Controls.Add(this.lblProductos);

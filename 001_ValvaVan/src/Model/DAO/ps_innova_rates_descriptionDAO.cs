@@ -252,8 +252,9 @@ namespace ValvaVan.Model.DAO
                     oSincronizarDAO.Inserta_deleteLocal(query);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }

@@ -182,8 +182,8 @@ namespace ValvaVan.Model.DAO
                 cerrarConexion();
 
                 // In embedded mode the same DELETE text is also queued with Inserta_deleteLocal,
-                // so the statement must stay self-contained. Errors are swallowed and the caller
-                // gets no signal.
+                // so the statement must stay self-contained. An error is shown here and the caller
+                // goes on.
                 if (global::ValvaVan.Properties.Settings.Default.blIsEmbedded)
                 {
 
@@ -195,8 +195,9 @@ namespace ValvaVan.Model.DAO
 
 
             }
-            catch
-            { 
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -466,6 +466,26 @@ namespace ValvaVan.Integration.Tests
             finally { configuracion.setValue("PS_WEIGHT_UNIT", peso); }
         }
 
+        [TestMethod]
+        public void ConfiguracionPorDefecto_SinZonaHorariaGuardada_GuardaLaUnidad()
+        {
+            var configuracion = new CConfiguration();
+            string peso = configuracion.getValue("PS_WEIGHT_UNIT"), zona = configuracion.getValue("PS_TIMEZONE");
+            try
+            {
+                configuracion.setValue("PS_TIMEZONE", "");
+                using (var f = new ValvaVan.View.Localizacion.frmModalConfiguracionPorDefecto())
+                {
+                    f.Show();
+                    ((TextBox)Campo(f, "txtPeso")).Text = "lb";
+                    Pulsar(f, "btnGuardar");
+                }
+                Assert.AreEqual("lb", configuracion.getValue("PS_WEIGHT_UNIT"));
+                Assert.AreEqual("", configuracion.getValue("PS_TIMEZONE"));
+            }
+            finally { configuracion.setValue("PS_WEIGHT_UNIT", peso); configuracion.setValue("PS_TIMEZONE", zona); }
+        }
+
         // The templates the program copies into X:\ValvaVan\<connection>\Templates when it connects.
         static void CopiarPlantillas(string destino, [CallerFilePath] string fuente = "")
         {
@@ -923,6 +943,41 @@ namespace ValvaVan.Integration.Tests
                 f.Show();
                 var lista = (List<ps_product_reportDTO>)Llamar(f, "pre_Carga_Combinaciones", "");
                 Assert.IsTrue(lista.Exists(p => p.product_id.ToString() == id), Avisos.Tomar());
+            }
+        }
+
+        /// <summary>Informes → Pedidos, IVA breakdown of two orders with different rates: each rate comes once, with its tax amount.</summary>
+        [TestMethod]
+        public void InformePedidos_DesgloseDeIva_CadaTipoUnaVezConSuImpuesto()
+        {
+            string cliente = CrearCliente();
+            CrearPedido(cliente, "100", "121"); string primero = Valor("SELECT MAX(id_order) FROM ps_orders");
+            CrearPedido(cliente, "100", "110"); string segundo = Valor("SELECT MAX(id_order) FROM ps_orders");
+            Sql("INSERT INTO ps_order_detail (id_order, product_id, product_name, product_quantity, tax_rate, total_price_tax_excl, total_price_tax_incl) VALUES (" + primero + ", 1, 'a', 1, 21, 100, 121), (" + segundo + ", 1, 'b', 1, 10, 100, 110)");
+            using (var f = new ValvaVan.View.Informes.frmModalInformePedidos())
+            {
+                f.Show();
+                foreach (var (n, v) in new[] { ("intCodigosDesde", primero), ("intCodigosHasta", segundo), ("intClienteDesde", cliente), ("intClienteHasta", cliente) })
+                { object c = Campo(f, n); c.GetType().GetProperty("Value", typeof(int)).SetValue(c, int.Parse(v)); }
+                var filas = f.CargarDesgloses().Rows.Cast<DataRow>().Select(r => $"{Convert.ToDecimal(r["Porcentaje"]):0.##}:{Convert.ToDecimal(r["Importe"]):0.##}").ToList();
+                CollectionAssert.AreEquivalent(new[] { "21:21", "10:10" }, filas, string.Join(" ", filas) + Avisos.Tomar());
+            }
+        }
+
+        /// <summary>Informes → Ventas diario (frmModalInformeBase) by sales, a day whose orders are all in state 23: the day comes with its total in that column.</summary>
+        [TestMethod]
+        public void InformeVentasDiario_DiaSinPedidosEnEstado19o22_SaleConSuTotal()
+        {
+            CrearPedido(CrearCliente(), "100", "121");
+            Sql("UPDATE ps_orders SET current_state = 23, date_add = '2001-02-03 10:00:00' WHERE id_order = " + Valor("SELECT MAX(id_order) FROM ps_orders"));
+            using (var f = new ValvaVan.View.Informes.frmModalInformeBase())
+            {
+                f.Show();
+                ((DateTimePicker)Campo(f, "dtDesde")).Value = ((DateTimePicker)Campo(f, "dtHasta")).Value = new DateTime(2001, 2, 3);
+                var dias = (List<ps_product_reportDTO>)Llamar(f, "carga_Productos", 1);
+                Assert.AreEqual(1, dias.Count, Avisos.Tomar());
+                Assert.AreEqual(Convert.ToDecimal(Sql("SELECT SUM(total_products_wt) FROM ps_orders WHERE valid = 1 AND DATE(date_add) = '2001-02-03'").Rows[0][0]), dias[0].tienda3);
+                Assert.AreEqual(0m, dias[0].tienda1);
             }
         }
     }

@@ -408,6 +408,32 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("9.00", Valor("SELECT ROUND(price, 2) FROM ps_innova_rates_price WHERE id_shop = 1 AND id_rate = " + tarifa + " AND id_product = " + producto), Avisos.Tomar());
         }
 
+        /// <summary>frmCrearTarifa: a product's rate price typed as 12 and then back to 10 stores no price of 12.</summary>
+        [TestMethod, Timeout(180000)]
+        public void Tarifa_PrecioEditadoYDevuelto_NoGuardaElPrimero()
+        {
+            string nombreProducto = Nombre(), producto = GuardarProducto(nombreProducto, 10m), nombre = Nombre();
+            var f = new frmCrearTarifa();
+            f.Show();
+            Campo<TextBox>(f, "txtNombreTarifa").Text = nombre;
+            Campo<TextBox>(f, "txtBuscador").Text = nombreProducto;
+            Llamar(f, "btnLupa_Click");
+            Application.DoEvents();
+            var rejilla = (DataGridView)Campo<Control>(f, "spgProductos").Controls[0];
+            foreach (string precio in new[] { "12", "10" })
+            {
+                rejilla.CurrentCell = rejilla.Rows[0].Cells[2];
+                rejilla.BeginEdit(true);
+                rejilla.EditingControl.Text = precio;
+                rejilla.EndEdit();
+            }
+            Llamar(f, "btnGuardar_Click");
+
+            string tarifa = Valor("SELECT id_rate FROM ps_innova_rates_description WHERE description = '" + nombre + "'");
+            Assert.IsNotNull(tarifa, Avisos.Tomar());
+            Assert.IsNull(Valor("SELECT price FROM ps_innova_rates_price WHERE id_rate = " + tarifa + " AND id_product = " + producto), Avisos.Tomar());
+        }
+
         /// <summary>frmModalCrearCredito (frmGeneralCredito's "create"): credit limit and a 30 debit entry → account and balance stored for the customer.</summary>
         [TestMethod, Timeout(60000)]
         public void Credito_ConApunte_GuardaLimiteYSaldo()

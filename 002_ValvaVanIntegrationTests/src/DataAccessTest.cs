@@ -72,6 +72,21 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
+        public async Task Access_UpdateOneTab_KeepsTheOtherTabs()
+        {
+            var accesos = new PsAccessTable(settings) { Conexion = BaseDatos.Abrir() };
+            string perfil = new Random().Next(1000, int.MaxValue).ToString();
+            foreach (string tab in new[] { "1", "2" })
+                await accesos.Insert(new ps_accessDTO { Id_profile = perfil, Id_tab = tab, View = "0", Add = "0", Edit = "0", Delete = "0" });
+
+            await accesos.Update(new ps_accessDTO { Id_profile = perfil, Id_tab = "2", View = "1", Add = "1", Edit = "1", Delete = "1" });
+
+            var filas = await accesos.Select(perfil);
+            Assert.AreEqual("0", filas.Single(f => f.Id_tab == "1").Edit);
+            Assert.AreEqual("1", filas.Single(f => f.Id_tab == "2").Edit);
+        }
+
+        [TestMethod]
         public async Task Supplier_SaveAndLoad()
         {
             var conexion = BaseDatos.Abrir();

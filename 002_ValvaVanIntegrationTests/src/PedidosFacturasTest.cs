@@ -121,6 +121,18 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
+        public void CrearPedido_PagoPorVencimientos30_60_90_PrimerPlazoA30Dias()
+        {
+            string idPedido = NuevoPedido(antesDeGuardar: f =>
+            {
+                ((CheckBox)f.Controls.Find("chkPagoPorVencimientos", true)[0]).Checked = true;
+                ((RadioButton)f.Controls.Find("rbtPredefinidos", true)[0]).Checked = true;
+                ((ComboBox)f.Controls.Find("cmbPagosPersonalizados", true)[0]).SelectedItem = "30-60-90";
+            });
+            Assert.AreEqual("3|" + DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"), Sql($"SELECT CONCAT_WS('|',COUNT(*),DATE(MIN(date_expiry))) FROM ps_in_order_payment_due WHERE id_order={idPedido}"));
+        }
+
+        [TestMethod]
         public void CambiarEstado_AEstadoConFactura_NumeraFacturaYGuardaHistorial()
         {
             string idPedido = NuevoPedido();
@@ -175,6 +187,37 @@ namespace ValvaVan.Integration.Tests
             string idPedido = Sql($"SELECT id_prestashop_order FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}");
             Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
             Assert.AreEqual(antes - 2, int.Parse(Sql(stock)));
+        }
+
+        [TestMethod]
+        public void Presupuesto_PasadoAFacturacionExterna_CreaPedidoNuevo()
+        {
+            string idPresupuesto = NuevoPedido(presupuesto: true), pedidos = "SELECT COUNT(*) FROM ps_orders";
+            int antes = int.Parse(Sql(pedidos));
+            NuevaSerie("FE" + marca);
+            using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(idPresupuesto, true);
+            frm.Show();
+            frm.setEstado(int.Parse(Settings.Default.strIdEstadoFacturacionExterna));
+            frm.crearPedido(null, true);
+            string idPedido = Sql($"SELECT id_prestashop_order FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}");
+            Assert.AreEqual(antes + 1, int.Parse(Sql(pedidos)), Avisos.Tomar());
+            Assert.AreEqual(idCliente + "|2", Sql($"SELECT CONCAT_WS('|',o.id_customer,d.product_quantity) FROM ps_orders o JOIN ps_order_detail d ON d.id_order=o.id_order WHERE o.id_order={idPedido} AND d.product_id={idProducto}"));
+        }
+
+        [TestMethod]
+        public void PresupuestoConRecargo_IvaIncluido_TotalSumaElRecargoUnaVez()
+        {
+            string cliente = Sql($"INSERT INTO ps_customer (id_shop_group,id_shop,id_gender,id_default_group,id_lang,id_risk,firstname,lastname,email,passwd,birthday,last_passwd_gen,newsletter_date_add,secure_key,active,date_add,date_upd) VALUES (1,1,1,3,1,0,'Recargo','{marca}','re{marca}@example.com','x','1980-01-01',NOW(),NOW(),'k',1,NOW(),NOW()); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_surchage_eq (id_tax,id_tax_rule,rate,active) SELECT 1,MIN(id_tax_rule),5.2,1 FROM ps_tax_rule WHERE id_tax=1; INSERT INTO ps_surchage_eq_customers (id_customer,active) VALUES ({cliente},1)");
+            using var frm = new ValvaVan.View.Presupuestos.frmCrearPresupuesto(0);
+            frm.strIdCliente = cliente;
+            var lineas = (DataGridView)frm.Controls.Find("dgvPresupuesto", true)[0];
+            // A product at 100 net (21% tax + 5.2% surcharge included) and a 10 net discount on the total, which carries tax only.
+            lineas.Rows.Add("1", "Producto " + marca, "100", "126.2", "0", "100", "126.2", idProducto, "0", "21");
+            lineas.Rows.Add("1", "Descuento", "-10", "-12.1", "0", "-10", "-12.1", "-1", "0", "21");
+            ((CheckBox)frm.Controls.Find("chkIvaIncl", true)[0]).Checked = true;
+            Privado(frm, "calcularTotal");
+            Assert.AreEqual(113.58m, (decimal)Campo(frm, "dblTotalIva"), Avisos.Tomar());
         }
 
         [TestMethod, Timeout(60000)]
@@ -237,6 +280,44 @@ namespace ValvaVan.Integration.Tests
             var factura = new ValvaVan.Controller.Facturacion.CFactura();
             factura.cargarFacturaOnlineFromOrderToDTO(idPedido);
             Assert.AreEqual(Sql($"SELECT GROUP_CONCAT(id_order_detail ORDER BY id_order_detail) FROM ps_order_detail WHERE id_order={idPedido}"), string.Join(",", factura.obPedido.lstOrderDetailTaxDTO.Select(t => t.Id_order_detail).OrderBy(i => int.Parse(i))));
+        }
+
+        /// <summary>An order with one line of 100 at 21 % (tax 21), shipping envio at 21 % and a discount of descuento (both without tax); its id.</summary>
+        static string PedidoConIva(int envio, int descuento)
+        {
+            string id = Sql($"INSERT INTO ps_orders (reference,id_shop,id_shop_group,id_customer,id_cart,id_currency,id_lang,id_carrier,current_state,secure_key,payment,module,total_products,total_products_wt,total_discounts,total_discounts_tax_excl,total_discounts_tax_incl,total_shipping,total_shipping_tax_excl,total_shipping_tax_incl,carrier_tax_rate,total_paid,total_paid_tax_incl,total_paid_tax_excl,conversion_rate,valid,date_add,date_upd) VALUES ('IVA',1,1,{idCliente},0,1,1,{idTransportista},{estadoPendiente},'k','x','x',100,121,{descuento}*1.21,{descuento},{descuento}*1.21,{envio}*1.21,{envio},{envio}*1.21,{(envio > 0 ? 21 : 0)},(100-{descuento}+{envio})*1.21,(100-{descuento}+{envio})*1.21,100-{descuento}+{envio},1,1,NOW(),NOW()); SELECT LAST_INSERT_ID()");
+            string linea = Sql($"INSERT INTO ps_order_detail (id_order,id_shop,id_warehouse,product_id,product_name,product_quantity,product_price,tax_rate,unit_price_tax_excl,unit_price_tax_incl,total_price_tax_excl,total_price_tax_incl) VALUES ({id},1,0,{idProducto},'Producto {marca}',1,100,21,100,121,100,121); SELECT LAST_INSERT_ID()");
+            Sql($"INSERT INTO ps_order_detail_tax (id_order_detail,id_tax,unit_amount,total_amount) VALUES ({linea},1,21,21)");
+            return id;
+        }
+
+        /// <summary>The tax breakdown of an order (Tools.GeneraDesgloses, as its invoice and ticket print it) adds shipping at the products' rate to that rate's line.</summary>
+        [TestMethod]
+        public void DesgloseDeImpuestos_EnvioAlTipoDeLosProductos_UnaLineaPorTipo()
+        {
+            var desglose = ValvaVan.View.Tools.GeneraDesgloses(PedidoConIva(5, 0));
+            Assert.AreEqual("21|105|22.05", string.Join(" ", desglose.Select(d => string.Join("|", new[] { d.tax_rate, d.total_price_tax_excl, d.total_tax_amount }.Select(v => v.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))))));
+        }
+
+        /// <summary>The breakdown with the order's discounts (as Facturas prints an invoice) takes the tax of the discounted base: 90 at 21 % is 18.90.</summary>
+        [TestMethod]
+        public void DesgloseDeImpuestos_ConDescuento_ImpuestoDeLaBaseDescontada()
+        {
+            var desglose = ValvaVan.View.Tools.GeneraDesgloses(PedidoConIva(0, 10), false, false, true);
+            Assert.AreEqual("21|90|18.9|108.9", string.Join(" ", desglose.Select(d => string.Join("|", new[] { d.tax_rate, d.total_price_tax_excl, d.total_tax_amount, d.total_price_tax_incl }.Select(v => v.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture))))));
+        }
+
+        /// <summary>The product finder (Tools.buscarProducto, as Crear pedido runs it) with the supplier-reference search on finds a product by its reference.</summary>
+        [TestMethod]
+        public void BuscarProducto_ConReferenciaDeProveedor_EncuentraElProducto()
+        {
+            Settings.Default.blBuscarReferenciaProveedor = true;
+            try
+            {
+                var filas = ValvaVan.View.Tools.ejecutaConsultaGenericoTabla<baseDTO>(ValvaVan.View.Tools.buscarProducto(false, "PF" + marca, "1", idAlmacen, true, false, false, false, "", "", "", false));
+                Assert.AreEqual(idProducto, string.Join(",", (filas ?? new List<baseDTO>()).Select(f => f.id_product)), Avisos.Tomar());
+            }
+            finally { Settings.Default.blBuscarReferenciaProveedor = false; }
         }
 
         [TestMethod]
@@ -355,6 +436,14 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("", Avisos.Tomar());
             string idDeudor = Sql($"SELECT MAX(Id) FROM ps_idx_adeudo_directo_deudor WHERE Name='Cliente {marca}'");
             Assert.AreEqual("25.00", Sql($"SELECT ROUND(Monto_Importe_Adeudo,2) FROM ps_idx_adeudo_directo_sepa WHERE Order_ID={idPedido} AND Deudor_ID={idDeudor}"));
+        }
+
+        [TestMethod]
+        public void Sepa_TipoDeSecuencia_OfreceElDePrimerAdeudo()
+        {
+            using var frm = new ValvaVan.View.Facturacion.frmTypeAndPurposeSEPA();
+            var tipos = (ComboBox)frm.Controls.Find("cmbTipo", true)[0];
+            CollectionAssert.Contains(tipos.Items.Cast<object>().ToList(), "FRST");
         }
 
         [TestMethod]

@@ -511,6 +511,34 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
         }
 
+        // Two sales on account of 6,05 and exactly 6,05 collected in cash: only the order paid is linked to the till event, not the one left with 0,00 to collect.
+        [TestMethod, Timeout(60000)]
+        public void CobroDeDeudaExacto_SoloEnlazaElPedidoCobrado()
+        {
+            string idConexion = AbrirCaja("0");
+            bool factura = S.Default.blGenerarFacturaTPV;
+            try
+            {
+                S.Default.blGenerarFacturaTPV = true;
+                FormaPago("Efectivo", "1", "1");
+                ps_sellerDTO cliente = ClienteRegistrado();
+                for (int i = 0; i < 2; i++)
+                {
+                    var cobro = Cobro(6.05m, Sql("select name from ps_in_payment_method where is_paid=0 limit 1").Rows[0][0].ToString(), cliente, false);
+                    cobro.simplificada = false;
+                    Vender(new List<ps_order_detailDTONew> { LineaManual("Libro test", 1, 5m) }, cobro, true);
+                }
+                var deuda = new frmModalCobrarDeuda(false, cliente);
+                Pulsar(deuda, "frmCobrar_Load");
+                Campo<System.Windows.Forms.TextBox>(deuda, "txtEntregado").Text = "6,05";
+                Pulsar(deuda, "btnCobrar_Click");
+                Pulsar(deuda, "btnGuardar_Click");
+                Assert.AreEqual(1, new ps_ordersDAO().dameDeudasCliente(cliente.idCustomer).Rows.Count);
+                Assert.AreEqual(1L, Convert.ToInt64(Sql("select count(*) from ps_tpv_connection_events_relation r join ps_tpv_connection_events e on e.id_tpv_connection_events=r.id_tpv_connection_events where e.id_tpv_connection=" + idConexion).Rows[0][0]));
+            }
+            finally { S.Default.blGenerarFacturaTPV = factura; CerrarSinInforme(idConexion); }
+        }
+
         // Z close after a cash sale, a card sale, a registered customer's sale on account, 5,00 of that debt collected in cash (also a payment of the order, so in the cash sales) and 3,00 by card, then one cash collection for two orders on account of the session, one for another customer's orders of this and an earlier session and one on the invoices tab for a sale invoiced in a series: the expected cash counts each cash collection once and not the card, the registered customers' total shows, and the Histórico shows Descuadre 0 for both sessions.
         [TestMethod, Timeout(90000)]
         public void CerrarCaja_CobroDeDeudaUnaVezYTotalDeClientesRegistrados()
@@ -791,6 +819,76 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idConexion); }
         }
 
+        // A 10 % code typed as "#CODE" on the sale screen, normal and tablet, then one more product: the coupon is worked out again on the new total.
+        [TestMethod, Timeout(90000)]
+        public void CuponPorcentajeEnPantalla_SigueAlTotal()
+        {
+            string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                foreach (var tpv in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (tpv)
+                    {
+                        tpv.Show();
+                        tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { ProductoConStock(10), "0", "Taza test" });
+                        Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
+                        Campo<System.Windows.Forms.TextBox>(tpv, "txtBuscador").Text = "#" + Vale("date_from,date_to,quantity,quantity_per_user,reduction_percent", "now() - interval 1 day,now() + interval 1 day,10,10,10");
+                        tpv.GetType().GetMethod("cuponDescuento", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tpv, new object[] { -1, -1m, null, false });
+                        Assert.AreEqual("10,89 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);
+                        tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { ProductoConStock(10), "0", "Taza test" });
+                        Llamar(tpv, "calcularTotalVendedor_RecargaStock_buttons");
+                        Assert.AreEqual("21,78 €", Campo<System.Windows.Forms.Label>(tpv, "lblTotalTicketCantidad").Text, tpv.Name);
+                        Llamar(tpv, "cancelarTicket");
+                    }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
+        }
+
+        // Cancelar ticket on the sale screen with a line of 25,40 € paid with points (one point worth 10 €, whole points): the customer gets 3 points back.
+        [TestMethod, Timeout(60000)]
+        public void CancelarTicketConPuntosCanjeados_DevuelveLosPuntos()
+        {
+            string idConexion = AbrirCaja("0");
+            string cliente = ClienteRegistrado().idCustomer;
+            try
+            {
+                Sql("update ps_tpv_loyalty_setting set compatibility=0, share_settings=0, one_point=10, decimal_points=0");
+                Sql("insert into ps_tpv_loyalty_customer (id_customer,points) values (" + cliente + ",5)");
+                using var tpv = new frmCydeNix();
+                tpv.Show();
+                Campo<ps_sellerDTO>(tpv, "vendedorSeleccionado").idCustomer = cliente;
+                var ticket = (System.ComponentModel.BindingList<ps_order_detailDTONew>)Campo<System.Windows.Forms.DataGridView>(tpv, "dgvTicket").DataSource;
+                ticket.Add(new ps_order_detailDTONew { product_id = "-3", id_cart_rule = "0", product_name = "Puntos test", product_quantity = 1, unit_price_tax_incl = -25.4m, total_price_tax_incl = -25.4m });
+                Llamar(tpv, "cancelarTicket");
+                Assert.AreEqual(8m, Convert.ToDecimal(Sql("select points from ps_tpv_loyalty_customer where id_customer=" + cliente).Rows[0][0]));
+            }
+            finally { Sql("update ps_tpv_loyalty_setting set compatibility=1, share_settings=1, one_point=0"); CerrarSinInforme(idConexion); }
+        }
+
+        // Prc pressed on an empty search box, then the price typed and the product tapped, normal and tablet: the line takes the typed price.
+        [TestMethod, Timeout(90000)]
+        public void PrecioTecleadoTrasPrc_LoTomaLaLinea()
+        {
+            string idConexion = AbrirCaja("0");
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                foreach (var tpv in new System.Windows.Forms.Form[] { new frmCydeNix(), new frmCydeNixTableta() })
+                    using (tpv)
+                    {
+                        tpv.Show();
+                        Pulsar(tpv, "btnPrc_Click");
+                        Campo<System.Windows.Forms.TextBox>(tpv, "txtBuscador").Text = "7";
+                        tpv.GetType().GetMethod("addProduct").Invoke(tpv, new object[] { ProductoConStock(10), "0", "Taza test" });
+                        var linea = ((System.ComponentModel.BindingList<ps_order_detailDTONew>)Campo<System.Windows.Forms.DataGridView>(tpv, "dgvTicket").DataSource).Single();
+                        Assert.AreEqual(7m, Campo<DevComponents.DotNetBar.Controls.SwitchButton>(tpv, "swcImp").Value ? linea.unit_price_tax_incl : linea.unit_price_tax_excl, tpv.Name);
+                        Llamar(tpv, "cancelarTicket");
+                    }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; CerrarSinInforme(idConexion); }
+        }
+
         // The till refuses a code whose uses are gone or whose end date has passed, before AnadeCupon.
         [TestMethod, Timeout(45000)]
         public void ValeAgotadoOCaducado_NoSeAdmite()
@@ -858,6 +956,23 @@ namespace ValvaVan.Integration.Tests
                 Assert.AreEqual("12|1", Sql("select concat(h.points,'|',date(h.date_add)=curdate()) from ps_loyalty_history h join ps_loyalty l on l.id_loyalty=h.id_loyalty where l.id_customer=" + cliente).Rows[0][0].ToString());
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; Sql("update ps_tpv_loyalty_setting set compatibility=1"); }
+        }
+
+        // Configurar sistema de puntos: the order state chosen for awarded points is saved with Guardar.
+        [TestMethod, Timeout(45000)]
+        public void SistemaDePuntos_Guardado_CambiaElEstadoDeConcesion()
+        {
+            try
+            {
+                using (var f = new frmModalConfigurarPuntos())
+                {
+                    f.Show();
+                    Campo<System.Windows.Forms.ComboBox>(f, "cmbAwardedState").SelectedValue = "4";
+                    Pulsar(f, "btnGuardar_Click");
+                }
+                Assert.AreEqual("4", Sql("select id_order_state from ps_loyalty_state where id_loyalty_state=2").Rows[0][0].ToString(), Avisos.Tomar());
+            }
+            finally { Sql("update ps_loyalty_state set id_order_state=5 where id_loyalty_state=2"); }
         }
 
         static void CerrarSinInforme(string id)

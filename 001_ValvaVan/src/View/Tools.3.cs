@@ -388,17 +388,18 @@ namespace ValvaVan.View
                             if (desglose_shipp.total_tax_amount != 0)
                             {
                                 var pr = lista_desgloses_products.Where(r => r.tax_rate == desglose_shipp.tax_rate);
-                                var coincidente = pr.SingleOrDefault();
-                                if (coincidente != null)
-                                {
-                                    coincidente.total_tax_amount += desglose_shipp.total_tax_amount;
-                                    coincidente.total_req_amount += desglose_shipp.total_req_amount;
-                                    coincidente.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
-                                    coincidente.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
-                                    continue;
-                                }
                                 var izigositu = pr.SingleOrDefault();                                 
-                                lista_desgloses_products.Add(desglose_shipp);
+                                if (izigositu != null)
+                                {
+                                    izigositu.total_tax_amount += desglose_shipp.total_tax_amount;
+                                    izigositu.total_req_amount += desglose_shipp.total_req_amount;
+                                    izigositu.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
+                                    izigositu.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
+                                }
+                                else
+                                {
+                                    lista_desgloses_products.Add(desglose_shipp);
+                                }
                             }
                         }
                     }

@@ -100,7 +100,7 @@ namespace ValvaVan.Integration.Tests
             var programa = new System.Threading.Thread(() =>
             {
                 // A fault in an event handler of the window in front (here the Paint of frmInicio's "no Internet" message), as in a click handler;
-                // painted at once, before the box is closed.
+                // painted at once. The box is left open until the error window is answered, as a user's box stays behind it.
                 var fallo = new Timer { Interval = 50 };
                 fallo.Tick += (s, e) =>
                 {
@@ -119,13 +119,15 @@ namespace ValvaVan.Integration.Tests
                     ventana.Stop();
                     vista = ((Exception)f.GetType().GetField("exNoControlada", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Message;
                     ((Button)f.Controls.Find("btnContinuar", true)[0]).PerformClick();
+                    Avisos.Esperar = false;
                 };
                 fallo.Start(); ventana.Start();
                 Programa.GetType("ValvaVan.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
             });
             programa.SetApartmentState(System.Threading.ApartmentState.STA);
+            Avisos.Esperar = true;
             try { programa.Start(); Assert.IsTrue(programa.Join(30000)); }
-            finally { manejadores?.SetValue(null, antes); }
+            finally { manejadores?.SetValue(null, antes); Avisos.Esperar = false; }
             Assert.AreEqual("fallo de prueba", vista);
             Avisos.Tomar(); // frmInicio's own "no Internet" message, with which the program then ends
 

@@ -60,10 +60,14 @@ namespace ValvaVan.Integration.Tests
         /// <summary>The answer the next box gets (e.g. Yes to a question) instead of being closed.</summary>
         public static DialogResult Respuesta;
 
+        /// <summary>While set, boxes are left open: a test that still works in one sets it until it is done.</summary>
+        public static volatile bool Esperar;
+
         internal static void Vigilar() => vigia = new System.Threading.Timer(_ => Cerrar(), null, 300, 300);
 
         static void Cerrar()
         {
+            if (Esperar) return;
             try
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())

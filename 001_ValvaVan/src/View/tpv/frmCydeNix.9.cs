@@ -611,13 +611,16 @@ namespace ValvaVan.View.Tpv
 
                     // Deleting a line also deletes the coupon row tied to it. Item2 must still be
                     // a valid row index at this point.
+                    List<int> discountRows = new List<int>();
                     for (int i = 0; i < rowsDeleted.Count; i++) {
                         foreach (var key in discount_cupons.Keys) {
                             if (discount_cupons[key].Item1 == rowsDeleted[i]) {
                                 selectedRows.Add((ps_order_detailDTONew)dgvTicket.Rows[discount_cupons[key].Item2].DataBoundItem);
+                                discountRows.Add(discount_cupons[key].Item2);
                             }
                         }
                     }
+                    rowsDeleted.AddRange(discountRows.Except(rowsDeleted).ToList());
                     
                     foreach (ps_order_detailDTONew ps_Order_DetailDTO in selectedRows) {
                         
@@ -680,9 +683,9 @@ namespace ValvaVan.View.Tpv
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Id_customer = vendedorSeleccionado.idCustomer;
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Date_add = CTime.toMysqlDateTime(DateTime.Now);
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.H_amount = "0";
-                                    // The reversed amount is read from column 3 of the row holding
-                                    // the first selected cell.
-                                    obCobrosACuenta.obCustomerCreditHistoryDTO.D_amount = dgvTicket.Rows[dgvTicket.SelectedCells[0].RowIndex].Cells[3].Value.ToString();
+                                    // The reversed amount is the tax-included price of the line
+                                    // being removed.
+                                    obCobrosACuenta.obCustomerCreditHistoryDTO.D_amount = ps_Order_DetailDTO.unit_price_tax_incl.ToString();
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Name = "Cancelación de entrega a cuenta";
                                     obCobrosACuenta.apunteCliente();
                                     blPagoACuenta = false;

@@ -241,10 +241,9 @@ namespace ValvaVan.View
                             row.total_price_tax_excl = row.total_price_tax_excl - (signo) * row.ratio * ConvertToDecimal(p.Total_discounts_tax_excl.Replace(".", ","));                            
                             row.total_price_tax_excl_desglose = row.total_price_tax_excl_desglose - signo * Convert.ToDouble(row.ratio * Convert.ToDecimal(p.Total_discounts_tax_excl.Replace(".", ",")));
                         }                        
+                        row.total_tax_amount = ((row.total_price_tax_excl) * (row.tax_rate) / 100);
                     }
 
-                    if (blDescuentos && !desgloseCierreCaja && !Settings.Default.strUrlShop.Contains("talvidor"))
-                        row.total_tax_amount = ((row.total_price_tax_excl) * (row.tax_rate) / 100);
                     row.total_req_amount = ((row.total_price_tax_excl) * (row.req_rate) / 100);
 
                     if (row.tax_rate + row.req_rate != 0)
@@ -290,17 +289,7 @@ namespace ValvaVan.View
                                 var izigositu = pr.SingleOrDefault();
                                 total_products += desglose_shipp.total_price_tax_excl;
                                 impuestos += desglose_shipp.total_tax_amount;
-                                if (izigositu != null)
-                                {
-                                    izigositu.total_tax_amount += desglose_shipp.total_tax_amount;
-                                    izigositu.total_req_amount += desglose_shipp.total_req_amount;
-                                    izigositu.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
-                                    izigositu.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
-                                }
-                                else
-                                {
-                                    lista_desgloses_products.Add(desglose_shipp);
-                                }
+                                sumarDesgloseEnvio(lista_desgloses_products, izigositu, desglose_shipp);
                             }
                         }
                     }
@@ -326,6 +315,22 @@ namespace ValvaVan.View
                 }
             }
             return lista_desgloses_products.OrderByDescending(r => r.tax_rate).ToList();
+        }
+
+        /// <summary>Adds the shipping breakdown to the row of its tax rate (izigositu), or as a row of its own where there is none.</summary>
+        private static void sumarDesgloseEnvio(List<ps_order_detailDTONew> lista_desgloses_products, ps_order_detailDTONew izigositu, ps_order_detailDTONew desglose_shipp)
+        {
+            if (izigositu != null)
+            {
+                izigositu.total_tax_amount += desglose_shipp.total_tax_amount;
+                izigositu.total_req_amount += desglose_shipp.total_req_amount;
+                izigositu.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
+                izigositu.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
+            }
+            else
+            {
+                lista_desgloses_products.Add(desglose_shipp);
+            }
         }
 
         public static List<ps_order_detailDTONew> GeneraDesglosesDesdeCierres(string id_orders, bool blIvaSoloProductos = false, bool desgloseCierreCaja = false, bool blDescuentos = false)
@@ -389,17 +394,7 @@ namespace ValvaVan.View
                             {
                                 var pr = lista_desgloses_products.Where(r => r.tax_rate == desglose_shipp.tax_rate);
                                 var izigositu = pr.SingleOrDefault();                                 
-                                if (izigositu != null)
-                                {
-                                    izigositu.total_tax_amount += desglose_shipp.total_tax_amount;
-                                    izigositu.total_req_amount += desglose_shipp.total_req_amount;
-                                    izigositu.total_price_tax_excl += desglose_shipp.total_price_tax_excl;
-                                    izigositu.total_price_tax_incl += desglose_shipp.total_price_tax_incl;
-                                }
-                                else
-                                {
-                                    lista_desgloses_products.Add(desglose_shipp);
-                                }
+                                sumarDesgloseEnvio(lista_desgloses_products, izigositu, desglose_shipp);
                             }
                         }
                     }

@@ -135,18 +135,12 @@ namespace ValvaVan.View.Almacenes
                     if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR"), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
 
-                        // The ids of the selected rows are read before any deletion, so the
-                        // reload after each deletion does not change which shelves are deleted.
-                        var ids = new List<string>();
+                        // The grid is reloaded once, after all deletions.
                         foreach (GridRow row in dgvPasillos.PrimaryGrid.SelectedRows)
                         {
-                            ids.Add(row.Cells[0].Value.ToString());
+                            obUbicaciones.eliminarEstanteria(row.Cells[0].Value.ToString());
                         }
-                        foreach (string id in ids)
-                        {
-                            obUbicaciones.eliminarEstanteria(id);
-                            cargar();
-                        }
+                        cargar();
                     }
                 }
                 else

@@ -64,17 +64,13 @@ namespace ValvaVan.View.Almacenes
                 {
                     if (MessageBox.Show(this.PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", TranslationType.Label), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        List<string> idsEliminar = new List<string>();
                         foreach (GridRow gridRow in dgvPedidos.PrimaryGrid.SelectedRows)
-                            idsEliminar.Add(gridRow.Cells[0].Value.ToString());
-                        foreach (string idPedido in idsEliminar)
                         {
                             // Cell 0 is the order id column, so column order in the designer must
-                            // keep the id first. The list is reloaded after every deletion, once
-                            // per selected row.
-                            obPedidosAProveedores.eliminar(idPedido);
-                            cargar();
+                            // keep the id first. The list is reloaded once after all deletions.
+                            obPedidosAProveedores.eliminar(gridRow.Cells[0].Value.ToString());
                         }
+                        cargar();
                     }
                 }
                 else

@@ -86,6 +86,16 @@ namespace ValvaVan.View.Almacenes
             this.TranslateForm(this, ValvaVan.SharedServices.Core.Classes.TranslationType.SPA);
         }
 
+        /// <summary>
+        /// One message covers three rejections: the product has no location in the source
+        /// warehouse, source and target are the same, or the target id is "0".
+        /// </summary>
+        private bool movimientoNoValido(string idProducto, string idCombinacion)
+        {
+            ps_warehouse_product_locationDAO obWarehouseProductLocationDAO = new ps_warehouse_product_locationDAO();
+            return obWarehouseProductLocationDAO.selectByFullParameters(idProducto, idCombinacion, cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0 || cmbAlmacen.SelectedValue.ToString() == cmbAlmacenDest.SelectedValue.ToString() || cmbAlmacenDest.SelectedValue.ToString() == "0";
+        }
+
         private void btnGuardar_Click(object sender, EventArgs e)
         {
             // lntProducto is set only after a product passes the checks in
@@ -95,8 +105,7 @@ namespace ValvaVan.View.Almacenes
                 return;
             }
 
-            ps_warehouse_product_locationDAO obWarehouseProductLocationDAO = new ps_warehouse_product_locationDAO();
-            if (obWarehouseProductLocationDAO.selectByFullParameters(lntProducto.StrIdProducto, lntProducto.StrIdCombinacion, cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0 || cmbAlmacen.SelectedValue.ToString() == cmbAlmacenDest.SelectedValue.ToString() || cmbAlmacenDest.SelectedValue.ToString() == "0")
+            if (movimientoNoValido(lntProducto.StrIdProducto, lntProducto.StrIdCombinacion))
             {
                 MessageBox.Show(this.PerformTranslate("ALM_ERROR_PRODUCTO_NO_ALMACENADO"));
                 return;
@@ -299,11 +308,7 @@ namespace ValvaVan.View.Almacenes
 
                     try
                     {
-                        ps_warehouse_product_locationDAO obWarehouseProductLocationDAO = new ps_warehouse_product_locationDAO();
-                        // One message covers three rejections: the product has no location in the
-                        // source warehouse, source and target are the same, or the target id is
-                        // "0".
-                        if (obWarehouseProductLocationDAO.selectByFullParameters(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0 || cmbAlmacen.SelectedValue.ToString() == cmbAlmacenDest.SelectedValue.ToString() || cmbAlmacenDest.SelectedValue.ToString() == "0")
+                        if (movimientoNoValido(frmBuscador.idProductosSeleccionados[0], frmBuscador.idCombinacionesSeleccionadas[0]))
                         {
                             txtProductoInicial.Text = "";
                             lntProducto = null;

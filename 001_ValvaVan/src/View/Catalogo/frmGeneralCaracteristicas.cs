@@ -135,13 +135,9 @@ namespace ValvaVan.View.Catalogo
                     if (MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", TranslationType.COMMONWEB), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
 
-                        List<GridRow> lstFilas = new List<GridRow>();
                         foreach (GridRow obFila in dgvPedidos.PrimaryGrid.SelectedRows)
-                            lstFilas.Add(obFila);
-                        foreach (GridRow obFila in lstFilas)
                         {
-                            // The selected rows are copied before deleting, and the grid is
-                            // reloaded once after the last deletion.
+                            // The grid is reloaded once after the last deletion.
                             this.obCaracteristicas.delete(obFila.Cells[0].Value.ToString(), Settings.Default.strIdLang);
                         }
                         cargar();

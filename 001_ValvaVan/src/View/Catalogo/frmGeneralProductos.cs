@@ -350,8 +350,7 @@ namespace ValvaVan.View.Catalogo
         /// </summary>
         private void cMenuCantidadFija_Click(object sender, EventArgs e)
         {
-            int intCantidadEtiquetas;
-            if (!int.TryParse(cMenuTextoCantidadEtiquetas.Text, out intCantidadEtiquetas))
+            if (!int.TryParse(cMenuTextoCantidadEtiquetas.Text, out _))
             {
                 return;
             }

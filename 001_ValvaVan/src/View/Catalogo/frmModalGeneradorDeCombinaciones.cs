@@ -94,10 +94,9 @@ namespace ValvaVan.View.Catalogo
         {
             // The combinations are built before the dialog closes, so the caller can read
             // lstProductAttribute once ShowDialog returns OK.
-            DialogResult = DialogResult.OK;
-            generarCombinaciones();
-            if (DialogResult == DialogResult.OK)
+            if (generarCombinaciones())
             {
+                DialogResult = DialogResult.OK;
                 this.Close();
             }
         }
@@ -227,7 +226,7 @@ namespace ValvaVan.View.Catalogo
         /// <summary>
         /// Método que genera las posibles combinaciones 
         /// </summary>
-        private void generarCombinaciones() 
+        private bool generarCombinaciones() 
         {            
             try
             {
@@ -334,12 +333,12 @@ namespace ValvaVan.View.Catalogo
                         #endregion
                     }                
                 }             
- 
+                return true;
             }
             catch (Exception ex) 
             {
                 MessageBox.Show(ex.Message);
-                DialogResult = DialogResult.None;
+                return false;
             }
         }
         /// <summary>

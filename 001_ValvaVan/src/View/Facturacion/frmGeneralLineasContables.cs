@@ -158,12 +158,11 @@ namespace ValvaVan.View.Facturacion
                     // Confirmation is asked once for the whole selection, not once per row.
                     if ((MessageBox.Show(PerformTranslate("COM_ESTA_SEGURO_ELIMINAR", ValvaVan.SharedServices.Core.Classes.TranslationType.All), "Valvavan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
                     {
-                        // Column 0 is bound to id_accounting_tab, so the id sent for
-                        // deactivation is read from it.
-                        var ids = dgvPedidos.PrimaryGrid.SelectedRows.Cast<GridRow>().Select(f => f.Cells[0].Value.ToString()).ToList();
-                        foreach (string id in ids)
+                        foreach (GridRow fila in dgvPedidos.PrimaryGrid.SelectedRows)
                         {
-                            obLineaContable.eliminar(id);
+                            // Column 0 is bound to id_accounting_tab, so the id sent for
+                            // deactivation is read from it.
+                            obLineaContable.eliminar(fila.Cells[0].Value.ToString());
                         }
                         cargar();
 
@@ -202,12 +201,11 @@ namespace ValvaVan.View.Facturacion
                 {
                     // One edit modal opens per selected row, one after another, each with the id
                     // from column 0.
-                    var ids = dgvPedidos.PrimaryGrid.SelectedRows.Cast<GridRow>().Select(f => f.Cells[0].Value.ToString()).ToList();
                     bool recargar = false;
-                    foreach (string id in ids)
+                    foreach (GridRow fila in dgvPedidos.PrimaryGrid.SelectedRows)
                     {
                         System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                        if (Tools.abrirModal(new frmModalCrearLineaContable(id)) == DialogResult.OK)
+                        if (Tools.abrirModal(new frmModalCrearLineaContable(fila.Cells[0].Value.ToString())) == DialogResult.OK)
                         {
                             recargar = true;
                         }

@@ -349,7 +349,6 @@ namespace ValvaVan.View.Generics
                             }
                             ejecutando = false;
                             e.Cancel = true;
-                            this.BeginInvoke((MethodInvoker)this.Close);
                             return;
                         }
                     }
@@ -422,7 +421,6 @@ namespace ValvaVan.View.Generics
                 }
                 ejecutando = false;
                 e.Cancel = true;
-                this.BeginInvoke((MethodInvoker)this.Close);
             }
         }
         void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

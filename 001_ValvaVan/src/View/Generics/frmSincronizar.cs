@@ -457,10 +457,9 @@ namespace ValvaVan.View.Generics
                 {
                     MessageBox.Show("Se ha producido un fallo sincronizando los datos" + (tabla != "" ? " (Tabla " + tabla + ")" : "") + " Mensaje de error: " + ex.Message + " traza: " + ex.StackTrace, "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
-                // This runs on the worker thread, so the MessageBox is shown off the UI thread and
-                // the Close call is posted to the UI thread.
+                // This runs on the worker thread, so the MessageBox is shown off the UI thread;
+                // bw_RunWorkerCompleted closes the form.
                 e.Cancel = true;
-                this.BeginInvoke((MethodInvoker)this.Close);
             }
         }
 

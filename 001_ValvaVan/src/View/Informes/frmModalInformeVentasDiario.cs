@@ -30,8 +30,6 @@ namespace ValvaVan.View.Informes
 
 		  private bool actualizando;
 
-		  private bool reintentando;
-
 		  private string strCategorias;
 
 		  private bool descuentosIncluidos;
@@ -1356,7 +1354,7 @@ namespace ValvaVan.View.Informes
 		  /// wired to btnGuardarConfiguracion_Click. Without the flag, each half-built combo would
 		  /// write its state back into the settings before the others were restored.
 		  /// </summary>
-		  private void actualizar_ventana()
+		  private void actualizar_ventana(bool reintento = false)
 		  {
 				try
 				{
@@ -1500,7 +1498,7 @@ namespace ValvaVan.View.Informes
 					 // Recovery path: every stored index becomes 0, keeping the list lengths, and
 					 // the whole rebind is tried again once. If that retry also fails, the combos
 					 // are left as they are.
-					 if (reintentando)
+					 if (reintento)
 					 {
 						  actualizando = false;
 						  return;
@@ -1508,9 +1506,7 @@ namespace ValvaVan.View.Informes
 					 Settings.Default.lstOpcionesInformeVentasDiario.indexTiendasSeleccionadas = repairListInt(Settings.Default.lstOpcionesInformeVentasDiario.indexTiendasSeleccionadas);
 					 Settings.Default.lstOpcionesInformeVentasDiario.indexFormasPagoSeleccionadas = repairListInt(Settings.Default.lstOpcionesInformeVentasDiario.indexFormasPagoSeleccionadas);
 					 Settings.Default.lstOpcionesInformeVentasDiario.indexSelectedCategoryGroup = 0;
-					 reintentando = true;
-					 actualizar_ventana();
-					 reintentando = false;
+					 actualizar_ventana(true);
 				}
 		  }
 

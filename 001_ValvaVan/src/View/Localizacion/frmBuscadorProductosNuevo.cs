@@ -740,13 +740,10 @@ namespace ValvaVan.View.Localizacion
             // tb11_1 becomes a copy of the view, and both result grids bind to it. RowActivated
             // looks rows up in this copy.
             tb11_1 = dv11_1.ToTable();                                              // Elegimos las columnas y exportamos a la store
-            if (tb11_1 != null)
-            {
-                this.SuperGridControl6.PrimaryGrid.AutoGenerateColumns = false;          // Cancelamos autogeneracion datagrid de SGC1
-                SuperGridControl6.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
-                superGridControl1.PrimaryGrid.AutoGenerateColumns = false;
-                superGridControl1.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
-            }
+            this.SuperGridControl6.PrimaryGrid.AutoGenerateColumns = false;          // Cancelamos autogeneracion datagrid de SGC1
+            SuperGridControl6.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
+            superGridControl1.PrimaryGrid.AutoGenerateColumns = false;
+            superGridControl1.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
             SuperTabItem1.Text = "Productos (" + tb11_1.Rows.Count.ToString() + ") [vista desglosada]";                   // Indicamos en titulo de nuevo el número de resultados
             SuperTabItem2.Text = "Productos (" + tb11_1.Rows.Count.ToString() + ") [vista general]";                   // Indicamos en titulo de nuevo el número de resultados
             frmWaiting.ocultar();
@@ -798,13 +795,10 @@ namespace ValvaVan.View.Localizacion
             dv11_1.RowFilter = "id_category = " + TreeView1.SelectedNode.Tag.ToString() + "";
             tb11_1 = dv11_1.ToTable();
 
-            if (tb11_1 != null)
-            {
-                SuperGridControl6.PrimaryGrid.AutoGenerateColumns = false;  // Cancelamos autogeneracion datagrid de SGC1
-                SuperGridControl6.PrimaryGrid.DataSource = tb11_1;          // Asignamos el origen de datos
-                superGridControl1.PrimaryGrid.AutoGenerateColumns = false;
-                superGridControl1.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
-            }
+            SuperGridControl6.PrimaryGrid.AutoGenerateColumns = false;  // Cancelamos autogeneracion datagrid de SGC1
+            SuperGridControl6.PrimaryGrid.DataSource = tb11_1;          // Asignamos el origen de datos
+            superGridControl1.PrimaryGrid.AutoGenerateColumns = false;
+            superGridControl1.PrimaryGrid.DataSource = tb11_1;                      // Asignamos el origen de datos
         }
 
         /// <summary>

@@ -206,7 +206,7 @@ namespace ValvaVan.View.Pedidos
 				}
 				else
 				{
-					// Thrown so the shared catch shows the no-selection message.
+					// Thrown so its own catch below shows the no-selection message.
 					throw new ErrorSeleccionVaciaException();
 				}
 			}

@@ -330,11 +330,6 @@ namespace ValvaVan.View.TicketClass
                     maxCharDescription = maxCharDescription - 13;
                 }
 
-                if (headerImage != null)
-                {
-                    decimal relativeHeaderWitdh = headerImage.Width / new decimal(84) ;
-                    decimal relativeHeaderHeight = headerImage.Height / new decimal(84);
-                }
                 
             } catch (Exception e)
             {

@@ -835,14 +835,7 @@ namespace ValvaVan.View.Tpv
                 if (strTag != null && strTag != string.Empty && Convert.ToInt32(strTag) > 1)
                 {
                     Image img = CImage.GetImageCategoriasTPV(strTag, CImagesType.CATEGORY_TPV);
-                    if (img != null)
-                    {
-                        this.Invoke(new MethodInvoker(() => { if (item.Tag != null && item.Tag.ToString() == strTag) item.ButtonImage = img; }));
-                    }
-                    else
-                    {
-                        this.Invoke(new MethodInvoker(() => { if (item.Tag != null && item.Tag.ToString() == strTag) item.ButtonImage = null; }));
-                    }
+                    this.Invoke(new MethodInvoker(() => { if (item.Tag != null && item.Tag.ToString() == strTag) item.ButtonImage = img; }));
                 }
             }
         }

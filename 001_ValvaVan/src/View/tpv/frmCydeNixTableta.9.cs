@@ -331,7 +331,7 @@ namespace ValvaVan.View.Tpv
             // The body runs once when there is at least one
             // campaign row. Next(0, Count - 1) excludes the last row, because
             // its upper bound is exclusive.
-            for (int i = 1; i <= Math.Min(1, numberRowstoPrint); ++i)
+            if (numberRowstoPrint >= 1)
             {
                 Random rnd = new Random();
                 int r = rnd.Next(0, customerCampaings.Rows.Count - 1);
@@ -642,7 +642,7 @@ namespace ValvaVan.View.Tpv
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Id_customer = vendedorSeleccionado.idCustomer;
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Date_add= CTime.toMysqlDateTime(DateTime.Now);
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.H_amount = "0";
-                                    obCobrosACuenta.obCustomerCreditHistoryDTO.D_amount = dgvTicket.Rows[(dgvTicket.DataSource as BindingList<ps_order_detailDTONew>).IndexOf(DataBoundItem)].Cells[3].Value.ToString();
+                                    obCobrosACuenta.obCustomerCreditHistoryDTO.D_amount = DataBoundItem.unit_price_tax_incl.ToString();
                                     obCobrosACuenta.obCustomerCreditHistoryDTO.Name = "Cancelación de entrega a cuenta";
                                     obCobrosACuenta.apunteCliente();
                                     this.blPagoACuenta = false;

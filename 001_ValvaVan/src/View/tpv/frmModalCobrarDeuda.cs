@@ -283,7 +283,7 @@ namespace ValvaVan.View.Tpv
                     // run after the event is saved.
                     foreach (DataRow row in deudas.Rows)
                     {
-                        if (row["cobrar"].ToString() != "" && Tools.ConvertToDecimal(row["cobrar"].ToString(), false) != 0)
+                        if (Tools.ConvertToDecimal(row["cobrar"].ToString(), false) != 0)
                         {
                             Tools.EjecutaConsulta(obTpvConnectionEventsRelations.insert(IdEvento.ToString(), row["id_order"].ToString()));
                         }

@@ -185,9 +185,10 @@ namespace ValvaVan.Integration.Tests
             return Valor("SELECT MAX(id_customer) FROM ps_customer");
         }
 
-        static void CrearPedido(string cliente, string total, string totalConIva)
+        static string CrearPedido(string cliente, string total, string totalConIva)
         {
             Sql("INSERT INTO ps_orders (reference, id_shop, id_shop_group, id_customer, id_cart, id_currency, id_lang, id_carrier, id_address_delivery, id_address_invoice, current_state, secure_key, payment, module, total_paid, total_paid_tax_incl, total_paid_tax_excl, total_products, total_products_wt, conversion_rate, valid, date_add, date_upd) VALUES ('BO', 1, 1, " + cliente + ", 0, 1, 1, 0, 0, 0, 2, 'k', 'x', 'x', " + totalConIva + ", " + totalConIva + ", " + total + ", " + total + ", " + totalConIva + ", 1, 1, NOW(), NOW())");
+            return Valor("SELECT MAX(id_order) FROM ps_orders");
         }
 
         static string CrearVendedor(string cliente, string porcentaje, string hijo = null, string porcentajeHijo = null)
@@ -951,8 +952,8 @@ namespace ValvaVan.Integration.Tests
         public void InformePedidos_DesgloseDeIva_CadaTipoUnaVezConSuImpuesto()
         {
             string cliente = CrearCliente();
-            CrearPedido(cliente, "100", "121"); string primero = Valor("SELECT MAX(id_order) FROM ps_orders");
-            CrearPedido(cliente, "100", "110"); string segundo = Valor("SELECT MAX(id_order) FROM ps_orders");
+            string primero = CrearPedido(cliente, "100", "121");
+            string segundo = CrearPedido(cliente, "100", "110");
             Sql("INSERT INTO ps_order_detail (id_order, product_id, product_name, product_quantity, tax_rate, total_price_tax_excl, total_price_tax_incl) VALUES (" + primero + ", 1, 'a', 1, 21, 100, 121), (" + segundo + ", 1, 'b', 1, 10, 100, 110)");
             using (var f = new ValvaVan.View.Informes.frmModalInformePedidos())
             {
@@ -968,8 +969,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void InformeVentasDiario_DiaSinPedidosEnEstado19o22_SaleConSuTotal()
         {
-            CrearPedido(CrearCliente(), "100", "121");
-            Sql("UPDATE ps_orders SET current_state = 23, date_add = '2001-02-03 10:00:00' WHERE id_order = " + Valor("SELECT MAX(id_order) FROM ps_orders"));
+            Sql("UPDATE ps_orders SET current_state = 23, date_add = '2001-02-03 10:00:00' WHERE id_order = " + CrearPedido(CrearCliente(), "100", "121"));
             using (var f = new ValvaVan.View.Informes.frmModalInformeBase())
             {
                 f.Show();

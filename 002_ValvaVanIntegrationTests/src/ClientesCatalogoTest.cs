@@ -348,14 +348,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod, Timeout(60000)]
         public void Caracteristicas_EliminarDosSeleccionadas_BorraAmbas()
         {
-            string[] ids = new string[2];
-            for (int i = 0; i < 2; i++)
-            {
-                Sql("INSERT INTO ps_feature (position) VALUES (0)");
-                ids[i] = Valor("SELECT MAX(id_feature) FROM ps_feature");
-                Sql("INSERT INTO ps_feature_lang (id_feature, id_lang, name) VALUES (" + ids[i] + ", 1, '" + Nombre() + "')");
-                Sql("INSERT INTO ps_feature_shop (id_feature, id_shop) VALUES (" + ids[i] + ", 1)");
-            }
+            string[] ids = { NuevaCaracteristica(Nombre()), NuevaCaracteristica(Nombre()) };
             var f = new frmGeneralCaracteristicas();
             f.Show();
             Llamar(f, "frmGeneralClientes_load");

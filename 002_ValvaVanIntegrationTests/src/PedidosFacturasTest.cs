@@ -331,15 +331,22 @@ namespace ValvaVan.Integration.Tests
             StringAssert.Contains(pdf, "Producto " + marca);
         }
 
-        [TestMethod]
-        public void FacturaSoportada_Guardada_SeLeeIgual()
+        /// <summary>A supported invoice of 100 + 21 saved through CFacturaSoportada with this number and tax rule group; its DTO.</summary>
+        static ps_supported_invoiceDTO FacturaSoportada(string numero, string grupo)
         {
             var f = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
             var d = f.obSupportedInvoiceDTO;
-            d.Numero_factura = "FS-" + marca; d.Descripcion = "Material"; d.Empresa = "Proveedor " + marca; d.Base_imponible = "100"; d.Total_con_impuestos = "121";
+            d.Numero_factura = numero; d.Descripcion = "Material"; d.Empresa = "Proveedor " + marca; d.Base_imponible = "100"; d.Total_con_impuestos = "121";
             d.Forma_de_pago = "Transferencia"; d.Fecha_valor = d.Fecha_creacion = d.Expiration_date = "2026-01-15 00:00:00"; d.DNI = "B12345678"; d.Postcode = "28001"; d.City = "Madrid";
-            d.Id_tax_rules_group = "0"; d.Withholding_percentage = "0"; d.Withholding_fee = "0"; d.Esta_pagada = "0"; d.unidadesb = d.unidadesc = d.kg = "0";
+            d.Id_tax_rules_group = grupo; d.Withholding_percentage = "0"; d.Withholding_fee = "0"; d.Esta_pagada = "0"; d.unidadesb = d.unidadesc = d.kg = "0";
             Assert.IsTrue(f.guardar(), Avisos.Tomar());
+            return d;
+        }
+
+        [TestMethod]
+        public void FacturaSoportada_Guardada_SeLeeIgual()
+        {
+            var d = FacturaSoportada("FS-" + marca, "0");
             var leida = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
             leida.cargarIdToDTO(d.Id_supported_invoice);
             Assert.AreEqual("FS-" + marca + "|121.000000", leida.obSupportedInvoiceDTO.Numero_factura + "|" + leida.obSupportedInvoiceDTO.Total_con_impuestos);
@@ -349,12 +356,7 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void FacturaSoportada_ConReglaBorrada_SeGuardaAlEditar()
         {
-            var f = new ValvaVan.Controller.Facturacion.CFacturaSoportada();
-            var d = f.obSupportedInvoiceDTO;
-            d.Numero_factura = "FB-" + marca; d.Descripcion = "Material"; d.Empresa = "Proveedor " + marca; d.Base_imponible = "100"; d.Total_con_impuestos = "121";
-            d.Forma_de_pago = "Transferencia"; d.Fecha_valor = d.Fecha_creacion = d.Expiration_date = "2026-01-15 00:00:00"; d.DNI = "B12345678"; d.Postcode = "28001"; d.City = "Madrid";
-            d.Id_tax_rules_group = "999999"; d.Withholding_percentage = "0"; d.Withholding_fee = "0"; d.Esta_pagada = "0"; d.unidadesb = d.unidadesc = d.kg = "0";
-            Assert.IsTrue(f.guardar(), Avisos.Tomar());
+            var d = FacturaSoportada("FB-" + marca, "999999");
             using (var frm = new ValvaVan.View.Facturacion.frmModalCrearFacturaSoportada(d.Id_supported_invoice))
             {
                 frm.Show();

@@ -26,7 +26,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_accounting_tabsDTO>> Select(String strID)
         {
-            List<ps_accounting_tabsDTO> lstAccountingTabs = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "in_accounting_tabs WHERE id_accounting_tab = '" + strID + "' ;");
+            List<ps_accounting_tabsDTO> lstAccountingTabs = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "in_accounting_tabs WHERE id_accounting_tab = '" + SqlText.Escape(strID) + "' ;");
             return lstAccountingTabs;
         }
 
@@ -35,7 +35,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             try
             {
                 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_accounting_tabs` (`name`,`description`,`deleted`) VALUES('" + instance.Name + "','" + instance.Description + "','" + instance.Deleted + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_accounting_tabs` (`name`,`description`,`deleted`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Description) + "','" + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -47,7 +47,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_accounting_tabs` (`name`,`description`,`deleted`) VALUES('" + instance.Name + "','" + instance.Description + "','" + instance.Deleted + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_accounting_tabs` (`name`,`description`,`deleted`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Description) + "','" + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -59,22 +59,22 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_accounting_tabs` set `name`='" + instance.Name + "', `description`='" + instance.Description + "', `deleted`='" + instance.Deleted + "'  where `id_accounting_tab`= '" + instance.Id_accounting_tab + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_accounting_tabs` set `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "'  where `id_accounting_tab`= '" + SqlText.Escape(instance.Id_accounting_tab) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_accounting_tabsDTO instance, String constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_accounting_tabs` set `name`='" + instance.Name + "', `description`='" + instance.Description + "', `deleted`='" + instance.Deleted + "'  where `id_accounting_tab`= '" + instance.Id_accounting_tab + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_accounting_tabs` set `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "'  where `id_accounting_tab`= '" + SqlText.Escape(instance.Id_accounting_tab) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_accounting_tabsDTO instance)
@@ -86,7 +86,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_accounting_tabsDTO instance, String constant, string tableName)
@@ -98,7 +98,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
 

@@ -28,7 +28,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_address_formatDTO>> Select(String strID)
         {
-            List<ps_address_formatDTO> lstAddressFormat = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "address_format WHERE id_country = '" + strID + "' ;");
+            List<ps_address_formatDTO> lstAddressFormat = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "address_format WHERE id_country = '" + SqlText.Escape(strID) + "' ;");
             return lstAddressFormat;
         }
 
@@ -37,7 +37,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             try
             {
                 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "address_format` (`id_country`,`format`) VALUES('" + instance.Id_country + "','" + instance.Format + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "address_format` (`id_country`,`format`) VALUES('" + SqlText.Escape(instance.Id_country) + "','" + SqlText.Escape(instance.Format) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -49,7 +49,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "address_format` (`id_country`,`format`) VALUES('" + instance.Id_country + "','" + instance.Format + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "address_format` (`id_country`,`format`) VALUES('" + SqlText.Escape(instance.Id_country) + "','" + SqlText.Escape(instance.Format) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -61,22 +61,22 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "address_format` set `format`='" + instance.Format + "'  where `id_country`= '" + instance.Id_country + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "address_format` set `format`='" + SqlText.Escape(instance.Format) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_accessDTO instance, String constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "access` set `id_tab`='" + instance.Id_tab + "', `view`='" + instance.View + "', `add`='" + instance.Add + "', `edit`='" + instance.Edit + "', `delete`='" + instance.Delete + "'  where `id_profile`= '" + instance.Id_profile + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "' AND `id_tab`= '" + SqlText.Escape(instance.Id_tab) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_address_formatDTO instance)
@@ -88,7 +88,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_address_formatDTO instance, String constant, string tableName)
@@ -100,7 +100,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
 

@@ -29,7 +29,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_advice_langDTO>> Select(String strID)
         {
-            List<ps_advice_langDTO> lstAdviceLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "advice_lang WHERE id_advice = '" + strID + "' ;");
+            List<ps_advice_langDTO> lstAdviceLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "advice_lang WHERE id_advice = '" + SqlText.Escape(strID) + "' ;");
             return lstAdviceLang;
         }
 
@@ -38,7 +38,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             try
             {
                 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice_lang` (`id_advice`,`id_lang`,`html`) VALUES('" + instance.Id_advice + "','" + instance.Id_lang + "','" + instance.Html + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice_lang` (`id_advice`,`id_lang`,`html`) VALUES('" + SqlText.Escape(instance.Id_advice) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Html) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -50,7 +50,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice_lang` (`id_advice`,`id_lang`,`html`) VALUES('" + instance.Id_advice + "','" + instance.Id_lang + "','" + instance.Html + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice_lang` (`id_advice`,`id_lang`,`html`) VALUES('" + SqlText.Escape(instance.Id_advice) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Html) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -62,22 +62,22 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice_lang` set `id_lang`='" + instance.Id_lang + "', `html`='" + instance.Html + "'  where `id_advice`= '" + instance.Id_advice + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `html`='" + SqlText.Escape(instance.Html) + "'  where `id_advice`= '" + SqlText.Escape(instance.Id_advice) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_advice_langDTO instance, String constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice_lang` set `id_lang`='" + instance.Id_lang + "', `html`='" + instance.Html + "'  where `id_advice`= '" + instance.Id_advice + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `html`='" + SqlText.Escape(instance.Html) + "'  where `id_advice`= '" + SqlText.Escape(instance.Id_advice) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_advice_langDTO instance)
@@ -89,7 +89,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_advice_langDTO instance, String constant, string tableName)
@@ -101,7 +101,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
 

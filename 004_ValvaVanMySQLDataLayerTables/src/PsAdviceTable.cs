@@ -26,7 +26,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_adviceDTO>> Select(String strID)
         {
-            List<ps_adviceDTO> lstAdvice = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "advice WHERE id_advice = '" + strID + "' ;");
+            List<ps_adviceDTO> lstAdvice = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "advice WHERE id_advice = '" + SqlText.Escape(strID) + "' ;");
             return lstAdvice;
         }
 
@@ -35,7 +35,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             try
             {
                 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice` (`id_ps_advice`,`id_tab`,`ids_tab`,`validated`,`location`,`selector`) VALUES('" + instance.Id_ps_advice + "','" + instance.Id_tab + "','" + instance.Ids_tab + "','" + instance.Validated + "','" + instance.Location + "','" + instance.Selector + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice` (`id_ps_advice`,`id_tab`,`ids_tab`,`validated`,`location`,`selector`) VALUES('" + SqlText.Escape(instance.Id_ps_advice) + "','" + SqlText.Escape(instance.Id_tab) + "','" + SqlText.Escape(instance.Ids_tab) + "','" + SqlText.Escape(instance.Validated) + "','" + SqlText.Escape(instance.Location) + "','" + SqlText.Escape(instance.Selector) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -47,7 +47,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice` (`id_ps_advice`,`id_tab`,`ids_tab`,`validated`,`location`,`selector`) VALUES('" + instance.Id_ps_advice + "','" + instance.Id_tab + "','" + instance.Ids_tab + "','" + instance.Validated + "','" + instance.Location + "','" + instance.Selector + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "advice` (`id_ps_advice`,`id_tab`,`ids_tab`,`validated`,`location`,`selector`) VALUES('" + SqlText.Escape(instance.Id_ps_advice) + "','" + SqlText.Escape(instance.Id_tab) + "','" + SqlText.Escape(instance.Ids_tab) + "','" + SqlText.Escape(instance.Validated) + "','" + SqlText.Escape(instance.Location) + "','" + SqlText.Escape(instance.Selector) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -59,22 +59,22 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice` set `id_ps_advice`='" + instance.Id_ps_advice + "', `id_tab`='" + instance.Id_tab + "', `ids_tab`='" + instance.Ids_tab + "', `validated`='" + instance.Validated + "', `location`='" + instance.Location + "', `selector`='" + instance.Selector + "'  where `id_advice`= '" + instance.Id_advice + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice` set `id_ps_advice`='" + SqlText.Escape(instance.Id_ps_advice) + "', `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `ids_tab`='" + SqlText.Escape(instance.Ids_tab) + "', `validated`='" + SqlText.Escape(instance.Validated) + "', `location`='" + SqlText.Escape(instance.Location) + "', `selector`='" + SqlText.Escape(instance.Selector) + "'  where `id_advice`= '" + SqlText.Escape(instance.Id_advice) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_adviceDTO instance, String constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice` set `id_ps_advice`='" + instance.Id_ps_advice + "', `id_tab`='" + instance.Id_tab + "', `ids_tab`='" + instance.Ids_tab + "', `validated`='" + instance.Validated + "', `location`='" + instance.Location + "', `selector`='" + instance.Selector + "'  where `id_advice`= '" + instance.Id_advice + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "advice` set `id_ps_advice`='" + SqlText.Escape(instance.Id_ps_advice) + "', `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `ids_tab`='" + SqlText.Escape(instance.Ids_tab) + "', `validated`='" + SqlText.Escape(instance.Validated) + "', `location`='" + SqlText.Escape(instance.Location) + "', `selector`='" + SqlText.Escape(instance.Selector) + "'  where `id_advice`= '" + SqlText.Escape(instance.Id_advice) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_adviceDTO instance)
@@ -86,7 +86,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_adviceDTO instance, String constant, string tableName)
@@ -98,7 +98,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
     }

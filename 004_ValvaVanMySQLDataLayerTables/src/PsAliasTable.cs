@@ -26,7 +26,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_aliasDTO>> Select(String strID)
         {
-            List<ps_aliasDTO> lstAlias = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "alias WHERE id_alias = '" + strID + "' ;");
+            List<ps_aliasDTO> lstAlias = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "alias WHERE id_alias = '" + SqlText.Escape(strID) + "' ;");
             return lstAlias;
         }
 
@@ -35,7 +35,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             try
             {
                 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "alias` (`alias`,`search`,`active`) VALUES('" + instance.Alias + "','" + instance.Search + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "alias` (`alias`,`search`,`active`) VALUES('" + SqlText.Escape(instance.Alias) + "','" + SqlText.Escape(instance.Search) + "','" + SqlText.Escape(instance.Active) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -47,7 +47,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "alias` (`alias`,`search`,`active`) VALUES('" + instance.Alias + "','" + instance.Search + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "alias` (`alias`,`search`,`active`) VALUES('" + SqlText.Escape(instance.Alias) + "','" + SqlText.Escape(instance.Search) + "','" + SqlText.Escape(instance.Active) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -59,22 +59,22 @@ namespace  ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "alias` set `alias`='" + instance.Alias + "', `search`='" + instance.Search + "', `active`='" + instance.Active + "'  where `id_alias`= '" + instance.Id_alias + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "alias` set `alias`='" + SqlText.Escape(instance.Alias) + "', `search`='" + SqlText.Escape(instance.Search) + "', `active`='" + SqlText.Escape(instance.Active) + "'  where `id_alias`= '" + SqlText.Escape(instance.Id_alias) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_aliasDTO instance, String constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "alias` set `alias`='" + instance.Alias + "', `search`='" + instance.Search + "', `active`='" + instance.Active + "'  where `id_alias`= '" + instance.Id_alias + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "alias` set `alias`='" + SqlText.Escape(instance.Alias) + "', `search`='" + SqlText.Escape(instance.Search) + "', `active`='" + SqlText.Escape(instance.Active) + "'  where `id_alias`= '" + SqlText.Escape(instance.Id_alias) + "';");
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_aliasDTO instance)
@@ -86,7 +86,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_aliasDTO instance, String constant, string tableName)
@@ -98,7 +98,7 @@ namespace  ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception exception)
             {
-
+                throw;
             }
         }
     }

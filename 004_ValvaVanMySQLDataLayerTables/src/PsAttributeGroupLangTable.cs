@@ -61,24 +61,24 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `public_name`='" + SqlText.Escape(instance.Public_name) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `public_name`='" + SqlText.Escape(instance.Public_name) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
                 
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_attribute_group_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `public_name`='" + SqlText.Escape(instance.Public_name) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `public_name`='" + SqlText.Escape(instance.Public_name) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) +"';");
 
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         } 
         public async Task Delete(ps_attribute_group_langDTO instance)
@@ -89,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_attribute_group_langDTO instance, string constant, string tableName)
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

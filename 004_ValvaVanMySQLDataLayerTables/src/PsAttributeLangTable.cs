@@ -62,24 +62,24 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_attribute`= '" + SqlText.Escape(instance.Id_attribute) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_attribute`= '" + SqlText.Escape(instance.Id_attribute) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) +"';");
                 
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_attribute_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_attribute`= '" + SqlText.Escape(instance.Id_attribute) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_attribute`= '" + SqlText.Escape(instance.Id_attribute) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) +"';");
 
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         } 
         public async Task Delete(ps_attribute_langDTO instance)
@@ -90,7 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_attribute_langDTO instance, string constant, string tableName)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

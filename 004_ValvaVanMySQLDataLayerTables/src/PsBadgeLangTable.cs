@@ -80,9 +80,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
 
         /// <summary>
-        /// Matches on id_badge only and also sets id_lang. Every language row of the badge receives
-        /// the same name, description, group and language. Delete, by contrast, matches on both
-        /// keys.
+        /// Matches on both id_badge and id_lang, like Delete, so only that one translation receives
+        /// the new name, description and group.
         /// </summary>
         public async Task Update(ps_badge_langDTO instance)
         {
@@ -90,9 +89,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "badge_lang` set `id_lang`='" + SqlValue.Escape(instance.Id_lang) + "', `name`='" + SqlValue.Escape(instance.Name) + "', `description`='" + SqlValue.Escape(instance.Description) + "', `group_name`='" + SqlValue.Escape(instance.Group_name) + "' " +
 
-                " where `id_badge`= '" + SqlValue.Escape(instance.Id_badge) + "';");
+                " where `id_badge`= '" + SqlValue.Escape(instance.Id_badge) + "' AND `id_lang`= '" + SqlValue.Escape(instance.Id_lang) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // UPDATE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -103,15 +102,15 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Update.
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "badge_lang` set `id_lang`='" + SqlValue.Escape(instance.Id_lang) + "', `name`='" + SqlValue.Escape(instance.Name) + "', `description`='" + SqlValue.Escape(instance.Description) + "', `group_name`='" + SqlValue.Escape(instance.Group_name) + "' " +
 
-                " where `id_badge`= '" + SqlValue.Escape(instance.Id_badge) + "';");
+                " where `id_badge`= '" + SqlValue.Escape(instance.Id_badge) + "' AND `id_lang`= '" + SqlValue.Escape(instance.Id_lang) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
 
         /// <summary>
-        /// Removes a single translation by matching both id_badge and id_lang. Errors are
-        /// swallowed.
+        /// Removes a single translation by matching both id_badge and id_lang. Errors reach
+        /// the caller.
         /// </summary>
         public async Task Delete(ps_badge_langDTO instance)
         {
@@ -119,7 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "badge_lang` WHERE `id_badge` = '" + SqlValue.Escape(instance.Id_badge) + "' AND `id_lang`= '" + SqlValue.Escape(instance.Id_lang) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // DELETE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -130,7 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Delete.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "badge_lang` WHERE `id_badge` = '" + SqlValue.Escape(instance.Id_badge) + "' AND `id_lang`= '" + SqlValue.Escape(instance.Id_lang) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
     }

@@ -40,9 +40,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_carrier_langDTO>> Select(string strID)
         {
-            // GROUP BY id_lang gives one row per language. When a carrier has the same language in
-            // several shops, the row returned for it is left to MySQL.
-            var lstCarrierLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "carrier_lang WHERE id_carrier = '" + SqlText.Escape(strID) + "' GROUP BY id_lang ;");
+            // Returns every language and shop row of the carrier, ordered by language.
+            var lstCarrierLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "carrier_lang WHERE id_carrier = '" + SqlText.Escape(strID) + "' ORDER BY id_lang, id_shop ;");
             return lstCarrierLang;
         }
         /**
@@ -80,24 +79,23 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The filter uses id_carrier alone, so every language and shop row of that carrier
-                // gets this id_shop, id_lang and delay. That can collapse several translations
-                // into identical values.
-                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_lang` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `delay`='" + SqlText.Escape(instance.Delay) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
+                // The filter uses id_carrier, id_shop and id_lang, so only the one translation row
+                // of that carrier gets this delay.
+                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_lang` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `delay`='" + SqlText.Escape(instance.Delay) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
-        /// Same statement as Update, with the same carrier-wide effect.
+        /// Same statement as Update, with the same single-row effect.
         /// </summary>
         public async Task UpdateDirectly(ps_carrier_langDTO instance, string constant, string tableName)
         {
             try
             {
-                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_lang` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `delay`='" + SqlText.Escape(instance.Delay) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
+                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_lang` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `delay`='" + SqlText.Escape(instance.Delay) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_carrier_langDTO instance)
@@ -108,7 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // every shop.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier_lang` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -120,7 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier_lang` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         #endregion

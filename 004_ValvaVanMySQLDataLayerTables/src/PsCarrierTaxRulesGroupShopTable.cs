@@ -88,18 +88,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches on id_carrier alone, so every row of that carrier gets the same group and shop.
+        /// Matches on all three key columns, so only that one row is touched.
         /// </summary>
         public async Task Update(ps_carrier_tax_rules_group_shopDTO instance)
         {
             try
             {
-                // Any exception is swallowed, so the caller gets a completed task even when the
-                // row was not changed.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_tax_rules_group_shop` set `id_tax_rules_group`='" + SqlLiteral.Escape(instance.Id_tax_rules_group) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "';");
+                // Any exception is passed on to the caller, so a completed task means the
+                // command ran.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_tax_rules_group_shop` set `id_tax_rules_group`='" + SqlLiteral.Escape(instance.Id_tax_rules_group) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "' AND `id_tax_rules_group`= '" + SqlLiteral.Escape(instance.Id_tax_rules_group) + "' AND `id_shop`= '" + SqlLiteral.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -110,10 +111,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_tax_rules_group_shop` set `id_tax_rules_group`='" + SqlLiteral.Escape(instance.Id_tax_rules_group) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_tax_rules_group_shop` set `id_tax_rules_group`='" + SqlLiteral.Escape(instance.Id_tax_rules_group) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "' AND `id_tax_rules_group`= '" + SqlLiteral.Escape(instance.Id_tax_rules_group) + "' AND `id_shop`= '" + SqlLiteral.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -130,11 +132,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
         /// <summary>
-        /// Builds the same statement as Delete, and errors are also swallowed.
+        /// Builds the same statement as Delete, and errors also reach the caller.
         /// </summary>
         public async Task DeleteDirectly(ps_carrier_tax_rules_group_shopDTO instance, string constant, string tableName)
         {
@@ -145,6 +148,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -78,18 +78,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The WHERE clause uses only id_carrier, so every zone row of that carrier is set to the
-        /// same id_zone.
+        /// The WHERE clause uses id_carrier and id_zone, so only that one zone row of the carrier
+        /// is touched.
         /// </summary>
         public async Task Update(ps_carrier_zoneDTO instance)
         {
             try
             {
-                // Errors are caught and dropped without reaching the caller.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_zone` set `id_zone`='" + SqlLiteral.Escape(instance.Id_zone) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "';");
+                // Errors are passed on to the caller.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_zone` set `id_zone`='" + SqlLiteral.Escape(instance.Id_zone) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "' AND `id_zone`= '" + SqlLiteral.Escape(instance.Id_zone) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -100,10 +101,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_zone` set `id_zone`='" + SqlLiteral.Escape(instance.Id_zone) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_zone` set `id_zone`='" + SqlLiteral.Escape(instance.Id_zone) + "'  where `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "' AND `id_zone`= '" + SqlLiteral.Escape(instance.Id_zone) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -118,6 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -133,6 +136,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

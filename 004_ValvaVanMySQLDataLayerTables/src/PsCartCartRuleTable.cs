@@ -66,17 +66,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches on id_cart only, so every rule row on that cart becomes the same id_cart_rule.
+        /// Matches on id_cart and id_cart_rule, so only that one rule row of the cart is touched.
         /// </summary>
         public async Task Update(ps_cart_cart_ruleDTO instance)
         {
             try
             {
-                // Failures are swallowed, so the caller gets no signal.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_cart_rule` set `id_cart_rule`='" + SqlLiteral.Escape(instance.Id_cart_rule) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "';");
+                // Failures propagate to the caller.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_cart_rule` set `id_cart_rule`='" + SqlLiteral.Escape(instance.Id_cart_rule) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "' AND `id_cart_rule`= '" + SqlLiteral.Escape(instance.Id_cart_rule) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -87,10 +88,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_cart_rule` set `id_cart_rule`='" + SqlLiteral.Escape(instance.Id_cart_rule) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_cart_rule` set `id_cart_rule`='" + SqlLiteral.Escape(instance.Id_cart_rule) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "' AND `id_cart_rule`= '" + SqlLiteral.Escape(instance.Id_cart_rule) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -105,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -120,6 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

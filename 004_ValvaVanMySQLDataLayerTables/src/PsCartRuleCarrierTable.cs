@@ -77,17 +77,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches on id_cart_rule alone, so every carrier row of that rule is set to one carrier.
+        /// Matches on id_cart_rule and id_carrier, so only that one link row is touched.
         /// </summary>
         public async Task Update(ps_cart_rule_carrierDTO instance)
         {
             try
             {
-                // Errors are caught and discarded.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_carrier` set `id_carrier`='" + SqlLiteral.Escape(instance.Id_carrier) + "'  where `id_cart_rule`= '" + SqlLiteral.Escape(instance.Id_cart_rule) + "';");
+                // Errors reach the caller.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_carrier` set `id_carrier`='" + SqlLiteral.Escape(instance.Id_carrier) + "'  where `id_cart_rule`= '" + SqlLiteral.Escape(instance.Id_cart_rule) + "' AND `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -98,10 +99,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_carrier` set `id_carrier`='" + SqlLiteral.Escape(instance.Id_carrier) + "'  where `id_cart_rule`= '" + SqlLiteral.Escape(instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_carrier` set `id_carrier`='" + SqlLiteral.Escape(instance.Id_carrier) + "'  where `id_cart_rule`= '" + SqlLiteral.Escape(instance.Id_cart_rule) + "' AND `id_carrier`= '" + SqlLiteral.Escape(instance.Id_carrier) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -116,6 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -131,6 +134,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -73,28 +73,30 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_lang` set `id_lang`='" + SqlValue.Escape(instance.Id_lang) + "', `name`='" + SqlValue.Escape(@instance.Name) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_lang` set `id_lang`='" + SqlValue.Escape(instance.Id_lang) + "', `name`='" + SqlValue.Escape(@instance.Name) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "' AND `id_lang`= '" + SqlValue.Escape(instance.Id_lang) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
         /// <summary>
-        /// The WHERE clause matches id_cart_rule only, so every language row of that rule receives
-        /// the same id_lang and name.
+        /// The WHERE clause matches id_cart_rule and id_lang, so only that one language row
+        /// receives the new name.
         /// </summary>
         public async Task Update(ps_cart_rule_langDTO instance)
         {
-            // Exceptions are swallowed, so a failed update is silent.
+            // Exceptions reach the caller.
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_lang` set `id_lang`='" + SqlValue.Escape(instance.Id_lang) + "', `name`='" + SqlValue.Escape(@instance.Name) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_lang` set `id_lang`='" + SqlValue.Escape(instance.Id_lang) + "', `name`='" + SqlValue.Escape(@instance.Name) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "' AND `id_lang`= '" + SqlValue.Escape(instance.Id_lang) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -114,7 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
 
         }
@@ -130,7 +132,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
        

@@ -72,27 +72,28 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_shop` set `id_shop`='" +  SqlValue.Escape(@instance.Id_shop) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_shop` set `id_shop`='" +  SqlValue.Escape(@instance.Id_shop) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "' AND `id_shop`= '" + SqlValue.Escape(@instance.Id_shop) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
-        /// The WHERE clause matches id_cart_rule only, so every shop row of that rule gets the new
-        /// id_shop.
+        /// Both key columns must match, so only one rule-to-shop link is touched.
         /// </summary>
         public async Task Update(ps_cart_rule_shopDTO instance)
         {
-            // Exceptions are swallowed, so a failed update is silent.
+            // Exceptions reach the caller.
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_shop` set `id_shop`='" + SqlValue.Escape(@instance.Id_shop) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_shop` set `id_shop`='" + SqlValue.Escape(@instance.Id_shop) + "'  where `id_cart_rule`= '" + SqlValue.Escape(instance.Id_cart_rule) + "' AND `id_shop`= '" + SqlValue.Escape(@instance.Id_shop) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -107,7 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         /// <summary>
@@ -122,7 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 

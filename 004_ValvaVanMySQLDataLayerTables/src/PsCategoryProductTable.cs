@@ -72,11 +72,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			{
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "category_product` set " +
 				"`id_product`='" + Escape(instance.Id_product) + "',`position`='" + Escape(instance.Position) + "'" +
-				" where `id_category`= '" + Escape(instance.Id_category) + "';");
+				" where `id_category`= '" + Escape(instance.Id_category) + "' AND `id_product`= '" + Escape(instance.Id_product) + "';");
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -86,11 +86,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			{
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "category_product` set " +
 				"`id_product`='" + Escape(instance.Id_product) + "',`position`='" + Escape(instance.Position) + "'" +
-				" where `id_category`= '" + Escape(instance.Id_category) + "';");
+				" where `id_category`= '" + Escape(instance.Id_category) + "' AND `id_product`= '" + Escape(instance.Id_product) + "';");
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 	}

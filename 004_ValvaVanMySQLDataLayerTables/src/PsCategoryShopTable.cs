@@ -84,9 +84,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "category_shop` (`id_category`,`id_shop`,`position`) " +
-                                               "VALUES('" + instance.Id_category +
-                                               "','" + instance.Id_shop +
-                                               "','" + instance.Position +
+                                               "VALUES('" + EscapeValue(instance.Id_category) +
+                                               "','" + EscapeValue(instance.Id_shop) +
+                                               "','" + EscapeValue(instance.Position) +
                                                "');");
                 return baseId;
             }
@@ -110,9 +110,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "category_shop` (`id_category`,`id_shop`,`position`) " +
-                                               "VALUES('" + instance.Id_category +
-                                               "','" + instance.Id_shop +
-                                               "','" + instance.Position +
+                                               "VALUES('" + EscapeValue(instance.Id_category) +
+                                               "','" + EscapeValue(instance.Id_shop) +
+                                               "','" + EscapeValue(instance.Position) +
                                                "');");
                 return baseId;
             }
@@ -124,9 +124,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The WHERE clause filters on id_category alone, so every shop row of that category gets
-        /// the same id_shop and position. Exceptions are swallowed, and the caller cannot tell
-        /// whether any row changed.
+        /// The WHERE clause filters on id_category and id_shop, so only the link between this
+        /// category and this shop gets the new position. Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_category_shopDTO instance)
         {
@@ -137,12 +136,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "category_shop` set `id_shop`='" +
-                                                 instance.Id_shop +
-                                                 "', `position`='" + instance.Position +
-                                                 "'  where `id_category`= '" + instance.Id_category +
+                                                 EscapeValue(instance.Id_shop) +
+                                                 "', `position`='" + EscapeValue(instance.Position) +
+                                                 "'  where `id_category`= '" + EscapeValue(instance.Id_category) +
+                                                 "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) +
                                                  "';"); 
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -157,18 +157,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "category_shop` set `id_shop`='" +
-                                                 instance.Id_shop +
-                                                 "', `position`='" + instance.Position +
-                                                 "'  where `id_category`= '" + instance.Id_category +
+                                                 EscapeValue(instance.Id_shop) +
+                                                 "', `position`='" + EscapeValue(instance.Position) +
+                                                 "'  where `id_category`= '" + EscapeValue(instance.Id_category) +
+                                                 "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) +
                                                  "';");
                 
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
         /// Both id_category and id_shop are required, so only the single link between this category
-        /// and this shop is removed. The ids are compared without quotes. Failures are swallowed.
+        /// and this shop is removed. The ids are compared without quotes. Failures reach the caller.
         /// </summary>
         public async Task Delete(ps_category_shopDTO instance)
         {
@@ -184,7 +185,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -204,7 +205,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

@@ -66,8 +66,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Only Name passes through EscapeValue, because it is the one free-text column. The ids
-        /// are written as their ToString text. Any exception gives a return value of 0.
+        /// Name and the ids pass through EscapeValue. Any exception gives a return value of 0.
         /// </summary>
         public async Task<int> Insert(ps_cms_block_langDTO instance)
         {
@@ -78,8 +77,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block_lang` (`id_cms_block`,`id_lang`,`name`) " +
-                                               "VALUES('" + instance.Id_cms_block +
-                                               "','" + instance.Id_lang +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_block) +
+                                               "','" + EscapeValue(instance.Id_lang) +
                                                "','" + EscapeValue(instance.Name) +
                                                "');");
                 return baseId;
@@ -104,8 +103,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block_lang` (`id_cms_block`,`id_lang`,`name`) " +
-                                               "VALUES('" + instance.Id_cms_block +
-                                               "','" + instance.Id_lang +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_block) +
+                                               "','" + EscapeValue(instance.Id_lang) +
                                                "','" + EscapeValue(instance.Name) +
                                                "');");
                 return baseId;
@@ -118,8 +117,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The WHERE clause filters on id_cms_block alone, so every language row of that block gets
-        /// the same id_lang and name. Exceptions are swallowed.
+        /// The WHERE clause filters on id_cms_block and id_lang, so only one language row of that
+        /// block is changed. Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_cms_block_langDTO instance)
         {
@@ -130,12 +129,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block_lang` set `id_lang`='" +
-                                                 instance.Id_lang +
+                                                 EscapeValue(instance.Id_lang) +
                                                  "', `name`='" + EscapeValue(instance.Name) +
-                                                 "'  where `id_cms_block`= '" + instance.Id_cms_block +
+                                                 "'  where `id_cms_block`= '" + EscapeValue(instance.Id_cms_block) +
+                                                 "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -150,17 +150,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block_lang` set `id_lang`='" +
-                                                instance.Id_lang +
+                                                EscapeValue(instance.Id_lang) +
                                                 "', `name`='" + EscapeValue(instance.Name) +
-                                                "'  where `id_cms_block`= '" + instance.Id_cms_block +
+                                                "'  where `id_cms_block`= '" + EscapeValue(instance.Id_cms_block) +
+                                                "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) +
                                                 "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
-        /// Needs both id_cms_block and id_lang, so only one language row is removed. Failures are
-        /// swallowed.
+        /// Needs both id_cms_block and id_lang, so only one language row is removed. Failures reach
+        /// the caller.
         /// </summary>
         public async Task Delete(ps_cms_block_langDTO instance)
         {
@@ -176,7 +177,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -196,7 +197,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

@@ -70,8 +70,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// All six text columns pass through EscapeValue, while the two ids are written as their
-        /// ToString text. Any exception gives a return value of 0.
+        /// All six text columns and the two ids pass through EscapeValue. Any exception gives a
+        /// return value of 0.
         /// </summary>
         public async Task<int> Insert(ps_cms_category_langDTO instance)
         {
@@ -85,8 +85,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // matched to columns by position.
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_category_lang` " +
                                                "(`id_cms_category`,`id_lang`,`name`,`description`,`link_rewrite`,`meta_title`,`meta_keywords`,`meta_description`) " +
-                                               "VALUES('" + instance.Id_cms_category +
-                                               "','" + instance.Id_lang +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_category) +
+                                               "','" + EscapeValue(instance.Id_lang) +
                                                "','" + EscapeValue(instance.Name) +
                                                "','" + EscapeValue(instance.Description) +
                                                "','" + EscapeValue(instance.Link_rewrite) +
@@ -117,8 +117,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_category_lang` " +
                                                "(`id_cms_category`,`id_lang`,`name`,`description`,`link_rewrite`,`meta_title`,`meta_keywords`,`meta_description`) " +
-                                               "VALUES('" + instance.Id_cms_category +
-                                               "','" + instance.Id_lang +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_category) +
+                                               "','" + EscapeValue(instance.Id_lang) +
                                                "','" + EscapeValue(instance.Name) +
                                                "','" + EscapeValue(instance.Description) +
                                                "','" + EscapeValue(instance.Link_rewrite) +
@@ -136,8 +136,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The WHERE clause filters on id_cms_category alone, so every language row of that
-        /// category receives the same id_lang and texts. Exceptions are swallowed.
+        /// The WHERE clause filters on id_cms_category and id_lang, so only that language row
+        /// receives the texts. Exceptions are passed to the caller.
         /// </summary>
         public async Task Update(ps_cms_category_langDTO instance)
         {
@@ -148,17 +148,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_category_lang` set `id_lang`='" +
-                                                 instance.Id_lang +
+                                                 EscapeValue(instance.Id_lang) +
                                                  "', `name`='" + EscapeValue(instance.Name) +
                                                  "', `description`='" + EscapeValue(instance.Description) +
                                                  "', `link_rewrite`='" + EscapeValue(instance.Link_rewrite) +
                                                  "', `meta_title`='" + EscapeValue(instance.Meta_title) +
                                                  "', `meta_keywords`='" + EscapeValue(instance.Meta_keywords) +
                                                  "', `meta_description`='" + EscapeValue(instance.Meta_description) +
-                                                 "'  where `id_cms_category`= '" + instance.Id_cms_category +
+                                                 "'  where `id_cms_category`= '" + EscapeValue(instance.Id_cms_category) +
+                                                 "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -173,22 +174,23 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_category_lang` set `id_lang`='" +
-                                                instance.Id_lang +
+                                                EscapeValue(instance.Id_lang) +
                                                 "', `name`='" + EscapeValue(instance.Name) +
                                                 "', `description`='" + EscapeValue(instance.Description) +
                                                 "', `link_rewrite`='" + EscapeValue(instance.Link_rewrite) +
                                                 "', `meta_title`='" + EscapeValue(instance.Meta_title) +
                                                 "', `meta_keywords`='" + EscapeValue(instance.Meta_keywords) +
                                                 "', `meta_description`='" + EscapeValue(instance.Meta_description) +
-                                                "'  where `id_cms_category`= '" + instance.Id_cms_category +
+                                                "'  where `id_cms_category`= '" + EscapeValue(instance.Id_cms_category) +
+                                                "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) +
                                                 "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
         /// Needs both id_cms_category and id_lang, so only one language row is removed. The ids are
-        /// compared without quotes, and failures are swallowed.
+        /// compared without quotes, and failures reach the caller.
         /// </summary>
         public async Task Delete(ps_cms_category_langDTO instance)
         {
@@ -204,7 +206,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                  ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -224,7 +226,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

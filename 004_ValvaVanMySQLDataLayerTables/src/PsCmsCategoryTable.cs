@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_category` (`id_parent`,`level_depth`,`active`,`date_add`,`date_upd`,`position`) VALUES('" + instance.Id_parent + "','" + instance.Level_depth + "','" + instance.Active + "','" + instance.Date_add + "','" + instance.Date_upd + "','" + instance.Position + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_category` (`id_parent`,`level_depth`,`active`,`date_add`,`date_upd`,`position`) VALUES('" + SqlText.Escape(instance.Id_parent) + "','" + SqlText.Escape(instance.Level_depth) + "','" + SqlText.Escape(instance.Active) + "','" + SqlText.Escape(instance.Date_add) + "','" + SqlText.Escape(instance.Date_upd) + "','" + SqlText.Escape(instance.Position) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_category` (`id_parent`,`level_depth`,`active`,`date_add`,`date_upd`,`position`) VALUES('" + instance.Id_parent + "','" + instance.Level_depth + "','" + instance.Active + "','" + instance.Date_add + "','" + instance.Date_upd + "','" + instance.Position + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_category` (`id_parent`,`level_depth`,`active`,`date_add`,`date_upd`,`position`) VALUES('" + SqlText.Escape(instance.Id_parent) + "','" + SqlText.Escape(instance.Level_depth) + "','" + SqlText.Escape(instance.Active) + "','" + SqlText.Escape(instance.Date_add) + "','" + SqlText.Escape(instance.Date_upd) + "','" + SqlText.Escape(instance.Position) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_category` set `id_parent`='" + instance.Id_parent + "', `level_depth`='" + instance.Level_depth + "', `active`='" + instance.Active + "', `date_add`='" + instance.Date_add + "', `date_upd`='" + instance.Date_upd + "', `position`='" + instance.Position + "'  where `id_cms_category`= '" + instance.Id_cms_category + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_category` set `id_parent`='" + SqlText.Escape(instance.Id_parent) + "', `level_depth`='" + SqlText.Escape(instance.Level_depth) + "', `active`='" + SqlText.Escape(instance.Active) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "', `date_upd`='" + SqlText.Escape(instance.Date_upd) + "', `position`='" + SqlText.Escape(instance.Position) + "'  where `id_cms_category`= '" + SqlText.Escape(instance.Id_cms_category) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_category` set `id_parent`='" + instance.Id_parent + "', `level_depth`='" + instance.Level_depth + "', `active`='" + instance.Active + "', `date_add`='" + instance.Date_add + "', `date_upd`='" + instance.Date_upd + "', `position`='" + instance.Position + "'  where `id_cms_category`= '" + instance.Id_cms_category + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_category` set `id_parent`='" + SqlText.Escape(instance.Id_parent) + "', `level_depth`='" + SqlText.Escape(instance.Level_depth) + "', `active`='" + SqlText.Escape(instance.Active) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "', `date_upd`='" + SqlText.Escape(instance.Date_upd) + "', `position`='" + SqlText.Escape(instance.Position) + "'  where `id_cms_category`= '" + SqlText.Escape(instance.Id_cms_category) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_lang` (`id_cms`,`id_lang`,`meta_title`,`meta_description`,`meta_keywords`,`content`,`link_rewrite`) VALUES('" + instance.Id_cms + "','" + instance.Id_lang + "','" + SqlText.Escape(instance.Meta_title) + "','" + SqlText.Escape(instance.Meta_description) + "','" + SqlText.Escape(instance.Meta_keywords) + "','" + SqlText.Escape(instance.Content) + "','" + SqlText.Escape(instance.Link_rewrite) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_lang` (`id_cms`,`id_lang`,`meta_title`,`meta_description`,`meta_keywords`,`content`,`link_rewrite`) VALUES('" + SqlText.Escape(instance.Id_cms) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Meta_title) + "','" + SqlText.Escape(instance.Meta_description) + "','" + SqlText.Escape(instance.Meta_keywords) + "','" + SqlText.Escape(instance.Content) + "','" + SqlText.Escape(instance.Link_rewrite) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_lang` (`id_cms`,`id_lang`,`meta_title`,`meta_description`,`meta_keywords`,`content`,`link_rewrite`) VALUES('" + instance.Id_cms + "','" + instance.Id_lang + "','" + SqlText.Escape(instance.Meta_title) + "','" + SqlText.Escape(instance.Meta_description) + "','" + SqlText.Escape(instance.Meta_keywords) + "','" + SqlText.Escape(instance.Content) + "','" + SqlText.Escape(instance.Link_rewrite) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_lang` (`id_cms`,`id_lang`,`meta_title`,`meta_description`,`meta_keywords`,`content`,`link_rewrite`) VALUES('" + SqlText.Escape(instance.Id_cms) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Meta_title) + "','" + SqlText.Escape(instance.Meta_description) + "','" + SqlText.Escape(instance.Meta_keywords) + "','" + SqlText.Escape(instance.Content) + "','" + SqlText.Escape(instance.Link_rewrite) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_lang` set `id_lang`='" + instance.Id_lang + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `content`='" + SqlText.Escape(instance.Content) + "', `link_rewrite`='" + SqlText.Escape(instance.Link_rewrite) + "'  where `id_cms`= '" + instance.Id_cms + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `content`='" + SqlText.Escape(instance.Content) + "', `link_rewrite`='" + SqlText.Escape(instance.Link_rewrite) + "'  where `id_cms`= '" + SqlText.Escape(instance.Id_cms) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_lang` set `id_lang`='" + instance.Id_lang + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `content`='" + SqlText.Escape(instance.Content) + "', `link_rewrite`='" + SqlText.Escape(instance.Link_rewrite) + "'  where `id_cms`= '" + instance.Id_cms + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `content`='" + SqlText.Escape(instance.Content) + "', `link_rewrite`='" + SqlText.Escape(instance.Link_rewrite) + "'  where `id_cms`= '" + SqlText.Escape(instance.Id_cms) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

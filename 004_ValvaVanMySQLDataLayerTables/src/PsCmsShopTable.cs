@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_shop` (`id_cms`,`id_shop`) VALUES('" + instance.Id_cms + "','" + instance.Id_shop + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_shop` (`id_cms`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_cms) + "','" + SqlText.Escape(instance.Id_shop) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_shop` (`id_cms`,`id_shop`) VALUES('" + instance.Id_cms + "','" + instance.Id_shop + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_shop` (`id_cms`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_cms) + "','" + SqlText.Escape(instance.Id_shop) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_cms`= '" + instance.Id_cms + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_cms`= '" + SqlText.Escape(instance.Id_cms) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_cms`= '" + instance.Id_cms + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_cms`= '" + SqlText.Escape(instance.Id_cms) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms` (`id_cms_category`,`position`,`active`) VALUES('" + instance.Id_cms_category + "','" + instance.Pposition + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms` (`id_cms_category`,`position`,`active`) VALUES('" + SqlText.Escape(instance.Id_cms_category) + "','" + SqlText.Escape(instance.Pposition) + "','" + SqlText.Escape(instance.Active) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms` (`id_cms_category`,`position`,`active`) VALUES('" + instance.Id_cms_category + "','" + instance.Pposition + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms` (`id_cms_category`,`position`,`active`) VALUES('" + SqlText.Escape(instance.Id_cms_category) + "','" + SqlText.Escape(instance.Pposition) + "','" + SqlText.Escape(instance.Active) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms` set `id_cms_category`='" + instance.Id_cms_category + "', `position`='" + instance.Pposition + "', `active`='" + instance.Active + "'  where `id_cms`= '" + instance.Id_cms + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms` set `id_cms_category`='" + SqlText.Escape(instance.Id_cms_category) + "', `position`='" + SqlText.Escape(instance.Pposition) + "', `active`='" + SqlText.Escape(instance.Active) + "'  where `id_cms`= '" + SqlText.Escape(instance.Id_cms) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms` set `id_cms_category`='" + instance.Id_cms_category + "', `position`='" + instance.Pposition + "', `active`='" + instance.Active + "'  where `id_cms`= '" + instance.Id_cms + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "cms` set `id_cms_category`='" + SqlText.Escape(instance.Id_cms_category) + "', `position`='" + SqlText.Escape(instance.Pposition) + "', `active`='" + SqlText.Escape(instance.Active) + "'  where `id_cms`= '" + SqlText.Escape(instance.Id_cms) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

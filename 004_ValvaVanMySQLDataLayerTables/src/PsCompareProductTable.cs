@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare_product` (`id_compare`,`id_product`,`date_add`,`date_upd`) VALUES('" + instance.Id_compare + "','" + instance.Id_product + "','" + instance.Date_add + "','" + instance.Date_upd + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare_product` (`id_compare`,`id_product`,`date_add`,`date_upd`) VALUES('" + SqlText.Escape(instance.Id_compare) + "','" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Date_add) + "','" + SqlText.Escape(instance.Date_upd) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare_product` (`id_compare`,`id_product`,`date_add`,`date_upd`) VALUES('" + instance.Id_compare + "','" + instance.Id_product + "','" + instance.Date_add + "','" + instance.Date_upd + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare_product` (`id_compare`,`id_product`,`date_add`,`date_upd`) VALUES('" + SqlText.Escape(instance.Id_compare) + "','" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Date_add) + "','" + SqlText.Escape(instance.Date_upd) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "compare_product` set `id_product`='" + instance.Id_product + "', `date_add`='" + instance.Date_add + "', `date_upd`='" + instance.Date_upd + "'  where `id_compare`= '" + instance.Id_compare + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "compare_product` set `id_product`='" + SqlText.Escape(instance.Id_product) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "', `date_upd`='" + SqlText.Escape(instance.Date_upd) + "'  where `id_compare`= '" + SqlText.Escape(instance.Id_compare) + "' AND `id_product`= '" + SqlText.Escape(instance.Id_product) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "compare_product` set `id_product`='" + instance.Id_product + "', `date_add`='" + instance.Date_add + "', `date_upd`='" + instance.Date_upd + "'  where `id_compare`= '" + instance.Id_compare + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "compare_product` set `id_product`='" + SqlText.Escape(instance.Id_product) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "', `date_upd`='" + SqlText.Escape(instance.Date_upd) + "'  where `id_compare`= '" + SqlText.Escape(instance.Id_compare) + "' AND `id_product`= '" + SqlText.Escape(instance.Id_product) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

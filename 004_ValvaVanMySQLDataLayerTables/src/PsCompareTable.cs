@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare` (`id_customer`) VALUES('" + instance.Id_customer + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare` (`id_customer`) VALUES('" + SqlText.Escape(instance.Id_customer) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare` (`id_customer`) VALUES('" + instance.Id_customer + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "compare` (`id_customer`) VALUES('" + SqlText.Escape(instance.Id_customer) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "compare` set `id_customer`='" + instance.Id_customer + "'  where `id_compare`= '" + instance.Id_compare + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "compare` set `id_customer`='" + SqlText.Escape(instance.Id_customer) + "'  where `id_compare`= '" + SqlText.Escape(instance.Id_compare) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "compare` set `id_customer`='" + instance.Id_customer + "'  where `id_compare`= '" + instance.Id_compare + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "compare` set `id_customer`='" + SqlText.Escape(instance.Id_customer) + "'  where `id_compare`= '" + SqlText.Escape(instance.Id_compare) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "condition_advice` (`id_condition`,`id_advice`,`display`) VALUES('" + instance.Id_condition + "','" + instance.Id_advice + "','" + instance.Display + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "condition_advice` (`id_condition`,`id_advice`,`display`) VALUES('" + SqlText.Escape(instance.Id_condition) + "','" + SqlText.Escape(instance.Id_advice) + "','" + SqlText.Escape(instance.Display) + "');");
 
                 return baseId;
             }
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "condition_advice` (`id_condition`,`id_advice`,`display`) VALUES('" + instance.Id_condition + "','" + instance.Id_advice + "','" + instance.Display + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "condition_advice` (`id_condition`,`id_advice`,`display`) VALUES('" + SqlText.Escape(instance.Id_condition) + "','" + SqlText.Escape(instance.Id_advice) + "','" + SqlText.Escape(instance.Display) + "');");
 
                 return baseId;
             }
@@ -64,11 +64,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "condition_advice` set `id_advice`='" + instance.Id_advice + "', `display`='" + instance.Display + "'  where `id_condition`= '" + instance.Id_condition + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "condition_advice` set `id_advice`='" + SqlText.Escape(instance.Id_advice) + "', `display`='" + SqlText.Escape(instance.Display) + "'  where `id_condition`= '" + SqlText.Escape(instance.Id_condition) + "' AND `id_advice`= '" + SqlText.Escape(instance.Id_advice) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -76,11 +77,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "condition_advice` set `id_advice`='" + instance.Id_advice + "', `display`='" + instance.Display + "'  where `id_condition`= '" + instance.Id_condition + "';");
+                int baseId = await  ejecutarComando("Update `" + settingsService.strBDPrefix + "condition_advice` set `id_advice`='" + SqlText.Escape(instance.Id_advice) + "', `display`='" + SqlText.Escape(instance.Display) + "'  where `id_condition`= '" + SqlText.Escape(instance.Id_condition) + "' AND `id_advice`= '" + SqlText.Escape(instance.Id_advice) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -105,6 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -60,10 +60,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
             try
 			{				
-				int baseId = await base.ejecutarComando("Update `" + settingsService.strBDPrefix + "configuration_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) + "', `value`='" + SqlLiteral.Escape(instance.Value) + "', `date_upd`='" + SqlLiteral.Escape(instance.Date_upd) + "'  where `id_configuration`= '" + SqlLiteral.Escape(instance.Id_configuration) + "';");
+				int baseId = await base.ejecutarComando("Update `" + settingsService.strBDPrefix + "configuration_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) + "', `value`='" + SqlLiteral.Escape(instance.Value) + "', `date_upd`='" + SqlLiteral.Escape(instance.Date_upd) + "'  where `id_configuration`= '" + SqlLiteral.Escape(instance.Id_configuration) + "' AND `id_lang`= '" + SqlLiteral.Escape(instance.Id_lang) + "';");
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
 
@@ -71,10 +72,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                {
                    try
                    {
-                       int baseId=await base.ejecutarComando("Update `"+settingsService.strBDPrefix+"configuration_lang` set `id_lang`='"+SqlLiteral.Escape(instance.Id_lang)+"', `value`='"+SqlLiteral.Escape(instance.Value)+"', `date_upd`='"+SqlLiteral.Escape(instance.Date_upd)+"'  where `id_configuration`= '"+SqlLiteral.Escape(instance.Id_configuration)+"';");
+                       int baseId=await base.ejecutarComando("Update `"+settingsService.strBDPrefix+"configuration_lang` set `id_lang`='"+SqlLiteral.Escape(instance.Id_lang)+"', `value`='"+SqlLiteral.Escape(instance.Value)+"', `date_upd`='"+SqlLiteral.Escape(instance.Date_upd)+"'  where `id_configuration`= '"+SqlLiteral.Escape(instance.Id_configuration)+"' AND `id_lang`= '"+SqlLiteral.Escape(instance.Id_lang)+"';");
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 
@@ -86,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
         }
         
@@ -97,6 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 		#endregion

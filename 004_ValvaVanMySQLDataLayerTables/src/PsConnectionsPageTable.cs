@@ -60,10 +60,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
             try
 			{				
-				int baseId = await base.ejecutarComando("Update `" + settingsService.strBDPrefix + "connections_page` set `id_page`='" + SqlLiteral.Escape(instance.Id_page) + "', `time_start`='" + SqlLiteral.Escape(instance.Time_start) + "', `time_end`='" + SqlLiteral.Escape(instance.Time_end) + "'  where `id_connections`= '" + SqlLiteral.Escape(instance.Id_connections) + "';");
+				int baseId = await base.ejecutarComando("Update `" + settingsService.strBDPrefix + "connections_page` set `id_page`='" + SqlLiteral.Escape(instance.Id_page) + "', `time_start`='" + SqlLiteral.Escape(instance.Time_start) + "', `time_end`='" + SqlLiteral.Escape(instance.Time_end) + "'  where `id_connections`= '" + SqlLiteral.Escape(instance.Id_connections) + "' AND `id_page`= '" + SqlLiteral.Escape(instance.Id_page) + "' AND `time_start`= '" + SqlLiteral.Escape(instance.Time_start) + "';");
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
 
@@ -71,10 +72,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                {
                    try
                    {
-                       int baseId=await base.ejecutarComando("Update `"+settingsService.strBDPrefix+"connections_page` set `id_page`='"+SqlLiteral.Escape(instance.Id_page)+"', `time_start`='"+SqlLiteral.Escape(instance.Time_start)+"', `time_end`='"+SqlLiteral.Escape(instance.Time_end)+"'  where `id_connections`= '"+SqlLiteral.Escape(instance.Id_connections)+"';");
+                       int baseId=await base.ejecutarComando("Update `"+settingsService.strBDPrefix+"connections_page` set `id_page`='"+SqlLiteral.Escape(instance.Id_page)+"', `time_start`='"+SqlLiteral.Escape(instance.Time_start)+"', `time_end`='"+SqlLiteral.Escape(instance.Time_end)+"'  where `id_connections`= '"+SqlLiteral.Escape(instance.Id_connections)+"' AND `id_page`= '"+SqlLiteral.Escape(instance.Id_page)+"' AND `time_start`= '"+SqlLiteral.Escape(instance.Time_start)+"';");
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 
@@ -86,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
         }
         
@@ -97,6 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 

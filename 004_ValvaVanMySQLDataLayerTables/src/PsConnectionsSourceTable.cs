@@ -65,6 +65,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
 
@@ -76,6 +77,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 
@@ -87,6 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
         
@@ -98,6 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 		#endregion

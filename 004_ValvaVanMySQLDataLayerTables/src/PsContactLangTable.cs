@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_contact_langDTO>> Select(string strID)
         {
-            List<ps_contact_langDTO> lstContactLang = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact_lang WHERE id_contact = '" + strID + "' ;");
+            List<ps_contact_langDTO> lstContactLang = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact_lang WHERE id_contact = '" + SqlText.Escape(strID) + "' ;");
             return lstContactLang;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('" + instance.Id_contact + "','" + instance.Id_lang + "','" + instance.Name + "','" + instance.Description + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('" + SqlText.Escape(instance.Id_contact) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Description) + "');");
                 return baseId;
             }
             catch(Exception ederr) 
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('" + instance.Id_contact + "','" + instance.Id_lang + "','" + instance.Name + "','" + instance.Description + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_lang` (`id_contact`,`id_lang`,`name`,`description`) VALUES('" + SqlText.Escape(instance.Id_contact) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Description) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "', `description`='" + instance.Description + "'  where `id_contact`= '" + instance.Id_contact  + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_contact`= '" + SqlText.Escape(instance.Id_contact)  + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_contact_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "', `description`='" + instance.Description + "'  where `id_contact`= '" + instance.Id_contact + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_contact`= '" + SqlText.Escape(instance.Id_contact) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -79,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_contact_langDTO instance, string constant, string tableName)
@@ -89,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_contact_shopDTO>> Select(string strID)
         {
-            List<ps_contact_shopDTO> lstContactShop = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact_shop WHERE id_contact = '" + strID + "' ;");
+            List<ps_contact_shopDTO> lstContactShop = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact_shop WHERE id_contact = '" + SqlText.Escape(strID) + "' ;");
             return lstContactShop;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_shop` (`id_contact`,`id_shop`) VALUES('" + instance.Id_contact + "','" + instance.Id_shop + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_shop` (`id_contact`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_contact) + "','" + SqlText.Escape(instance.Id_shop) + "');");
                 return baseId;
             }
             catch(Exception ederr)
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_shop` (`id_contact`,`id_shop`) VALUES('" + instance.Id_contact + "','" + instance.Id_shop + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact_shop` (`id_contact`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_contact) + "','" + SqlText.Escape(instance.Id_shop) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_contact`= '" + instance.Id_contact  + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_contact`= '" + SqlText.Escape(instance.Id_contact)  + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop)  + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_contact_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_contact`= '" + instance.Id_contact + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_contact`= '" + SqlText.Escape(instance.Id_contact) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -79,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_contact_shopDTO instance, string constant, string tableName)
@@ -89,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_contactDTO>> Select(string strID)
         {
-            List<ps_contactDTO> lstContact = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact WHERE id_contact = '" + strID + "' ;");
+            List<ps_contactDTO> lstContact = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "contact WHERE id_contact = '" + SqlText.Escape(strID) + "' ;");
             return lstContact;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact` (`email`,`customer_service`,`position`) VALUES('" + instance.Email + "','" + instance.Customer_service + "','" + instance.Position + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact` (`email`,`customer_service`,`position`) VALUES('" + SqlText.Escape(instance.Email) + "','" + SqlText.Escape(instance.Customer_service) + "','" + SqlText.Escape(instance.Position) + "');");
                 return baseId;
             }
             catch(Exception ederr)
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact` (`email`,`customer_service`,`position`) VALUES('" + instance.Email + "','" + instance.Customer_service + "','" + instance.Position + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "contact` (`email`,`customer_service`,`position`) VALUES('" + SqlText.Escape(instance.Email) + "','" + SqlText.Escape(instance.Customer_service) + "','" + SqlText.Escape(instance.Position) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact` set `email`='" + instance.Email + "', `customer_service`='" + instance.Customer_service + "', `position`='" + instance.Position + "'  where `id_contact`= '" + instance.Id_contact  + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact` set `email`='" + SqlText.Escape(instance.Email) + "', `customer_service`='" + SqlText.Escape(instance.Customer_service) + "', `position`='" + SqlText.Escape(instance.Position) + "'  where `id_contact`= '" + SqlText.Escape(instance.Id_contact)  + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_contactDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact` set `email`='" + instance.Email + "', `customer_service`='" + instance.Customer_service + "', `position`='" + instance.Position + "'  where `id_contact`= '" + instance.Id_contact + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "contact` set `email`='" + SqlText.Escape(instance.Email) + "', `customer_service`='" + SqlText.Escape(instance.Customer_service) + "', `position`='" + SqlText.Escape(instance.Position) + "'  where `id_contact`= '" + SqlText.Escape(instance.Id_contact) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -79,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_contactDTO instance, string constant, string tableName)
@@ -89,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

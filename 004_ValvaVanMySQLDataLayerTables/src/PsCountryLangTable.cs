@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_country_langDTO>> Select(string strID)
         {
-            List<ps_country_langDTO> lstCountryLang = await this.ejecutarConsulta("SELECT `name` from " + settingsService.strBDPrefix + "country_lang WHERE `id_lang`= " + settingsService.strIdLang + " AND `id_country` = " + strID +";");
+            List<ps_country_langDTO> lstCountryLang = await this.ejecutarConsulta("SELECT `name` from " + settingsService.strBDPrefix + "country_lang WHERE `id_lang`= " + settingsService.strIdLang + " AND `id_country` = '" + SqlText.Escape(strID) + "';");
             return lstCountryLang;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_lang` (`id_country`,`id_lang`,`name`) VALUES('" + instance.Id_country + "','" + instance.Id_lang + "','" + instance.Name + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_lang` (`id_country`,`id_lang`,`name`) VALUES('" + SqlText.Escape(instance.Id_country) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "');");
                 return baseId;
             }
             catch(Exception ederr) 
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_lang` (`id_country`,`id_lang`,`name`) VALUES('" + instance.Id_country + "','" + instance.Id_lang + "','" + instance.Name + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_lang` (`id_country`,`id_lang`,`name`) VALUES('" + SqlText.Escape(instance.Id_country) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_lang` set  `name`='" + instance.Name + "'  where `id_country`= '" + instance.Id_country  + "' AND `id_lang`='" + instance.Id_lang + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_lang` set  `name`='" + SqlText.Escape(instance.Name) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country)  + "' AND `id_lang`='" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_country_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_lang` set  `name`='" + instance.Name + "'  where `id_country`= '" + instance.Id_country + "' AND `id_lang`='" + instance.Id_lang + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_lang` set  `name`='" + SqlText.Escape(instance.Name) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country) + "' AND `id_lang`='" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -79,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_country_langDTO instance, string constant, string tableName)
@@ -89,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

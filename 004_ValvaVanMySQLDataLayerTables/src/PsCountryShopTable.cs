@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_country_shopDTO>> Select(string strID)
         {
-            List<ps_country_shopDTO> lstCountryShop = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "country_shop WHERE id_country = '" + strID + "' ;");
+            List<ps_country_shopDTO> lstCountryShop = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "country_shop WHERE id_country = '" + SqlText.Escape(strID) + "' ;");
             return lstCountryShop;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_shop` (`id_country`,`id_shop`) VALUES('" + instance.Id_country + "','" + instance.Id_shop + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_shop` (`id_country`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_country) + "','" + SqlText.Escape(instance.Id_shop) + "');");
                 return baseId;
             }
             catch(Exception ederr)
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_shop` (`id_country`,`id_shop`) VALUES('" + instance.Id_country + "','" + instance.Id_shop + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country_shop` (`id_country`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_country) + "','" + SqlText.Escape(instance.Id_shop) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_country`= '" + instance.Id_country  + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country)  + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop)  + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_country_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_country`= '" + instance.Id_country + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -79,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_country_shopDTO instance, string constant, string tableName)
@@ -89,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

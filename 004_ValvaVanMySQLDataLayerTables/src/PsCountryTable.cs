@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_countryDTO>> Select(string strID)
         {
-            List<ps_countryDTO> lstCountry = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "country WHERE id_country = '" + strID + "' LIMIT 1 ;");
+            List<ps_countryDTO> lstCountry = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "country WHERE id_country = '" + SqlText.Escape(strID) + "' LIMIT 1 ;");
             return lstCountry;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country` (`id_zone`,`id_currency`,`iso_code`,`call_prefix`,`active`,`contains_states`,`need_identification_number`,`need_zip_code`,`zip_code_format`,`display_tax_label`) VALUES('" + instance.Id_zone + "','" + instance.Id_currency + "','" + instance.Iso_code + "','" + instance.Call_prefix + "','" + instance.Active + "','" + instance.Contains_states + "','" + instance.Need_identification_number + "','" + instance.Need_zip_code + "','" + instance.Zip_code_format + "','" + instance.Display_tax_label + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country` (`id_zone`,`id_currency`,`iso_code`,`call_prefix`,`active`,`contains_states`,`need_identification_number`,`need_zip_code`,`zip_code_format`,`display_tax_label`) VALUES('" + SqlText.Escape(instance.Id_zone) + "','" + SqlText.Escape(instance.Id_currency) + "','" + SqlText.Escape(instance.Iso_code) + "','" + SqlText.Escape(instance.Call_prefix) + "','" + SqlText.Escape(instance.Active) + "','" + SqlText.Escape(instance.Contains_states) + "','" + SqlText.Escape(instance.Need_identification_number) + "','" + SqlText.Escape(instance.Need_zip_code) + "','" + SqlText.Escape(instance.Zip_code_format) + "','" + SqlText.Escape(instance.Display_tax_label) + "');");
                 return baseId;
             }
             catch(Exception ederr) 
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country` (`id_zone`,`id_currency`,`iso_code`,`call_prefix`,`active`,`contains_states`,`need_identification_number`,`need_zip_code`,`zip_code_format`,`display_tax_label`) VALUES('" + instance.Id_zone + "','" + instance.Id_currency + "','" + instance.Iso_code + "','" + instance.Call_prefix + "','" + instance.Active + "','" + instance.Contains_states + "','" + instance.Need_identification_number + "','" + instance.Need_zip_code + "','" + instance.Zip_code_format + "','" + instance.Display_tax_label + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "country` (`id_zone`,`id_currency`,`iso_code`,`call_prefix`,`active`,`contains_states`,`need_identification_number`,`need_zip_code`,`zip_code_format`,`display_tax_label`) VALUES('" + SqlText.Escape(instance.Id_zone) + "','" + SqlText.Escape(instance.Id_currency) + "','" + SqlText.Escape(instance.Iso_code) + "','" + SqlText.Escape(instance.Call_prefix) + "','" + SqlText.Escape(instance.Active) + "','" + SqlText.Escape(instance.Contains_states) + "','" + SqlText.Escape(instance.Need_identification_number) + "','" + SqlText.Escape(instance.Need_zip_code) + "','" + SqlText.Escape(instance.Zip_code_format) + "','" + SqlText.Escape(instance.Display_tax_label) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country` set `id_zone`='" + instance.Id_zone + "', `id_currency`='" + instance.Id_currency + "', `iso_code`='" + instance.Iso_code + "', `call_prefix`='" + instance.Call_prefix + "', `active`='" + instance.Active + "', `contains_states`='" + instance.Contains_states + "', `need_identification_number`='" + instance.Need_identification_number + "', `need_zip_code`='" + instance.Need_zip_code + "', `zip_code_format`='" + instance.Zip_code_format + "', `display_tax_label`='" + instance.Display_tax_label + "'  where `id_country`= '" + instance.Id_country  + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country` set `id_zone`='" + SqlText.Escape(instance.Id_zone) + "', `id_currency`='" + SqlText.Escape(instance.Id_currency) + "', `iso_code`='" + SqlText.Escape(instance.Iso_code) + "', `call_prefix`='" + SqlText.Escape(instance.Call_prefix) + "', `active`='" + SqlText.Escape(instance.Active) + "', `contains_states`='" + SqlText.Escape(instance.Contains_states) + "', `need_identification_number`='" + SqlText.Escape(instance.Need_identification_number) + "', `need_zip_code`='" + SqlText.Escape(instance.Need_zip_code) + "', `zip_code_format`='" + SqlText.Escape(instance.Zip_code_format) + "', `display_tax_label`='" + SqlText.Escape(instance.Display_tax_label) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country)  + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_countryDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country` set `id_zone`='" + instance.Id_zone + "', `id_currency`='" + instance.Id_currency + "', `iso_code`='" + instance.Iso_code + "', `call_prefix`='" + instance.Call_prefix + "', `active`='" + instance.Active + "', `contains_states`='" + instance.Contains_states + "', `need_identification_number`='" + instance.Need_identification_number + "', `need_zip_code`='" + instance.Need_zip_code + "', `zip_code_format`='" + instance.Zip_code_format + "', `display_tax_label`='" + instance.Display_tax_label + "'  where `id_country`= '" + instance.Id_country + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "country` set `id_zone`='" + SqlText.Escape(instance.Id_zone) + "', `id_currency`='" + SqlText.Escape(instance.Id_currency) + "', `iso_code`='" + SqlText.Escape(instance.Iso_code) + "', `call_prefix`='" + SqlText.Escape(instance.Call_prefix) + "', `active`='" + SqlText.Escape(instance.Active) + "', `contains_states`='" + SqlText.Escape(instance.Contains_states) + "', `need_identification_number`='" + SqlText.Escape(instance.Need_identification_number) + "', `need_zip_code`='" + SqlText.Escape(instance.Need_zip_code) + "', `zip_code_format`='" + SqlText.Escape(instance.Zip_code_format) + "', `display_tax_label`='" + SqlText.Escape(instance.Display_tax_label) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -79,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_countryDTO instance, string constant, string tableName)
@@ -89,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

@@ -21,7 +21,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_currency_shopDTO>> Select(string strID)
         {
-            List<ps_currency_shopDTO> lstCurrencyShop = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "currency_shop WHERE id_currency = '" + strID + "' ;");
+            List<ps_currency_shopDTO> lstCurrencyShop = await this.ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "currency_shop WHERE id_currency = '" + SqlText.Escape(strID) + "' ;");
             return lstCurrencyShop;
         }
 
@@ -29,7 +29,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "currency_shop` (`id_currency`,`id_shop`,`conversion_rate`) VALUES('" + instance.Id_currency + "','" + instance.Id_shop + "','" + instance.Conversion_rate + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "currency_shop` (`id_currency`,`id_shop`,`conversion_rate`) VALUES('" + SqlText.Escape(instance.Id_currency) + "','" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.Conversion_rate) + "');");
                 return baseId;
             }
             catch(Exception ederr)
@@ -41,7 +41,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "currency_shop` (`id_currency`,`id_shop`,`conversion_rate`) VALUES('" + instance.Id_currency + "','" + instance.Id_shop + "','" + instance.Conversion_rate + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "currency_shop` (`id_currency`,`id_shop`,`conversion_rate`) VALUES('" + SqlText.Escape(instance.Id_currency) + "','" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.Conversion_rate) + "');");
                 return baseId;
             }
             catch (Exception ederr)
@@ -54,20 +54,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "currency_shop` set `id_shop`='" + instance.Id_shop + "', `conversion_rate`='" + instance.Conversion_rate + "'  where `id_currency`= '" + instance.Id_currency  + "';");
+                 int baseId =  await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "currency_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `conversion_rate`='" + SqlText.Escape(instance.Conversion_rate) + "'  where `id_currency`= '" + SqlText.Escape(instance.Id_currency)  + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop)  + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_currency_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "currency_shop` set `id_shop`='" + instance.Id_shop + "', `conversion_rate`='" + instance.Conversion_rate + "'  where `id_currency`= '" + instance.Id_currency + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "currency_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `conversion_rate`='" + SqlText.Escape(instance.Conversion_rate) + "'  where `id_currency`= '" + SqlText.Escape(instance.Id_currency) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 
@@ -75,20 +77,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "currency_shop` WHERE `id_currency` = " + instance.Id_currency + " AND `id_shop`= " + instance.Id_shop + ";");
+                int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "currency_shop` WHERE `id_currency` = '" + SqlText.Escape(instance.Id_currency) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_currency_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "currency_shop` WHERE `id_currency` = " + instance.Id_currency + " AND `id_shop`= " + instance.Id_shop + ";");
+                int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "currency_shop` WHERE `id_currency` = '" + SqlText.Escape(instance.Id_currency) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ederr)
             {
+                throw;
             }
         }
 

@@ -83,15 +83,14 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // This statement targets the customer_credit table and matches on
+                // This statement targets the customer_credit_history table and matches on
                 // Id_customer_credit from the history item.
-                int baseId =await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_credit` WHERE `id_customer_credit` = '" + SqlText.Escape(instance.Id_customer_credit) + "'");
+                int baseId =await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_credit_history` WHERE `id_customer_credit` = '" + SqlText.Escape(instance.Id_customer_credit) + "'");
                 return;
             }
             catch (Exception)
             {
-                // Errors are swallowed and nothing is returned.
-                return;
+                throw;
             }
         }
 
@@ -103,12 +102,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // The extra parameters are ignored, so this behaves like Delete.
-                int baseId =await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_credit` WHERE `id_customer_credit` = '" + SqlText.Escape(instance.Id_customer_credit) + "'");
+                int baseId =await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_credit_history` WHERE `id_customer_credit` = '" + SqlText.Escape(instance.Id_customer_credit) + "'");
                 return;
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -120,6 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -84,15 +84,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // This statement targets the customer table, keyed by Id_customer, not
-                // customer_credit.
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer` WHERE `id_customer` = '" + SqlText.Escape(instance.Id_customer) + "'");
+                // This statement targets the customer_credit table, keyed by Id_customer.
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_credit` WHERE `id_customer` = '" + SqlText.Escape(instance.Id_customer) + "'");
                 return;
             }
             catch (Exception)
             {
-                // Errors are swallowed, so the caller cannot tell whether the row was removed.
-                return;
+                throw;
             }
         }
 
@@ -104,12 +102,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // The extra parameters are ignored, so this behaves like Delete.
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer` WHERE `id_customer` = '" + SqlText.Escape(instance.Id_customer) + "'");
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customer_credit` WHERE `id_customer` = '" + SqlText.Escape(instance.Id_customer) + "'");
                 return;
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -121,6 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

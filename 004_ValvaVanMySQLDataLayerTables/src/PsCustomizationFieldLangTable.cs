@@ -58,10 +58,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
           {
                try
                {
-                    int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customization_field_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_customization_field`= '" + SqlText.Escape(instance.Id_customization_field) + "';");
+                    int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customization_field_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_customization_field`= '" + SqlText.Escape(instance.Id_customization_field) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
                }
                catch (Exception)
                {
+                    throw;
                }
           }
 
@@ -69,10 +70,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
           {
                try
                {
-                    int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customization_field_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_customization_field`= '" + SqlText.Escape(instance.Id_customization_field) + "';");
+                    int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customization_field_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_customization_field`= '" + SqlText.Escape(instance.Id_customization_field) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
                }
                catch (Exception)
                {
+                    throw;
                }
           }
 
@@ -84,6 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                }
                catch (Exception)
                {
+                    throw;
                }
           }
 
@@ -95,6 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                }
                catch (Exception)
                {
+                    throw;
                }
           }
      }

@@ -62,6 +62,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                }
                catch (Exception)
                {
+                    throw;
                }
           }
 
@@ -73,6 +74,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                }
                catch (Exception)
                {
+                    throw;
                }
           }
 
@@ -84,6 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                }
                catch (Exception)
                {
+                    throw;
                }
           }
 
@@ -95,6 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                }
                catch (Exception)
                {
+                    throw;
                }
           }
      }

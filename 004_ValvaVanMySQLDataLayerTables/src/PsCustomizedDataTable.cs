@@ -52,16 +52,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task Update(ps_customized_dataDTO instance)
         {
             try { 
-            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customized_data` set `type`='" + EscapeSql(instance.Type) + "', `index`='" + EscapeSql(instance.Index) + "', `value`='" + EscapeSql(instance.Value) + "'  where `id_customization`= '" + EscapeSql(instance.Id_customization) + "';");
+            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customized_data` set `type`='" + EscapeSql(instance.Type) + "', `index`='" + EscapeSql(instance.Index) + "', `value`='" + EscapeSql(instance.Value) + "'  where `id_customization`= '" + EscapeSql(instance.Id_customization) + "' and `type`='" + EscapeSql(instance.Type) + "' and `index`='" + EscapeSql(instance.Index) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
         public async Task UpdateDirectly(ps_customized_dataDTO instance, string constant, string tableName)
         {
             try { 
-            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customized_data` set `type`='" + EscapeSql(instance.Type) + "', `index`='" + EscapeSql(instance.Index) + "', `value`='" + EscapeSql(instance.Value) + "'  where `id_customization`= '" + EscapeSql(instance.Id_customization) + "';");
+            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "customized_data` set `type`='" + EscapeSql(instance.Type) + "', `index`='" + EscapeSql(instance.Index) + "', `value`='" + EscapeSql(instance.Value) + "'  where `id_customization`= '" + EscapeSql(instance.Id_customization) + "' and `type`='" + EscapeSql(instance.Type) + "' and `index`='" + EscapeSql(instance.Index) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
         public async Task Delete(ps_customized_dataDTO instance)
@@ -69,6 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customized_data` WHERE `id_customization` = '" + EscapeSql(instance.Id_customization) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -77,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "customized_data` WHERE `id_customization` = '" + EscapeSql(instance.Id_customization) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
     }

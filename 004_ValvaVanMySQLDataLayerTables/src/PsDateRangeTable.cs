@@ -54,6 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "date_range` set `time_start`='" + EscapeSql(instance.Time_start) + "', `time_end`='" + EscapeSql(instance.Time_end) + "'  where `id_date_range`= '" + EscapeSql(instance.Id_date_range) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -62,6 +63,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "date_range` set `time_start`='" + EscapeSql(instance.Time_start) + "', `time_end`='" + EscapeSql(instance.Time_end) + "'  where `id_date_range`= '" + EscapeSql(instance.Id_date_range) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
         public async Task Delete(ps_date_rangeDTO instance)
@@ -69,6 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "date_range` WHERE `id_date_range` = '" + EscapeSql(instance.Id_date_range) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -77,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "date_range` WHERE `id_date_range` = '" + EscapeSql(instance.Id_date_range) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
     }

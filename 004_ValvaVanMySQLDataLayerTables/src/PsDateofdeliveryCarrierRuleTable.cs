@@ -54,6 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "dateofdelivery_carrier_rule` set `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `minimal_time`='" + EscapeSql(instance.Minimal_time) + "', `maximal_time`='" + EscapeSql(instance.Maximal_time) + "', `delivery_saturday`='" + EscapeSql(instance.Delivery_saturday) + "', `delivery_sunday`='" + EscapeSql(instance.Delivery_sunday) + "'  where `id_carrier_rule`= '" + EscapeSql(instance.Id_carrier_rule) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -62,6 +63,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "dateofdelivery_carrier_rule` set `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `minimal_time`='" + EscapeSql(instance.Minimal_time) + "', `maximal_time`='" + EscapeSql(instance.Maximal_time) + "', `delivery_saturday`='" + EscapeSql(instance.Delivery_saturday) + "', `delivery_sunday`='" + EscapeSql(instance.Delivery_sunday) + "'  where `id_carrier_rule`= '" + EscapeSql(instance.Id_carrier_rule) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
         public async Task Delete(ps_dateofdelivery_carrier_ruleDTO instance)
@@ -69,6 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "dateofdelivery_carrier_rule` WHERE `id_carrier` = '" + EscapeSql(instance.Id_carrier) + "' AND `id_carrier_rule`= '" + EscapeSql(instance.Id_carrier_rule) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -77,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "dateofdelivery_carrier_rule` WHERE `id_carrier` = '" + EscapeSql(instance.Id_carrier) + "' AND `id_carrier_rule`= '" + EscapeSql(instance.Id_carrier_rule) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
     }

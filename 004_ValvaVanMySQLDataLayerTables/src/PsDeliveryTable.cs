@@ -54,6 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "delivery` set `id_shop`='" + EscapeSql(instance.Id_shop) + "', `id_shop_group`='" + EscapeSql(instance.Id_shop_group) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_range_price`='" + EscapeSql(instance.Id_range_price) + "', `id_range_weight`='" + EscapeSql(instance.Id_range_weight) + "', `id_zone`='" + EscapeSql(instance.Id_zone) + "', `price`='" + EscapeSql(instance.Price) + "'  where `id_delivery`= '" + EscapeSql(instance.Id_delivery) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -62,6 +63,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "delivery` set `id_shop`='" + EscapeSql(instance.Id_shop) + "', `id_shop_group`='" + EscapeSql(instance.Id_shop_group) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_range_price`='" + EscapeSql(instance.Id_range_price) + "', `id_range_weight`='" + EscapeSql(instance.Id_range_weight) + "', `id_zone`='" + EscapeSql(instance.Id_zone) + "', `price`='" + EscapeSql(instance.Price) + "'  where `id_delivery`= '" + EscapeSql(instance.Id_delivery) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
         public async Task Delete(ps_deliveryDTO instance)
@@ -69,6 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "delivery` WHERE `id_delivery` = '" + EscapeSql(instance.Id_delivery) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -77,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "delivery` WHERE `id_delivery` = '" + EscapeSql(instance.Id_delivery) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
     }

@@ -83,15 +83,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Update(ps_feature_langDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
-				// The WHERE clause uses id_feature alone. Every language row of that feature
-				// receives the same id_lang and name.
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `name`='" + SqlLiteral.Escape(instance.Name) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
+				// The WHERE clause matches both id_feature and id_lang, so only the row for that
+				// language receives the new name.
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `name`='" + SqlLiteral.Escape(instance.Name) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "' AND `id_lang`= '" + SqlLiteral.Escape(instance.Id_lang) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -99,10 +100,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `name`='" + SqlLiteral.Escape(instance.Name) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `name`='" + SqlLiteral.Escape(instance.Name) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "' AND `id_lang`= '" + SqlLiteral.Escape(instance.Id_lang) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -111,7 +113,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Delete(ps_feature_langDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
 				// Deletes only the row for the given language, because the statement matches both
@@ -120,6 +122,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -134,6 +137,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 		

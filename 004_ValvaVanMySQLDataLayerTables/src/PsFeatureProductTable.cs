@@ -81,15 +81,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Update(ps_feature_productDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
-				// The WHERE clause uses id_feature alone. Every product row of that feature
-				// receives the same id_product and id_feature_value.
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) +"', `id_feature_value`='" + SqlLiteral.Escape(instance.Id_feature_value) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
+				// The WHERE clause matches both id_feature and id_product, so only one
+				// product's row receives the new id_feature_value.
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) +"', `id_feature_value`='" + SqlLiteral.Escape(instance.Id_feature_value) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "' AND `id_product`= '" + SqlLiteral.Escape(instance.Id_product) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -97,10 +98,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) +"', `id_feature_value`='" + SqlLiteral.Escape(instance.Id_feature_value) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) +"', `id_feature_value`='" + SqlLiteral.Escape(instance.Id_feature_value) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "' AND `id_product`= '" + SqlLiteral.Escape(instance.Id_product) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -109,7 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Delete(ps_feature_productDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
 				// Matches both id_feature and id_product, so only one product's link is removed.
@@ -117,6 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -131,6 +134,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 		

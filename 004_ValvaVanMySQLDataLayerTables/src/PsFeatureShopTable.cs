@@ -80,15 +80,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Update(ps_feature_shopDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
-				// The WHERE clause uses id_feature alone. Every shop row of that feature is moved
-				// to the same id_shop.
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_shop` set `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
+				// The WHERE clause matches both id_feature and id_shop, so only the identified row
+				// is touched.
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_shop` set `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "' AND `id_shop`= '" + SqlLiteral.Escape(instance.Id_shop) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -96,10 +97,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_shop` set `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_shop` set `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "' AND `id_shop`= '" + SqlLiteral.Escape(instance.Id_shop) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -108,7 +110,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Delete(ps_feature_shopDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
 				// Matches both id_feature and id_shop, so the feature stays assigned to its other
@@ -117,6 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -131,6 +134,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 		

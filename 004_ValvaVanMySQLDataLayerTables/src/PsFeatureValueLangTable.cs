@@ -82,15 +82,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Update(ps_feature_value_langDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
-				// The WHERE clause uses id_feature_value alone. Every language row of that value
-				// receives the same id_lang and value.
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_value_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `value`='" + SqlLiteral.Escape(instance.Value) + "'  where `id_feature_value`= '" + SqlLiteral.Escape(instance.Id_feature_value) + "';");
+				// The WHERE clause uses id_feature_value together with id_lang, so only one
+				// translation is changed.
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_value_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `value`='" + SqlLiteral.Escape(instance.Value) + "'  where `id_feature_value`= '" + SqlLiteral.Escape(instance.Id_feature_value) + "' AND `id_lang`= '" + SqlLiteral.Escape(instance.Id_lang) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -98,10 +99,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_value_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `value`='" + SqlLiteral.Escape(instance.Value) + "'  where `id_feature_value`= '" + SqlLiteral.Escape(instance.Id_feature_value) + "';");
+				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature_value_lang` set `id_lang`='" + SqlLiteral.Escape(instance.Id_lang) +"', `value`='" + SqlLiteral.Escape(instance.Value) + "'  where `id_feature_value`= '" + SqlLiteral.Escape(instance.Id_feature_value) + "' AND `id_lang`= '" + SqlLiteral.Escape(instance.Id_lang) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -110,7 +112,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Delete(ps_feature_value_langDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
 				// Matches both id_feature_value and id_lang, so only one translation is removed.
@@ -118,6 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -132,6 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 		

@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<System.Collections.Generic.List<ps_forma_de_pagoDTO>> Select(string strID)
         {
-            List<ps_forma_de_pagoDTO> lstFormaDePago = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "forma_de_pago WHERE id_forma_de_pago = '" + strID + "' ;");
+            List<ps_forma_de_pagoDTO> lstFormaDePago = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "forma_de_pago WHERE id_forma_de_pago = '" + SqlText.Escape(strID) + "' ;");
             return lstFormaDePago;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "forma_de_pago` (`nombre`,`descripcion`,`deleted`) VALUES('" + instance.Nombre + "','" + instance.Descripcion + "','" + instance.Deleted + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "forma_de_pago` (`nombre`,`descripcion`,`deleted`) VALUES('" + SqlText.Escape(instance.Nombre) + "','" + SqlText.Escape(instance.Descripcion) + "','" + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -45,7 +45,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "forma_de_pago` (`nombre`,`descripcion`,`deleted`) VALUES('" + instance.Nombre + "','" + instance.Descripcion + "','" + instance.Deleted + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "forma_de_pago` (`nombre`,`descripcion`,`deleted`) VALUES('" + SqlText.Escape(instance.Nombre) + "','" + SqlText.Escape(instance.Descripcion) + "','" + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -58,10 +58,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "forma_de_pago` set `nombre`='" + instance.Nombre + "', `descripcion`='" + instance.Descripcion + "', `deleted`='" + instance.Deleted + "'  where `id_forma_de_pago`= '" + instance.Id_forma_de_pago + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "forma_de_pago` set `nombre`='" + SqlText.Escape(instance.Nombre) + "', `descripcion`='" + SqlText.Escape(instance.Descripcion) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "'  where `id_forma_de_pago`= '" + SqlText.Escape(instance.Id_forma_de_pago) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -69,10 +70,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "forma_de_pago` set `nombre`='" + instance.Nombre + "', `descripcion`='" + instance.Descripcion + "', `deleted`='" + instance.Deleted + "'  where `id_forma_de_pago`= '" + instance.Id_forma_de_pago + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "forma_de_pago` set `nombre`='" + SqlText.Escape(instance.Nombre) + "', `descripcion`='" + SqlText.Escape(instance.Descripcion) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "'  where `id_forma_de_pago`= '" + SqlText.Escape(instance.Id_forma_de_pago) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -84,6 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -95,6 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<System.Collections.Generic.List<ps_gender_langDTO>> Select(string strID)
         {
-            List<ps_gender_langDTO> lstGenderLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "gender_lang WHERE id_gender = '" + strID + "' ;");
+            List<ps_gender_langDTO> lstGenderLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "gender_lang WHERE id_gender = '" + SqlText.Escape(strID) + "' ;");
             return lstGenderLang;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "gender_lang` (`id_gender`,`id_lang`,`name`) VALUES('" + instance.Id_gender + "','" + instance.Id_lang + "','" + instance.Name + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "gender_lang` (`id_gender`,`id_lang`,`name`) VALUES('" + SqlText.Escape(instance.Id_gender) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -45,7 +45,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "gender_lang` (`id_gender`,`id_lang`,`name`) VALUES('" + instance.Id_gender + "','" + instance.Id_lang + "','" + instance.Name + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "gender_lang` (`id_gender`,`id_lang`,`name`) VALUES('" + SqlText.Escape(instance.Id_gender) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -58,10 +58,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "gender_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "'  where `id_gender`= '" + instance.Id_gender + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "gender_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_gender`= '" + SqlText.Escape(instance.Id_gender) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -69,10 +70,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "gender_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "'  where `id_gender`= '" + instance.Id_gender + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "gender_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_gender`= '" + SqlText.Escape(instance.Id_gender) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -84,6 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -95,6 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -48,23 +48,23 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<int> Insert(ps_group_langDTO instance)
         {
-            int intID = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group_lang` (`id_group`,`id_lang`,`name`) VALUES('" + instance.Id_group + "','" + instance.Id_lang + "','" + instance.Name + "');");
+            int intID = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group_lang` (`id_group`,`id_lang`,`name`) VALUES('" + SqlText.Escape(instance.Id_group) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "');");
             return intID;
         }
 
         async public System.Threading.Tasks.Task UpdateInline(ps_group_langDTO instance)
         {
-            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group_lang` set `name`='" + instance.Name + "'  where `id_group`= '" + instance.Id_group + "';");
+            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group_lang` set `name`='" + SqlText.Escape(instance.Name) + "'  where `id_group`= '" + SqlText.Escape(instance.Id_group) + "' and `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
         }
 
         async public System.Threading.Tasks.Task Update(ps_group_langDTO instance)
         {
-            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name + "'  where `id_group`= '" + instance.Id_group + "';");
+            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "'  where `id_group`= '" + SqlText.Escape(instance.Id_group) + "' and `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
         }
 
         async public System.Threading.Tasks.Task Delete(ps_group_langDTO instance)
         {
-            int intID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group_lang` where `id_group`= '" + instance.Id_group + "';");
+            int intID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group_lang` where `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
         }
     }
 }

@@ -39,18 +39,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<int> Insert(ps_group_shopDTO instance)
         {
-            int intID = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group_shop` (`id_group`,`id_shop`) VALUES('" + instance.Id_group + "','" + instance.Id_shop + "');");
+            int intID = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group_shop` (`id_group`,`id_shop`) VALUES('" + SqlText.Escape(instance.Id_group) + "','" + SqlText.Escape(instance.Id_shop) + "');");
             return intID;
         }
 
         async public System.Threading.Tasks.Task Update(ps_group_shopDTO instance)
         {
-            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group_shop` set `id_shop`='" + instance.Id_shop + "'  where `id_group`= '" + instance.Id_group + "';");
+            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_group`= '" + SqlText.Escape(instance.Id_group) + "' and `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
         }
 
         async public System.Threading.Tasks.Task Delete(ps_group_shopDTO instance)
         {
-            int intID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group_shop` where `id_group`= '" + instance.Id_group + "';");
+            int intID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group_shop` where `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
         }
     }
 }

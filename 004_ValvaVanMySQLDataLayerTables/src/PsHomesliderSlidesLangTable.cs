@@ -72,20 +72,20 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 		
         /// <summary>
-        /// The WHERE uses the slide id alone, so this overwrites every language row of the slide,
-        /// and sets id_lang on all of them to the instance's value.
+        /// The WHERE matches both the slide id and id_lang, so this overwrites only that one
+        /// language row of the slide.
         /// </summary>
         public async Task Update(ps_homeslider_slides_langDTO instance)
         {
             try
             {
-                // When a slide has translations in two languages, both rows end up with the same
+                // When a slide has translations in several languages, the other rows keep their
                 // id_lang and text.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider_slides_lang` set `id_lang`='" + BD.SqlText.Escape(instance.Id_lang) + "', `title`='" + BD.SqlText.Escape(instance.Title) + "', `description`='" + BD.SqlText.Escape(instance.Description) + "', `legend`='" + BD.SqlText.Escape(instance.Legend) + "', `url`='" + BD.SqlText.Escape(instance.Url) + "', `image`='" + BD.SqlText.Escape(instance.Image) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider_slides_lang` set `id_lang`='" + BD.SqlText.Escape(instance.Id_lang) + "', `title`='" + BD.SqlText.Escape(instance.Title) + "', `description`='" + BD.SqlText.Escape(instance.Description) + "', `legend`='" + BD.SqlText.Escape(instance.Legend) + "', `url`='" + BD.SqlText.Escape(instance.Url) + "', `image`='" + BD.SqlText.Escape(instance.Image) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "' AND `id_lang`= '" + BD.SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -96,11 +96,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider_slides_lang` set `id_lang`='" + BD.SqlText.Escape(instance.Id_lang) + "', `title`='" + BD.SqlText.Escape(instance.Title) + "', `description`='" + BD.SqlText.Escape(instance.Description) + "', `legend`='" + BD.SqlText.Escape(instance.Legend) + "', `url`='" + BD.SqlText.Escape(instance.Url) + "', `image`='" + BD.SqlText.Escape(instance.Image) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider_slides_lang` set `id_lang`='" + BD.SqlText.Escape(instance.Id_lang) + "', `title`='" + BD.SqlText.Escape(instance.Title) + "', `description`='" + BD.SqlText.Escape(instance.Description) + "', `legend`='" + BD.SqlText.Escape(instance.Legend) + "', `url`='" + BD.SqlText.Escape(instance.Url) + "', `image`='" + BD.SqlText.Escape(instance.Image) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "' AND `id_lang`= '" + BD.SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 		
@@ -115,6 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -129,6 +130,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

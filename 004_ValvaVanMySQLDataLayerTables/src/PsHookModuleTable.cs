@@ -72,19 +72,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 		
         /// <summary>
-        /// The WHERE uses the module id alone, so every link of the module gets the same shop, hook
-        /// and position.
+        /// The WHERE matches module, shop and hook, so only that one link of the module gets the
+        /// new position.
         /// </summary>
         public async Task Update(ps_hook_moduleDTO instance)
         {
             try
             {
-                // A module hooked to three hooks ends up with three rows naming the same hook.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook_module` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "', `id_hook`='" + BD.SqlText.Escape(instance.Id_hook) + "', `position`='" + BD.SqlText.Escape(instance.Position) + "'  where `id_module`= '" + BD.SqlText.Escape(instance.Id_module) + "';");
+                // Other hook links of the same module are left untouched.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook_module` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "', `id_hook`='" + BD.SqlText.Escape(instance.Id_hook) + "', `position`='" + BD.SqlText.Escape(instance.Position) + "'  where `id_module`= '" + BD.SqlText.Escape(instance.Id_module) + "' AND `id_shop`= '" + BD.SqlText.Escape(instance.Id_shop) + "' AND `id_hook`= '" + BD.SqlText.Escape(instance.Id_hook) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -95,11 +95,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook_module` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "', `id_hook`='" + BD.SqlText.Escape(instance.Id_hook) + "', `position`='" + BD.SqlText.Escape(instance.Position) + "'  where `id_module`= '" + BD.SqlText.Escape(instance.Id_module) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook_module` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "', `id_hook`='" + BD.SqlText.Escape(instance.Id_hook) + "', `position`='" + BD.SqlText.Escape(instance.Position) + "'  where `id_module`= '" + BD.SqlText.Escape(instance.Id_module) + "' AND `id_shop`= '" + BD.SqlText.Escape(instance.Id_shop) + "' AND `id_hook`= '" + BD.SqlText.Escape(instance.Id_hook) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 		
@@ -114,6 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -128,6 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

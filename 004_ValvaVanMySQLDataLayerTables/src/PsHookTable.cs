@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_hookDTO>> Select(string strID)
         {
-            List<ps_hookDTO> lstHook = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "hook WHERE id_hook = '" + strID + "' ;");
+            List<ps_hookDTO> lstHook = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "hook WHERE id_hook = '" + SqlText.Escape(strID) + "' ;");
             return lstHook;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + instance.Name + "','" + instance.Title + "','" + instance.Description + "','" + instance.Position + "','" + instance.Live_edit + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Title) + "','" + SqlText.Escape(instance.Description) + "','" + SqlText.Escape(instance.Position) + "','" + SqlText.Escape(instance.Live_edit) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + instance.Name + "','" + instance.Title + "','" + instance.Description + "','" + instance.Position + "','" + instance.Live_edit + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "hook` (`name`,`title`,`description`,`position`,`live_edit`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Title) + "','" + SqlText.Escape(instance.Description) + "','" + SqlText.Escape(instance.Position) + "','" + SqlText.Escape(instance.Live_edit) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook` set `name`='" + instance.Name + "', `title`='" + instance.Title + "', `description`='" + instance.Description + "', `position`='" + instance.Position + "', `live_edit`='" + instance.Live_edit + "'  where `id_hook`= '" + instance.Id_hook + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook` set `name`='" + SqlText.Escape(instance.Name) + "', `title`='" + SqlText.Escape(instance.Title) + "', `description`='" + SqlText.Escape(instance.Description) + "', `position`='" + SqlText.Escape(instance.Position) + "', `live_edit`='" + SqlText.Escape(instance.Live_edit) + "'  where `id_hook`= '" + SqlText.Escape(instance.Id_hook) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook` set `name`='" + instance.Name + "', `title`='" + instance.Title + "', `description`='" + instance.Description + "', `position`='" + instance.Position + "', `live_edit`='" + instance.Live_edit + "'  where `id_hook`= '" + instance.Id_hook + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "hook` set `name`='" + SqlText.Escape(instance.Name) + "', `title`='" + SqlText.Escape(instance.Title) + "', `description`='" + SqlText.Escape(instance.Description) + "', `position`='" + SqlText.Escape(instance.Position) + "', `live_edit`='" + SqlText.Escape(instance.Live_edit) + "'  where `id_hook`= '" + SqlText.Escape(instance.Id_hook) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_image_langDTO>> Select(string strID)
         {
-            List<ps_image_langDTO> lstImageLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image_lang WHERE id_image = '" + strID + "' ;");
+            List<ps_image_langDTO> lstImageLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image_lang WHERE id_image = '" + SqlText.Escape(strID) + "' ;");
             return lstImageLang;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_lang` (`id_image`,`id_lang`,`legend`) VALUES('" + instance.Id_image + "','" + instance.Id_lang + "','" + instance.Legend + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_lang` (`id_image`,`id_lang`,`legend`) VALUES('" + SqlText.Escape(instance.Id_image) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Legend) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_lang` (`id_image`,`id_lang`,`legend`) VALUES('" + instance.Id_image + "','" + instance.Id_lang + "','" + instance.Legend + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_lang` (`id_image`,`id_lang`,`legend`) VALUES('" + SqlText.Escape(instance.Id_image) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Legend) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_lang` set  `legend`='" + instance.Legend + "'  where `id_image`= '" + instance.Id_image + "' AND `id_lang`='" + instance.Id_lang + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_lang` set  `legend`='" + SqlText.Escape(instance.Legend) + "'  where `id_image`= '" + SqlText.Escape(instance.Id_image) + "' AND `id_lang`='" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_lang` set  `legend`='" + instance.Legend + "'  where `id_image`= '" + instance.Id_image + "' AND `id_lang`='" + instance.Id_lang + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_lang` set  `legend`='" + SqlText.Escape(instance.Legend) + "'  where `id_image`= '" + SqlText.Escape(instance.Id_image) + "' AND `id_lang`='" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_image_shopDTO>> Select(string strID)
         {
-            List<ps_image_shopDTO> lstImageShop = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image_shop WHERE id_image = '" + strID + "' ;");
+            List<ps_image_shopDTO> lstImageShop = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image_shop WHERE id_image = '" + SqlText.Escape(strID) + "' ;");
             return lstImageShop;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_shop` (`id_image`,`id_shop`,`cover`) VALUES('" + instance.Id_image + "','" + instance.Id_shop + "','" + instance.Cover + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_shop` (`id_image`,`id_shop`,`cover`) VALUES('" + SqlText.Escape(instance.Id_image) + "','" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.Cover) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_shop` (`id_image`,`id_shop`,`cover`) VALUES('" + instance.Id_image + "','" + instance.Id_shop + "','" + instance.Cover + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_shop` (`id_image`,`id_shop`,`cover`) VALUES('" + SqlText.Escape(instance.Id_image) + "','" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.Cover) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_shop` set `id_shop`='" + instance.Id_shop + "', `cover`='" + instance.Cover + "'  where `id_image`= '" + instance.Id_image + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `cover`='" + SqlText.Escape(instance.Cover) + "'  where `id_image`= '" + SqlText.Escape(instance.Id_image) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_shop` set `id_shop`='" + instance.Id_shop + "', `cover`='" + instance.Cover + "'  where `id_image`= '" + instance.Id_image + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `cover`='" + SqlText.Escape(instance.Cover) + "'  where `id_image`= '" + SqlText.Escape(instance.Id_image) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_imageDTO>> Select(string strID)
         {
-            List<ps_imageDTO> lstImage = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image WHERE id_image = '" + strID + "' ;");
+            List<ps_imageDTO> lstImage = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image WHERE id_image = '" + SqlText.Escape(strID) + "' ;");
             return lstImage;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image` (`id_product`,`position`,`cover`) VALUES('" + instance.Id_product + "','" + instance.Position + "','" + instance.Cover + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image` (`id_product`,`position`,`cover`) VALUES('" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Position) + "','" + SqlText.Escape(instance.Cover) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image` (`id_product`,`position`,`cover`) VALUES('" + instance.Id_product + "','" + instance.Position + "','" + instance.Cover + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image` (`id_product`,`position`,`cover`) VALUES('" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Position) + "','" + SqlText.Escape(instance.Cover) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image` set `id_product`='" + instance.Id_product + "', `position`='" + instance.Position + "', `cover`='" + instance.Cover + "'  where `id_image`= '" + instance.Id_image + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image` set `id_product`='" + SqlText.Escape(instance.Id_product) + "', `position`='" + SqlText.Escape(instance.Position) + "', `cover`='" + SqlText.Escape(instance.Cover) + "'  where `id_image`= '" + SqlText.Escape(instance.Id_image) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image` set `id_product`='" + instance.Id_product + "', `position`='" + instance.Position + "', `cover`='" + instance.Cover + "'  where `id_image`= '" + instance.Id_image + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image` set `id_product`='" + SqlText.Escape(instance.Id_product) + "', `position`='" + SqlText.Escape(instance.Position) + "', `cover`='" + SqlText.Escape(instance.Cover) + "'  where `id_image`= '" + SqlText.Escape(instance.Id_image) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_image_typeDTO>> Select(string strID)
         {
-            List<ps_image_typeDTO> lstImageType = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image_type WHERE id_image_type = '" + strID + "' ;");
+            List<ps_image_typeDTO> lstImageType = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "image_type WHERE id_image_type = '" + SqlText.Escape(strID) + "' ;");
             return lstImageType;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_type` (`name`,`width`,`height`,`products`,`categories`,`manufacturers`,`suppliers`,`scenes`,`stores`) VALUES('" + instance.Name + "','" + instance.Width + "','" + instance.Height + "','" + instance.Products + "','" + instance.Categories + "','" + instance.Manufacturers + "','" + instance.Suppliers + "','" + instance.Scenes + "','" + instance.Stores + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_type` (`name`,`width`,`height`,`products`,`categories`,`manufacturers`,`suppliers`,`scenes`,`stores`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Width) + "','" + SqlText.Escape(instance.Height) + "','" + SqlText.Escape(instance.Products) + "','" + SqlText.Escape(instance.Categories) + "','" + SqlText.Escape(instance.Manufacturers) + "','" + SqlText.Escape(instance.Suppliers) + "','" + SqlText.Escape(instance.Scenes) + "','" + SqlText.Escape(instance.Stores) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_type` (`name`,`width`,`height`,`products`,`categories`,`manufacturers`,`suppliers`,`scenes`,`stores`) VALUES('" + instance.Name + "','" + instance.Width + "','" + instance.Height + "','" + instance.Products + "','" + instance.Categories + "','" + instance.Manufacturers + "','" + instance.Suppliers + "','" + instance.Scenes + "','" + instance.Stores + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "image_type` (`name`,`width`,`height`,`products`,`categories`,`manufacturers`,`suppliers`,`scenes`,`stores`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Width) + "','" + SqlText.Escape(instance.Height) + "','" + SqlText.Escape(instance.Products) + "','" + SqlText.Escape(instance.Categories) + "','" + SqlText.Escape(instance.Manufacturers) + "','" + SqlText.Escape(instance.Suppliers) + "','" + SqlText.Escape(instance.Scenes) + "','" + SqlText.Escape(instance.Stores) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_type` set `name`='" + instance.Name + "', `width`='" + instance.Width + "', `height`='" + instance.Height + "', `products`='" + instance.Products + "', `categories`='" + instance.Categories + "', `manufacturers`='" + instance.Manufacturers + "', `suppliers`='" + instance.Suppliers + "', `scenes`='" + instance.Scenes + "', `stores`='" + instance.Stores + "'  where `id_image_type`= '" + instance.Id_image_type + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_type` set `name`='" + SqlText.Escape(instance.Name) + "', `width`='" + SqlText.Escape(instance.Width) + "', `height`='" + SqlText.Escape(instance.Height) + "', `products`='" + SqlText.Escape(instance.Products) + "', `categories`='" + SqlText.Escape(instance.Categories) + "', `manufacturers`='" + SqlText.Escape(instance.Manufacturers) + "', `suppliers`='" + SqlText.Escape(instance.Suppliers) + "', `scenes`='" + SqlText.Escape(instance.Scenes) + "', `stores`='" + SqlText.Escape(instance.Stores) + "'  where `id_image_type`= '" + SqlText.Escape(instance.Id_image_type) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_type` set `name`='" + instance.Name + "', `width`='" + instance.Width + "', `height`='" + instance.Height + "', `products`='" + instance.Products + "', `categories`='" + instance.Categories + "', `manufacturers`='" + instance.Manufacturers + "', `suppliers`='" + instance.Suppliers + "', `scenes`='" + instance.Scenes + "', `stores`='" + instance.Stores + "'  where `id_image_type`= '" + instance.Id_image_type + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "image_type` set `name`='" + SqlText.Escape(instance.Name) + "', `width`='" + SqlText.Escape(instance.Width) + "', `height`='" + SqlText.Escape(instance.Height) + "', `products`='" + SqlText.Escape(instance.Products) + "', `categories`='" + SqlText.Escape(instance.Categories) + "', `manufacturers`='" + SqlText.Escape(instance.Manufacturers) + "', `suppliers`='" + SqlText.Escape(instance.Suppliers) + "', `scenes`='" + SqlText.Escape(instance.Scenes) + "', `stores`='" + SqlText.Escape(instance.Stores) + "'  where `id_image_type`= '" + SqlText.Escape(instance.Id_image_type) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

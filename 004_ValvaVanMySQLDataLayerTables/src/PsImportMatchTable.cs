@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_import_matchDTO>> Select(string strID)
         {
-            List<ps_import_matchDTO> lstImportMatch = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "import_match WHERE id_import_match = '" + strID + "' ;");
+            List<ps_import_matchDTO> lstImportMatch = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "import_match WHERE id_import_match = '" + SqlText.Escape(strID) + "' ;");
             return lstImportMatch;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "import_match` (`name`,`match`,`skip`) VALUES('" + instance.Name + "','" + instance.Match + "','" + instance.Skip + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "import_match` (`name`,`match`,`skip`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Match) + "','" + SqlText.Escape(instance.Skip) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "import_match` (`name`,`match`,`skip`) VALUES('" + instance.Name + "','" + instance.Match + "','" + instance.Skip + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "import_match` (`name`,`match`,`skip`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Match) + "','" + SqlText.Escape(instance.Skip) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "import_match` set `name`='" + instance.Name + "', `match`='" + instance.Match + "', `skip`='" + instance.Skip + "'  where `id_import_match`= '" + instance.Id_import_match + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "import_match` set `name`='" + SqlText.Escape(instance.Name) + "', `match`='" + SqlText.Escape(instance.Match) + "', `skip`='" + SqlText.Escape(instance.Skip) + "'  where `id_import_match`= '" + SqlText.Escape(instance.Id_import_match) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "import_match` set `name`='" + instance.Name + "', `match`='" + instance.Match + "', `skip`='" + instance.Skip + "'  where `id_import_match`= '" + instance.Id_import_match + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "import_match` set `name`='" + SqlText.Escape(instance.Name) + "', `match`='" + SqlText.Escape(instance.Match) + "', `skip`='" + SqlText.Escape(instance.Skip) + "'  where `id_import_match`= '" + SqlText.Escape(instance.Id_import_match) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

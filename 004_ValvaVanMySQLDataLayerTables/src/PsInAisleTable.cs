@@ -35,7 +35,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <returns></returns>
         public async Task<List<ps_in_aisleDTO>> Select(string strID)
         {
-            List<ps_in_aisleDTO> lstInAisle = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "in_aisle WHERE id_aisle = '" + strID + "' ;");
+            List<ps_in_aisleDTO> lstInAisle = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "in_aisle WHERE id_aisle = '" + SqlText.Escape(strID) + "' ;");
             return lstInAisle;
         }
 
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_aisle` (`id_warehouse`,`reference`,`description`) VALUES('" + instance.Id_warehouse + "','" + instance.Reference + "','" + instance.Description + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_aisle` (`id_warehouse`,`reference`,`description`) VALUES('" + SqlText.Escape(instance.Id_warehouse) + "','" + SqlText.Escape(instance.Reference) + "','" + SqlText.Escape(instance.Description) + "');");
                 return baseId;
 
             }
@@ -57,7 +57,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_aisle` (`id_warehouse`,`reference`,`description`) VALUES('" + instance.Id_warehouse + "','" + instance.Reference + "','" + instance.Description + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "in_aisle` (`id_warehouse`,`reference`,`description`) VALUES('" + SqlText.Escape(instance.Id_warehouse) + "','" + SqlText.Escape(instance.Reference) + "','" + SqlText.Escape(instance.Description) + "');");
                 return baseId;
 
             }
@@ -71,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_aisle` set `id_warehouse`='" + instance.Id_warehouse + "', `reference`='" + instance.Reference + "', `description`='" + instance.Description + "'  where `id_aisle`= '" + instance.Id_aisle + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_aisle` set `id_warehouse`='" + SqlText.Escape(instance.Id_warehouse) + "', `reference`='" + SqlText.Escape(instance.Reference) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_aisle`= '" + SqlText.Escape(instance.Id_aisle) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -82,10 +83,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_aisle` set `id_warehouse`='" + instance.Id_warehouse + "', `reference`='" + instance.Reference + "', `description`='" + instance.Description + "'  where `id_aisle`= '" + instance.Id_aisle + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "in_aisle` set `id_warehouse`='" + SqlText.Escape(instance.Id_warehouse) + "', `reference`='" + SqlText.Escape(instance.Reference) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_aisle`= '" + SqlText.Escape(instance.Id_aisle) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }  
     }

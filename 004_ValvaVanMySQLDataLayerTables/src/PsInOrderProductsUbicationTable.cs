@@ -110,18 +110,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
 
 
-            // Exceptions are caught here and the Task still completes normally, so callers get no
-            // failure signal.
+            // Errors reach the caller through the Task.
             try
             {
-                // The WHERE clause uses id_order alone, so every location row of that order
-                // receives the same id_order_detail, reference and quantity. An order with no rows
+                // The WHERE clause matches id_order and id_order_detail, as Delete does, so only
+                // that location row receives the reference and quantity. An order with no rows
                 // changes nothing.
-                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(instance.Id_order_detail) + "', `ubication_reference`='" + Escapar(instance.Ubication_reference) + "', `quantity`='" + Escapar(instance.Quantity) + "'  where `id_order`= '" + Escapar(instance.Id_order) + "';");
+                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(instance.Id_order_detail) + "', `ubication_reference`='" + Escapar(instance.Ubication_reference) + "', `quantity`='" + Escapar(instance.Quantity) + "'  where `id_order`= '" + Escapar(instance.Id_order) + "' AND `id_order_detail`= '" + Escapar(instance.Id_order_detail) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -132,13 +131,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             try
             {
-                // Same statement as Update, with the same id_order-only match. The extra arguments
+                // Same statement as Update, with the same id_order and id_order_detail match. The extra arguments
                 // are not used in the SQL.
-                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(instance.Id_order_detail) + "', `ubication_reference`='" + Escapar(instance.Ubication_reference) + "', `quantity`='" + Escapar(instance.Quantity) + "'  where `id_order`= '" + Escapar(instance.Id_order) + "';");
+                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "in_order_products_ubication` set `id_order_detail`='" + Escapar(instance.Id_order_detail) + "', `ubication_reference`='" + Escapar(instance.Ubication_reference) + "', `quantity`='" + Escapar(instance.Quantity) + "'  where `id_order`= '" + Escapar(instance.Id_order) + "' AND `id_order_detail`= '" + Escapar(instance.Id_order_detail) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -157,7 +156,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
 
@@ -170,7 +169,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

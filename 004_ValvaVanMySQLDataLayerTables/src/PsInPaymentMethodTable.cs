@@ -127,7 +127,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
 
 
-            // Failures are caught, and the returned Task completes without error either way.
+            // Failures are passed on to the caller through the returned Task.
             try
             {
                 // All ten columns are overwritten from the instance, so a property left null sets
@@ -149,6 +149,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }
@@ -180,6 +181,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }
@@ -199,6 +201,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
                 
             }
         }
@@ -212,6 +215,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }

@@ -111,7 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
 
 
-            // Errors are caught, so the Task completes normally even if nothing was written.
+            // Errors are passed on to the caller through the Task.
             try
             {
                 // All four data columns, including id_profile, are overwritten. A permission can
@@ -125,6 +125,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }
@@ -149,6 +150,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }
@@ -167,6 +169,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
                 
             }
         }
@@ -180,6 +183,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }

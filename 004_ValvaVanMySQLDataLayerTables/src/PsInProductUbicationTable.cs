@@ -122,7 +122,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
 
 
-            // A failed update is caught, and the Task still completes successfully.
+            // A failed update is passed on to the caller through the Task.
             try
             {
                 // Every location field, including quantity and default_ubication, is overwritten
@@ -140,6 +140,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
 
             }
         }
@@ -167,7 +168,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -186,6 +187,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
                 
             }
         }
@@ -199,7 +201,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -112,7 +112,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
 
 
-            // Failures are caught, and the Task completes normally.
+            // Failures are passed on to the caller.
             try
             {
                 // The row is found by id_shelf alone, while id_shelves is overwritten, so a shelf
@@ -126,7 +126,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -149,7 +149,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -168,7 +168,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
 
@@ -181,7 +181,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

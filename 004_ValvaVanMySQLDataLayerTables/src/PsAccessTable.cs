@@ -75,6 +75,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -99,6 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
     }

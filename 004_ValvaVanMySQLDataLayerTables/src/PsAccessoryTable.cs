@@ -62,6 +62,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -74,6 +75,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -86,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -77,6 +77,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }
@@ -103,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
 
         }

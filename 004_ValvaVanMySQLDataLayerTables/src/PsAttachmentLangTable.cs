@@ -61,24 +61,24 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attachment_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_attachment`= '" + SqlText.Escape(instance.Id_attachment) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attachment_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_attachment`= '" + SqlText.Escape(instance.Id_attachment) +"' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) +"';");
                 
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_attachment_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attachment_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_attachment`= '" + SqlText.Escape(instance.Id_attachment) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attachment_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) + "', `description`='" + SqlText.Escape(instance.Description) + "'  where `id_attachment`= '" + SqlText.Escape(instance.Id_attachment) +"' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) +"';");
 
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         } 
         public async Task Delete(ps_attachment_langDTO instance)
@@ -89,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_attachment_langDTO instance, string constant, string tableName)
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

@@ -66,7 +66,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_attachmentDTO instance, string constant, string tableName)
@@ -78,7 +78,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         } 
         public async Task Delete(ps_attachmentDTO instance)
@@ -89,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_attachmentDTO instance, string constant, string tableName)
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

@@ -62,24 +62,24 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) +"';");
                 
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_attribute_group_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_attribute_group`= '" + SqlText.Escape(instance.Id_attribute_group) +"' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) +"';");
 
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         } 
         public async Task Delete(ps_attribute_group_shopDTO instance)
@@ -90,7 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_attribute_group_shopDTO instance, string constant, string tableName)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

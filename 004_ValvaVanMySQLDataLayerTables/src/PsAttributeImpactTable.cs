@@ -67,7 +67,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-                
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_attribute_impactDTO instance, string constant, string tableName)
@@ -79,7 +79,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         } 
         public async Task Delete(ps_attribute_impactDTO instance)
@@ -90,7 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_attribute_impactDTO instance, string constant, string tableName)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

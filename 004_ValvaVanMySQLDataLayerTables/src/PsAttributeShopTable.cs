@@ -75,9 +75,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
 
         /// <summary>
-        /// Only id_shop is written, matched on id_attribute. Every shop row of that attribute gets
-        /// the same id_shop. Errors are swallowed, so the caller cannot tell whether any row
-        /// changed.
+        /// Only id_shop is written, matched on id_attribute and id_shop, so only that one shop row
+        /// is touched. Errors reach the caller.
         /// </summary>
         public async Task Update(ps_attribute_shopDTO instance)
         {
@@ -85,9 +84,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_shop` set `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "' " +
 
-                " where `id_attribute`= '" + SqlValue.Escape(instance.Id_attribute) + "';");
+                " where `id_attribute`= '" + SqlValue.Escape(instance.Id_attribute) + "' AND `id_shop`= '" + SqlValue.Escape(instance.Id_shop) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // UPDATE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -98,9 +97,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Update. The extra arguments play no part.
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "attribute_shop` set `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "' " +
 
-                " where `id_attribute`= '" + SqlValue.Escape(instance.Id_attribute) + "';");
+                " where `id_attribute`= '" + SqlValue.Escape(instance.Id_attribute) + "' AND `id_shop`= '" + SqlValue.Escape(instance.Id_shop) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         public async Task Delete(ps_attribute_shopDTO instance)
@@ -111,6 +110,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

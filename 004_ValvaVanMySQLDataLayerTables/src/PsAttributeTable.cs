@@ -75,7 +75,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         /// <summary>
         /// Overwrites group, color and position on the row whose id_attribute matches. Exceptions
-        /// are swallowed.
+        /// reach the caller.
         /// </summary>
         public async Task Update(ps_attributeDTO instance)
         {
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_attribute`= '" + SqlValue.Escape(instance.Id_attribute) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // UPDATE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -98,13 +98,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                " where `id_attribute`= '" + SqlValue.Escape(instance.Id_attribute) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
 
         /// <summary>
-        /// Removes rows by id_attribute only. Any failure is swallowed, so a missing row and an
-        /// error look the same to the caller.
+        /// Removes rows by id_attribute only. Any failure reaches the caller.
         /// </summary>
         public async Task Delete(ps_attributeDTO instance)
         {
@@ -114,7 +113,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // the same either way.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "attribute` WHERE `id_attribute` = '" + SqlValue.Escape(instance.Id_attribute) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // DELETE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -125,7 +124,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Delete.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "attribute` WHERE `id_attribute` = '" + SqlValue.Escape(instance.Id_attribute) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
     }

@@ -81,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         /// <summary>
         /// Rewrites every column, including id_ps_badge, on the row whose id_badge matches.
-        /// Exceptions are swallowed.
+        /// Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_badgeDTO instance)
         {
@@ -91,7 +91,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_badge`= '" + SqlValue.Escape(instance.Id_badge) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // UPDATE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_badge`= '" + SqlValue.Escape(instance.Id_badge) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
 
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "badge` WHERE `id_badge` = '" + SqlValue.Escape(instance.Id_badge) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // DELETE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -128,7 +128,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Delete.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "badge` WHERE `id_badge` = '" + SqlValue.Escape(instance.Id_badge) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
     }

@@ -85,8 +85,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
 
         /// <summary>
-        /// Overwrites every column, product and expiry included, on the matching batch. Errors are
-        /// swallowed, so the caller never learns whether the row existed.
+        /// Overwrites every column, product and expiry included, on the matching batch. Errors
+        /// reach the caller.
         /// </summary>
         public async Task Update(ps_batch_controlDTO instance)
         {
@@ -98,7 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_batch_control`= '" + SqlValue.Escape(instance.Id_batch_control) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // UPDATE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -111,12 +111,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_batch_control`= '" + SqlValue.Escape(instance.Id_batch_control) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
 
         /// <summary>
-        /// Removes a single batch by its key. Errors are swallowed.
+        /// Removes a single batch by its key. Errors reach the caller.
         /// </summary>
         public async Task Delete(ps_batch_controlDTO instance)
         {
@@ -124,7 +124,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "batch_control` WHERE `id_batch_control` = '" + SqlValue.Escape(instance.Id_batch_control) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // DELETE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -135,7 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Delete.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "batch_control` WHERE `id_batch_control` = '" + SqlValue.Escape(instance.Id_batch_control) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
     }

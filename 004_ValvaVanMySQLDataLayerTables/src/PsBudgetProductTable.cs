@@ -100,8 +100,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         /// <summary>
         /// Matches on id_budget_product and rewrites every column, including id_budget, so this can
-        /// move a line to another quote. A null money field throws on Replace, and the swallowed
-        /// exception means no update is made.
+        /// move a line to another quote. A null money field throws on Replace, and that
+        /// exception reaches the caller.
         /// </summary>
         public async Task Update(ps_budget_productDTO instance)
         {
@@ -113,7 +113,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_budget_product`= '" + SqlValue.Escape(instance.Id_budget_product) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // UPDATE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -126,13 +126,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 " where `id_budget_product`= '" + SqlValue.Escape(instance.Id_budget_product) + "';");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
 
         /// <summary>
         /// Removes a single line by id_budget_product. Other lines of the same quote stay. Errors
-        /// are swallowed.
+        /// reach the caller.
         /// </summary>
         public async Task Delete(ps_budget_productDTO instance)
         {
@@ -140,7 +140,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "budget_product` WHERE `id_budget_product` = '" + SqlValue.Escape(instance.Id_budget_product) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
         // DELETE SIN NECESIDAD DEL USO DE CONSTANTES
@@ -151,7 +151,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Same statement as Delete.
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "budget_product` WHERE `id_budget_product` = '" + SqlValue.Escape(instance.Id_budget_product) + "'");
             }
-            catch (System.Exception) { }
+            catch (System.Exception) { throw; }
         }
 
     }

@@ -123,7 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         /// <summary>
         /// Overwrites every column of the row whose id_budget matches, so fields left empty in the
-        /// instance are written as empty strings. Failures are swallowed and nothing is reported.
+        /// instance are written as empty strings. Failures reach the caller.
         /// </summary>
         public async Task Update(ps_budgetDTO instance)
         {
@@ -133,7 +133,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // here, and the row stays unchanged.
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "budget` set `asunto`='" + SqlText.Escape(instance.Asunto) + "', `fecha_creacion`='" + SqlText.Escape(instance.Fecha_creacion) + "', `fecha_fin_validez`='" + SqlText.Escape(instance.Fecha_fin_validez) + "', `id_customer`='" + SqlText.Escape(instance.Id_customer) + "', `nombre`='" + SqlText.Escape(instance.Nombre) + "', `apellidos`='" + SqlText.Escape(instance.Apellidos) + "', `empresa`='" + SqlText.Escape(instance.Empresa) + "', `web`='" + SqlText.Escape(instance.Web) + "', `siret`='" + SqlText.Escape(instance.Siret) + "', `ape`='" + SqlText.Escape(instance.Ape) + "', `cif`='" + SqlText.Escape(instance.Cif) + "', `email`='" + SqlText.Escape(instance.Email) + "', `direccion1`='" + SqlText.Escape(instance.Direccion1) + "', `direccion2`='" + SqlText.Escape(instance.Direccion2) + "', `cp`='" + SqlText.Escape(instance.Cp) + "', `cuidad`='" + SqlText.Escape(instance.Cuidad) + "', `id_country`='" + SqlText.Escape(instance.Id_country) + "', `id_state`='" + SqlText.Escape(instance.Id_state) + "', `telefono`='" + SqlText.Escape(instance.Telefono) + "', `movil`='" + SqlText.Escape(instance.Movil) + "', `nota_cabeza`='" + SqlText.Escape(instance.Nota_cabeza) + "', `nota_pie`='" + SqlText.Escape(instance.Nota_pie) + "', `nota_privada`='" + SqlText.Escape(instance.Nota_privada) + "', `total_discounts_tax_excl`='" + SqlText.Escape(instance.Total_discounts_tax_excl.Replace(',', '.')) + "', `total_discounts_tax_incl`='" + SqlText.Escape(instance.Total_discounts_tax_incl.Replace(',', '.')) + "', `total_paid_tax_excl`='" + SqlText.Escape(instance.Total_paid_tax_excl.Replace(',', '.')) + "', `total_paid_tax_incl`='" + SqlText.Escape(instance.Total_paid_tax_incl.Replace(',', '.')) + "', `total_products_tax_excl`='" + SqlText.Escape(instance.Total_products_tax_excl.Replace(',', '.')) + "', `total_products_tax_incl`='" + SqlText.Escape(instance.Total_products_tax_incl.Replace(',', '.')) + "', `total_shipping_tax_excl`='" + SqlText.Escape(instance.Total_shipping_tax_excl.Replace(',', '.')) + "', `total_shipping_tax_incl`='" + SqlText.Escape(instance.Total_shipping_tax_incl.Replace(',', '.')) + "', `total_paid_real`='" + SqlText.Escape(instance.Total_paid_real.Replace(',', '.')) + "', `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `id_shop_group`='" + SqlText.Escape(instance.Id_shop_group) + "', `budget_state`='" + SqlText.Escape(instance.Budget_state) + "'  where `id_budget`= '" + SqlText.Escape(instance.Id_budget) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -146,11 +146,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "budget` set `asunto`='" + SqlText.Escape(instance.Asunto) + "', `fecha_creacion`='" + SqlText.Escape(instance.Fecha_creacion) + "', `fecha_fin_validez`='" + SqlText.Escape(instance.Fecha_fin_validez) + "', `id_customer`='" + SqlText.Escape(instance.Id_customer) + "', `nombre`='" + SqlText.Escape(instance.Nombre) + "', `apellidos`='" + SqlText.Escape(instance.Apellidos) + "', `empresa`='" + SqlText.Escape(instance.Empresa) + "', `web`='" + SqlText.Escape(instance.Web) + "', `siret`='" + SqlText.Escape(instance.Siret) + "', `ape`='" + SqlText.Escape(instance.Ape) + "', `cif`='" + SqlText.Escape(instance.Cif) + "', `email`='" + SqlText.Escape(instance.Email) + "', `direccion1`='" + SqlText.Escape(instance.Direccion1) + "', `direccion2`='" + SqlText.Escape(instance.Direccion2) + "', `cp`='" + SqlText.Escape(instance.Cp) + "', `cuidad`='" + SqlText.Escape(instance.Cuidad) + "', `id_country`='" + SqlText.Escape(instance.Id_country) + "', `id_state`='" + SqlText.Escape(instance.Id_state) + "', `telefono`='" + SqlText.Escape(instance.Telefono) + "', `movil`='" + SqlText.Escape(instance.Movil) + "', `nota_cabeza`='" + SqlText.Escape(instance.Nota_cabeza) + "', `nota_pie`='" + SqlText.Escape(instance.Nota_pie) + "', `nota_privada`='" + SqlText.Escape(instance.Nota_privada) + "', `total_discounts_tax_excl`='" + SqlText.Escape(instance.Total_discounts_tax_excl.Replace(',', '.')) + "', `total_discounts_tax_incl`='" + SqlText.Escape(instance.Total_discounts_tax_incl.Replace(',', '.')) + "', `total_paid_tax_excl`='" + SqlText.Escape(instance.Total_paid_tax_excl.Replace(',', '.')) + "', `total_paid_tax_incl`='" + SqlText.Escape(instance.Total_paid_tax_incl.Replace(',', '.')) + "', `total_products_tax_excl`='" + SqlText.Escape(instance.Total_products_tax_excl.Replace(',', '.')) + "', `total_products_tax_incl`='" + SqlText.Escape(instance.Total_products_tax_incl.Replace(',', '.')) + "', `total_shipping_tax_excl`='" + SqlText.Escape(instance.Total_shipping_tax_excl.Replace(',', '.')) + "', `total_shipping_tax_incl`='" + SqlText.Escape(instance.Total_shipping_tax_incl.Replace(',', '.')) + "', `total_paid_real`='" + SqlText.Escape(instance.Total_paid_real.Replace(',', '.')) + "', `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `id_shop_group`='" + SqlText.Escape(instance.Id_shop_group) + "', `budget_state`='" + SqlText.Escape(instance.Budget_state) + "'  where `id_budget`= '" + SqlText.Escape(instance.Id_budget) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
-        /// Removes the row or rows whose id_budget matches. Any error is swallowed.
+        /// Removes the row or rows whose id_budget matches. Any error reaches the caller.
         /// </summary>
         public async Task Delete(ps_budgetDTO instance)
         {
@@ -158,7 +158,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "budget` WHERE `id_budget` = '" + SqlText.Escape(instance.Id_budget) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "budget` WHERE `id_budget` = '" + SqlText.Escape(instance.Id_budget) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         #endregion

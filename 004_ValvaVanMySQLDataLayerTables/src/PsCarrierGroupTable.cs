@@ -77,28 +77,28 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The filter uses id_carrier alone, so every group row of that carrier is set to the same
-        /// id_group. If the carrier had groups 1 and 2 and the new value is 3, both rows become 3.
+        /// The filter uses id_carrier and id_group, so only that one group row of the carrier is
+        /// touched.
         /// </summary>
         public async Task Update(ps_carrier_groupDTO instance)
         {
             try
             {
-                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_group` set `id_group`='" + SqlText.Escape(instance.Id_group) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
+                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_group` set `id_group`='" + SqlText.Escape(instance.Id_group) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
-        /// Same statement as Update, with the same carrier-wide effect.
+        /// Same statement as Update, with the same single-row effect.
         /// </summary>
         public async Task UpdateDirectly(ps_carrier_groupDTO instance, string constant, string tableName)
         {
             try
             {
-                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_group` set `id_group`='" + SqlText.Escape(instance.Id_group) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
+                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_group` set `id_group`='" + SqlText.Escape(instance.Id_group) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier_group` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier_group` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         #endregion

@@ -72,16 +72,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The filter uses id_carrier alone, so every shop row of that carrier is moved to this
-        /// id_shop. A carrier in shops 1 and 2 set to 3 ends with two rows for shop 3.
+        /// The filter uses id_carrier and id_shop, so only that one shop row of the carrier is
+        /// touched.
         /// </summary>
         public async Task Update(ps_carrier_shopDTO instance)
         {
             try
             {
-                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
+                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -91,9 +91,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
+                var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier_shop` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier_shop` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         #endregion

@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Only id_carrier selects the row, and the key itself is never changed.
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier` set `id_reference`='" + SqlText.Escape(instance.Id_reference) + "', `id_tax_rules_group`='" + SqlText.Escape(instance.Id_tax_rules_group) + "', `name`='" + SqlText.Escape(instance.Name) + "', `url`='" + SqlText.Escape(instance.Url) + "', `active`='" + SqlText.Escape(instance.Active) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "', `shipping_handling`='" + SqlText.Escape(instance.Shipping_handling) + "', `range_behavior`='" + SqlText.Escape(instance.Range_behavior) + "', `is_module`='" + SqlText.Escape(instance.Is_module) + "', `is_free`='" + SqlText.Escape(instance.Is_free) + "', `shipping_external`='" + SqlText.Escape(instance.Shipping_external) + "', `need_range`='" + SqlText.Escape(instance.Need_range) + "', `external_module_name`='" + SqlText.Escape(instance.External_module_name) + "', `shipping_method`='" + SqlText.Escape(instance.Shipping_method) + "', `position`='" + SqlText.Escape(instance.Position) + "', `max_width`='" + SqlText.Escape(instance.Max_width) + "', `max_height`='" + SqlText.Escape(instance.Max_height) + "', `max_depth`='" + SqlText.Escape(instance.Max_depth) + "', `max_weight`='" + SqlText.Escape(instance.Max_weight) + "', `grade`='" + SqlText.Escape(instance.Grade) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "carrier` set `id_reference`='" + SqlText.Escape(instance.Id_reference) + "', `id_tax_rules_group`='" + SqlText.Escape(instance.Id_tax_rules_group) + "', `name`='" + SqlText.Escape(instance.Name) + "', `url`='" + SqlText.Escape(instance.Url) + "', `active`='" + SqlText.Escape(instance.Active) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "', `shipping_handling`='" + SqlText.Escape(instance.Shipping_handling) + "', `range_behavior`='" + SqlText.Escape(instance.Range_behavior) + "', `is_module`='" + SqlText.Escape(instance.Is_module) + "', `is_free`='" + SqlText.Escape(instance.Is_free) + "', `shipping_external`='" + SqlText.Escape(instance.Shipping_external) + "', `need_range`='" + SqlText.Escape(instance.Need_range) + "', `external_module_name`='" + SqlText.Escape(instance.External_module_name) + "', `shipping_method`='" + SqlText.Escape(instance.Shipping_method) + "', `position`='" + SqlText.Escape(instance.Position) + "', `max_width`='" + SqlText.Escape(instance.Max_width) + "', `max_height`='" + SqlText.Escape(instance.Max_height) + "', `max_depth`='" + SqlText.Escape(instance.Max_depth) + "', `max_weight`='" + SqlText.Escape(instance.Max_weight) + "', `grade`='" + SqlText.Escape(instance.Grade) + "'  where `id_carrier`= '" + SqlText.Escape(instance.Id_carrier) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 var baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "carrier` WHERE `id_carrier` = '" + SqlText.Escape(instance.Id_carrier) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         #endregion

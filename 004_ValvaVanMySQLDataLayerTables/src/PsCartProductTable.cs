@@ -81,18 +81,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The WHERE clause has only id_cart, so every line of the cart gets these product,
-        /// attribute, quantity and date values.
+        /// The WHERE clause has id_cart and id_cart_product, so only that one line of the cart gets
+        /// these product, attribute, quantity and date values.
         /// </summary>
         public async Task Update(ps_cart_productDTO instance)
         {
             try
             {
                 // A null field is written as '' into its column.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) + "', `id_address_delivery`='" + SqlLiteral.Escape(instance.Id_address_delivery) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "', `id_product_attribute`='" + SqlLiteral.Escape(instance.Id_product_attribute) + "', `quantity`='" + SqlLiteral.Escape(instance.Quantity) + "', `date_add`='" + SqlLiteral.Escape(instance.Date_add) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) + "', `id_address_delivery`='" + SqlLiteral.Escape(instance.Id_address_delivery) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "', `id_product_attribute`='" + SqlLiteral.Escape(instance.Id_product_attribute) + "', `quantity`='" + SqlLiteral.Escape(instance.Quantity) + "', `date_add`='" + SqlLiteral.Escape(instance.Date_add) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "' AND `id_cart_product`= '" + SqlLiteral.Escape(instance.id_cart_product) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -103,10 +104,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) + "', `id_address_delivery`='" + SqlLiteral.Escape(instance.Id_address_delivery) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "', `id_product_attribute`='" + SqlLiteral.Escape(instance.Id_product_attribute) + "', `quantity`='" + SqlLiteral.Escape(instance.Quantity) + "', `date_add`='" + SqlLiteral.Escape(instance.Date_add) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_product` set `id_product`='" + SqlLiteral.Escape(instance.Id_product) + "', `id_address_delivery`='" + SqlLiteral.Escape(instance.Id_address_delivery) + "', `id_shop`='" + SqlLiteral.Escape(instance.Id_shop) + "', `id_product_attribute`='" + SqlLiteral.Escape(instance.Id_product_attribute) + "', `quantity`='" + SqlLiteral.Escape(instance.Quantity) + "', `date_add`='" + SqlLiteral.Escape(instance.Date_add) + "'  where `id_cart`= '" + SqlLiteral.Escape(instance.Id_cart) + "' AND `id_cart_product`= '" + SqlLiteral.Escape(instance.id_cart_product) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -122,6 +124,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -137,6 +140,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -79,18 +79,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches on id_cart_rule_1 alone, so all pairs starting with that rule get the same
-        /// second rule.
+        /// Matches on id_cart_rule_1 and id_cart_rule_2, so only that one pair is touched.
         /// </summary>
         public async Task Update(ps_cart_rule_combinationDTO instance)
         {
             try
             {
-                // Failures are swallowed.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_combination` set `id_cart_rule_2`='" + SqlLiteral.Escape(instance.Id_cart_rule_2) + "'  where `id_cart_rule_1`= '" + SqlLiteral.Escape(instance.Id_cart_rule_1) + "';");
+                // Failures reach the caller.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_combination` set `id_cart_rule_2`='" + SqlLiteral.Escape(instance.Id_cart_rule_2) + "'  where `id_cart_rule_1`= '" + SqlLiteral.Escape(instance.Id_cart_rule_1) + "' AND `id_cart_rule_2`= '" + SqlLiteral.Escape(instance.Id_cart_rule_2) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -101,10 +101,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_combination` set `id_cart_rule_2`='" + SqlLiteral.Escape(instance.Id_cart_rule_2) + "'  where `id_cart_rule_1`= '" + SqlLiteral.Escape(instance.Id_cart_rule_1) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_combination` set `id_cart_rule_2`='" + SqlLiteral.Escape(instance.Id_cart_rule_2) + "'  where `id_cart_rule_1`= '" + SqlLiteral.Escape(instance.Id_cart_rule_1) + "' AND `id_cart_rule_2`= '" + SqlLiteral.Escape(instance.Id_cart_rule_2) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -119,6 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -134,6 +136,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -73,18 +73,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
         }
         /// <summary>
-        /// The WHERE clause matches only id_cart_rule, so every country row of that rule is set to
-        /// the same id_country.
+        /// The WHERE clause matches id_cart_rule and id_country, so only that one country row of
+        /// the rule is touched.
         /// </summary>
         public async Task Update(ps_cart_rule_countryDTO instance)
         {
-            // Exceptions are swallowed, so a caller cannot tell that the update failed.
+            // Exceptions reach the caller.
             try { 
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_country` set `id_country`='" + SqlValue.Escape(instance.Id_country) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_country` set `id_country`='" + SqlValue.Escape(instance.Id_country) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "' AND `id_country`= '" + SqlValue.Escape(instance.Id_country) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -95,11 +96,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_country` set `id_country`='" + SqlValue.Escape(instance.Id_country) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_country` set `id_country`='" + SqlValue.Escape(instance.Id_country) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "' AND `id_country`= '" + SqlValue.Escape(instance.Id_country) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -118,7 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
 
         }
@@ -134,7 +136,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
        

@@ -58,27 +58,29 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_group` set `id_group`='" + SqlValue.Escape(instance.Id_group) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_group` set `id_group`='" + SqlValue.Escape(instance.Id_group) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "' AND `id_group`= '" + SqlValue.Escape(instance.Id_group) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
-        /// The match is on id_cart_rule alone, so every group row of that rule gets the new
-        /// id_group.
+        /// The match is on id_cart_rule and id_group, so only that one group row of the rule is
+        /// touched.
         /// </summary>
         public async Task Update(ps_cart_rule_groupDTO instance)
         {
-            // Failures are swallowed, and nothing tells the caller the update did not happen.
+            // Failures reach the caller.
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_group` set `id_group`='" + SqlValue.Escape(instance.Id_group) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_group` set `id_group`='" + SqlValue.Escape(instance.Id_group) + "'  where `id_cart_rule`= '" + SqlValue.Escape(@instance.Id_cart_rule) + "' AND `id_group`= '" + SqlValue.Escape(instance.Id_group) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -93,7 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         /// <summary>
@@ -124,7 +126,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
     }

@@ -80,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -88,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// </summary>
         public async Task Update(ps_cart_rule_product_rule_groupDTO instance)
         {
-            // Failures are swallowed, so the caller sees no error.
+            // Failures reach the caller.
             try
             {
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_product_rule_group` set `id_cart_rule`='" + SqlValue.Escape(instance.Id_cart_rule) + "', `quantity`='" + SqlValue.Escape(@instance.Quantity) + "'  where `id_product_rule_group`= '" + SqlValue.Escape(instance.Id_product_rule_group) + "';");
@@ -96,6 +97,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -114,7 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
 
         }
@@ -130,7 +132,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
        

@@ -81,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -88,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// </summary>
         public async Task Update(ps_cart_rule_product_ruleDTO instance)
         {
-            // Exceptions are swallowed, so a failed update goes unreported.
+            // Exceptions reach the caller.
             try
             {
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_product_rule` set `id_product_rule_group`='" + SqlValue.Escape(instance.Id_product_rule_group) + "', `type`='" + SqlValue.Escape(@instance.Type) + "'  where `id_product_rule`= '" + SqlValue.Escape(instance.Id_product_rule) + "';");
@@ -96,6 +97,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -113,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
 
         }
@@ -129,7 +131,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
        

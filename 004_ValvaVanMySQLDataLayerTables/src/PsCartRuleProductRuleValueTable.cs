@@ -74,27 +74,29 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_product_rule_value` set `id_item`='" + SqlValue.Escape(@instance.Id_item) + "'  where `id_product_rule`= '" + SqlValue.Escape(instance.Id_product_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_product_rule_value` set `id_item`='" + SqlValue.Escape(@instance.Id_item) + "'  where `id_product_rule`= '" + SqlValue.Escape(instance.Id_product_rule) + "' AND `id_item`= '" + SqlValue.Escape(instance.Id_item) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
-        /// The match is on id_product_rule alone, so every item row of that rule is set to the same
-        /// id_item.
+        /// The match is on id_product_rule and id_item, so only that one item row of the rule is
+        /// touched.
         /// </summary>
         public async Task Update(ps_cart_rule_product_rule_valueDTO instance)
         {
-            // Failures are swallowed, so the caller gets no signal.
+            // Failures reach the caller.
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_product_rule_value` set `id_item`='" + SqlValue.Escape(@instance.Id_item) + "'  where `id_product_rule`= '" + SqlValue.Escape(instance.Id_product_rule) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cart_rule_product_rule_value` set `id_item`='" + SqlValue.Escape(@instance.Id_item) + "'  where `id_product_rule`= '" + SqlValue.Escape(instance.Id_product_rule) + "' AND `id_item`= '" + SqlValue.Escape(instance.Id_item) + "';");
 
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -112,7 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
 
         }
@@ -129,7 +131,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
        

@@ -77,7 +77,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 	}

@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -90,7 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception exception)
 			{
-
+				throw;
 			}
 		}
 	}

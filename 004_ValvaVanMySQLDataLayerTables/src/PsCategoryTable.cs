@@ -83,16 +83,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // The nleft and nright values are stored exactly as given. Nothing here recomputes
                 // them for the parent or for sibling rows.
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "category` (`id_parent`,`id_shop_default`,`level_depth`,`nleft`,`nright`,`active`,`date_add`,`date_upd`,`position`,`is_root_category`) " +
-                                               "VALUES('" + instance.Id_parent +
-                                               "','" + instance.Id_shop_default +
-                                               "','" + instance.Level_depth +
-                                               "','" + instance.Nleft +
-                                               "','" + instance.Nright +
-                                               "','" + instance.Active +
-                                               "','" + instance.Date_add +
-                                               "','" + instance.Date_upd +
-                                               "','" + instance.Position +
-                                               "','" + instance.Is_root_category +
+                                               "VALUES('" + EscapeValue(instance.Id_parent) +
+                                               "','" + EscapeValue(instance.Id_shop_default) +
+                                               "','" + EscapeValue(instance.Level_depth) +
+                                               "','" + EscapeValue(instance.Nleft) +
+                                               "','" + EscapeValue(instance.Nright) +
+                                               "','" + EscapeValue(instance.Active) +
+                                               "','" + EscapeValue(instance.Date_add) +
+                                               "','" + EscapeValue(instance.Date_upd) +
+                                               "','" + EscapeValue(instance.Position) +
+                                               "','" + EscapeValue(instance.Is_root_category) +
                                                "');");
                 return baseId;
             }
@@ -116,16 +116,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "category` (`id_parent`,`id_shop_default`,`level_depth`,`nleft`,`nright`,`active`,`date_add`,`date_upd`,`position`,`is_root_category`) " +
-                                               "VALUES('" + instance.Id_parent +
-                                               "','" + instance.Id_shop_default +
-                                               "','" + instance.Level_depth +
-                                               "','" + instance.Nleft +
-                                               "','" + instance.Nright +
-                                               "','" + instance.Active +
-                                               "','" + instance.Date_add +
-                                               "','" + instance.Date_upd +
-                                               "','" + instance.Position +
-                                               "','" + instance.Is_root_category +
+                                               "VALUES('" + EscapeValue(instance.Id_parent) +
+                                               "','" + EscapeValue(instance.Id_shop_default) +
+                                               "','" + EscapeValue(instance.Level_depth) +
+                                               "','" + EscapeValue(instance.Nleft) +
+                                               "','" + EscapeValue(instance.Nright) +
+                                               "','" + EscapeValue(instance.Active) +
+                                               "','" + EscapeValue(instance.Date_add) +
+                                               "','" + EscapeValue(instance.Date_upd) +
+                                               "','" + EscapeValue(instance.Position) +
+                                               "','" + EscapeValue(instance.Is_root_category) +
                                                "');");
                 return baseId;
             }
@@ -138,7 +138,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         /// <summary>
         /// Overwrites every column except id_category, including date_add, so the stored creation
-        /// date is replaced with whatever the instance holds. Exceptions are swallowed.
+        /// date is replaced with whatever the instance holds. Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_categoryDTO instance)
         {
@@ -149,20 +149,20 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "category` set `id_parent`='" +
-                                                 instance.Id_parent +
-                                                 "', `id_shop_default`='" + instance.Id_shop_default +
-                                                 "', `level_depth`='" + instance.Level_depth +
-                                                 "', `nleft`='" + instance.Nleft +
-                                                 "', `nright`='" + instance.Nright +
-                                                 "', `active`='" + instance.Active +
-                                                 "', `date_add`='" + instance.Date_add +
-                                                 "', `date_upd`='" + instance.Date_upd +
-                                                 "', `position`='" + instance.Position +
-                                                 "', `is_root_category`='" + instance.Is_root_category +
-                                                 "'  where `id_category`= '" + instance.Id_category +
+                                                 EscapeValue(instance.Id_parent) +
+                                                 "', `id_shop_default`='" + EscapeValue(instance.Id_shop_default) +
+                                                 "', `level_depth`='" + EscapeValue(instance.Level_depth) +
+                                                 "', `nleft`='" + EscapeValue(instance.Nleft) +
+                                                 "', `nright`='" + EscapeValue(instance.Nright) +
+                                                 "', `active`='" + EscapeValue(instance.Active) +
+                                                 "', `date_add`='" + EscapeValue(instance.Date_add) +
+                                                 "', `date_upd`='" + EscapeValue(instance.Date_upd) +
+                                                 "', `position`='" + EscapeValue(instance.Position) +
+                                                 "', `is_root_category`='" + EscapeValue(instance.Is_root_category) +
+                                                 "'  where `id_category`= '" + EscapeValue(instance.Id_category) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -177,25 +177,25 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "category` set `id_parent`='" +
-                                                 instance.Id_parent +
-                                                 "', `id_shop_default`='" + instance.Id_shop_default +
-                                                 "', `level_depth`='" + instance.Level_depth +
-                                                 "', `nleft`='" + instance.Nleft +
-                                                 "', `nright`='" + instance.Nright +
-                                                 "', `active`='" + instance.Active +
-                                                 "', `date_add`='" + instance.Date_add +
-                                                 "', `date_upd`='" + instance.Date_upd +
-                                                 "', `position`='" + instance.Position +
-                                                 "', `is_root_category`='" + instance.Is_root_category +
-                                                 "'  where `id_category`= '" + instance.Id_category +
+                                                 EscapeValue(instance.Id_parent) +
+                                                 "', `id_shop_default`='" + EscapeValue(instance.Id_shop_default) +
+                                                 "', `level_depth`='" + EscapeValue(instance.Level_depth) +
+                                                 "', `nleft`='" + EscapeValue(instance.Nleft) +
+                                                 "', `nright`='" + EscapeValue(instance.Nright) +
+                                                 "', `active`='" + EscapeValue(instance.Active) +
+                                                 "', `date_add`='" + EscapeValue(instance.Date_add) +
+                                                 "', `date_upd`='" + EscapeValue(instance.Date_upd) +
+                                                 "', `position`='" + EscapeValue(instance.Position) +
+                                                 "', `is_root_category`='" + EscapeValue(instance.Is_root_category) +
+                                                 "'  where `id_category`= '" + EscapeValue(instance.Id_category) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
         /// Removes only the category row. Rows in category_shop or other tables that refer to this
-        /// id are not touched here. The id is compared without quotes, and failures are swallowed.
+        /// id are not touched here. The id is compared without quotes, and failures reach the caller.
         /// </summary>
         public async Task Delete(ps_categoryDTO instance)
         {
@@ -209,7 +209,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 instance.Id_category);
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -227,7 +227,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 instance.Id_category);
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

@@ -79,10 +79,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block_page` (`id_cms_block_page`,`id_cms_block`,`id_cms`,`is_category`) " +
-                                               "VALUES('" + instance.Id_cms_block_page +
-                                               "','" + instance.Id_cms_block +
-                                               "','" + instance.Id_cms +
-                                               "','" + instance.Is_category +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_block_page) +
+                                               "','" + EscapeValue(instance.Id_cms_block) +
+                                               "','" + EscapeValue(instance.Id_cms) +
+                                               "','" + EscapeValue(instance.Is_category) +
                                                "');");
                 return baseId;
             }
@@ -106,10 +106,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block_page` (`id_cms_block_page`,`id_cms_block`,`id_cms`,`is_category`) " +
-                                               "VALUES('" + instance.Id_cms_block_page +
-                                               "','" + instance.Id_cms_block +
-                                               "','" + instance.Id_cms +
-                                               "','" + instance.Is_category +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_block_page) +
+                                               "','" + EscapeValue(instance.Id_cms_block) +
+                                               "','" + EscapeValue(instance.Id_cms) +
+                                               "','" + EscapeValue(instance.Is_category) +
                                                "');");
                 return baseId;
             }
@@ -121,7 +121,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Keyed on id_cms_block_page, so only that one row changes. Exceptions are swallowed.
+        /// Keyed on id_cms_block_page, so only that one row changes. Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_cms_block_pageDTO instance)
         {
@@ -132,13 +132,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block_page` set `id_cms_block`='" +
-                                                 instance.Id_cms_block +
-                                                 "', `id_cms`='" + instance.Id_cms +
-                                                 "', `is_category`='" + instance.Is_category +
-                                                 "'  where `id_cms_block_page`= '" + instance.Id_cms_block_page +
+                                                 EscapeValue(instance.Id_cms_block) +
+                                                 "', `id_cms`='" + EscapeValue(instance.Id_cms) +
+                                                 "', `is_category`='" + EscapeValue(instance.Is_category) +
+                                                 "'  where `id_cms_block_page`= '" + EscapeValue(instance.Id_cms_block_page) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -153,17 +153,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block_page` set `id_cms_block`='" +
-                                                 instance.Id_cms_block +
-                                                 "', `id_cms`='" + instance.Id_cms +
-                                                 "', `is_category`='" + instance.Is_category +
-                                                 "'  where `id_cms_block_page`= '" + instance.Id_cms_block_page +
+                                                 EscapeValue(instance.Id_cms_block) +
+                                                 "', `id_cms`='" + EscapeValue(instance.Id_cms) +
+                                                 "', `is_category`='" + EscapeValue(instance.Is_category) +
+                                                 "'  where `id_cms_block_page`= '" + EscapeValue(instance.Id_cms_block_page) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
-        /// Removes the row by its own key, compared without quotes. Failures are swallowed.
+        /// Removes the row by its own key, compared without quotes. Failures reach the caller.
         /// </summary>
         public async Task Delete(ps_cms_block_pageDTO instance)
         {
@@ -177,7 +177,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 instance.Id_cms_block_page);
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 instance.Id_cms_block_page);
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

@@ -66,7 +66,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Both columns are ids, so neither goes through EscapeValue. An existing pair or any other
+        /// Both ids pass through EscapeValue. An existing pair or any other
         /// exception makes this return 0.
         /// </summary>
         public async Task<int> Insert(ps_cms_block_shopDTO instance)
@@ -78,8 +78,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block_shop` (`id_cms_block`,`id_shop`) " +
-                                               "VALUES('" + instance.Id_cms_block +
-                                               "','" + instance.Id_shop +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_block) +
+                                               "','" + EscapeValue(instance.Id_shop) +
                                                "');");
                 return baseId;
             }
@@ -103,8 +103,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block_shop` (`id_cms_block`,`id_shop`) " +
-                                               "VALUES('" + instance.Id_cms_block +
-                                               "','" + instance.Id_shop +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_block) +
+                                               "','" + EscapeValue(instance.Id_shop) +
                                                "');");
                 return baseId;
             }
@@ -116,8 +116,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The WHERE clause filters on id_cms_block alone, so every shop row of that block is moved
-        /// to the same id_shop. Exceptions are swallowed.
+        /// The WHERE clause filters on id_cms_block and id_shop, so only that one shop row of the
+        /// block is touched. Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_cms_block_shopDTO instance)
         {
@@ -128,11 +128,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block_shop` set `id_shop`='" +
-                                                 instance.Id_shop +
-                                                 "'  where `id_cms_block`= '" + instance.Id_cms_block +
-                                                 "';");
+                                                 EscapeValue(instance.Id_shop) +
+                                                 "'  where `id_cms_block`= '" + EscapeValue(instance.Id_cms_block) +
+                                                 "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -147,16 +147,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block_shop` set `id_shop`='" +
-                                                 instance.Id_shop +
-                                                 "'  where `id_cms_block`= '" + instance.Id_cms_block +
-                                                 "';");
+                                                 EscapeValue(instance.Id_shop) +
+                                                 "'  where `id_cms_block`= '" + EscapeValue(instance.Id_cms_block) +
+                                                 "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
         /// Needs both ids, so only the link between this block and this shop is removed. Failures
-        /// are swallowed.
+        /// reach the caller.
         /// </summary>
         public async Task Delete(ps_cms_block_shopDTO instance)
         {
@@ -172,7 +172,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 ";");
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

@@ -66,8 +66,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// id_cms_block is not in the column list, so the table supplies the new id. Location is
-        /// the only value passed through EscapeValue. Any exception gives a return value of 0.
+        /// id_cms_block is not in the column list, so the table supplies the new id. Every value
+        /// passes through EscapeValue. Any exception gives a return value of 0.
         /// </summary>
         public async Task<int> Insert(ps_cms_blockDTO instance)
         {
@@ -78,10 +78,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block` (`id_cms_category`,`location`,`position`,`display_store`) " +
-                                               "VALUES('" + instance.Id_cms_category +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_category) +
                                                "','" + EscapeValue(instance.Location) +
-                                               "','" + instance.Position +
-                                               "','" + instance.Display_store +
+                                               "','" + EscapeValue(instance.Position) +
+                                               "','" + EscapeValue(instance.Display_store) +
                                                "');");
                 return baseId;
             }
@@ -105,10 +105,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "cms_block` (`id_cms_category`,`location`,`position`,`display_store`) " +
-                                               "VALUES('" + instance.Id_cms_category +
+                                               "VALUES('" + EscapeValue(instance.Id_cms_category) +
                                                "','" + EscapeValue(instance.Location) +
-                                               "','" + instance.Position +
-                                               "','" + instance.Display_store +
+                                               "','" + EscapeValue(instance.Position) +
+                                               "','" + EscapeValue(instance.Display_store) +
                                                "');");
                 return baseId;
             }
@@ -120,7 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Keyed on id_cms_block and overwrites all four data columns. Exceptions are swallowed.
+        /// Keyed on id_cms_block and overwrites all four data columns. Exceptions reach the caller.
         /// </summary>
         public async Task Update(ps_cms_blockDTO instance)
         {
@@ -131,14 +131,14 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block` set `id_cms_category`='" +
-                                                 instance.Id_cms_category +
+                                                 EscapeValue(instance.Id_cms_category) +
                                                  "', `location`='" + EscapeValue(instance.Location) +
-                                                 "', `position`='" + instance.Position +
-                                                 "', `display_store`='" + instance.Display_store +
-                                                 "'  where `id_cms_block`= '" + instance.Id_cms_block +
+                                                 "', `position`='" + EscapeValue(instance.Position) +
+                                                 "', `display_store`='" + EscapeValue(instance.Display_store) +
+                                                 "'  where `id_cms_block`= '" + EscapeValue(instance.Id_cms_block) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
@@ -153,19 +153,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
                 //Init
                 baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "cms_block` set `id_cms_category`='" +
-                                                 instance.Id_cms_category +
+                                                 EscapeValue(instance.Id_cms_category) +
                                                  "', `location`='" + EscapeValue(instance.Location) +
-                                                 "', `position`='" + instance.Position +
-                                                 "', `display_store`='" + instance.Display_store +
-                                                 "'  where `id_cms_block`= '" + instance.Id_cms_block +
+                                                 "', `position`='" + EscapeValue(instance.Position) +
+                                                 "', `display_store`='" + EscapeValue(instance.Display_store) +
+                                                 "'  where `id_cms_block`= '" + EscapeValue(instance.Id_cms_block) +
                                                  "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
         /// Removes only the cms_block row. Its rows in the lang, page and shop tables are not
-        /// touched here. Failures are swallowed.
+        /// touched here. Failures reach the caller.
         /// </summary>
         public async Task Delete(ps_cms_blockDTO instance)
         {
@@ -179,7 +179,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 instance.Id_cms_block);
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                                                 instance.Id_cms_block);
             }
             catch (Exception)
-            {   }
+            { throw; }
         }
     }
 }

@@ -60,10 +60,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
             try
 			{				
-				int baseId = await base.ejecutarComando("Update `" + settingsService.strBDPrefix + "condition_badge` set `id_badge`='" + SqlLiteral.Escape(instance.Id_badge) + "'  where `id_condition`= '" + SqlLiteral.Escape(instance.Id_condition) + "';");
+				int baseId = await base.ejecutarComando("Update `" + settingsService.strBDPrefix + "condition_badge` set `id_badge`='" + SqlLiteral.Escape(instance.Id_badge) + "'  where `id_condition`= '" + SqlLiteral.Escape(instance.Id_condition) + "' AND `id_badge`= '" + SqlLiteral.Escape(instance.Id_badge) + "';");
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
 
@@ -71,10 +72,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                {
                    try
                    {
-                       int baseId=await base.ejecutarComando("Update `"+settingsService.strBDPrefix+"condition_badge` set `id_badge`='"+SqlLiteral.Escape(instance.Id_badge)+"'  where `id_condition`= '"+SqlLiteral.Escape(instance.Id_condition)+"';");
+                       int baseId=await base.ejecutarComando("Update `"+settingsService.strBDPrefix+"condition_badge` set `id_badge`='"+SqlLiteral.Escape(instance.Id_badge)+"'  where `id_condition`= '"+SqlLiteral.Escape(instance.Id_condition)+"' AND `id_badge`= '"+SqlLiteral.Escape(instance.Id_badge)+"';");
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 
@@ -86,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
         }
         
@@ -97,6 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 

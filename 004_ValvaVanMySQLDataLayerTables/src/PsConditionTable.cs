@@ -64,6 +64,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
 
@@ -75,6 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 
@@ -86,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			} 
 			catch (Exception e)
 			{
+				throw;
             }
 		}
         
@@ -97,6 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                    }
                    catch (Exception e)
                    {
+                       throw;
                    }
                }
 		#endregion

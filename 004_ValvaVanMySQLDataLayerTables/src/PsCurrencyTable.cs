@@ -97,9 +97,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                // Errors are swallowed, so the caller cannot tell a failed update from a
-                // successful one.
-                return;
+                throw;
             }
         }
 
@@ -119,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -139,8 +137,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                // Failures are swallowed, so the sync keeps running.
-                return;
+                throw;
             }
         }
 
@@ -157,7 +154,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
     }

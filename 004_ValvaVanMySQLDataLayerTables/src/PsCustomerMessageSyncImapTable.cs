@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             catch (Exception)
             {
 
-                return;
+                throw;
             }
         }
 
@@ -114,7 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -126,6 +126,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

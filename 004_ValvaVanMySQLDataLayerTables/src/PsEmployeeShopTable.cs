@@ -52,16 +52,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task Update(ps_employee_shopDTO instance)
         {
             try { 
-            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "employee_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_employee`= '" + EscapeSql(instance.Id_employee) + "';");
+            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "employee_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_employee`= '" + EscapeSql(instance.Id_employee) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
         public async Task UpdateDirectly(ps_employee_shopDTO instance, string constant, string tableName)
         {
             try { 
-            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "employee_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_employee`= '" + EscapeSql(instance.Id_employee) + "';");
+            int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "employee_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_employee`= '" + EscapeSql(instance.Id_employee) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
         public async Task Delete(ps_employee_shopDTO instance)
@@ -69,6 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "employee_shop` WHERE `id_employee` = '" + EscapeSql(instance.Id_employee) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -77,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "employee_shop` WHERE `id_employee` = '" + EscapeSql(instance.Id_employee) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
     }

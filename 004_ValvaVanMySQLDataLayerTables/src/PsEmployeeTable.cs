@@ -54,6 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "employee` set `id_profile`='" + EscapeSql(instance.Id_profile) + "', `id_lang`='" + EscapeSql(instance.Id_lang) + "', `lastname`='" + EscapeSql(instance.Lastname) + "', `firstname`='" + EscapeSql(instance.Firstname) + "', `email`='" + EscapeSql(instance.Email) + "', `passwd`='" + EscapeSql(instance.Passwd) + "', `last_passwd_gen`='" + EscapeSql(instance.Last_passwd_gen) + "', `stats_date_from`='" + EscapeSql(instance.Stats_date_from) + "', `stats_date_to`='" + EscapeSql(instance.Stats_date_to) + "', `bo_color`='" + EscapeSql(instance.Bo_color) + "', `bo_theme`='" + EscapeSql(instance.Bo_theme) + "', `default_tab`='" + EscapeSql(instance.Default_tab) + "', `bo_width`='" + EscapeSql(instance.Bo_width) + "', `active`='" + EscapeSql(instance.Active) + "', `id_last_order`='" + EscapeSql(instance.Id_last_order) + "', `id_last_customer_message`='" + EscapeSql(instance.Id_last_customer_message) + "', `id_last_customer`='" + EscapeSql(instance.Id_last_customer) + "'  where `id_employee`= '" + EscapeSql(instance.Id_employee) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -62,6 +63,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "employee` set `id_profile`='" + EscapeSql(instance.Id_profile) + "', `id_lang`='" + EscapeSql(instance.Id_lang) + "', `lastname`='" + EscapeSql(instance.Lastname) + "', `firstname`='" + EscapeSql(instance.Firstname) + "', `email`='" + EscapeSql(instance.Email) + "', `passwd`='" + EscapeSql(instance.Passwd) + "', `last_passwd_gen`='" + EscapeSql(instance.Last_passwd_gen) + "', `stats_date_from`='" + EscapeSql(instance.Stats_date_from) + "', `stats_date_to`='" + EscapeSql(instance.Stats_date_to) + "', `bo_color`='" + EscapeSql(instance.Bo_color) + "', `bo_theme`='" + EscapeSql(instance.Bo_theme) + "', `default_tab`='" + EscapeSql(instance.Default_tab) + "', `bo_width`='" + EscapeSql(instance.Bo_width) + "', `active`='" + EscapeSql(instance.Active) + "', `id_last_order`='" + EscapeSql(instance.Id_last_order) + "', `id_last_customer_message`='" + EscapeSql(instance.Id_last_customer_message) + "', `id_last_customer`='" + EscapeSql(instance.Id_last_customer) + "'  where `id_employee`= '" + EscapeSql(instance.Id_employee) + "';");
             }   catch (Exception e)    {
+                throw;
             }
         }
         public async Task Delete(ps_employeeDTO instance)
@@ -69,6 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "employee` WHERE `id_employee` = '" + EscapeSql(instance.Id_employee) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
 
@@ -77,6 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try { 
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "employee` WHERE `id_employee` = '" + EscapeSql(instance.Id_employee) + "'");
             }   catch (Exception e)    {
+                throw;
             }
         }
     }

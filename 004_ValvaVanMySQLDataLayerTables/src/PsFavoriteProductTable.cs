@@ -87,8 +87,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Update(ps_favorite_productDTO instance)
 		{
-			// Exceptions are caught and discarded, so the returned task completes whether or not
-			// the row changed.
+			// Errors reach the caller through the returned task.
 			try
 			{
 				// Every column is rewritten, including date_add. An instance loaded without its
@@ -97,6 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -111,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -119,8 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Delete(ps_favorite_productDTO instance)
 		{
-			// Exceptions are caught and discarded. A missing row and a failed command look the
-			// same to the caller.
+			// Errors reach the caller. A missing row is not an error.
 			try
 			{
 				// The row is matched on id_favorite_product only. The other fields of the instance
@@ -129,6 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -143,6 +144,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 		

@@ -80,13 +80,14 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Update(ps_featureDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
 				int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "feature` set `position`='" + SqlLiteral.Escape(instance.Position) + "'  where `id_feature`= '" + SqlLiteral.Escape(instance.Id_feature) + "';");
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -98,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -106,7 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		/// </summary>
 		public async Task Delete(ps_featureDTO instance)
 		{
-			// Exceptions are caught and discarded.
+			// Errors reach the caller.
 			try
 			{
 				// Removes the row from this table only. The lang, product, shop and value tables
@@ -115,6 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 
@@ -129,6 +132,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
+				throw;
 			}
 		}
 		

@@ -37,18 +37,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<int> Insert(ps_group_reductionDTO instance)
         {
-            int intID = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group_reduction` (`id_group`,`id_category`,`reduction`) VALUES('" + instance.Id_group + "','" + instance.Id_category + "','" + instance.Reduction + "');");
+            int intID = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group_reduction` (`id_group`,`id_category`,`reduction`) VALUES('" + SqlText.Escape(instance.Id_group) + "','" + SqlText.Escape(instance.Id_category) + "','" + SqlText.Escape(instance.Reduction) + "');");
             return intID;
         }
 
         async public System.Threading.Tasks.Task Update(ps_group_reductionDTO instance)
         {
-            int intID = await ejecutarComando("UPDATE `" + settingsService.strBDPrefix + "group_reduction` set `id_group`='" + instance.Id_group + "', `id_category`='" + instance.Id_category + "', `reduction`='" + instance.Reduction + "'  where `id_group_reduction`= '" + instance.Id_group_reduction + "';");
+            int intID = await ejecutarComando("UPDATE `" + settingsService.strBDPrefix + "group_reduction` set `id_group`='" + SqlText.Escape(instance.Id_group) + "', `id_category`='" + SqlText.Escape(instance.Id_category) + "', `reduction`='" + SqlText.Escape(instance.Reduction) + "'  where `id_group_reduction`= '" + SqlText.Escape(instance.Id_group_reduction) + "';");
         }
 
         async public System.Threading.Tasks.Task Delete(ps_group_reductionDTO instance)
         {
-            int intID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group_reduction` where `id_group`= '" + instance.Id_group + "';");
+            int intID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group_reduction` where `id_group`= '" + SqlText.Escape(instance.Id_group) + "';");
         }
     }
 }

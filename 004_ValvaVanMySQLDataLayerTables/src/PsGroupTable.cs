@@ -35,18 +35,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<int> Insert(ps_groupDTO obNuevo)
         {
-            int intId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group` (`id_group`,`reduction`,`price_display_method`,`show_prices`,`date_add`,`date_upd`) VALUES ('" + obNuevo.Id_group + "','" + obNuevo.Reduction + "','" + obNuevo.Price_display_method + "','" + obNuevo.Show_prices + "','" + obNuevo.Date_add + "','" + obNuevo.Date_upd + "');");
+            int intId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "group` (`id_group`,`reduction`,`price_display_method`,`show_prices`,`date_add`,`date_upd`) VALUES ('" + SqlText.Escape(obNuevo.Id_group) + "','" + SqlText.Escape(obNuevo.Reduction) + "','" + SqlText.Escape(obNuevo.Price_display_method) + "','" + SqlText.Escape(obNuevo.Show_prices) + "','" + SqlText.Escape(obNuevo.Date_add) + "','" + SqlText.Escape(obNuevo.Date_upd) + "');");
             return intId;
         }
 
         async public System.Threading.Tasks.Task Update(ps_groupDTO obActualizar)
         {
-            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group` set `reduction`='" + obActualizar.Reduction + "', `price_display_method`='" + obActualizar.Price_display_method + "', `show_prices`='" + obActualizar.Show_prices + "', `date_add`='" + obActualizar.Date_add + "', `date_upd`='" + obActualizar.Date_upd + "'  where `id_group`= '" + obActualizar.Id_group + "';");
+            int intID = await ejecutarComando("Update `" + settingsService.strBDPrefix + "group` set `reduction`='" + SqlText.Escape(obActualizar.Reduction) + "', `price_display_method`='" + SqlText.Escape(obActualizar.Price_display_method) + "', `show_prices`='" + SqlText.Escape(obActualizar.Show_prices) + "', `date_add`='" + SqlText.Escape(obActualizar.Date_add) + "', `date_upd`='" + SqlText.Escape(obActualizar.Date_upd) + "'  where `id_group`= '" + SqlText.Escape(obActualizar.Id_group) + "';");
         }
 
         async public System.Threading.Tasks.Task Delete(ps_groupDTO obBorrar)
         {
-            int indID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group` where `id_group`= '" + obBorrar.Id_group + "';");
+            int indID = await ejecutarComando("DELETE FROM `" + settingsService.strBDPrefix + "group` where `id_group`= '" + SqlText.Escape(obBorrar.Id_group) + "';");
         }
     }
 }

@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         async public System.Threading.Tasks.Task<System.Collections.Generic.List<ps_guestDTO>> Select(string strID)
         {
-            List<ps_guestDTO> lstGuest = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "guest WHERE id_guest = '" + strID + "' ;");
+            List<ps_guestDTO> lstGuest = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "guest WHERE id_guest = '" + SqlText.Escape(strID) + "' ;");
             return lstGuest;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "guest` (`id_operating_system`,`id_web_browser`,`id_customer`,`javascript`,`screen_resolution_x`,`screen_resolution_y`,`screen_color`,`sun_java`,`adobe_flash`,`adobe_director`,`apple_quicktime`,`real_player`,`windows_media`,`accept_language`,`mobile_theme`) VALUES('" + instance.Id_operating_system + "','" + instance.Id_web_browser + "','" + instance.Id_customer + "','" + instance.Javascript + "','" + instance.Screen_resolution_x + "','" + instance.Screen_resolution_y + "','" + instance.Screen_color + "','" + instance.Sun_java + "','" + instance.Adobe_flash + "','" + instance.Adobe_director + "','" + instance.Apple_quicktime + "','" + instance.Real_player + "','" + instance.Windows_media + "','" + instance.Accept_language + "','" + instance.Mobile_theme + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "guest` (`id_operating_system`,`id_web_browser`,`id_customer`,`javascript`,`screen_resolution_x`,`screen_resolution_y`,`screen_color`,`sun_java`,`adobe_flash`,`adobe_director`,`apple_quicktime`,`real_player`,`windows_media`,`accept_language`,`mobile_theme`) VALUES('" + SqlText.Escape(instance.Id_operating_system) + "','" + SqlText.Escape(instance.Id_web_browser) + "','" + SqlText.Escape(instance.Id_customer) + "','" + SqlText.Escape(instance.Javascript) + "','" + SqlText.Escape(instance.Screen_resolution_x) + "','" + SqlText.Escape(instance.Screen_resolution_y) + "','" + SqlText.Escape(instance.Screen_color) + "','" + SqlText.Escape(instance.Sun_java) + "','" + SqlText.Escape(instance.Adobe_flash) + "','" + SqlText.Escape(instance.Adobe_director) + "','" + SqlText.Escape(instance.Apple_quicktime) + "','" + SqlText.Escape(instance.Real_player) + "','" + SqlText.Escape(instance.Windows_media) + "','" + SqlText.Escape(instance.Accept_language) + "','" + SqlText.Escape(instance.Mobile_theme) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -45,7 +45,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "guest` (`id_operating_system`,`id_web_browser`,`id_customer`,`javascript`,`screen_resolution_x`,`screen_resolution_y`,`screen_color`,`sun_java`,`adobe_flash`,`adobe_director`,`apple_quicktime`,`real_player`,`windows_media`,`accept_language`,`mobile_theme`) VALUES('" + instance.Id_operating_system + "','" + instance.Id_web_browser + "','" + instance.Id_customer + "','" + instance.Javascript + "','" + instance.Screen_resolution_x + "','" + instance.Screen_resolution_y + "','" + instance.Screen_color + "','" + instance.Sun_java + "','" + instance.Adobe_flash + "','" + instance.Adobe_director + "','" + instance.Apple_quicktime + "','" + instance.Real_player + "','" + instance.Windows_media + "','" + instance.Accept_language + "','" + instance.Mobile_theme + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "guest` (`id_operating_system`,`id_web_browser`,`id_customer`,`javascript`,`screen_resolution_x`,`screen_resolution_y`,`screen_color`,`sun_java`,`adobe_flash`,`adobe_director`,`apple_quicktime`,`real_player`,`windows_media`,`accept_language`,`mobile_theme`) VALUES('" + SqlText.Escape(instance.Id_operating_system) + "','" + SqlText.Escape(instance.Id_web_browser) + "','" + SqlText.Escape(instance.Id_customer) + "','" + SqlText.Escape(instance.Javascript) + "','" + SqlText.Escape(instance.Screen_resolution_x) + "','" + SqlText.Escape(instance.Screen_resolution_y) + "','" + SqlText.Escape(instance.Screen_color) + "','" + SqlText.Escape(instance.Sun_java) + "','" + SqlText.Escape(instance.Adobe_flash) + "','" + SqlText.Escape(instance.Adobe_director) + "','" + SqlText.Escape(instance.Apple_quicktime) + "','" + SqlText.Escape(instance.Real_player) + "','" + SqlText.Escape(instance.Windows_media) + "','" + SqlText.Escape(instance.Accept_language) + "','" + SqlText.Escape(instance.Mobile_theme) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -58,10 +58,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "guest` set `id_operating_system`='" + instance.Id_operating_system + "', `id_web_browser`='" + instance.Id_web_browser + "', `id_customer`='" + instance.Id_customer + "', `javascript`='" + instance.Javascript + "', `screen_resolution_x`='" + instance.Screen_resolution_x + "', `screen_resolution_y`='" + instance.Screen_resolution_y + "', `screen_color`='" + instance.Screen_color + "', `sun_java`='" + instance.Sun_java + "', `adobe_flash`='" + instance.Adobe_flash + "', `adobe_director`='" + instance.Adobe_director + "', `apple_quicktime`='" + instance.Apple_quicktime + "', `real_player`='" + instance.Real_player + "', `windows_media`='" + instance.Windows_media + "', `accept_language`='" + instance.Accept_language + "', `mobile_theme`='" + instance.Mobile_theme + "'  where `id_guest`= '" + instance.Id_guest + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "guest` set `id_operating_system`='" + SqlText.Escape(instance.Id_operating_system) + "', `id_web_browser`='" + SqlText.Escape(instance.Id_web_browser) + "', `id_customer`='" + SqlText.Escape(instance.Id_customer) + "', `javascript`='" + SqlText.Escape(instance.Javascript) + "', `screen_resolution_x`='" + SqlText.Escape(instance.Screen_resolution_x) + "', `screen_resolution_y`='" + SqlText.Escape(instance.Screen_resolution_y) + "', `screen_color`='" + SqlText.Escape(instance.Screen_color) + "', `sun_java`='" + SqlText.Escape(instance.Sun_java) + "', `adobe_flash`='" + SqlText.Escape(instance.Adobe_flash) + "', `adobe_director`='" + SqlText.Escape(instance.Adobe_director) + "', `apple_quicktime`='" + SqlText.Escape(instance.Apple_quicktime) + "', `real_player`='" + SqlText.Escape(instance.Real_player) + "', `windows_media`='" + SqlText.Escape(instance.Windows_media) + "', `accept_language`='" + SqlText.Escape(instance.Accept_language) + "', `mobile_theme`='" + SqlText.Escape(instance.Mobile_theme) + "'  where `id_guest`= '" + SqlText.Escape(instance.Id_guest) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -69,10 +70,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "guest` set `id_operating_system`='" + instance.Id_operating_system + "', `id_web_browser`='" + instance.Id_web_browser + "', `id_customer`='" + instance.Id_customer + "', `javascript`='" + instance.Javascript + "', `screen_resolution_x`='" + instance.Screen_resolution_x + "', `screen_resolution_y`='" + instance.Screen_resolution_y + "', `screen_color`='" + instance.Screen_color + "', `sun_java`='" + instance.Sun_java + "', `adobe_flash`='" + instance.Adobe_flash + "', `adobe_director`='" + instance.Adobe_director + "', `apple_quicktime`='" + instance.Apple_quicktime + "', `real_player`='" + instance.Real_player + "', `windows_media`='" + instance.Windows_media + "', `accept_language`='" + instance.Accept_language + "', `mobile_theme`='" + instance.Mobile_theme + "'  where `id_guest`= '" + instance.Id_guest + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "guest` set `id_operating_system`='" + SqlText.Escape(instance.Id_operating_system) + "', `id_web_browser`='" + SqlText.Escape(instance.Id_web_browser) + "', `id_customer`='" + SqlText.Escape(instance.Id_customer) + "', `javascript`='" + SqlText.Escape(instance.Javascript) + "', `screen_resolution_x`='" + SqlText.Escape(instance.Screen_resolution_x) + "', `screen_resolution_y`='" + SqlText.Escape(instance.Screen_resolution_y) + "', `screen_color`='" + SqlText.Escape(instance.Screen_color) + "', `sun_java`='" + SqlText.Escape(instance.Sun_java) + "', `adobe_flash`='" + SqlText.Escape(instance.Adobe_flash) + "', `adobe_director`='" + SqlText.Escape(instance.Adobe_director) + "', `apple_quicktime`='" + SqlText.Escape(instance.Apple_quicktime) + "', `real_player`='" + SqlText.Escape(instance.Real_player) + "', `windows_media`='" + SqlText.Escape(instance.Windows_media) + "', `accept_language`='" + SqlText.Escape(instance.Accept_language) + "', `mobile_theme`='" + SqlText.Escape(instance.Mobile_theme) + "'  where `id_guest`= '" + SqlText.Escape(instance.Id_guest) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -84,6 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -95,6 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

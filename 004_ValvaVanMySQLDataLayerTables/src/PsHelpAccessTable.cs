@@ -75,8 +75,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 		
         /// <summary>
-        /// Changes label and version of the row whose id_help_access matches; a failure leaves the
-        /// row as it was and is not reported.
+        /// Changes label and version of the row whose id_help_access matches; errors reach the
+        /// caller.
         /// </summary>
         public async Task Update(ps_help_accessDTO instance)
         {
@@ -86,7 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -101,12 +101,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 		
         /// <summary>
-        /// Removes only the row with the instance's id; a failure is not reported to the caller.
+        /// Removes only the row with the instance's id; errors reach the caller.
         /// </summary>
         public async Task Delete(ps_help_accessDTO instance)
         {
@@ -116,6 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -130,6 +131,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -74,7 +74,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 		
         /// <summary>
-        /// Changes position and active of one slide; a failure is not reported to the caller.
+        /// Changes position and active of one slide; errors reach the caller.
         /// </summary>
         public async Task Update(ps_homeslider_slidesDTO instance)
         {
@@ -84,7 +84,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -99,7 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 		
@@ -115,6 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -129,6 +130,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -71,19 +71,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 		
         /// <summary>
-        /// The WHERE uses the slide id alone, so every shop link of the slide is set to the same
-        /// id_shop.
+        /// The WHERE matches both the slide id and id_shop, so only that one shop link of the slide
+        /// is touched.
         /// </summary>
         public async Task Update(ps_homesliderDTO instance)
         {
             try
             {
-                // A slide linked to shops 1 and 2 ends up with two rows for the new shop.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "';");
+                // Other shop links of the same slide are left untouched.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "' AND `id_shop`= '" + BD.SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -94,11 +94,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "homeslider` set `id_shop`='" + BD.SqlText.Escape(instance.Id_shop) + "'  where `id_homeslider_slides`= '" + BD.SqlText.Escape(instance.Id_homeslider_slides) + "' AND `id_shop`= '" + BD.SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 		
@@ -113,6 +113,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -127,6 +128,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -71,8 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 		
         /// <summary>
-        /// Changes alias and name of the row whose id matches; a failure is not reported to the
-        /// caller.
+        /// Changes alias and name of the row whose id matches; errors reach the caller.
         /// </summary>
         public async Task Update(ps_hook_aliasDTO instance)
         {
@@ -82,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -97,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 		
@@ -112,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -126,6 +126,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

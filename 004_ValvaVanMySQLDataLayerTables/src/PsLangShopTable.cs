@@ -118,10 +118,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             int baseId = 0;
             try
             {
-                baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "lang_shop` set `id_shop`='" + Escape(instance.Id_shop) + "'  where `id_lang`= '" + Escape(instance.Id_lang) + "';");
+                baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "lang_shop` set `id_shop`='" + Escape(instance.Id_shop) + "'  where `id_lang`= '" + Escape(instance.Id_lang) + "' AND `id_shop`= '" + Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -131,10 +132,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             int baseId = 0;
             try
             {
-                baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "lang_shop` set `id_shop`='" + Escape(instance.Id_shop) + "'  where `id_lang`= '" + Escape(instance.Id_lang) + "';");
+                baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "lang_shop` set `id_shop`='" + Escape(instance.Id_shop) + "'  where `id_lang`= '" + Escape(instance.Id_lang) + "' AND `id_shop`= '" + Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -152,6 +154,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -169,6 +172,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -81,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -93,7 +93,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -105,7 +105,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 

@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -88,7 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -102,7 +102,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 

@@ -74,7 +74,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -86,7 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -112,7 +112,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 

@@ -74,7 +74,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -86,7 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -94,12 +94,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // Removes a single entry by id_log. Errors are discarded.
+                // Removes a single entry by id_log. Errors reach the caller.
                 int baseId = await this.ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "log` WHERE `id_log` = '" + EscapeSql(instance.Id_log) + "'");
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -111,7 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 

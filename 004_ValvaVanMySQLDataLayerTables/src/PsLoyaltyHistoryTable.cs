@@ -74,7 +74,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -86,7 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -99,7 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 
@@ -114,7 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
-                
+                throw;
             }
         }
 

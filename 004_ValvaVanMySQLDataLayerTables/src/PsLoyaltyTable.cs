@@ -85,12 +85,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Every column is rewritten from the instance, including date_add, and the row is
-                // found by id_loyalty alone. Exceptions are swallowed, so the returned task
-                // completes normally even when nothing was written.
+                // found by id_loyalty alone. Errors reach the caller.
                 int baseId = await this.ejecutarComando("Update `"+ this.settingsService.strBDPrefix+ "loyalty` set `id_loyalty_state`='"+ SqlText.Escape(instance.Id_loyalty_state) + "', `id_customer`='"+ SqlText.Escape(instance.Id_customer) + "', `id_order`='"+ SqlText.Escape(instance.Id_order) + "', `id_cart_rule`='"+ SqlText.Escape(instance.Id_cart_rule) + "', `points`='"+ SqlText.Escape(instance.Points) + "', `date_add`='"+ SqlText.Escape(instance.Date_add) + "', `date_upd`='"+ SqlText.Escape(instance.Date_upd) + "'  where `id_loyalty`= '" + SqlText.Escape(instance.Id_loyalty) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -107,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -117,11 +118,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The row is removed by id_loyalty only, and any exception is discarded.
+                // The row is removed by id_loyalty only, and errors reach the caller.
                 int baseId = await this.ejecutarComando("Delete from `"+ this.settingsService.strBDPrefix+ "loyalty` WHERE `id_loyalty` = '"+ SqlText.Escape(instance.Id_loyalty) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -138,6 +140,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

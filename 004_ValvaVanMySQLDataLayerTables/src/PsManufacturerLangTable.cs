@@ -83,12 +83,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The filter is id_manufacturer only, so every language row of that manufacturer
-                // receives these values, including the id_lang taken from the instance.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `description`='" + SqlText.Escape(instance.Description) + "', `short_description`='" + SqlText.Escape(instance.Short_description) + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "';");
+                // The filter is id_manufacturer and id_lang, so only that language row of the
+                // manufacturer receives these values.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `description`='" + SqlText.Escape(instance.Description) + "', `short_description`='" + SqlText.Escape(instance.Short_description) + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -101,10 +102,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 // The constant and tableName arguments are not used. This behaves the same as
                 // Update.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `description`='" + SqlText.Escape(instance.Description) + "', `short_description`='" + SqlText.Escape(instance.Short_description) + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `description`='" + SqlText.Escape(instance.Description) + "', `short_description`='" + SqlText.Escape(instance.Short_description) + "', `meta_title`='" + SqlText.Escape(instance.Meta_title) + "', `meta_keywords`='" + SqlText.Escape(instance.Meta_keywords) + "', `meta_description`='" + SqlText.Escape(instance.Meta_description) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -121,6 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -137,6 +140,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

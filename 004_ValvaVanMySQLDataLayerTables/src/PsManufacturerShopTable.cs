@@ -79,12 +79,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The filter is id_manufacturer only, so all shop links of that manufacturer are
-                // set to the same id_shop.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "';");
+                // The filter is id_manufacturer and id_shop, so only that shop link of the
+                // manufacturer is touched.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -97,10 +98,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 // The constant and tableName arguments are not used. This behaves the same as
                 // Update.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -116,6 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -132,6 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

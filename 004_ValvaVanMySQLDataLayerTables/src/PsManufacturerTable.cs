@@ -82,11 +82,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // Every column is rewritten, including date_add. Exceptions are discarded.
+                // Every column is rewritten, including date_add. Errors reach the caller.
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "manufacturer` set `name`='" + SqlText.Escape(instance.Name) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "', `date_upd`='" + SqlText.Escape(instance.Date_upd) + "', `active`='" + SqlText.Escape(instance.Active) + "'  where `id_manufacturer`= '" + SqlText.Escape(instance.Id_manufacturer) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -103,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -119,6 +121,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -135,6 +138,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

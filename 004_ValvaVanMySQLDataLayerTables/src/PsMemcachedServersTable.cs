@@ -86,6 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -102,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -112,11 +114,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The row is removed by id_memcached_server only, and exceptions are discarded.
+                // The row is removed by id_memcached_server only, and errors reach the caller.
                 int baseId = await this.ejecutarComando("Delete from `"+ this.settingsService.strBDPrefix+ "memcached_servers` WHERE `id_memcached_server` = '"+ SqlText.Escape(instance.Id_memcached_server) + "';");
             }
             catch (Exception)
             { 
+                throw;
             }
         }
         /// <summary>
@@ -133,6 +136,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

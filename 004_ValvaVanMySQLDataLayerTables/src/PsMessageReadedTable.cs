@@ -80,12 +80,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The filter is id_message only, so every read mark of that message gets the same
-                // id_employee and date_add.
-                int baseId = await this.ejecutarComando("Update `"+ this.settingsService.strBDPrefix+ "message_readed` set `id_employee`='"+ SqlText.Escape(instance.Id_employee) + "', `date_add`='"+ SqlText.Escape(instance.Date_add) + "'  where `id_message`= '" + SqlText.Escape(instance.Id_message) + "';");
+                // The filter is id_message and id_employee, so only that employee's read mark of
+                // the message gets the new date_add.
+                int baseId = await this.ejecutarComando("Update `"+ this.settingsService.strBDPrefix+ "message_readed` set `id_employee`='"+ SqlText.Escape(instance.Id_employee) + "', `date_add`='"+ SqlText.Escape(instance.Date_add) + "'  where `id_message`= '" + SqlText.Escape(instance.Id_message) + "' AND `id_employee`= '" + SqlText.Escape(instance.Id_employee) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -98,10 +99,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 // The constant and tableName arguments are not used. This behaves the same as
                 // Update.
-                int baseId = await this.ejecutarComando("Update `"+ this.settingsService.strBDPrefix+ "message_readed` set `id_employee`='"+ SqlText.Escape(instance.Id_employee) + "', `date_add`='"+ SqlText.Escape(instance.Date_add) + "'  where `id_message`= '" + SqlText.Escape(instance.Id_message) + "';");
+                int baseId = await this.ejecutarComando("Update `"+ this.settingsService.strBDPrefix+ "message_readed` set `id_employee`='"+ SqlText.Escape(instance.Id_employee) + "', `date_add`='"+ SqlText.Escape(instance.Date_add) + "'  where `id_message`= '" + SqlText.Escape(instance.Id_message) + "' AND `id_employee`= '" + SqlText.Escape(instance.Id_employee) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -118,6 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -134,6 +137,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

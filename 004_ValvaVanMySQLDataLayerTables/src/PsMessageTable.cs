@@ -80,11 +80,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Every column, including date_add, is rewritten for the row found by id_message.
-                // Exceptions are discarded.
+                // Errors reach the caller.
                 int baseId = await this.ejecutarComando("Update `"+ this.settingsService.strBDPrefix+ "message` set `id_cart`='"+ SqlText.Escape(instance.Id_cart) + "', `id_customer`='"+ SqlText.Escape(instance.Id_customer) + "', `id_employee`='"+ SqlText.Escape(instance.Id_employee) + "', `id_order`='"+ SqlText.Escape(instance.Id_order) + "', `message`='"+ SqlText.Escape(instance.Message) + "', `private`='"+ SqlText.Escape(instance.Isprivate) + "', `date_add`='"+ SqlText.Escape(instance.Date_add) + "'  where `id_message`= '" + SqlText.Escape(instance.Id_message) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -101,6 +102,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -117,6 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         /// <summary>
@@ -133,6 +136,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -99,10 +99,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches rows on id_meta alone, so the same title, description, keywords and URL are
-        /// written to every shop and language row of that page, and id_shop and id_lang are
-        /// overwritten as well. Any exception is caught, so the caller gets no sign that the update
-        /// failed.
+        /// Matches the row on id_meta, id_shop and id_lang, so only that shop and language row of
+        /// the page gets the new title, description, keywords and URL. Errors reach the caller.
         /// </summary>
         public async Task Update(ps_meta_langDTO instance)
         {
@@ -116,11 +114,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                      "`description`='" + SqlEscaper.Escape(instance.Description) + "', " +
                      "`keywords`='" + SqlEscaper.Escape(instance.Keywords) + "', " +
                      "`url_rewrite`='" + SqlEscaper.Escape(instance.Url_rewrite) + "'  where " +
-                     "`id_meta`= '" + SqlEscaper.Escape(instance.Id_meta) + "';");
+                     "`id_meta`= '" + SqlEscaper.Escape(instance.Id_meta) + "' AND `id_shop`= '" + SqlEscaper.Escape(instance.Id_shop) + "' AND `id_lang`= '" + SqlEscaper.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
 
         }
@@ -140,11 +138,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                      "`description`='" + SqlEscaper.Escape(instance.Description) + "', " +
                      "`keywords`='" + SqlEscaper.Escape(instance.Keywords) + "', " +
                      "`url_rewrite`='" + SqlEscaper.Escape(instance.Url_rewrite) + "'  where " +
-                     "`id_meta`= '" + SqlEscaper.Escape(instance.Id_meta) + "';");
+                     "`id_meta`= '" + SqlEscaper.Escape(instance.Id_meta) + "' AND `id_shop`= '" + SqlEscaper.Escape(instance.Id_shop) + "' AND `id_lang`= '" + SqlEscaper.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -162,12 +160,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
         /// <summary>
-        /// Builds the same statement as Delete, and exceptions are dropped in the same way.
+        /// Builds the same statement as Delete, and errors reach the caller in the same way.
         /// </summary>
         public async Task DeleteDirectly(ps_meta_langDTO instance, string constant, string tableName)
         {
@@ -179,7 +177,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         #endregion

@@ -105,7 +105,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
 
         }
@@ -131,12 +131,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
         /// <summary>
-        /// Builds the same statement as Delete, and exceptions are dropped in the same way.
+        /// Builds the same statement as Delete, and errors reach the caller in the same way.
         /// </summary>
         public async Task deleteDirectly(ps_metaDTO instance, string constant, string tableName)
         {
@@ -148,7 +148,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         #endregion

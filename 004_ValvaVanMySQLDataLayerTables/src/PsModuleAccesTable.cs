@@ -90,8 +90,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches rows on id_profile alone, so every row of that profile gets the same id_module,
-        /// view and configure values. Exceptions are caught and dropped.
+        /// Matches the one row of that profile and module, so only its view and configure values
+        /// change. Errors reach the caller.
         /// </summary>
         public async Task Update(ps_module_accessDTO instance)
         {
@@ -102,11 +102,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                      "`id_module`='" + SqlEscaper.Escape(instance.Id_module) + "', " +
                      "`view`='" + SqlEscaper.Escape(instance.View) + "', " +
                      "`configure`='" + SqlEscaper.Escape(instance.Configure) + "'  where " +
-                     "`id_profile`= '" + SqlEscaper.Escape(instance.Id_profile) + "';");
+                     "`id_profile`= '" + SqlEscaper.Escape(instance.Id_profile) + "' AND `id_module`= '" + SqlEscaper.Escape(instance.Id_module) + "';");
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
 
         }
@@ -123,11 +123,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                      "`id_module`='" + SqlEscaper.Escape(instance.Id_module) + "', " +
                      "`view`='" + SqlEscaper.Escape(instance.View) + "', " +
                      "`configure`='" + SqlEscaper.Escape(instance.Configure) + "'  where " +
-                     "`id_profile`= '" + SqlEscaper.Escape(instance.Id_profile) + "';");
+                     "`id_profile`= '" + SqlEscaper.Escape(instance.Id_profile) + "' AND `id_module`= '" + SqlEscaper.Escape(instance.Id_module) + "';");
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -145,12 +145,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
         /// <summary>
-        /// Builds the same statement as Delete, and exceptions are dropped in the same way.
+        /// Builds the same statement as Delete, and errors reach the caller in the same way.
         /// </summary>
         public async Task DeleteDirectly(ps_module_accessDTO instance, string constant, string tableName)
         {
@@ -162,7 +162,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         #endregion

@@ -89,8 +89,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Matches rows on id_module alone, so every currency row of that module gets the same shop
-        /// and currency values. Exceptions are caught and dropped.
+        /// Matches the one row of that module, shop and currency, so no other row is rewritten.
+        /// Errors reach the caller.
         /// </summary>
         public async Task Update(ps_module_currencyDTO instance)
         {
@@ -100,11 +100,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     settingsService.strBDPrefix + "module_currency` set " +
                      "`id_shop`='" + SqlEscaper.Escape(instance.Id_shop) + "', " +
                      "`id_currency`='" + SqlEscaper.Escape(instance.Id_currency) + "'  where " +
-                     "`id_module`= '" + SqlEscaper.Escape(instance.Id_module) + "';");
+                     "`id_module`= '" + SqlEscaper.Escape(instance.Id_module) + "' AND `id_shop`= '" + SqlEscaper.Escape(instance.Id_shop) + "' AND `id_currency`= '" + SqlEscaper.Escape(instance.Id_currency) + "';");
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
 
         }
@@ -120,11 +120,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     settingsService.strBDPrefix + "module_currency` set " +
                      "`id_shop`='" + SqlEscaper.Escape(instance.Id_shop) + "', " +
                      "`id_currency`='" + SqlEscaper.Escape(instance.Id_currency) + "'  where " +
-                     "`id_module`= '" + SqlEscaper.Escape(instance.Id_module) + "';");
+                     "`id_module`= '" + SqlEscaper.Escape(instance.Id_module) + "' AND `id_shop`= '" + SqlEscaper.Escape(instance.Id_shop) + "' AND `id_currency`= '" + SqlEscaper.Escape(instance.Id_currency) + "';");
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -141,12 +141,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
         /// <summary>
-        /// Builds the same statement as Delete, and exceptions are dropped in the same way.
+        /// Builds the same statement as Delete, and errors reach the caller in the same way.
         /// </summary>
         public async Task DeleteDirectly(ps_module_currencyDTO instance, string constant, string tableName)
         {
@@ -158,7 +158,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         #endregion

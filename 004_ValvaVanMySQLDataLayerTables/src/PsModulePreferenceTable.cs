@@ -107,7 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
 
         }
@@ -129,7 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-                return;
+                throw;
             }
         }
 
@@ -147,12 +147,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
         /// <summary>
-        /// Builds the same statement as Delete, and exceptions are dropped in the same way.
+        /// Builds the same statement as Delete, and errors reach the caller in the same way.
         /// </summary>
         public async Task DeleteDirectly(ps_module_preferenceDTO instance, string constant, string tableName)
         {
@@ -164,7 +164,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         #endregion

@@ -74,12 +74,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // Keyed by id_module alone, so every shop link of that module is moved to the
-                // given id_shop.
+                // Keyed by id_module and id_shop, so only that one module/shop link is touched.
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "module_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "' " +
-                 " where `id_module`= '" + EscapeSql(instance.Id_module) + "';");
+                 " where `id_module`= '" + EscapeSql(instance.Id_module) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task UpdateDirectly(ps_module_shopDTO instance, string constant, string tableName)
@@ -87,9 +86,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "module_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "' " +
-                 " where `id_module`= '" + EscapeSql(instance.Id_module) + "';");
+                 " where `id_module`= '" + EscapeSql(instance.Id_module) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_module_shopDTO instance)
@@ -97,10 +96,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Both columns are matched, so only the single module/shop pair is removed.
-                // Failures are silently ignored.
+                // Errors reach the caller.
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "module_shop` WHERE `id_module` = '" + EscapeSql(instance.Id_module) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task DeleteDirectly(ps_module_shopDTO instance, string constant, string tableName)
@@ -109,7 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "module_shop` WHERE `id_module` = '" + EscapeSql(instance.Id_module) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
     }

@@ -71,12 +71,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // Rewrites name, active and version for the matching id_module. Errors are
-                // swallowed, so a failed update looks the same as a successful one.
+                // Rewrites name, active and version for the matching id_module. Errors reach
+                // the caller.
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "module` set `name`='" + EscapeSql(instance.Name) + "', `active`='" + EscapeSql(instance.Active) + "', `version`='" + EscapeSql(instance.Version) + "' " +
                  " where `id_module`= '" + EscapeSql(instance.Id_module) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task UpdateDirectly(ps_moduleDTO instance, string constant, string tableName)
@@ -86,7 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "module` set `name`='" + EscapeSql(instance.Name) + "', `active`='" + EscapeSql(instance.Active) + "', `version`='" + EscapeSql(instance.Version) + "' " +
                  " where `id_module`= '" + EscapeSql(instance.Id_module) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_moduleDTO instance)
@@ -97,7 +97,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // handled by PsModuleShopTable.
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "module` WHERE `id_module` = '" + EscapeSql(instance.Id_module) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task DeleteDirectly(ps_moduleDTO instance, string constant, string tableName)
@@ -106,7 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "module` WHERE `id_module` = '" + EscapeSql(instance.Id_module) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
     }

@@ -74,11 +74,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Every column except id is overwritten, so fields left unset on the instance are
-                // written as ''. Failures are swallowed.
+                // written as ''. Failures reach the caller.
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "newsletter` set `id_shop`='" + EscapeSql(instance.Id_shop) + "', `id_shop_group`='" + EscapeSql(instance.Id_shop_group) + "', `email`='" + EscapeSql(instance.Email) + "', `newsletter_date_add`='" + EscapeSql(instance.Newsletter_date_add) + "', `ip_registration_newsletter`='" + EscapeSql(instance.Ip_registration_newsletter) + "', `http_referer`='" + EscapeSql(instance.Http_referer) + "', `active`='" + EscapeSql(instance.Active) + "' " +
                  " where `id`= '" + EscapeSql(instance.Id) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task UpdateDirectly(ps_newsletterDTO instance, string constant, string tableName)
@@ -88,7 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "newsletter` set `id_shop`='" + EscapeSql(instance.Id_shop) + "', `id_shop_group`='" + EscapeSql(instance.Id_shop_group) + "', `email`='" + EscapeSql(instance.Email) + "', `newsletter_date_add`='" + EscapeSql(instance.Newsletter_date_add) + "', `ip_registration_newsletter`='" + EscapeSql(instance.Ip_registration_newsletter) + "', `http_referer`='" + EscapeSql(instance.Http_referer) + "', `active`='" + EscapeSql(instance.Active) + "' " +
                  " where `id`= '" + EscapeSql(instance.Id) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_newsletterDTO instance)
@@ -99,7 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // differs from the stored row, nothing is deleted and no error is raised.
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "newsletter` WHERE `id` = '" + EscapeSql(instance.Id) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "' AND `id_shop_group`= '" + EscapeSql(instance.Id_shop_group) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task DeleteDirectly(ps_newsletterDTO instance, string constant, string tableName)
@@ -108,7 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "newsletter` WHERE `id` = '" + EscapeSql(instance.Id) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "' AND `id_shop_group`= '" + EscapeSql(instance.Id_shop_group) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
     }

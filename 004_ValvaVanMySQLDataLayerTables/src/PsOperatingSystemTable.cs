@@ -75,7 +75,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "operating_system` set `name`='" + EscapeSql(instance.Name) + "' " +
                  " where `id_operating_system`= '" + EscapeSql(instance.Id_operating_system) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task UpdateDirectly(ps_operating_systemDTO instance, string constant, string tableName)
@@ -85,17 +85,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "operating_system` set `name`='" + EscapeSql(instance.Name) + "' " +
                  " where `id_operating_system`= '" + EscapeSql(instance.Id_operating_system) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_operating_systemDTO instance)
         {
             try
             {
-                // Deletes by id only. Any failure is swallowed.
+                // Deletes by id only. Any failure reaches the caller.
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "operating_system` WHERE `id_operating_system` = '" + EscapeSql(instance.Id_operating_system) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task DeleteDirectly(ps_operating_systemDTO instance, string constant, string tableName)
@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "operating_system` WHERE `id_operating_system` = '" + EscapeSql(instance.Id_operating_system) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
     }

@@ -75,11 +75,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Overwrites all eight data columns for the matching id_order_carrier. The same
-                // culture formatting applies to the numeric and date fields. Errors are swallowed.
+                // culture formatting applies to the numeric and date fields. Errors reach the caller.
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_carrier` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `weight`='" + EscapeSql(instance.Weight) + "', `shipping_cost_tax_excl`='" + EscapeSql(instance.Shipping_cost_tax_excl) + "', `shipping_cost_tax_incl`='" + EscapeSql(instance.Shipping_cost_tax_incl) + "', `tracking_number`='" + EscapeSql(instance.Tracking_number) + "', `date_add`='" + EscapeSql(instance.Date_add) + "' " +
                  " where `id_order_carrier`= '" + EscapeSql(instance.Id_order_carrier) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task UpdateDirectly(ps_order_carrierDTO instance, string constant, string tableName)
@@ -89,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_carrier` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `weight`='" + EscapeSql(instance.Weight) + "', `shipping_cost_tax_excl`='" + EscapeSql(instance.Shipping_cost_tax_excl) + "', `shipping_cost_tax_incl`='" + EscapeSql(instance.Shipping_cost_tax_incl) + "', `tracking_number`='" + EscapeSql(instance.Tracking_number) + "', `date_add`='" + EscapeSql(instance.Date_add) + "' " +
                  " where `id_order_carrier`= '" + EscapeSql(instance.Id_order_carrier) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_order_carrierDTO instance)
@@ -99,7 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Removes one carrier row by its own id. Other rows for the same order stay.
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_carrier` WHERE `id_order_carrier` = '" + EscapeSql(instance.Id_order_carrier) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task DeleteDirectly(ps_order_carrierDTO instance, string constant, string tableName)
@@ -108,7 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_carrier` WHERE `id_order_carrier` = '" + EscapeSql(instance.Id_order_carrier) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
     }

@@ -72,12 +72,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // Uses the same comma-to-dot rewrite as Insert, so a null amount silently skips
-                // the whole update.
+                // Uses the same comma-to-dot rewrite as Insert, so a null amount throws before
+                // the update runs.
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_cart_rule` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_cart_rule`='" + EscapeSql(instance.Id_cart_rule) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `name`='" + EscapeSql(instance.Name) + "', `value`='" + EscapeSql(instance.Value.Replace(',', '.')) + "', `value_tax_excl`='" + EscapeSql(instance.Value_tax_excl.Replace(',', '.')) + "', `free_shipping`='" + EscapeSql(instance.Free_shipping) + "' " +
                  " where `id_order_cart_rule`= '" + EscapeSql(instance.Id_order_cart_rule) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task UpdateDirectly(ps_order_cart_ruleDTO instance, string constant, string tableName)
@@ -87,17 +87,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_cart_rule` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_cart_rule`='" + EscapeSql(instance.Id_cart_rule) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `name`='" + EscapeSql(instance.Name) + "', `value`='" + EscapeSql(instance.Value.Replace(',', '.')) + "', `value_tax_excl`='" + EscapeSql(instance.Value_tax_excl.Replace(',', '.')) + "', `free_shipping`='" + EscapeSql(instance.Free_shipping) + "' " +
                  " where `id_order_cart_rule`= '" + EscapeSql(instance.Id_order_cart_rule) + "';");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task Delete(ps_order_cart_ruleDTO instance)
         {
             try
             {
-                // Deletes one applied rule by its own id. Any exception is swallowed.
+                // Deletes one applied rule by its own id. Any exception reaches the caller.
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_cart_rule` WHERE `id_order_cart_rule` = '" + EscapeSql(instance.Id_order_cart_rule) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         public async Task DeleteDirectly(ps_order_cart_ruleDTO instance, string constant, string tableName)
@@ -106,7 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_cart_rule` WHERE `id_order_cart_rule` = '" + EscapeSql(instance.Id_order_cart_rule) + "'");
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
     }

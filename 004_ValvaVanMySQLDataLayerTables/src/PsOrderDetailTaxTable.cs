@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_detail_taxDTO>> Select(string strID)
         {
 
-            List<ps_order_detail_taxDTO> lstOrderDetailTax = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "order_detail_tax WHERE id_order_detail = '" + strID + "' ;");
+            List<ps_order_detail_taxDTO> lstOrderDetailTax = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "order_detail_tax WHERE id_order_detail = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderDetailTax;
 
         }
@@ -37,7 +37,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 {
                     instance.Id_tax = "0";
                 }
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + instance.Id_order_detail + "','" + instance.Id_tax + "','" + instance.Unit_amount + "','" + instance.Total_amount + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + SqlText.Escape(instance.Id_order_detail) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Unit_amount) + "','" + SqlText.Escape(instance.Total_amount) + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
                 return baseId;
             }
 
@@ -56,7 +56,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 {
                     instance.Id_tax = "0";
                 }
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + instance.Id_order_detail + "','" + instance.Id_tax + "','" + instance.Unit_amount + "','" + instance.Total_amount + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + SqlText.Escape(instance.Id_order_detail) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Unit_amount) + "','" + SqlText.Escape(instance.Total_amount) + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
                 return baseId;
             }
 
@@ -71,13 +71,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + instance.Id_tax + "', `unit_amount`='" + instance.Unit_amount + "', `total_amount`='" + instance.Total_amount + "'  where `id_order_detail`= '" + instance.Id_order_detail + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `unit_amount`='" + SqlText.Escape(instance.Unit_amount) + "', `total_amount`='" + SqlText.Escape(instance.Total_amount) + "'  where `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "';");
 
             }
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -85,13 +85,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + instance.Id_tax + "', `unit_amount`='" + instance.Unit_amount + "', `total_amount`='" + instance.Total_amount + "'  where `id_order_detail`= '" + instance.Id_order_detail + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `unit_amount`='" + SqlText.Escape(instance.Unit_amount) + "', `total_amount`='" + SqlText.Escape(instance.Total_amount) + "'  where `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "';");
 
             }
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 

@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_historyDTO>> Select(string strID)
         {
 
-            List<ps_order_historyDTO> lstOrderHistory = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "order_history WHERE id_order_history = '" + strID + "' ;");
+            List<ps_order_historyDTO> lstOrderHistory = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "order_history WHERE id_order_history = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderHistory;
 
         }
@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_history` (`id_employee`,`id_order`,`id_order_state`,`date_add`) VALUES('" + instance.Id_employee + "','" + instance.Id_order + "','" + instance.Id_order_state + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_history` (`id_employee`,`id_order`,`id_order_state`,`date_add`) VALUES('" + SqlText.Escape(instance.Id_employee) + "','" + SqlText.Escape(instance.Id_order) + "','" + SqlText.Escape(instance.Id_order_state) + "','" + SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
 
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_history` (`id_employee`,`id_order`,`id_order_state`,`date_add`) VALUES('" + instance.Id_employee + "','" + instance.Id_order + "','" + instance.Id_order_state + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_history` (`id_employee`,`id_order`,`id_order_state`,`date_add`) VALUES('" + SqlText.Escape(instance.Id_employee) + "','" + SqlText.Escape(instance.Id_order) + "','" + SqlText.Escape(instance.Id_order_state) + "','" + SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
 
@@ -65,13 +65,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_history` set `id_employee`='" + instance.Id_employee + "', `id_order`='" + instance.Id_order + "', `id_order_state`='" + instance.Id_order_state + "', `date_add`='" + instance.Date_add + "'  where `id_order_history`= '" + instance.Id_order_history + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_history` set `id_employee`='" + SqlText.Escape(instance.Id_employee) + "', `id_order`='" + SqlText.Escape(instance.Id_order) + "', `id_order_state`='" + SqlText.Escape(instance.Id_order_state) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "'  where `id_order_history`= '" + SqlText.Escape(instance.Id_order_history) + "';");
 
             }
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -79,13 +79,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_history` set `id_employee`='" + instance.Id_employee + "', `id_order`='" + instance.Id_order + "', `id_order_state`='" + instance.Id_order_state + "', `date_add`='" + instance.Date_add + "'  where `id_order_history`= '" + instance.Id_order_history + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_history` set `id_employee`='" + SqlText.Escape(instance.Id_employee) + "', `id_order`='" + SqlText.Escape(instance.Id_order) + "', `id_order_state`='" + SqlText.Escape(instance.Id_order_state) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "'  where `id_order_history`= '" + SqlText.Escape(instance.Id_order_history) + "';");
 
             }
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -98,7 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -111,7 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 

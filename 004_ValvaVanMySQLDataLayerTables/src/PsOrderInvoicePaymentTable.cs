@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_invoice_paymentDTO>> Select(string strID)
         {
 
-            List<ps_order_invoice_paymentDTO> lstOrderInvoicePayment = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "order_invoice_payment WHERE id_order_invoice = '" + strID + "' ;");
+            List<ps_order_invoice_paymentDTO> lstOrderInvoicePayment = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "order_invoice_payment WHERE id_order_invoice = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderInvoicePayment;
 
         }
@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_invoice_payment` (`id_order_invoice`,`id_order_payment`,`id_order`) VALUES('" + instance.Id_order_invoice + "','" + instance.Id_order_payment + "','" + instance.Id_order + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_invoice_payment` (`id_order_invoice`,`id_order_payment`,`id_order`) VALUES('" + SqlText.Escape(instance.Id_order_invoice) + "','" + SqlText.Escape(instance.Id_order_payment) + "','" + SqlText.Escape(instance.Id_order) + "');");
                 return baseId;
             }
 
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_invoice_payment` (`id_order_invoice`,`id_order_payment`,`id_order`) VALUES('" + instance.Id_order_invoice + "','" + instance.Id_order_payment + "','" + instance.Id_order + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_invoice_payment` (`id_order_invoice`,`id_order_payment`,`id_order`) VALUES('" + SqlText.Escape(instance.Id_order_invoice) + "','" + SqlText.Escape(instance.Id_order_payment) + "','" + SqlText.Escape(instance.Id_order) + "');");
                 return baseId;
             }
 
@@ -65,13 +65,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_invoice_payment` set `id_order_payment`='" + instance.Id_order_payment + "', `id_order`='" + instance.Id_order + "'  where `id_order_invoice`= '" + instance.Id_order_invoice + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_invoice_payment` set `id_order_payment`='" + SqlText.Escape(instance.Id_order_payment) + "', `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_order_invoice`= '" + SqlText.Escape(instance.Id_order_invoice) + "' AND `id_order_payment`= '" + SqlText.Escape(instance.Id_order_payment) + "';");
 
             }
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -79,13 +79,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_invoice_payment` set `id_order_payment`='" + instance.Id_order_payment + "', `id_order`='" + instance.Id_order + "'  where `id_order_invoice`= '" + instance.Id_order_invoice + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_invoice_payment` set `id_order_payment`='" + SqlText.Escape(instance.Id_order_payment) + "', `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_order_invoice`= '" + SqlText.Escape(instance.Id_order_invoice) + "' AND `id_order_payment`= '" + SqlText.Escape(instance.Id_order_payment) + "';");
 
             }
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -98,7 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 
@@ -111,7 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
             catch (System.Exception)
             {
-
+                throw;
             }
         }
 

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_invoiceDTO>> Select(string strID)
         {
             List<ps_order_invoiceDTO> lstOrderInvoice =
-                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_invoice WHERE id_order_invoice = '" + strID + "' ;");
+                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_invoice WHERE id_order_invoice = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderInvoice;
         }
 
@@ -53,20 +53,20 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" +settingsService.strBDPrefix+"order_invoice` (`id_order`,`number`,`delivery_number`,`delivery_date`,`total_discount_tax_excl`,`total_discount_tax_incl`,`total_paid_tax_excl`,`total_paid_tax_incl`,`total_products`,`total_products_wt`,`total_shipping_tax_excl`,`total_shipping_tax_incl`,`shipping_tax_computation_method`,`total_wrapping_tax_excl`,`total_wrapping_tax_incl`,`note`,`date_add`) VALUES('" +
-                            instance.Id_order + "','" + instance.Number + "','" + instance.Delivery_number + "','" +
-                            instance.Delivery_date + "','" +
-                            instance.Total_discount_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_discount_tax_incl.Replace(',', '.') + "','" +
-                            instance.Total_paid_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_paid_tax_incl.Replace(',', '.') + "','" +
-                            instance.Total_products.Replace(',', '.') + "','" +
-                            instance.Total_products_wt.Replace(',', '.') + "','" +
-                            instance.Total_shipping_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_shipping_tax_incl.Replace(',', '.') + "','" +
-                            instance.Shipping_tax_computation_method + "','" +
-                            instance.Total_wrapping_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_wrapping_tax_incl.Replace(',', '.') + "','" + instance.Note + "','" +
-                            instance.Date_add + "');");
+                            SqlText.Escape(instance.Id_order) + "','" + SqlText.Escape(instance.Number) + "','" + SqlText.Escape(instance.Delivery_number) + "','" +
+                            SqlText.Escape(instance.Delivery_date) + "','" +
+                            SqlText.Escape(instance.Total_discount_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_discount_tax_incl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_paid_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_paid_tax_incl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_products.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_products_wt.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_shipping_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_shipping_tax_incl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Shipping_tax_computation_method) + "','" +
+                            SqlText.Escape(instance.Total_wrapping_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_wrapping_tax_incl.Replace(',', '.')) + "','" + SqlText.Escape(instance.Note) + "','" +
+                            SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -83,20 +83,20 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_invoice` (`id_order`,`number`,`delivery_number`,`delivery_date`,`total_discount_tax_excl`,`total_discount_tax_incl`,`total_paid_tax_excl`,`total_paid_tax_incl`,`total_products`,`total_products_wt`,`total_shipping_tax_excl`,`total_shipping_tax_incl`,`shipping_tax_computation_method`,`total_wrapping_tax_excl`,`total_wrapping_tax_incl`,`note`,`date_add`) VALUES('" +
-                            instance.Id_order + "','" + instance.Number + "','" + instance.Delivery_number + "','" +
-                            instance.Delivery_date + "','" +
-                            instance.Total_discount_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_discount_tax_incl.Replace(',', '.') + "','" +
-                            instance.Total_paid_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_paid_tax_incl.Replace(',', '.') + "','" +
-                            instance.Total_products.Replace(',', '.') + "','" +
-                            instance.Total_products_wt.Replace(',', '.') + "','" +
-                            instance.Total_shipping_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_shipping_tax_incl.Replace(',', '.') + "','" +
-                            instance.Shipping_tax_computation_method + "','" +
-                            instance.Total_wrapping_tax_excl.Replace(',', '.') + "','" +
-                            instance.Total_wrapping_tax_incl.Replace(',', '.') + "','" + instance.Note + "','" +
-                            instance.Date_add + "');");
+                            SqlText.Escape(instance.Id_order) + "','" + SqlText.Escape(instance.Number) + "','" + SqlText.Escape(instance.Delivery_number) + "','" +
+                            SqlText.Escape(instance.Delivery_date) + "','" +
+                            SqlText.Escape(instance.Total_discount_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_discount_tax_incl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_paid_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_paid_tax_incl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_products.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_products_wt.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_shipping_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_shipping_tax_incl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Shipping_tax_computation_method) + "','" +
+                            SqlText.Escape(instance.Total_wrapping_tax_excl.Replace(',', '.')) + "','" +
+                            SqlText.Escape(instance.Total_wrapping_tax_incl.Replace(',', '.')) + "','" + SqlText.Escape(instance.Note) + "','" +
+                            SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -112,23 +112,24 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_invoice` set `id_order`='" + instance.Id_order + "', `number`='" + instance.Number +
-                            "', `delivery_number`='" + instance.Delivery_number + "', `delivery_date`='" +
-                            instance.Delivery_date + "', `total_discount_tax_excl`='" +
-                            instance.Total_discount_tax_excl + "', `total_discount_tax_incl`='" +
-                            instance.Total_discount_tax_incl + "', `total_paid_tax_excl`='" +
-                            instance.Total_paid_tax_excl + "', `total_paid_tax_incl`='" +
-                            instance.Total_paid_tax_incl + "', `total_products`='" + instance.Total_products +
-                            "', `total_products_wt`='" + instance.Total_products_wt + "', `total_shipping_tax_excl`='" +
-                            instance.Total_shipping_tax_excl + "', `total_shipping_tax_incl`='" +
-                            instance.Total_shipping_tax_incl + "', `shipping_tax_computation_method`='" +
-                            instance.Shipping_tax_computation_method + "', `total_wrapping_tax_excl`='" +
-                            instance.Total_wrapping_tax_excl + "', `total_wrapping_tax_incl`='" +
-                            instance.Total_wrapping_tax_incl + "', `note`='" + instance.Note + "', `date_add`='" +
-                            instance.Date_add + "'  where `id_order_invoice`= '" + instance.Id_order_invoice + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_invoice` set `id_order`='" + SqlText.Escape(instance.Id_order) + "', `number`='" + SqlText.Escape(instance.Number) +
+                            "', `delivery_number`='" + SqlText.Escape(instance.Delivery_number) + "', `delivery_date`='" +
+                            SqlText.Escape(instance.Delivery_date) + "', `total_discount_tax_excl`='" +
+                            SqlText.Escape(instance.Total_discount_tax_excl) + "', `total_discount_tax_incl`='" +
+                            SqlText.Escape(instance.Total_discount_tax_incl) + "', `total_paid_tax_excl`='" +
+                            SqlText.Escape(instance.Total_paid_tax_excl) + "', `total_paid_tax_incl`='" +
+                            SqlText.Escape(instance.Total_paid_tax_incl) + "', `total_products`='" + SqlText.Escape(instance.Total_products) +
+                            "', `total_products_wt`='" + SqlText.Escape(instance.Total_products_wt) + "', `total_shipping_tax_excl`='" +
+                            SqlText.Escape(instance.Total_shipping_tax_excl) + "', `total_shipping_tax_incl`='" +
+                            SqlText.Escape(instance.Total_shipping_tax_incl) + "', `shipping_tax_computation_method`='" +
+                            SqlText.Escape(instance.Shipping_tax_computation_method) + "', `total_wrapping_tax_excl`='" +
+                            SqlText.Escape(instance.Total_wrapping_tax_excl) + "', `total_wrapping_tax_incl`='" +
+                            SqlText.Escape(instance.Total_wrapping_tax_incl) + "', `note`='" + SqlText.Escape(instance.Note) + "', `date_add`='" +
+                            SqlText.Escape(instance.Date_add) + "'  where `id_order_invoice`= '" + SqlText.Escape(instance.Id_order_invoice) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -139,23 +140,24 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_invoice` set `id_order`='" + instance.Id_order + "', `number`='" + instance.Number +
-                            "', `delivery_number`='" + instance.Delivery_number + "', `delivery_date`='" +
-                            instance.Delivery_date + "', `total_discount_tax_excl`='" +
-                            instance.Total_discount_tax_excl + "', `total_discount_tax_incl`='" +
-                            instance.Total_discount_tax_incl + "', `total_paid_tax_excl`='" +
-                            instance.Total_paid_tax_excl + "', `total_paid_tax_incl`='" +
-                            instance.Total_paid_tax_incl + "', `total_products`='" + instance.Total_products +
-                            "', `total_products_wt`='" + instance.Total_products_wt + "', `total_shipping_tax_excl`='" +
-                            instance.Total_shipping_tax_excl + "', `total_shipping_tax_incl`='" +
-                            instance.Total_shipping_tax_incl + "', `shipping_tax_computation_method`='" +
-                            instance.Shipping_tax_computation_method + "', `total_wrapping_tax_excl`='" +
-                            instance.Total_wrapping_tax_excl + "', `total_wrapping_tax_incl`='" +
-                            instance.Total_wrapping_tax_incl + "', `note`='" + instance.Note + "', `date_add`='" +
-                            instance.Date_add + "'  where `id_order_invoice`= '" + instance.Id_order_invoice + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_invoice` set `id_order`='" + SqlText.Escape(instance.Id_order) + "', `number`='" + SqlText.Escape(instance.Number) +
+                            "', `delivery_number`='" + SqlText.Escape(instance.Delivery_number) + "', `delivery_date`='" +
+                            SqlText.Escape(instance.Delivery_date) + "', `total_discount_tax_excl`='" +
+                            SqlText.Escape(instance.Total_discount_tax_excl) + "', `total_discount_tax_incl`='" +
+                            SqlText.Escape(instance.Total_discount_tax_incl) + "', `total_paid_tax_excl`='" +
+                            SqlText.Escape(instance.Total_paid_tax_excl) + "', `total_paid_tax_incl`='" +
+                            SqlText.Escape(instance.Total_paid_tax_incl) + "', `total_products`='" + SqlText.Escape(instance.Total_products) +
+                            "', `total_products_wt`='" + SqlText.Escape(instance.Total_products_wt) + "', `total_shipping_tax_excl`='" +
+                            SqlText.Escape(instance.Total_shipping_tax_excl) + "', `total_shipping_tax_incl`='" +
+                            SqlText.Escape(instance.Total_shipping_tax_incl) + "', `shipping_tax_computation_method`='" +
+                            SqlText.Escape(instance.Shipping_tax_computation_method) + "', `total_wrapping_tax_excl`='" +
+                            SqlText.Escape(instance.Total_wrapping_tax_excl) + "', `total_wrapping_tax_incl`='" +
+                            SqlText.Escape(instance.Total_wrapping_tax_incl) + "', `note`='" + SqlText.Escape(instance.Note) + "', `date_add`='" +
+                            SqlText.Escape(instance.Date_add) + "'  where `id_order_invoice`= '" + SqlText.Escape(instance.Id_order_invoice) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -167,6 +169,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -178,6 +181,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

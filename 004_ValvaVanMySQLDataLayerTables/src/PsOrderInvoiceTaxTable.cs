@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_invoice_taxDTO>> Select(string strID)
         {
             List<ps_order_invoice_taxDTO> lstOrderInvoiceTax =
-                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_invoice_tax WHERE id_order_invoice = '" + strID + "' ;");
+                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_invoice_tax WHERE id_order_invoice = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderInvoiceTax;
         }
 
@@ -52,8 +52,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix +"order_invoice_tax` (`id_order_invoice`,`type`,`id_tax`,`amount`) VALUES('" +
-                                        instance.Id_order_invoice + "','" + instance.Type + "','" +
-                                        instance.Id_tax + "','" + instance.Amount + "');");
+                                        SqlText.Escape(instance.Id_order_invoice) + "','" + SqlText.Escape(instance.Type) + "','" +
+                                        SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Amount) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -70,8 +70,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "access` (`id_profile`,`id_tab`,`view`,`add`,`edit`,`delete`) VALUES('" +
-                            instance.Id_profile + "','" + instance.Id_tab + "','" + instance.View + "','" +
-                            instance.Add + "','" + instance.Edit + "','" + instance.Delete + "');");
+                            SqlText.Escape(instance.Id_profile) + "','" + SqlText.Escape(instance.Id_tab) + "','" + SqlText.Escape(instance.View) + "','" +
+                            SqlText.Escape(instance.Add) + "','" + SqlText.Escape(instance.Edit) + "','" + SqlText.Escape(instance.Delete) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -87,12 +87,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_invoice_tax` set `type`='" + instance.Type + "', `id_tax`='" + instance.Id_tax +
-                            "', `amount`='" + instance.Amount + "'  where `id_order_invoice`= '" +
-                            instance.Id_order_invoice + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_invoice_tax` set `type`='" + SqlText.Escape(instance.Type) + "', `id_tax`='" + SqlText.Escape(instance.Id_tax) +
+                            "', `amount`='" + SqlText.Escape(instance.Amount) + "'  where `id_order_invoice`= '" +
+                            SqlText.Escape(instance.Id_order_invoice) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -103,12 +104,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_invoice_tax` set `type`='" + instance.Type + "', `id_tax`='" + instance.Id_tax +
-                            "', `amount`='" + instance.Amount + "'  where `id_order_invoice`= '" +
-                            instance.Id_order_invoice + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_invoice_tax` set `type`='" + SqlText.Escape(instance.Type) + "', `id_tax`='" + SqlText.Escape(instance.Id_tax) +
+                            "', `amount`='" + SqlText.Escape(instance.Amount) + "'  where `id_order_invoice`= '" +
+                            SqlText.Escape(instance.Id_order_invoice) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -120,6 +122,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -131,6 +134,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_message_langDTO>> Select(string strID)
         {
             List<ps_order_message_langDTO> lstOrderMessageLang =
-                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_message_lang WHERE id_order_message = '" + strID + "' ;");
+                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_message_lang WHERE id_order_message = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderMessageLang;
         }
 
@@ -53,8 +53,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_message_lang` (`id_order_message`,`id_lang`,`name`,`message`) VALUES('" +
-                            instance.Id_order_message + "','" + instance.Id_lang + "','" + instance.Name + "','" +
-                            instance.Message + "');");
+                            SqlText.Escape(instance.Id_order_message) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "','" +
+                            SqlText.Escape(instance.Message) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -71,8 +71,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_message_lang` (`id_order_message`,`id_lang`,`name`,`message`) VALUES('" +
-                            instance.Id_order_message + "','" + instance.Id_lang + "','" + instance.Name + "','" +
-                            instance.Message + "');");
+                            SqlText.Escape(instance.Id_order_message) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) + "','" +
+                            SqlText.Escape(instance.Message) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -88,12 +88,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_message_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name +
-                            "', `message`='" + instance.Message + "'  where `id_order_message`= '" +
-                            instance.Id_order_message + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_message_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) +
+                            "', `message`='" + SqlText.Escape(instance.Message) + "'  where `id_order_message`= '" +
+                            SqlText.Escape(instance.Id_order_message) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -104,12 +105,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_message_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name +
-                            "', `message`='" + instance.Message + "'  where `id_order_message`= '" +
-                            instance.Id_order_message + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_message_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) +
+                            "', `message`='" + SqlText.Escape(instance.Message) + "'  where `id_order_message`= '" +
+                            SqlText.Escape(instance.Id_order_message) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -121,6 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -132,6 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

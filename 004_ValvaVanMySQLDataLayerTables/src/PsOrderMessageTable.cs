@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_messageDTO>> Select(string strID)
         {
             List<ps_order_messageDTO> lstOrderMessage =
-                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_message WHERE id_order_message = '" + strID + "' ;");
+                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_message WHERE id_order_message = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderMessage;
         }
 
@@ -52,7 +52,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "INSERT INTO `" + settingsService.strBDPrefix + "order_message` (`date_add`) VALUES('" + instance.Date_add + "');");
+                            "INSERT INTO `" + settingsService.strBDPrefix + "order_message` (`date_add`) VALUES('" + SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -68,7 +68,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "INSERT INTO `" + settingsService.strBDPrefix + "order_message` (`date_add`) VALUES('" + instance.Date_add + "');");
+                            "INSERT INTO `" + settingsService.strBDPrefix + "order_message` (`date_add`) VALUES('" + SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -84,11 +84,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_message` set `date_add`='" + instance.Date_add +
-                            "'  where `id_order_message`= '" + instance.Id_order_message + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_message` set `date_add`='" + SqlText.Escape(instance.Date_add) +
+                            "'  where `id_order_message`= '" + SqlText.Escape(instance.Id_order_message) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -99,11 +100,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_message` set `date_add`='" + instance.Date_add +
-                            "'  where `id_order_message`= '" + instance.Id_order_message + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_message` set `date_add`='" + SqlText.Escape(instance.Date_add) +
+                            "'  where `id_order_message`= '" + SqlText.Escape(instance.Id_order_message) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -115,6 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -126,6 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_return_detailDTO>> Select(string strID)
         {
             List<ps_order_return_detailDTO> lstOrderReturnDetail =
-                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_return_detail WHERE id_order_return = '" + strID + "' ;");
+                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_return_detail WHERE id_order_return = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderReturnDetail;
         }
 
@@ -53,8 +53,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_return_detail` (`id_order_return`,`id_order_detail`,`id_customization`,`product_quantity`) VALUES('" +
-                            instance.Id_order_return + "','" + instance.Id_order_detail + "','" +
-                            instance.Id_customization + "','" + instance.Product_quantity + "');");
+                            SqlText.Escape(instance.Id_order_return) + "','" + SqlText.Escape(instance.Id_order_detail) + "','" +
+                            SqlText.Escape(instance.Id_customization) + "','" + SqlText.Escape(instance.Product_quantity) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -71,8 +71,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_return_detail` (`id_order_return`,`id_order_detail`,`id_customization`,`product_quantity`) VALUES('" +
-                            instance.Id_order_return + "','" + instance.Id_order_detail + "','" +
-                            instance.Id_customization + "','" + instance.Product_quantity + "');");
+                            SqlText.Escape(instance.Id_order_return) + "','" + SqlText.Escape(instance.Id_order_detail) + "','" +
+                            SqlText.Escape(instance.Id_customization) + "','" + SqlText.Escape(instance.Product_quantity) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -89,12 +89,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "Update `" + settingsService.strBDPrefix + "order_return_detail` set `id_order_detail`='" +
-                            instance.Id_order_detail + "', `id_customization`='" + instance.Id_customization +
-                            "', `product_quantity`='" + instance.Product_quantity + "'  where `id_order_return`= '" +
-                            instance.Id_order_return + "';");
+                            SqlText.Escape(instance.Id_order_detail) + "', `id_customization`='" + SqlText.Escape(instance.Id_customization) +
+                            "', `product_quantity`='" + SqlText.Escape(instance.Product_quantity) + "'  where `id_order_return`= '" +
+                            SqlText.Escape(instance.Id_order_return) + "' AND `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "' AND `id_customization`= '" + SqlText.Escape(instance.Id_customization) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -106,12 +107,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "Update `" + settingsService.strBDPrefix + "order_return_detail` set `id_order_detail`='" +
-                            instance.Id_order_detail + "', `id_customization`='" + instance.Id_customization +
-                            "', `product_quantity`='" + instance.Product_quantity + "'  where `id_order_return`= '" +
-                            instance.Id_order_return + "';");
+                            SqlText.Escape(instance.Id_order_detail) + "', `id_customization`='" + SqlText.Escape(instance.Id_customization) +
+                            "', `product_quantity`='" + SqlText.Escape(instance.Product_quantity) + "'  where `id_order_return`= '" +
+                            SqlText.Escape(instance.Id_order_return) + "' AND `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "' AND `id_customization`= '" + SqlText.Escape(instance.Id_customization) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -127,6 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -142,6 +145,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

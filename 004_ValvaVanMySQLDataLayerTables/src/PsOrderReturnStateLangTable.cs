@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         public async Task<List<ps_order_return_state_langDTO>> Select(string strID)
         {
             List<ps_order_return_state_langDTO> lstOrderReturnStateLang =
-                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_return_state_lang WHERE id_order_return_state = '" + strID + "' ;");
+                await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix +"order_return_state_lang WHERE id_order_return_state = '" + SqlText.Escape(strID) + "' ;");
             return lstOrderReturnStateLang;
         }
 
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_return_state_lang` (`id_order_return_state`,`id_lang`,`name`) VALUES('" +
-                            instance.Id_order_return_state + "','" + instance.Id_lang + "','" + instance.Name +
+                            SqlText.Escape(instance.Id_order_return_state) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) +
                             "');");
                 return baseId;
             }
@@ -71,7 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                     await
                         ejecutarComando(
                             "INSERT INTO `" + settingsService.strBDPrefix + "order_return_state_lang` (`id_order_return_state`,`id_lang`,`name`) VALUES('" +
-                            instance.Id_order_return_state + "','" + instance.Id_lang + "','" + instance.Name +
+                            SqlText.Escape(instance.Id_order_return_state) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Name) +
                             "');");
                 return baseId;
             }
@@ -88,11 +88,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_return_state_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name +
-                            "'  where `id_order_return_state`= '" + instance.Id_order_return_state + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_return_state_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) +
+                            "'  where `id_order_return_state`= '" + SqlText.Escape(instance.Id_order_return_state) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -103,11 +104,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId =
                     await
                         ejecutarComando(
-                            "Update `" + settingsService.strBDPrefix + "order_return_state_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + instance.Name +
-                            "'  where `id_order_return_state`= '" + instance.Id_order_return_state + "';");
+                            "Update `" + settingsService.strBDPrefix + "order_return_state_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `name`='" + SqlText.Escape(instance.Name) +
+                            "'  where `id_order_return_state`= '" + SqlText.Escape(instance.Id_order_return_state) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -122,6 +124,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -136,6 +139,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

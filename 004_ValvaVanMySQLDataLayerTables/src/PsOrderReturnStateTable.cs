@@ -64,10 +64,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return_state` set `color`='" + EscapeSql(instance.Color) + "'  where `id_order_return_state`= '" + instance.Id_order_return_state + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return_state` set `color`='" + EscapeSql(instance.Color) + "'  where `id_order_return_state`= '" + EscapeSql(instance.Id_order_return_state) + "';");
             }
             catch (Exception)
-            {               
+            {
+                throw;
             }
             
         }
@@ -76,10 +77,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return_state` set `color`='" + EscapeSql(instance.Color) + "'  where `id_order_return_state`= '" + instance.Id_order_return_state + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return_state` set `color`='" + EscapeSql(instance.Color) + "'  where `id_order_return_state`= '" + EscapeSql(instance.Id_order_return_state) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
             
         }
@@ -92,6 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -103,6 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_return` (`id_customer`,`id_order`,`state`,`question`,`date_add`,`date_upd`) VALUES('" + instance.Id_customer + "','" + instance.Id_order + "','" + instance.State + "','" + EscapeSql(instance.Question) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_return` (`id_customer`,`id_order`,`state`,`question`,`date_add`,`date_upd`) VALUES('" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.State) + "','" + EscapeSql(instance.Question) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_return` (`id_customer`,`id_order`,`state`,`question`,`date_add`,`date_upd`) VALUES('" + instance.Id_customer + "','" + instance.Id_order + "','" + instance.State + "','" + EscapeSql(instance.Question) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_return` (`id_customer`,`id_order`,`state`,`question`,`date_add`,`date_upd`) VALUES('" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.State) + "','" + EscapeSql(instance.Question) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -64,11 +64,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return` set `id_customer`='" + instance.Id_customer + "', `id_order`='" + instance.Id_order + "', `state`='" + instance.State + "', `question`='" + EscapeSql(instance.Question) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_return`= '" + instance.Id_order_return + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return` set `id_customer`='" + EscapeSql(instance.Id_customer) + "', `id_order`='" + EscapeSql(instance.Id_order) + "', `state`='" + EscapeSql(instance.State) + "', `question`='" + EscapeSql(instance.Question) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_return`= '" + EscapeSql(instance.Id_order_return) + "';");
             }
             catch (Exception)
             {
-               
+                throw;
             }
             
         }
@@ -77,10 +77,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return` set `id_customer`='" + instance.Id_customer + "', `id_order`='" + instance.Id_order + "', `state`='" + instance.State + "', `question`='" + EscapeSql(instance.Question) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_return`= '" + instance.Id_order_return + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_return` set `id_customer`='" + EscapeSql(instance.Id_customer) + "', `id_order`='" + EscapeSql(instance.Id_order) + "', `state`='" + EscapeSql(instance.State) + "', `question`='" + EscapeSql(instance.Question) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_return`= '" + EscapeSql(instance.Id_order_return) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
             
         }
@@ -93,6 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip_detail` (`id_order_slip`,`id_order_detail`,`product_quantity`,`amount_tax_excl`,`amount_tax_incl`) VALUES('" + instance.Id_order_slip + "','" + instance.Id_order_detail + "','" + instance.Product_quantity + "','" + instance.Amount_tax_excl + "','" + instance.Amount_tax_incl + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip_detail` (`id_order_slip`,`id_order_detail`,`product_quantity`,`amount_tax_excl`,`amount_tax_incl`) VALUES('" + EscapeSql(instance.Id_order_slip) + "','" + EscapeSql(instance.Id_order_detail) + "','" + EscapeSql(instance.Product_quantity) + "','" + EscapeSql(instance.Amount_tax_excl) + "','" + EscapeSql(instance.Amount_tax_incl) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip_detail` (`id_order_slip`,`id_order_detail`,`product_quantity`,`amount_tax_excl`,`amount_tax_incl`) VALUES('" + instance.Id_order_slip + "','" + instance.Id_order_detail + "','" + instance.Product_quantity + "','" + instance.Amount_tax_excl + "','" + instance.Amount_tax_incl + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip_detail` (`id_order_slip`,`id_order_detail`,`product_quantity`,`amount_tax_excl`,`amount_tax_incl`) VALUES('" + EscapeSql(instance.Id_order_slip) + "','" + EscapeSql(instance.Id_order_detail) + "','" + EscapeSql(instance.Product_quantity) + "','" + EscapeSql(instance.Amount_tax_excl) + "','" + EscapeSql(instance.Amount_tax_incl) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -64,10 +64,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip_detail` set `id_order_detail`='" + instance.Id_order_detail + "', `product_quantity`='" + instance.Product_quantity + "', `amount_tax_excl`='" + instance.Amount_tax_excl + "', `amount_tax_incl`='" + instance.Amount_tax_incl + "'  where `id_order_slip`= '" + instance.Id_order_slip + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip_detail` set `id_order_detail`='" + EscapeSql(instance.Id_order_detail) + "', `product_quantity`='" + EscapeSql(instance.Product_quantity) + "', `amount_tax_excl`='" + EscapeSql(instance.Amount_tax_excl) + "', `amount_tax_incl`='" + EscapeSql(instance.Amount_tax_incl) + "'  where `id_order_slip`= '" + EscapeSql(instance.Id_order_slip) + "' AND `id_order_detail`= '" + EscapeSql(instance.Id_order_detail) + "';");
             }
             catch (Exception)
-            {               
+            {
+                throw;
             }
             
         }
@@ -76,10 +77,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip_detail` set `id_order_detail`='" + instance.Id_order_detail + "', `product_quantity`='" + instance.Product_quantity + "', `amount_tax_excl`='" + instance.Amount_tax_excl + "', `amount_tax_incl`='" + instance.Amount_tax_incl + "'  where `id_order_slip`= '" + instance.Id_order_slip + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip_detail` set `id_order_detail`='" + EscapeSql(instance.Id_order_detail) + "', `product_quantity`='" + EscapeSql(instance.Product_quantity) + "', `amount_tax_excl`='" + EscapeSql(instance.Amount_tax_excl) + "', `amount_tax_incl`='" + EscapeSql(instance.Amount_tax_incl) + "'  where `id_order_slip`= '" + EscapeSql(instance.Id_order_slip) + "' AND `id_order_detail`= '" + EscapeSql(instance.Id_order_detail) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
             
         }
@@ -92,6 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -103,6 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

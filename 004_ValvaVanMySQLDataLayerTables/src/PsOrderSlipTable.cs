@@ -36,7 +36,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip` (`conversion_rate`,`id_customer`,`id_order`,`shipping_cost`,`amount`,`shipping_cost_amount`,`partial`,`date_add`,`date_upd`) VALUES('" + instance.Conversion_rate + "','" + instance.Id_customer + "','" + instance.Id_order + "','" + instance.Shipping_cost + "','" + instance.Amount + "','" + instance.Shipping_cost_amount + "','" + instance.Partial + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip` (`conversion_rate`,`id_customer`,`id_order`,`shipping_cost`,`amount`,`shipping_cost_amount`,`partial`,`date_add`,`date_upd`) VALUES('" + EscapeSql(instance.Conversion_rate) + "','" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.Shipping_cost) + "','" + EscapeSql(instance.Amount) + "','" + EscapeSql(instance.Shipping_cost_amount) + "','" + EscapeSql(instance.Partial) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -50,7 +50,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip` (`conversion_rate`,`id_customer`,`id_order`,`shipping_cost`,`amount`,`shipping_cost_amount`,`partial`,`date_add`,`date_upd`) VALUES('" + instance.Conversion_rate + "','" + instance.Id_customer + "','" + instance.Id_order + "','" + instance.Shipping_cost + "','" + instance.Amount + "','" + instance.Shipping_cost_amount + "','" + instance.Partial + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_slip` (`conversion_rate`,`id_customer`,`id_order`,`shipping_cost`,`amount`,`shipping_cost_amount`,`partial`,`date_add`,`date_upd`) VALUES('" + EscapeSql(instance.Conversion_rate) + "','" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.Shipping_cost) + "','" + EscapeSql(instance.Amount) + "','" + EscapeSql(instance.Shipping_cost_amount) + "','" + EscapeSql(instance.Partial) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -64,10 +64,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip` set `conversion_rate`='" + instance.Conversion_rate + "', `id_customer`='" + instance.Id_customer + "', `id_order`='" + instance.Id_order + "', `shipping_cost`='" + instance.Shipping_cost + "', `amount`='" + instance.Amount + "', `shipping_cost_amount`='" + instance.Shipping_cost_amount + "', `partial`='" + instance.Partial + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_slip`= '" + instance.Id_order_slip + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip` set `conversion_rate`='" + EscapeSql(instance.Conversion_rate) + "', `id_customer`='" + EscapeSql(instance.Id_customer) + "', `id_order`='" + EscapeSql(instance.Id_order) + "', `shipping_cost`='" + EscapeSql(instance.Shipping_cost) + "', `amount`='" + EscapeSql(instance.Amount) + "', `shipping_cost_amount`='" + EscapeSql(instance.Shipping_cost_amount) + "', `partial`='" + EscapeSql(instance.Partial) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_slip`= '" + EscapeSql(instance.Id_order_slip) + "';");
             }
             catch (Exception)
-            {               
+            {
+                throw;
             }
             
         }
@@ -76,10 +77,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip` set `conversion_rate`='" + instance.Conversion_rate + "', `id_customer`='" + instance.Id_customer + "', `id_order`='" + instance.Id_order + "', `shipping_cost`='" + instance.Shipping_cost + "', `amount`='" + instance.Amount + "', `shipping_cost_amount`='" + instance.Shipping_cost_amount + "', `partial`='" + instance.Partial + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_slip`= '" + instance.Id_order_slip + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_slip` set `conversion_rate`='" + EscapeSql(instance.Conversion_rate) + "', `id_customer`='" + EscapeSql(instance.Id_customer) + "', `id_order`='" + EscapeSql(instance.Id_order) + "', `shipping_cost`='" + EscapeSql(instance.Shipping_cost) + "', `amount`='" + EscapeSql(instance.Amount) + "', `shipping_cost_amount`='" + EscapeSql(instance.Shipping_cost_amount) + "', `partial`='" + EscapeSql(instance.Partial) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "'  where `id_order_slip`= '" + EscapeSql(instance.Id_order_slip) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
             
         }
@@ -92,6 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -103,6 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -59,10 +59,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_state_lang` set `id_lang`='" + Sql(instance.Id_lang) + "', `name`='" + Sql(instance.Name) + "', `template`='" + Sql(instance.Template) + "'  where `id_order_state`= '" + Sql(instance.Id_order_state) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_state_lang` set `id_lang`='" + Sql(instance.Id_lang) + "', `name`='" + Sql(instance.Name) + "', `template`='" + Sql(instance.Template) + "'  where `id_order_state`= '" + Sql(instance.Id_order_state) + "' AND `id_lang`= '" + Sql(instance.Id_lang) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -70,10 +71,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_state_lang` set `id_lang`='" + Sql(instance.Id_lang) + "', `name`='" + Sql(instance.Name) + "', `template`='" + Sql(instance.Template) + "'  where `id_order_state`= '" + Sql(instance.Id_order_state) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_state_lang` set `id_lang`='" + Sql(instance.Id_lang) + "', `name`='" + Sql(instance.Name) + "', `template`='" + Sql(instance.Template) + "'  where `id_order_state`= '" + Sql(instance.Id_order_state) + "' AND `id_lang`= '" + Sql(instance.Id_lang) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -85,6 +87,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_order_state_langDTO instance, string constant, string tableName)
@@ -95,6 +98,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

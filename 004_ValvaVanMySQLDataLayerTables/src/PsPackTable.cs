@@ -58,10 +58,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "pack` set `id_product_item`='" + Sql(instance.Id_product_item) + "', `quantity`='" + Sql(instance.Quantity) + "'  where `id_product_pack`= '" + Sql(instance.Id_product_pack) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "pack` set `id_product_item`='" + Sql(instance.Id_product_item) + "', `quantity`='" + Sql(instance.Quantity) + "'  where `id_product_pack`= '" + Sql(instance.Id_product_pack) + "' AND `id_product_item`= '" + Sql(instance.Id_product_item) + "' AND `id_product_attribute_item`= '" + Sql(instance.Id_product_attribute_item) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -69,10 +70,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "pack` set `id_product_item`='" + Sql(instance.Id_product_item) + "', `quantity`='" + Sql(instance.Quantity) + "'  where `id_product_pack`= '" + Sql(instance.Id_product_pack) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "pack` set `id_product_item`='" + Sql(instance.Id_product_item) + "', `quantity`='" + Sql(instance.Quantity) + "'  where `id_product_pack`= '" + Sql(instance.Id_product_pack) + "' AND `id_product_item`= '" + Sql(instance.Id_product_item) + "' AND `id_product_attribute_item`= '" + Sql(instance.Id_product_attribute_item) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
         }
         public async Task Delete(ps_packDTO instance)
@@ -83,6 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -94,6 +97,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 

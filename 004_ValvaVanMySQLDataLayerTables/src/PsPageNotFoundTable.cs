@@ -77,7 +77,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "pagenotfound` set `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "', `id_shop_group`='" + SqlValue.Escape(instance.Id_shop_group) + "', `request_uri`='" + SqlValue.Escape(instance.Request_uri) + "', `http_referer`='" + SqlValue.Escape(instance.Http_referer) + "', `date_add`='" + SqlValue.Escape(instance.Date_add) + "'  where `id_pagenotfound`= '" + SqlValue.Escape(instance.Id_pagenotfound) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_pagenotfoundDTO instance, string constant, string tableName)
         {
@@ -87,11 +87,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "pagenotfound` set `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "', `id_shop_group`='" + SqlValue.Escape(instance.Id_shop_group) + "', `request_uri`='" + SqlValue.Escape(instance.Request_uri) + "', `http_referer`='" + SqlValue.Escape(instance.Http_referer) + "', `date_add`='" + SqlValue.Escape(instance.Date_add) + "'  where `id_pagenotfound`= '" + SqlValue.Escape(instance.Id_pagenotfound) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         /// <summary>
-        /// Exceptions are swallowed, so the caller never learns whether the delete ran or matched
-        /// any row.
+        /// Exceptions reach the caller; whether the delete matched any row is not reported.
         /// </summary>
         public async Task Delete(ps_pagenotfoundDTO instance)
         {
@@ -101,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "pagenotfound` WHERE `id_pagenotfound` = '" + SqlValue.Escape(instance.Id_pagenotfound) + "'");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_pagenotfoundDTO instance, string constant, string tableName)
         {
@@ -110,7 +109,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "pagenotfound` WHERE `id_pagenotfound` = '" + SqlValue.Escape(instance.Id_pagenotfound) + "'");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

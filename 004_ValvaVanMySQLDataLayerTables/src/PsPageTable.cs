@@ -72,7 +72,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page` set `id_page_type`='" + SqlValue.Escape(instance.Id_page_type) + "', `id_object`='" + SqlValue.Escape(instance.Id_object) + "'  where `id_page`= '" + SqlValue.Escape(instance.Id_page) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_pageDTO instance, string constant, string tableName)
         {
@@ -82,18 +82,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page` set `id_page_type`='" + SqlValue.Escape(instance.Id_page_type) + "', `id_object`='" + SqlValue.Escape(instance.Id_object) + "'  where `id_page`= '" + SqlValue.Escape(instance.Id_page) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task Delete(ps_pageDTO instance)
         {
             try
             {
-                // This matches on id_page only. Errors are swallowed, so a failed delete is
-                // silent.
+                // This matches on id_page only. Errors reach the caller.
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "page` WHERE `id_page` = '" + SqlValue.Escape(instance.Id_page) + "'");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_pageDTO instance, string constant, string tableName)
         {
@@ -102,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "page` WHERE `id_page` = '" + SqlValue.Escape(instance.Id_page) + "'");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

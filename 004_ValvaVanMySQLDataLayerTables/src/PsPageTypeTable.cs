@@ -73,7 +73,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page_type` set `name`='" + SqlValue.Escape(instance.Name) + "'  where `id_page_type`= '" + SqlValue.Escape(instance.Id_page_type) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_page_typeDTO instance, string constant, string tableName)
         {
@@ -83,18 +83,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page_type` set `name`='" + SqlValue.Escape(instance.Name) + "'  where `id_page_type`= '" + SqlValue.Escape(instance.Id_page_type) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task Delete(ps_page_typeDTO instance)
         {
             try
             {
-                // This matches on id_page_type only. Failures are swallowed without any signal to
-                // the caller.
+                // This matches on id_page_type only. Failures reach the caller.
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "page_type` WHERE `id_page_type` = '" + SqlValue.Escape(instance.Id_page_type) + "'");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_page_typeDTO instance, string constant, string tableName)
         {
@@ -103,7 +102,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "page_type` WHERE `id_page_type` = '" + SqlValue.Escape(instance.Id_page_type) + "'");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

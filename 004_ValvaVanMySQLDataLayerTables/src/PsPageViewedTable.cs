@@ -68,22 +68,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The WHERE clause uses id_page alone. Every row of that page, across all shops
-                // and date ranges, gets the same shop, group, range and counter.
-                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page_viewed` set `id_shop_group`='" + SqlValue.Escape(instance.Id_shop_group) + "', `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "', `id_date_range`='" + SqlValue.Escape(instance.Id_date_range) + "', `counter`='" + SqlValue.Escape(instance.Counter) + "'  where `id_page`= '" + SqlValue.Escape(instance.Id_page) + "';");
+                // The WHERE clause uses id_page, id_date_range and id_shop, so only that one counter
+                // row is rewritten.
+                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page_viewed` set `id_shop_group`='" + SqlValue.Escape(instance.Id_shop_group) + "', `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "', `id_date_range`='" + SqlValue.Escape(instance.Id_date_range) + "', `counter`='" + SqlValue.Escape(instance.Counter) + "'  where `id_page`= '" + SqlValue.Escape(instance.Id_page) + "' AND `id_date_range`= '" + SqlValue.Escape(instance.Id_date_range) + "' AND `id_shop`= '" + SqlValue.Escape(instance.Id_shop) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_page_viewedDTO instance, string constant, string tableName)
         {
             try
             {
-                // This is the same statement as Update, so it has the same page-wide effect.
-                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page_viewed` set `id_shop_group`='" + SqlValue.Escape(instance.Id_shop_group) + "', `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "', `id_date_range`='" + SqlValue.Escape(instance.Id_date_range) + "', `counter`='" + SqlValue.Escape(instance.Counter) + "'  where `id_page`= '" + SqlValue.Escape(instance.Id_page) + "';");
+                // This is the same statement as Update.
+                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "page_viewed` set `id_shop_group`='" + SqlValue.Escape(instance.Id_shop_group) + "', `id_shop`='" + SqlValue.Escape(instance.Id_shop) + "', `id_date_range`='" + SqlValue.Escape(instance.Id_date_range) + "', `counter`='" + SqlValue.Escape(instance.Counter) + "'  where `id_page`= '" + SqlValue.Escape(instance.Id_page) + "' AND `id_date_range`= '" + SqlValue.Escape(instance.Id_date_range) + "' AND `id_shop`= '" + SqlValue.Escape(instance.Id_shop) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task Delete(ps_page_viewedDTO instance)
         {
@@ -94,7 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "page_viewed` WHERE `id_date_range` = '" + SqlValue.Escape(instance.Id_date_range) + "' AND `id_page`= '" + SqlValue.Escape(instance.Id_page) + "' AND `id_shop`= '" + SqlValue.Escape(instance.Id_shop) + "' AND `id_shop_group`= '" + SqlValue.Escape(instance.Id_shop_group) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_page_viewedDTO instance, string constant, string tableName)
         {
@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "page_viewed` WHERE `id_date_range` = '" + SqlValue.Escape(instance.Id_date_range) + "' AND `id_page`= '" + SqlValue.Escape(instance.Id_page) + "' AND `id_shop`= '" + SqlValue.Escape(instance.Id_shop) + "' AND `id_shop_group`= '" + SqlValue.Escape(instance.Id_shop_group) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

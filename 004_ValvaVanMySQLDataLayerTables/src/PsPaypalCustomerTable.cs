@@ -74,7 +74,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "paypal_customer` set `id_customer`='" + SqlValue.Escape(instance.Id_customer) + "', `paypal_email`='" + SqlValue.Escape(instance.Paypal_email) + "'  where `id_paypal_customer`= '" + SqlValue.Escape(instance.Id_paypal_custome) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_paypal_customerDTO instance, string constant, string tableName)
         {
@@ -84,7 +84,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "paypal_customer` set `id_customer`='" + SqlValue.Escape(instance.Id_customer) + "', `paypal_email`='" + SqlValue.Escape(instance.Paypal_email) + "'  where `id_paypal_customer`= '" + SqlValue.Escape(instance.Id_paypal_custome) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task Delete(ps_paypal_customerDTO instance)
         {
@@ -95,17 +95,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "paypal_customer` WHERE `id_paypal_customer` = '" + SqlValue.Escape(instance.Id_paypal_custome) + "' AND `id_customer`= '" + SqlValue.Escape(instance.Id_customer) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_paypal_customerDTO instance, string constant, string tableName)
         {
             try
             {
-                // This is the same statement as Delete. Errors are swallowed here as well.
+                // This is the same statement as Delete. Errors reach the caller here as well.
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "paypal_customer` WHERE `id_paypal_customer` = '" + SqlValue.Escape(instance.Id_paypal_custome) + "' AND `id_customer`= '" + SqlValue.Escape(instance.Id_customer) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

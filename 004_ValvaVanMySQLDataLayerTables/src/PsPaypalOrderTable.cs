@@ -75,7 +75,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "paypal_order` set `id_transaction`='" + SqlValue.Escape(instance.Id_transaction) + "', `id_invoice`='" + SqlValue.Escape(instance.Id_invoice) + "', `currency`='" + SqlValue.Escape(instance.Currency) + "', `total_paid`='" + SqlValue.Escape(instance.Total_paid) + "', `shipping`='" + SqlValue.Escape(instance.Shipping) + "', `capture`='" + SqlValue.Escape(instance.Capture) + "', `payment_date`='" + SqlValue.Escape(instance.Payment_date) + "', `payment_method`='" + SqlValue.Escape(instance.Payment_method) + "', `payment_status`='" + SqlValue.Escape(instance.Payment_status) + "'  where `id_order`= '" + SqlValue.Escape(instance.Id_order) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_paypal_orderDTO instance, string constant, string tableName)
         {
@@ -86,7 +86,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "paypal_order` set `id_transaction`='" + SqlValue.Escape(instance.Id_transaction) + "', `id_invoice`='" + SqlValue.Escape(instance.Id_invoice) + "', `currency`='" + SqlValue.Escape(instance.Currency) + "', `total_paid`='" + SqlValue.Escape(instance.Total_paid) + "', `shipping`='" + SqlValue.Escape(instance.Shipping) + "', `capture`='" + SqlValue.Escape(instance.Capture) + "', `payment_date`='" + SqlValue.Escape(instance.Payment_date) + "', `payment_method`='" + SqlValue.Escape(instance.Payment_method) + "', `payment_status`='" + SqlValue.Escape(instance.Payment_status) + "'  where `id_order`= '" + SqlValue.Escape(instance.Id_order) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task Delete(ps_paypal_orderDTO instance)
         {
@@ -97,18 +97,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "paypal_order` WHERE `id_invoice` = '" + SqlValue.Escape(instance.Id_invoice) + "' AND `id_order`= '" + SqlValue.Escape(instance.Id_order) + "' AND `id_transaction`= '" + SqlValue.Escape(instance.Id_transaction) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_paypal_orderDTO instance, string constant, string tableName)
         {
             try
             {
-                // This is the same statement as Delete. Failures are swallowed, so nothing tells
-                // the caller whether a row went.
+                // This is the same statement as Delete. Failures reach the caller.
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "paypal_order` WHERE `id_invoice` = '" + SqlValue.Escape(instance.Id_invoice) + "' AND `id_order`= '" + SqlValue.Escape(instance.Id_order) + "' AND `id_transaction`= '" + SqlValue.Escape(instance.Id_transaction) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

@@ -38,7 +38,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "peldaza_supply_order` (`id_supplier`,`id_shop`,`id_warehouse`,`state`,`wholesale_price_change`,`stock_change`,`note`,`date_order`,`date_reception`,`deleted`) VALUES('" + instance.Id_supplier + "','" + instance.Id_shop + "','" + instance.Id_warehouse + "','" + instance.State + "','" + instance.Wholesale_price_change + "','" + instance.Stock_change + "','" + EscapeSql(instance.Note) + "','" + instance.Date_order + "','" + instance.Date_reception + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "peldaza_supply_order` (`id_supplier`,`id_shop`,`id_warehouse`,`state`,`wholesale_price_change`,`stock_change`,`note`,`date_order`,`date_reception`,`deleted`) VALUES('" + EscapeSql(instance.Id_supplier) + "','" + EscapeSql(instance.Id_shop) + "','" + EscapeSql(instance.Id_warehouse) + "','" + EscapeSql(instance.State) + "','" + EscapeSql(instance.Wholesale_price_change) + "','" + EscapeSql(instance.Stock_change) + "','" + EscapeSql(instance.Note) + "','" + EscapeSql(instance.Date_order) + "','" + EscapeSql(instance.Date_reception) + "','" + EscapeSql(instance.Deleted) + "');");
 
                
                 return baseId;
@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "peldaza_supply_order` (`id_supplier`,`id_shop`,`id_warehouse`,`state`,`wholesale_price_change`,`stock_change`,`note`,`date_order`,`date_reception`,`deleted`) VALUES('" + instance.Id_supplier + "','" + instance.Id_shop + "','" + instance.Id_warehouse + "','" + instance.State + "','" + instance.Wholesale_price_change + "','" + instance.Stock_change + "','" + EscapeSql(instance.Note) + "','" + instance.Date_order + "','" + instance.Date_reception + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "peldaza_supply_order` (`id_supplier`,`id_shop`,`id_warehouse`,`state`,`wholesale_price_change`,`stock_change`,`note`,`date_order`,`date_reception`,`deleted`) VALUES('" + EscapeSql(instance.Id_supplier) + "','" + EscapeSql(instance.Id_shop) + "','" + EscapeSql(instance.Id_warehouse) + "','" + EscapeSql(instance.State) + "','" + EscapeSql(instance.Wholesale_price_change) + "','" + EscapeSql(instance.Stock_change) + "','" + EscapeSql(instance.Note) + "','" + EscapeSql(instance.Date_order) + "','" + EscapeSql(instance.Date_reception) + "','" + EscapeSql(instance.Deleted) + "');");
                 return baseId;
 
             }
@@ -68,26 +68,26 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "peldaza_supply_order` set `id_supplier`='" + instance.Id_supplier + "', `id_shop`='" + instance.Id_shop + "', `id_warehouse`='" + instance.Id_warehouse + "', `state`='" + instance.State + "', `wholesale_price_change`='" + instance.Wholesale_price_change + "', `stock_change`='" + instance.Stock_change + "', `note`='" + EscapeSql(instance.Note) + "', `date_order`='" + instance.Date_order + "', `date_reception`='" + instance.Date_reception + "', `deleted`='" + instance.Deleted + "'  where `id_peldaza_supply_order`= '" + instance.Id_peldaza_supply_order + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "peldaza_supply_order` set `id_supplier`='" + EscapeSql(instance.Id_supplier) + "', `id_shop`='" + EscapeSql(instance.Id_shop) + "', `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "', `state`='" + EscapeSql(instance.State) + "', `wholesale_price_change`='" + EscapeSql(instance.Wholesale_price_change) + "', `stock_change`='" + EscapeSql(instance.Stock_change) + "', `note`='" + EscapeSql(instance.Note) + "', `date_order`='" + EscapeSql(instance.Date_order) + "', `date_reception`='" + EscapeSql(instance.Date_reception) + "', `deleted`='" + EscapeSql(instance.Deleted) + "'  where `id_peldaza_supply_order`= '" + EscapeSql(instance.Id_peldaza_supply_order) + "';");
                 
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_peldaza_supply_orderDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "peldaza_supply_order` set `id_supplier`='" + instance.Id_supplier + "', `id_shop`='" + instance.Id_shop + "', `id_warehouse`='" + instance.Id_warehouse + "', `state`='" + instance.State + "', `wholesale_price_change`='" + instance.Wholesale_price_change + "', `stock_change`='" + instance.Stock_change + "', `note`='" + EscapeSql(instance.Note) + "', `date_order`='" + instance.Date_order + "', `date_reception`='" + instance.Date_reception + "', `deleted`='" + instance.Deleted + "'  where `id_peldaza_supply_order`= '" + instance.Id_peldaza_supply_order + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "peldaza_supply_order` set `id_supplier`='" + EscapeSql(instance.Id_supplier) + "', `id_shop`='" + EscapeSql(instance.Id_shop) + "', `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "', `state`='" + EscapeSql(instance.State) + "', `wholesale_price_change`='" + EscapeSql(instance.Wholesale_price_change) + "', `stock_change`='" + EscapeSql(instance.Stock_change) + "', `note`='" + EscapeSql(instance.Note) + "', `date_order`='" + EscapeSql(instance.Date_order) + "', `date_reception`='" + EscapeSql(instance.Date_reception) + "', `deleted`='" + EscapeSql(instance.Deleted) + "'  where `id_peldaza_supply_order`= '" + EscapeSql(instance.Id_peldaza_supply_order) + "';");
                    
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_peldaza_supply_orderDTO instance)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_peldaza_supply_orderDTO instance, string constant, string tableName)
@@ -115,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -68,22 +68,21 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The match is on id_product alone, so every link of that product is set to the
-                // same id_attachment.
-                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attachment` set `id_attachment`='" + SqlValue.Escape(instance.Id_attachment) + "'  where `id_product`= '" + SqlValue.Escape(instance.Id_product) + "';");
+                // The match is on id_product and id_attachment, so only that one link is touched.
+                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attachment` set `id_attachment`='" + SqlValue.Escape(instance.Id_attachment) + "'  where `id_product`= '" + SqlValue.Escape(instance.Id_product) + "' AND `id_attachment`= '" + SqlValue.Escape(instance.Id_attachment) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_attachmentDTO instance, string constant, string tableName)
         {
             try
             {
-                // This is the same statement as Update, with the same product-wide effect.
-                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attachment` set `id_attachment`='" + SqlValue.Escape(instance.Id_attachment) + "'  where `id_product`= '" + SqlValue.Escape(instance.Id_product) + "';");
+                // This is the same statement as Update.
+                int baseId = await ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attachment` set `id_attachment`='" + SqlValue.Escape(instance.Id_attachment) + "'  where `id_product`= '" + SqlValue.Escape(instance.Id_product) + "' AND `id_attachment`= '" + SqlValue.Escape(instance.Id_attachment) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_attachmentDTO instance)
         {
@@ -94,18 +93,17 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "product_attachment` WHERE `id_product` = '" + SqlValue.Escape(instance.Id_product) + "' AND `id_attachment`= '" + SqlValue.Escape(instance.Id_attachment) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_attachmentDTO instance, string constant, string tableName)
         {
             try
             {
-                // This is the same statement as Delete. Errors are swallowed, so a failed delete
-                // goes unreported.
+                // This is the same statement as Delete. Errors reach the caller.
                 int baseId = await ejecutarComando("Delete from `" + this.settingsService.strBDPrefix + "product_attachment` WHERE `id_product` = '" + SqlValue.Escape(instance.Id_product) + "' AND `id_attachment`= '" + SqlValue.Escape(instance.Id_attachment) + "';");
             }
             catch (Exception)
-            { }
+            { throw; }
         }
     }
 }

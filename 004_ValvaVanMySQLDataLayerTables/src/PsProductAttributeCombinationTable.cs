@@ -100,13 +100,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                // Matches on id_attribute alone, so every row sharing that attribute gets the new
-                // id_product_attribute. Failures are swallowed and the caller is not told.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_combination` set `id_product_attribute`='" + EscapeValue(instance.Id_product_attribute) + "'  where `id_attribute`= '" + EscapeValue(instance.Id_attribute) + "';");
+                // Matches on id_attribute and id_product_attribute, so only that one link is touched.
+                // Failures reach the caller.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_combination` set `id_product_attribute`='" + EscapeValue(instance.Id_product_attribute) + "'  where `id_attribute`= '" + EscapeValue(instance.Id_attribute) + "' AND `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -119,11 +119,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_combination` set `id_product_attribute`='" + EscapeValue(instance.Id_product_attribute) + "'  where `id_attribute`= '" + EscapeValue(instance.Id_attribute) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_combination` set `id_product_attribute`='" + EscapeValue(instance.Id_product_attribute) + "'  where `id_attribute`= '" + EscapeValue(instance.Id_attribute) + "' AND `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_product_attribute_combinationDTO instance)
@@ -137,7 +137,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -153,7 +153,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

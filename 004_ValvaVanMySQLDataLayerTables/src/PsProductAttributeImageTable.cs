@@ -100,13 +100,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                // Keyed on id_product_attribute only, so every image row of that variant is set to
-                // the same id_image. Errors are swallowed.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_image` set `id_image`='" + EscapeValue(instance.Id_image) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
+                // Keyed on id_product_attribute and id_image, so only that one link is touched. Errors
+                // reach the caller.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_image` set `id_image`='" + EscapeValue(instance.Id_image) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "' AND `id_image`= '" + EscapeValue(instance.Id_image) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
         }
@@ -119,11 +119,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_image` set `id_image`='" + EscapeValue(instance.Id_image) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_image` set `id_image`='" + EscapeValue(instance.Id_image) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "' AND `id_image`= '" + EscapeValue(instance.Id_image) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
         }
@@ -140,7 +140,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -157,7 +157,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

@@ -96,13 +96,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                // The where clause has only id_product_attribute, so every shop row of the variant
-                // is overwritten, including id_shop, with these values. Errors are swallowed.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_shop` set `id_shop`='" + EscapeValue(instance.Id_shop) + "', `wholesale_price`='" + EscapeValue(instance.Wholesale_price) + "', `price`='" + EscapeValue(instance.Price) + "', `ecotax`='" + EscapeValue(instance.Ecotax) + "', `weight`='" + EscapeValue(instance.Weight) + "', `unit_price_impact`='" + EscapeValue(instance.Unit_price_impact) + "', `default_on`='" + EscapeValue(instance.Default_on) + "', `minimal_quantity`='" + EscapeValue(instance.Minimal_quantity) + "', `available_date`='" + EscapeValue(instance.Available_date) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
+                // The where clause has id_product_attribute and id_shop, so only this variant's row
+                // in this shop is overwritten. Errors reach the caller.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_shop` set `id_shop`='" + EscapeValue(instance.Id_shop) + "', `wholesale_price`='" + EscapeValue(instance.Wholesale_price) + "', `price`='" + EscapeValue(instance.Price) + "', `ecotax`='" + EscapeValue(instance.Ecotax) + "', `weight`='" + EscapeValue(instance.Weight) + "', `unit_price_impact`='" + EscapeValue(instance.Unit_price_impact) + "', `default_on`='" + EscapeValue(instance.Default_on) + "', `minimal_quantity`='" + EscapeValue(instance.Minimal_quantity) + "', `available_date`='" + EscapeValue(instance.Available_date) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
 
@@ -116,11 +116,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_shop` set `id_shop`='" + EscapeValue(instance.Id_shop) + "', `wholesale_price`='" + EscapeValue(instance.Wholesale_price) + "', `price`='" + EscapeValue(instance.Price) + "', `ecotax`='" + EscapeValue(instance.Ecotax) + "', `weight`='" + EscapeValue(instance.Weight) + "', `unit_price_impact`='" + EscapeValue(instance.Unit_price_impact) + "', `default_on`='" + EscapeValue(instance.Default_on) + "', `minimal_quantity`='" + EscapeValue(instance.Minimal_quantity) + "', `available_date`='" + EscapeValue(instance.Available_date) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute_shop` set `id_shop`='" + EscapeValue(instance.Id_shop) + "', `wholesale_price`='" + EscapeValue(instance.Wholesale_price) + "', `price`='" + EscapeValue(instance.Price) + "', `ecotax`='" + EscapeValue(instance.Ecotax) + "', `weight`='" + EscapeValue(instance.Weight) + "', `unit_price_impact`='" + EscapeValue(instance.Unit_price_impact) + "', `default_on`='" + EscapeValue(instance.Default_on) + "', `minimal_quantity`='" + EscapeValue(instance.Minimal_quantity) + "', `available_date`='" + EscapeValue(instance.Available_date) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
 
@@ -138,7 +138,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -156,7 +156,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

@@ -97,12 +97,12 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
 
                 // Every column except the key is overwritten from the instance, so fields left
-                // null become ''. Matches on id_product_attribute; errors are swallowed.
+                // null become ''. Matches on id_product_attribute; errors reach the caller.
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_attribute` set `id_product`='" + EscapeValue(instance.Id_product) + "', `reference`='" + EscapeValue(instance.Reference) + "', `supplier_reference`='" + EscapeValue(instance.Supplier_reference) + "', `location`='" + EscapeValue(instance.Location) + "', `ean13`='" + EscapeValue(instance.Ean13) + "', `upc`='" + EscapeValue(instance.Upc) + "', `wholesale_price`='" + EscapeValue(instance.Wholesale_price) + "', `price`='" + EscapeValue(instance.Price) + "', `ecotax`='" + EscapeValue(instance.Ecotax) + "', `quantity`='" + EscapeValue(instance.Quantity) + "', `weight`='" + EscapeValue(instance.Weight) + "', `unit_price_impact`='" + EscapeValue(instance.Unit_price_impact) + "', `default_on`='" + EscapeValue(instance.Default_on) + "', `minimal_quantity`='" + EscapeValue(instance.Minimal_quantity) + "', `available_date`='" + EscapeValue(instance.Available_date) + "'  where `id_product_attribute`= '" + EscapeValue(instance.Id_product_attribute) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -118,7 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -135,7 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -153,7 +153,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

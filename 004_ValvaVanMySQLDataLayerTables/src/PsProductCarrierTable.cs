@@ -95,13 +95,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                // Matches on id_product only, so all carrier rows of the product get the same
-                // carrier and shop. Errors are swallowed.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_carrier` set `id_carrier_reference`='" + EscapeValue(instance.Id_carrier_reference) + "', `id_shop`='" + EscapeValue(instance.Id_shop) + "'  where `id_product`= '" + EscapeValue(instance.Id_product) + "';");
+                // Matches on id_product, id_carrier_reference and id_shop, so only that one row is
+                // touched. Errors reach the caller.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_carrier` set `id_carrier_reference`='" + EscapeValue(instance.Id_carrier_reference) + "', `id_shop`='" + EscapeValue(instance.Id_shop) + "'  where `id_product`= '" + EscapeValue(instance.Id_product) + "' AND `id_carrier_reference`= '" + EscapeValue(instance.Id_carrier_reference) + "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -113,11 +113,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_carrier` set `id_carrier_reference`='" + EscapeValue(instance.Id_carrier_reference) + "', `id_shop`='" + EscapeValue(instance.Id_shop) + "'  where `id_product`= '" + EscapeValue(instance.Id_product) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_carrier` set `id_carrier_reference`='" + EscapeValue(instance.Id_carrier_reference) + "', `id_shop`='" + EscapeValue(instance.Id_shop) + "'  where `id_product`= '" + EscapeValue(instance.Id_product) + "' AND `id_carrier_reference`= '" + EscapeValue(instance.Id_carrier_reference) + "' AND `id_shop`= '" + EscapeValue(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -133,7 +133,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -151,7 +151,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

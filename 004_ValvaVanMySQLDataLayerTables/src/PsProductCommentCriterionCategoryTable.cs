@@ -95,13 +95,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                // Keyed on the criterion id alone, so all of its category links are moved to the
-                // one given id_category. Errors are swallowed.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_comment_criterion_category` set `id_category`='" + EscapeValue(instance.Id_category) + "'  where `id_product_comment_criterion`= '" + EscapeValue(instance.Id_product_comment_criterion) + "';");
+                // Keyed on the criterion id and id_category, so only that one link is touched. Errors
+                // reach the caller.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_comment_criterion_category` set `id_category`='" + EscapeValue(instance.Id_category) + "'  where `id_product_comment_criterion`= '" + EscapeValue(instance.Id_product_comment_criterion) + "' AND `id_category`= '" + EscapeValue(instance.Id_category) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -113,11 +113,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
 
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_comment_criterion_category` set `id_category`='" + EscapeValue(instance.Id_category) + "'  where `id_product_comment_criterion`= '" + EscapeValue(instance.Id_product_comment_criterion) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "product_comment_criterion_category` set `id_category`='" + EscapeValue(instance.Id_category) + "'  where `id_product_comment_criterion`= '" + EscapeValue(instance.Id_product_comment_criterion) + "' AND `id_category`= '" + EscapeValue(instance.Id_category) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -134,7 +134,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -152,7 +152,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

@@ -31,7 +31,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_lang` (`id_product_comment_criterion`,`id_lang`,`name`) VALUES('" + instance.Id_product_comment_criterion + "','" + instance.Id_lang + "','" + EscapeSql(instance.Name) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_lang` (`id_product_comment_criterion`,`id_lang`,`name`) VALUES('" + EscapeSql(instance.Id_product_comment_criterion) + "','" + EscapeSql(instance.Id_lang) + "','" + EscapeSql(instance.Name) + "');");
                 return baseId;
             }
             catch
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_lang` (`id_product_comment_criterion`,`id_lang`,`name`) VALUES('" + instance.Id_product_comment_criterion + "','" + instance.Id_lang + "','" + EscapeSql(instance.Name) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_lang` (`id_product_comment_criterion`,`id_lang`,`name`) VALUES('" + EscapeSql(instance.Id_product_comment_criterion) + "','" + EscapeSql(instance.Id_lang) + "','" + EscapeSql(instance.Name) + "');");
                 return baseId;
             }
             catch
@@ -55,19 +55,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_product_comment_criterion`= '" + instance.Id_product_comment_criterion + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_product_comment_criterion`= '" + EscapeSql(instance.Id_product_comment_criterion) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_comment_criterion_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_product_comment_criterion`= '" + instance.Id_product_comment_criterion + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_product_comment_criterion`= '" + EscapeSql(instance.Id_product_comment_criterion) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_comment_criterion_langDTO instance)
         {
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_criterion_lang` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion + " AND `id_lang`= " + instance.Id_lang + ";");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_comment_criterion_langDTO instance, string constant, string tableName)
         {
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_criterion_lang` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion + " AND `id_lang`= " + instance.Id_lang + ";");
             }
             catch
-            { }
+            { throw; }
         }
     }
 }

@@ -27,7 +27,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_product` (`id_product`,`id_product_comment_criterion`) VALUES('" + instance.Id_product + "','" + instance.Id_product_comment_criterion + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_product` (`id_product`,`id_product_comment_criterion`) VALUES('" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Id_product_comment_criterion) + "');");
                 return baseId;
             }
             catch
@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_product` (`id_product`,`id_product_comment_criterion`) VALUES('" + instance.Id_product + "','" + instance.Id_product_comment_criterion + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion_product` (`id_product`,`id_product_comment_criterion`) VALUES('" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Id_product_comment_criterion) + "');");
                 return baseId;
             }
             catch
@@ -51,19 +51,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_product` set `id_product_comment_criterion`='" + instance.Id_product_comment_criterion + "'  where `id_product`= '" + instance.Id_product + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_product` set `id_product_comment_criterion`='" + SqlText.Escape(instance.Id_product_comment_criterion) + "'  where `id_product`= '" + SqlText.Escape(instance.Id_product) + "' AND `id_product_comment_criterion`= '" + SqlText.Escape(instance.Id_product_comment_criterion) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_comment_criterion_productDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_product` set `id_product_comment_criterion`='" + instance.Id_product_comment_criterion + "'  where `id_product`= '" + instance.Id_product + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion_product` set `id_product_comment_criterion`='" + SqlText.Escape(instance.Id_product_comment_criterion) + "'  where `id_product`= '" + SqlText.Escape(instance.Id_product) + "' AND `id_product_comment_criterion`= '" + SqlText.Escape(instance.Id_product_comment_criterion) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_comment_criterion_productDTO instance)
         {
@@ -72,7 +72,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_criterion_product` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion + " AND `id_product`= " + instance.Id_product + ";");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_comment_criterion_productDTO instance, string constant, string tableName)
         {
@@ -81,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_criterion_product` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion + " AND `id_product`= " + instance.Id_product + ";");
             }
             catch
-            { }
+            { throw; }
         }
     }
 }

@@ -31,7 +31,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion` (`id_product_comment_criterion_type`,`active`) VALUES('" + instance.Id_product_comment_criterion_type + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion` (`id_product_comment_criterion_type`,`active`) VALUES('" + EscapeSql(instance.Id_product_comment_criterion_type) + "','" + EscapeSql(instance.Active) + "');");
                 return baseId;
             }
             catch
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion` (`id_product_comment_criterion_type`,`active`) VALUES('" + instance.Id_product_comment_criterion_type + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_criterion` (`id_product_comment_criterion_type`,`active`) VALUES('" + EscapeSql(instance.Id_product_comment_criterion_type) + "','" + EscapeSql(instance.Active) + "');");
                 return baseId;
             }
             catch
@@ -55,19 +55,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion` set `id_product_comment_criterion_type`='" + instance.Id_product_comment_criterion_type + "', `active`='" + instance.Active + "'  where `id_product_comment_criterion`= '" + instance.Id_product_comment_criterion + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion` set `id_product_comment_criterion_type`='" + EscapeSql(instance.Id_product_comment_criterion_type) + "', `active`='" + EscapeSql(instance.Active) + "'  where `id_product_comment_criterion`= '" + EscapeSql(instance.Id_product_comment_criterion) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_comment_criterionDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion` set `id_product_comment_criterion_type`='" + instance.Id_product_comment_criterion_type + "', `active`='" + instance.Active + "'  where `id_product_comment_criterion`= '" + instance.Id_product_comment_criterion + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_criterion` set `id_product_comment_criterion_type`='" + EscapeSql(instance.Id_product_comment_criterion_type) + "', `active`='" + EscapeSql(instance.Active) + "'  where `id_product_comment_criterion`= '" + EscapeSql(instance.Id_product_comment_criterion) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_comment_criterionDTO instance)
         {
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_criterion` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion);
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_comment_criterionDTO instance, string constant, string tableName)
         {
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_criterion` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion);
             }
             catch
-            { }
+            { throw; }
         }
     }
 }

@@ -31,7 +31,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_grade` (`id_product_comment`,`id_product_comment_criterion`,`grade`) VALUES('" + instance.Id_product_comment + "','" + instance.Id_product_comment_criterion + "','" + instance.Grade + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_grade` (`id_product_comment`,`id_product_comment_criterion`,`grade`) VALUES('" + EscapeSql(instance.Id_product_comment) + "','" + EscapeSql(instance.Id_product_comment_criterion) + "','" + EscapeSql(instance.Grade) + "');");
                 return baseId;
             }
             catch
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_grade` (`id_product_comment`,`id_product_comment_criterion`,`grade`) VALUES('" + instance.Id_product_comment + "','" + instance.Id_product_comment_criterion + "','" + instance.Grade + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_grade` (`id_product_comment`,`id_product_comment_criterion`,`grade`) VALUES('" + EscapeSql(instance.Id_product_comment) + "','" + EscapeSql(instance.Id_product_comment_criterion) + "','" + EscapeSql(instance.Grade) + "');");
                 return baseId;
             }
             catch
@@ -55,19 +55,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_grade` set `id_product_comment_criterion`='" + instance.Id_product_comment_criterion + "', `grade`='" + instance.Grade + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_grade` set `id_product_comment_criterion`='" + EscapeSql(instance.Id_product_comment_criterion) + "', `grade`='" + EscapeSql(instance.Grade) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "' AND `id_product_comment_criterion`= '" + EscapeSql(instance.Id_product_comment_criterion) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_comment_gradeDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_grade` set `id_product_comment_criterion`='" + instance.Id_product_comment_criterion + "', `grade`='" + instance.Grade + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_grade` set `id_product_comment_criterion`='" + EscapeSql(instance.Id_product_comment_criterion) + "', `grade`='" + EscapeSql(instance.Grade) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "' AND `id_product_comment_criterion`= '" + EscapeSql(instance.Id_product_comment_criterion) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_comment_gradeDTO instance)
         {
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_grade` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion + " AND `id_product_comment`= " + instance.Id_product_comment + ";");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_comment_gradeDTO instance, string constant, string tableName)
         {
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_grade` WHERE `id_product_comment_criterion` = " + instance.Id_product_comment_criterion + " AND `id_product_comment`= " + instance.Id_product_comment + ";");
             }
             catch
-            { }
+            { throw; }
         }
     }
 }

@@ -31,7 +31,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_report` (`id_product_comment`,`id_customer`) VALUES('" + instance.Id_product_comment + "','" + instance.Id_customer + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_report` (`id_product_comment`,`id_customer`) VALUES('" + EscapeSql(instance.Id_product_comment) + "','" + EscapeSql(instance.Id_customer) + "');");
                 return baseId;
             }
             catch
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_report` (`id_product_comment`,`id_customer`) VALUES('" + instance.Id_product_comment + "','" + instance.Id_customer + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_report` (`id_product_comment`,`id_customer`) VALUES('" + EscapeSql(instance.Id_product_comment) + "','" + EscapeSql(instance.Id_customer) + "');");
                 return baseId;
             }
             catch
@@ -55,19 +55,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_report` set `id_customer`='" + instance.Id_customer + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_report` set `id_customer`='" + EscapeSql(instance.Id_customer) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "' AND `id_customer`= '" + EscapeSql(instance.Id_customer) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_comment_reportDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_report` set `id_customer`='" + instance.Id_customer + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_report` set `id_customer`='" + EscapeSql(instance.Id_customer) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "' AND `id_customer`= '" + EscapeSql(instance.Id_customer) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_comment_reportDTO instance)
         {
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_report` WHERE `id_product_comment` = " + instance.Id_product_comment + " AND `id_customer`= " + instance.Id_customer + ";");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_comment_reportDTO instance, string constant, string tableName)
         {
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_report` WHERE `id_product_comment` = " + instance.Id_product_comment + " AND `id_customer`= " + instance.Id_customer + ";");
             }
             catch
-            { }
+            { throw; }
         }
     }
 }

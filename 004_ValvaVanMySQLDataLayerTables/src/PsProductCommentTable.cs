@@ -31,7 +31,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment` (`id_product`,`id_customer`,`id_guest`,`title`,`content`,`customer_name`,`grade`,`validate`,`deleted`,`date_add`) VALUES('" + instance.Id_product + "','" + instance.Id_customer + "','" + instance.Id_guest + "','" + EscapeSql(instance.Title) + "','" + EscapeSql(instance.Content) + "','" + EscapeSql(instance.Customer_name) + "','" + instance.Grade + "','" + instance.Validate + "','" + instance.Deleted + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment` (`id_product`,`id_customer`,`id_guest`,`title`,`content`,`customer_name`,`grade`,`validate`,`deleted`,`date_add`) VALUES('" + EscapeSql(instance.Id_product) + "','" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Id_guest) + "','" + EscapeSql(instance.Title) + "','" + EscapeSql(instance.Content) + "','" + EscapeSql(instance.Customer_name) + "','" + EscapeSql(instance.Grade) + "','" + EscapeSql(instance.Validate) + "','" + EscapeSql(instance.Deleted) + "','" + EscapeSql(instance.Date_add) + "');");
                 return baseId;
             }
             catch
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment` (`id_product`,`id_customer`,`id_guest`,`title`,`content`,`customer_name`,`grade`,`validate`,`deleted`,`date_add`) VALUES('" + instance.Id_product + "','" + instance.Id_customer + "','" + instance.Id_guest + "','" + EscapeSql(instance.Title) + "','" + EscapeSql(instance.Content) + "','" + EscapeSql(instance.Customer_name) + "','" + instance.Grade + "','" + instance.Validate + "','" + instance.Deleted + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment` (`id_product`,`id_customer`,`id_guest`,`title`,`content`,`customer_name`,`grade`,`validate`,`deleted`,`date_add`) VALUES('" + EscapeSql(instance.Id_product) + "','" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Id_guest) + "','" + EscapeSql(instance.Title) + "','" + EscapeSql(instance.Content) + "','" + EscapeSql(instance.Customer_name) + "','" + EscapeSql(instance.Grade) + "','" + EscapeSql(instance.Validate) + "','" + EscapeSql(instance.Deleted) + "','" + EscapeSql(instance.Date_add) + "');");
                 return baseId;
             }
             catch
@@ -55,19 +55,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment` set `id_product`='" + instance.Id_product + "', `id_customer`='" + instance.Id_customer + "', `id_guest`='" + instance.Id_guest + "', `title`='" + EscapeSql(instance.Title) + "', `content`='" + EscapeSql(instance.Content) + "', `customer_name`='" + EscapeSql(instance.Customer_name) + "', `grade`='" + instance.Grade + "', `validate`='" + instance.Validate + "', `deleted`='" + instance.Deleted + "', `date_add`='" + instance.Date_add + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment` set `id_product`='" + EscapeSql(instance.Id_product) + "', `id_customer`='" + EscapeSql(instance.Id_customer) + "', `id_guest`='" + EscapeSql(instance.Id_guest) + "', `title`='" + EscapeSql(instance.Title) + "', `content`='" + EscapeSql(instance.Content) + "', `customer_name`='" + EscapeSql(instance.Customer_name) + "', `grade`='" + EscapeSql(instance.Grade) + "', `validate`='" + EscapeSql(instance.Validate) + "', `deleted`='" + EscapeSql(instance.Deleted) + "', `date_add`='" + EscapeSql(instance.Date_add) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_commentDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment` set `id_product`='" + instance.Id_product + "', `id_customer`='" + instance.Id_customer + "', `id_guest`='" + instance.Id_guest + "', `title`='" + EscapeSql(instance.Title) + "', `content`='" + EscapeSql(instance.Content) + "', `customer_name`='" + EscapeSql(instance.Customer_name) + "', `grade`='" + instance.Grade + "', `validate`='" + instance.Validate + "', `deleted`='" + instance.Deleted + "', `date_add`='" + instance.Date_add + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment` set `id_product`='" + EscapeSql(instance.Id_product) + "', `id_customer`='" + EscapeSql(instance.Id_customer) + "', `id_guest`='" + EscapeSql(instance.Id_guest) + "', `title`='" + EscapeSql(instance.Title) + "', `content`='" + EscapeSql(instance.Content) + "', `customer_name`='" + EscapeSql(instance.Customer_name) + "', `grade`='" + EscapeSql(instance.Grade) + "', `validate`='" + EscapeSql(instance.Validate) + "', `deleted`='" + EscapeSql(instance.Deleted) + "', `date_add`='" + EscapeSql(instance.Date_add) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_commentDTO instance)
         {
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment` WHERE `id_product_comment` = " + instance.Id_product_comment);
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_commentDTO instance, string constant, string tableName)
         {

@@ -31,7 +31,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_usefulness` (`id_product_comment`,`id_customer`,`usefulness`) VALUES('" + instance.Id_product_comment + "','" + instance.Id_customer + "','" + instance.Usefulness + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_usefulness` (`id_product_comment`,`id_customer`,`usefulness`) VALUES('" + EscapeSql(instance.Id_product_comment) + "','" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Usefulness) + "');");
                 return baseId;
             }
             catch
@@ -43,7 +43,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_usefulness` (`id_product_comment`,`id_customer`,`usefulness`) VALUES('" + instance.Id_product_comment + "','" + instance.Id_customer + "','" + instance.Usefulness + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_comment_usefulness` (`id_product_comment`,`id_customer`,`usefulness`) VALUES('" + EscapeSql(instance.Id_product_comment) + "','" + EscapeSql(instance.Id_customer) + "','" + EscapeSql(instance.Usefulness) + "');");
                 return baseId;
             }
             catch
@@ -55,19 +55,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_usefulness` set `id_customer`='" + instance.Id_customer + "', `usefulness`='" + instance.Usefulness + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_usefulness` set `id_customer`='" + EscapeSql(instance.Id_customer) + "', `usefulness`='" + EscapeSql(instance.Usefulness) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "' AND `id_customer`= '" + EscapeSql(instance.Id_customer) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task UpdateDirectly(ps_product_comment_usefulnessDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_usefulness` set `id_customer`='" + instance.Id_customer + "', `usefulness`='" + instance.Usefulness + "'  where `id_product_comment`= '" + instance.Id_product_comment + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_comment_usefulness` set `id_customer`='" + EscapeSql(instance.Id_customer) + "', `usefulness`='" + EscapeSql(instance.Usefulness) + "'  where `id_product_comment`= '" + EscapeSql(instance.Id_product_comment) + "' AND `id_customer`= '" + EscapeSql(instance.Id_customer) + "';");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task Delete(ps_product_comment_usefulnessDTO instance)
         {
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_usefulness` WHERE `id_product_comment` = " + instance.Id_product_comment + " AND `id_customer`= " + instance.Id_customer + ";");
             }
             catch
-            { }
+            { throw; }
         }
         public async Task DeleteDirectly(ps_product_comment_usefulnessDTO instance, string constant, string tableName)
         {
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_comment_usefulness` WHERE `id_product_comment` = " + instance.Id_product_comment + " AND `id_customer`= " + instance.Id_customer + ";");
             }
             catch
-            { }
+            { throw; }
         }
     }
 }

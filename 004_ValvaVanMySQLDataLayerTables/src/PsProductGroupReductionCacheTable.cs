@@ -77,10 +77,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_group_reduction_cache` set `id_group`='" + Escape(instance.Id_group) + "', `reduction`='" + Escape(instance.Reduction) + "'  where `id_product`= '" + Escape(instance.Id_product) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_group_reduction_cache` set `id_group`='" + Escape(instance.Id_group) + "', `reduction`='" + Escape(instance.Reduction) + "'  where `id_product`= '" + Escape(instance.Id_product) + "' AND `id_group`= '" + Escape(instance.Id_group) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
 
 
@@ -89,10 +90,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_group_reduction_cache` set `id_group`='" + Escape(instance.Id_group) + "', `reduction`='" + Escape(instance.Reduction) + "'  where `id_product`= '" + Escape(instance.Id_product) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_group_reduction_cache` set `id_group`='" + Escape(instance.Id_group) + "', `reduction`='" + Escape(instance.Reduction) + "'  where `id_product`= '" + Escape(instance.Id_product) + "' AND `id_group`= '" + Escape(instance.Id_group) + "';");
             }
             catch (Exception e)
             {
+                throw;
             }
 
 
@@ -106,7 +108,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
-
+                throw;
             }
 
 
@@ -119,7 +121,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception e)
             {
-
+                throw;
             }
 
 

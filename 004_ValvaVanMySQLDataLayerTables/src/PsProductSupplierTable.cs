@@ -25,7 +25,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_product_supplierDTO>> Select(string strID)
         {
-            List<ps_product_supplierDTO> lstProductSupplier = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "product_supplier WHERE id_product_supplier = '" + strID + "' ;");
+            List<ps_product_supplierDTO> lstProductSupplier = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "product_supplier WHERE id_product_supplier = '" + SqlText.Escape(strID) + "' ;");
             return lstProductSupplier;
         }
 
@@ -33,7 +33,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_supplier` (`id_product`,`id_product_attribute`,`id_supplier`,`product_supplier_reference`,`product_supplier_price_te`,`id_currency`) VALUES('" + instance.Id_product + "','" + instance.Id_product_attribute + "','" + instance.Id_supplier + "','" + instance.Product_supplier_reference + "','" + instance.Product_supplier_price_te + "','" + instance.Id_currency + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_supplier` (`id_product`,`id_product_attribute`,`id_supplier`,`product_supplier_reference`,`product_supplier_price_te`,`id_currency`) VALUES('" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Id_product_attribute) + "','" + SqlText.Escape(instance.Id_supplier) + "','" + SqlText.Escape(instance.Product_supplier_reference) + "','" + SqlText.Escape(instance.Product_supplier_price_te) + "','" + SqlText.Escape(instance.Id_currency) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -47,7 +47,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_supplier` (`id_product`,`id_product_attribute`,`id_supplier`,`product_supplier_reference`,`product_supplier_price_te`,`id_currency`) VALUES('" + instance.Id_product + "','" + instance.Id_product_attribute + "','" + instance.Id_supplier + "','" + instance.Product_supplier_reference + "','" + instance.Product_supplier_price_te + "','" + instance.Id_currency + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "product_supplier` (`id_product`,`id_product_attribute`,`id_supplier`,`product_supplier_reference`,`product_supplier_price_te`,`id_currency`) VALUES('" + SqlText.Escape(instance.Id_product) + "','" + SqlText.Escape(instance.Id_product_attribute) + "','" + SqlText.Escape(instance.Id_supplier) + "','" + SqlText.Escape(instance.Product_supplier_reference) + "','" + SqlText.Escape(instance.Product_supplier_price_te) + "','" + SqlText.Escape(instance.Id_currency) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -61,10 +61,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_supplier` set `id_product`='" + instance.Id_product + "', `id_product_attribute`='" + instance.Id_product_attribute + "', `id_supplier`='" + instance.Id_supplier + "', `product_supplier_reference`='" + instance.Product_supplier_reference + "', `product_supplier_price_te`='" + instance.Product_supplier_price_te + "', `id_currency`='" + instance.Id_currency + "'  where `id_product_supplier`= '" + instance.Id_product_supplier + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_supplier` set `id_product`='" + SqlText.Escape(instance.Id_product) + "', `id_product_attribute`='" + SqlText.Escape(instance.Id_product_attribute) + "', `id_supplier`='" + SqlText.Escape(instance.Id_supplier) + "', `product_supplier_reference`='" + SqlText.Escape(instance.Product_supplier_reference) + "', `product_supplier_price_te`='" + SqlText.Escape(instance.Product_supplier_price_te) + "', `id_currency`='" + SqlText.Escape(instance.Id_currency) + "'  where `id_product_supplier`= '" + SqlText.Escape(instance.Id_product_supplier) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -72,10 +73,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_supplier` set `id_product`='" + instance.Id_product + "', `id_product_attribute`='" + instance.Id_product_attribute + "', `id_supplier`='" + instance.Id_supplier + "', `product_supplier_reference`='" + instance.Product_supplier_reference + "', `product_supplier_price_te`='" + instance.Product_supplier_price_te + "', `id_currency`='" + instance.Id_currency + "'  where `id_product_supplier`= '" + instance.Id_product_supplier + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "product_supplier` set `id_product`='" + SqlText.Escape(instance.Id_product) + "', `id_product_attribute`='" + SqlText.Escape(instance.Id_product_attribute) + "', `id_supplier`='" + SqlText.Escape(instance.Id_supplier) + "', `product_supplier_reference`='" + SqlText.Escape(instance.Product_supplier_reference) + "', `product_supplier_price_te`='" + SqlText.Escape(instance.Product_supplier_price_te) + "', `id_currency`='" + SqlText.Escape(instance.Id_currency) + "'  where `id_product_supplier`= '" + SqlText.Escape(instance.Id_product_supplier) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -87,6 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -98,6 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

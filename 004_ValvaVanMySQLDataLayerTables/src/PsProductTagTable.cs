@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}product_tag` (`id_product`,`id_tag`) VALUES('{instance.Id_product}','{instance.Id_tag}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}product_tag` (`id_product`,`id_tag`) VALUES('{Escape(instance.Id_product)}','{Escape(instance.Id_tag)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}product_tag` (`id_product`,`id_tag`) VALUES('{instance.Id_product}','{instance.Id_tag}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}product_tag` (`id_product`,`id_tag`) VALUES('{Escape(instance.Id_product)}','{Escape(instance.Id_tag)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}product_tag` set `id_tag`='{instance.Id_tag}'  where `id_product`= '{instance.Id_product}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}product_tag` set `id_tag`='{Escape(instance.Id_tag)}'  where `id_product`= '{Escape(instance.Id_product)}' AND `id_tag`= '{Escape(instance.Id_tag)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}product_tag` set `id_tag`='{instance.Id_tag}'  where `id_product`= '{instance.Id_product}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}product_tag` set `id_tag`='{Escape(instance.Id_tag)}'  where `id_product`= '{Escape(instance.Id_product)}' AND `id_tag`= '{Escape(instance.Id_tag)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

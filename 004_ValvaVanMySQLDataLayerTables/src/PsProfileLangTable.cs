@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile_lang` (`id_lang`,`id_profile`,`name`) VALUES('{instance.Id_lang}','{instance.Id_profile}','{Escape(instance.Name)}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile_lang` (`id_lang`,`id_profile`,`name`) VALUES('{Escape(instance.Id_lang)}','{Escape(instance.Id_profile)}','{Escape(instance.Name)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile_lang` (`id_lang`,`id_profile`,`name`) VALUES('{instance.Id_lang}','{instance.Id_profile}','{Escape(instance.Name)}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile_lang` (`id_lang`,`id_profile`,`name`) VALUES('{Escape(instance.Id_lang)}','{Escape(instance.Id_profile)}','{Escape(instance.Name)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile_lang` set `id_profile`='{instance.Id_profile}', `name`='{Escape(instance.Name)}'  where `id_lang`= '{instance.Id_lang}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile_lang` set `id_profile`='{Escape(instance.Id_profile)}', `name`='{Escape(instance.Name)}'  where `id_lang`= '{Escape(instance.Id_lang)}' AND `id_profile`= '{Escape(instance.Id_profile)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile_lang` set `id_profile`='{instance.Id_profile}', `name`='{Escape(instance.Name)}'  where `id_lang`= '{instance.Id_lang}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile_lang` set `id_profile`='{Escape(instance.Id_profile)}', `name`='{Escape(instance.Name)}'  where `id_lang`= '{Escape(instance.Id_lang)}' AND `id_profile`= '{Escape(instance.Id_profile)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

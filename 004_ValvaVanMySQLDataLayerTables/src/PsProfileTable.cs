@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile` (`id_profile`) VALUES('{instance.Id_profile}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile` (`id_profile`) VALUES('{Escape(instance.Id_profile)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile` (`id_profile`) VALUES('{instance.Id_profile}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}profile` (`id_profile`) VALUES('{Escape(instance.Id_profile)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile` set  where `id_profile`= '{instance.Id_profile}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile` set  where `id_profile`= '{Escape(instance.Id_profile)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile` set  where `id_profile`= '{instance.Id_profile}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}profile` set  where `id_profile`= '{Escape(instance.Id_profile)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access_lang` (`id_quick_access`,`id_lang`,`name`) VALUES('{instance.Id_quick_access}','{instance.Id_lang}','{Escape(instance.Name)}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access_lang` (`id_quick_access`,`id_lang`,`name`) VALUES('{Escape(instance.Id_quick_access)}','{Escape(instance.Id_lang)}','{Escape(instance.Name)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access_lang` (`id_quick_access`,`id_lang`,`name`) VALUES('{instance.Id_quick_access}','{instance.Id_lang}','{Escape(instance.Name)}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access_lang` (`id_quick_access`,`id_lang`,`name`) VALUES('{Escape(instance.Id_quick_access)}','{Escape(instance.Id_lang)}','{Escape(instance.Name)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access_lang` set `id_lang`='{instance.Id_lang}', `name`='{Escape(instance.Name)}'  where `id_quick_access`= '{instance.Id_quick_access}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access_lang` set `id_lang`='{Escape(instance.Id_lang)}', `name`='{Escape(instance.Name)}'  where `id_quick_access`= '{Escape(instance.Id_quick_access)}' AND `id_lang`= '{Escape(instance.Id_lang)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access_lang` set `id_lang`='{instance.Id_lang}', `name`='{Escape(instance.Name)}'  where `id_quick_access`= '{instance.Id_quick_access}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access_lang` set `id_lang`='{Escape(instance.Id_lang)}', `name`='{Escape(instance.Name)}'  where `id_quick_access`= '{Escape(instance.Id_quick_access)}' AND `id_lang`= '{Escape(instance.Id_lang)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access` (`new_window`,`link`) VALUES('{instance.New_window}','{Escape(instance.Link)}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access` (`new_window`,`link`) VALUES('{Escape(instance.New_window)}','{Escape(instance.Link)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access` (`new_window`,`link`) VALUES('{instance.New_window}','{Escape(instance.Link)}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}quick_access` (`new_window`,`link`) VALUES('{Escape(instance.New_window)}','{Escape(instance.Link)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access` set `new_window`='{instance.New_window}', `link`='{Escape(instance.Link)}'  where `id_quick_access`= '{instance.Id_quick_access}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access` set `new_window`='{Escape(instance.New_window)}', `link`='{Escape(instance.Link)}'  where `id_quick_access`= '{Escape(instance.Id_quick_access)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access` set `new_window`='{instance.New_window}', `link`='{Escape(instance.Link)}'  where `id_quick_access`= '{instance.Id_quick_access}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}quick_access` set `new_window`='{Escape(instance.New_window)}', `link`='{Escape(instance.Link)}'  where `id_quick_access`= '{Escape(instance.Id_quick_access)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

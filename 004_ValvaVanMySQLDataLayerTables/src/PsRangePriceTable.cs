@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}range_price` (`id_carrier`,`delimiter1`,`delimiter2`) VALUES('{instance.Id_carrier}','{instance.Delimiter1}','{instance.Delimiter2}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}range_price` (`id_carrier`,`delimiter1`,`delimiter2`) VALUES('{Escape(instance.Id_carrier)}','{Escape(instance.Delimiter1)}','{Escape(instance.Delimiter2)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}range_price` (`id_carrier`,`delimiter1`,`delimiter2`) VALUES('{instance.Id_carrier}','{instance.Delimiter1}','{instance.Delimiter2}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}range_price` (`id_carrier`,`delimiter1`,`delimiter2`) VALUES('{Escape(instance.Id_carrier)}','{Escape(instance.Delimiter1)}','{Escape(instance.Delimiter2)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}range_price` set `id_carrier`='{instance.Id_carrier}', `delimiter1`='{instance.Delimiter1}', `delimiter2`='{instance.Delimiter2}'  where `id_range_price`= '{instance.Id_range_price}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}range_price` set `id_carrier`='{Escape(instance.Id_carrier)}', `delimiter1`='{Escape(instance.Delimiter1)}', `delimiter2`='{Escape(instance.Delimiter2)}'  where `id_range_price`= '{Escape(instance.Id_range_price)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}range_price` set `id_carrier`='{instance.Id_carrier}', `delimiter1`='{instance.Delimiter1}', `delimiter2`='{instance.Delimiter2}'  where `id_range_price`= '{instance.Id_range_price}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}range_price` set `id_carrier`='{Escape(instance.Id_carrier)}', `delimiter1`='{Escape(instance.Delimiter1)}', `delimiter2`='{Escape(instance.Delimiter2)}'  where `id_range_price`= '{Escape(instance.Id_range_price)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

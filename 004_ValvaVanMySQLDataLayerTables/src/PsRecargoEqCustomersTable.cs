@@ -34,7 +34,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}recargo_eq_customers` (`id_customer`,`active`) VALUES('{instance.Id_customer}','{instance.Active}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}recargo_eq_customers` (`id_customer`,`active`) VALUES('{Escape(instance.Id_customer)}','{Escape(instance.Active)}');");
                 return baseId;
             }
             catch (Exception)
@@ -49,7 +49,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}recargo_eq_customers` (`id_customer`,`active`) VALUES('{instance.Id_customer}','{instance.Active}');");
+                int baseId = await ejecutarComando($"INSERT INTO `{settingsService.strBDPrefix}recargo_eq_customers` (`id_customer`,`active`) VALUES('{Escape(instance.Id_customer)}','{Escape(instance.Active)}');");
                 return baseId;
             }
             catch (Exception)
@@ -63,10 +63,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}recargo_eq_customers` set `active`='{instance.Active}'  where `id_customer`= '{instance.Id_customer}';");                                
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}recargo_eq_customers` set `active`='{Escape(instance.Active)}'  where `id_customer`= '{Escape(instance.Id_customer)}';");                                
             }
             catch (Exception)
             {
+                throw;
             }            
             
         }
@@ -75,10 +76,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}recargo_eq_customers` set `active`='{instance.Active}'  where `id_customer`= '{instance.Id_customer}';");
+                int baseId = await ejecutarComando($"Update `{settingsService.strBDPrefix}recargo_eq_customers` set `active`='{Escape(instance.Active)}'  where `id_customer`= '{Escape(instance.Id_customer)}';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -101,6 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
 		public async Task<List<ps_recargo_eqDTO>> Select(string strID)
 		{
-			List<ps_recargo_eqDTO> lstRecargoEq = await this.ejecutarConsulta("SELECT * from " + this.settingsService.strBDPrefix + "recargo_eq WHERE id_recargo_eq = '" + strID + "' ;");
+			List<ps_recargo_eqDTO> lstRecargoEq = await this.ejecutarConsulta("SELECT * from " + this.settingsService.strBDPrefix + "recargo_eq WHERE id_recargo_eq = '" + SqlText.Escape(strID) + "' ;");
 			return lstRecargoEq;
 		}
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "recargo_eq` (`id_tax_rule`,`id_tax`,`name`,`deleted`) VALUES('" + instance.Id_tax_rule + "','" + instance.Id_tax + "','" + instance.Name + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "recargo_eq` (`id_tax_rule`,`id_tax`,`name`,`deleted`) VALUES('" + SqlText.Escape(instance.Id_tax_rule) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception ex)
@@ -44,7 +44,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "recargo_eq` (`id_tax_rule`,`id_tax`,`name`,`deleted`) VALUES('" + instance.Id_tax_rule + "','" + instance.Id_tax + "','" + instance.Name + "','" + instance.Deleted + "');");
+				int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "recargo_eq` (`id_tax_rule`,`id_tax`,`name`,`deleted`) VALUES('" + SqlText.Escape(instance.Id_tax_rule) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Deleted) + "');");
 				return baseId;
 			}
 			catch (Exception ex)
@@ -57,11 +57,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "recargo_eq` set `id_tax_rule`='" + instance.Id_tax_rule + "', `id_tax`='" + instance.Id_tax + "', `name`='" + instance.Name + "', `deleted`='" + instance.Deleted + "'  where `id_recargo_eq`= '" + instance.Id_recargo_eq + "';");
+				int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "recargo_eq` set `id_tax_rule`='" + SqlText.Escape(instance.Id_tax_rule) + "', `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `name`='" + SqlText.Escape(instance.Name) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "'  where `id_recargo_eq`= '" + SqlText.Escape(instance.Id_recargo_eq) + "';");
 			}
 			catch (Exception ex)
 			{
-
+			    throw;
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "recargo_eq` set `id_tax_rule`='" + instance.Id_tax_rule + "', `id_tax`='" + instance.Id_tax + "', `name`='" + instance.Name + "', `deleted`='" + instance.Deleted + "'  where `id_recargo_eq`= '" + instance.Id_recargo_eq + "';");
+				int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "recargo_eq` set `id_tax_rule`='" + SqlText.Escape(instance.Id_tax_rule) + "', `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `name`='" + SqlText.Escape(instance.Name) + "', `deleted`='" + SqlText.Escape(instance.Deleted) + "'  where `id_recargo_eq`= '" + SqlText.Escape(instance.Id_recargo_eq) + "';");
 			}
 			catch (Exception ex)
 			{
-
+			    throw;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
-
+			    throw;
 			}
 		}
 		public async Task DeleteDirectly(ps_recargo_eqDTO instance, string constant, string tableName)
@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
-
+			    throw;
 			}
 		}
 	}

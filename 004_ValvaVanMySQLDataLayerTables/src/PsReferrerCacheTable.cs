@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_referrer_cacheDTO>> Select(string strID)
         {
-            List<ps_referrer_cacheDTO> lstReferrerCache = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "referrer_cache WHERE id_connections_source = '" + strID + "' ;");
+            List<ps_referrer_cacheDTO> lstReferrerCache = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "referrer_cache WHERE id_connections_source = '" + SqlText.Escape(strID) + "' ;");
             return lstReferrerCache;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_cache` (`id_connections_source`,`id_referrer`) VALUES('" + instance.Id_connections_source + "','" + instance.Id_referrer + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_cache` (`id_connections_source`,`id_referrer`) VALUES('" + SqlText.Escape(instance.Id_connections_source) + "','" + SqlText.Escape(instance.Id_referrer) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -44,7 +44,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_cache` (`id_connections_source`,`id_referrer`) VALUES('" + instance.Id_connections_source + "','" + instance.Id_referrer + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_cache` (`id_connections_source`,`id_referrer`) VALUES('" + SqlText.Escape(instance.Id_connections_source) + "','" + SqlText.Escape(instance.Id_referrer) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -57,11 +57,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_cache` set `id_referrer`='" + instance.Id_referrer + "'  where `id_connections_source`= '" + instance.Id_connections_source + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_cache` set `id_referrer`='" + SqlText.Escape(instance.Id_referrer) + "'  where `id_connections_source`= '" + SqlText.Escape(instance.Id_connections_source) + "' AND `id_referrer`= '" + SqlText.Escape(instance.Id_referrer) + "';");
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -69,11 +69,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_cache` set `id_referrer`='" + instance.Id_referrer + "'  where `id_connections_source`= '" + instance.Id_connections_source + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_cache` set `id_referrer`='" + SqlText.Escape(instance.Id_referrer) + "'  where `id_connections_source`= '" + SqlText.Escape(instance.Id_connections_source) + "' AND `id_referrer`= '" + SqlText.Escape(instance.Id_referrer) + "';");
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_referrer_cacheDTO instance, string constant, string tableName)
@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
     }

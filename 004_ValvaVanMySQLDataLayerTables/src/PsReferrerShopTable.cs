@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_referrer_shopDTO>> Select(string strID)
         {
-            List<ps_referrer_shopDTO> lstReferrerShop = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "referrer_shop WHERE id_referrer = '" + strID + "' ;");
+            List<ps_referrer_shopDTO> lstReferrerShop = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "referrer_shop WHERE id_referrer = '" + SqlText.Escape(strID) + "' ;");
             return lstReferrerShop;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_shop` (`id_referrer`,`id_shop`,`cache_visitors`,`cache_visits`,`cache_pages`,`cache_registrations`,`cache_orders`,`cache_sales`,`cache_reg_rate`,`cache_order_rate`) VALUES('" + instance.Id_referrer + "','" + instance.Id_shop + "','" + instance.Cache_visitors + "','" + instance.Cache_visits + "','" + instance.Cache_pages + "','" + instance.Cache_registrations + "','" + instance.Cache_orders + "','" + instance.Cache_sales + "','" + instance.Cache_reg_rate + "','" + instance.Cache_order_rate + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_shop` (`id_referrer`,`id_shop`,`cache_visitors`,`cache_visits`,`cache_pages`,`cache_registrations`,`cache_orders`,`cache_sales`,`cache_reg_rate`,`cache_order_rate`) VALUES('" + SqlText.Escape(instance.Id_referrer) + "','" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.Cache_visitors) + "','" + SqlText.Escape(instance.Cache_visits) + "','" + SqlText.Escape(instance.Cache_pages) + "','" + SqlText.Escape(instance.Cache_registrations) + "','" + SqlText.Escape(instance.Cache_orders) + "','" + SqlText.Escape(instance.Cache_sales) + "','" + SqlText.Escape(instance.Cache_reg_rate) + "','" + SqlText.Escape(instance.Cache_order_rate) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -44,7 +44,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_shop` (`id_referrer`,`id_shop`,`cache_visitors`,`cache_visits`,`cache_pages`,`cache_registrations`,`cache_orders`,`cache_sales`,`cache_reg_rate`,`cache_order_rate`) VALUES('" + instance.Id_referrer + "','" + instance.Id_shop + "','" + instance.Cache_visitors + "','" + instance.Cache_visits + "','" + instance.Cache_pages + "','" + instance.Cache_registrations + "','" + instance.Cache_orders + "','" + instance.Cache_sales + "','" + instance.Cache_reg_rate + "','" + instance.Cache_order_rate + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer_shop` (`id_referrer`,`id_shop`,`cache_visitors`,`cache_visits`,`cache_pages`,`cache_registrations`,`cache_orders`,`cache_sales`,`cache_reg_rate`,`cache_order_rate`) VALUES('" + SqlText.Escape(instance.Id_referrer) + "','" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.Cache_visitors) + "','" + SqlText.Escape(instance.Cache_visits) + "','" + SqlText.Escape(instance.Cache_pages) + "','" + SqlText.Escape(instance.Cache_registrations) + "','" + SqlText.Escape(instance.Cache_orders) + "','" + SqlText.Escape(instance.Cache_sales) + "','" + SqlText.Escape(instance.Cache_reg_rate) + "','" + SqlText.Escape(instance.Cache_order_rate) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -57,11 +57,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_shop` set `id_shop`='" + instance.Id_shop + "', `cache_visitors`='" + instance.Cache_visitors + "', `cache_visits`='" + instance.Cache_visits + "', `cache_pages`='" + instance.Cache_pages + "', `cache_registrations`='" + instance.Cache_registrations + "', `cache_orders`='" + instance.Cache_orders + "', `cache_sales`='" + instance.Cache_sales + "', `cache_reg_rate`='" + instance.Cache_reg_rate + "', `cache_order_rate`='" + instance.Cache_order_rate + "'  where `id_referrer`= '" + instance.Id_referrer + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `cache_visitors`='" + SqlText.Escape(instance.Cache_visitors) + "', `cache_visits`='" + SqlText.Escape(instance.Cache_visits) + "', `cache_pages`='" + SqlText.Escape(instance.Cache_pages) + "', `cache_registrations`='" + SqlText.Escape(instance.Cache_registrations) + "', `cache_orders`='" + SqlText.Escape(instance.Cache_orders) + "', `cache_sales`='" + SqlText.Escape(instance.Cache_sales) + "', `cache_reg_rate`='" + SqlText.Escape(instance.Cache_reg_rate) + "', `cache_order_rate`='" + SqlText.Escape(instance.Cache_order_rate) + "'  where `id_referrer`= '" + SqlText.Escape(instance.Id_referrer) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -69,11 +69,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_shop` set `id_shop`='" + instance.Id_shop + "', `cache_visitors`='" + instance.Cache_visitors + "', `cache_visits`='" + instance.Cache_visits + "', `cache_pages`='" + instance.Cache_pages + "', `cache_registrations`='" + instance.Cache_registrations + "', `cache_orders`='" + instance.Cache_orders + "', `cache_sales`='" + instance.Cache_sales + "', `cache_reg_rate`='" + instance.Cache_reg_rate + "', `cache_order_rate`='" + instance.Cache_order_rate + "'  where `id_referrer`= '" + instance.Id_referrer + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `cache_visitors`='" + SqlText.Escape(instance.Cache_visitors) + "', `cache_visits`='" + SqlText.Escape(instance.Cache_visits) + "', `cache_pages`='" + SqlText.Escape(instance.Cache_pages) + "', `cache_registrations`='" + SqlText.Escape(instance.Cache_registrations) + "', `cache_orders`='" + SqlText.Escape(instance.Cache_orders) + "', `cache_sales`='" + SqlText.Escape(instance.Cache_sales) + "', `cache_reg_rate`='" + SqlText.Escape(instance.Cache_reg_rate) + "', `cache_order_rate`='" + SqlText.Escape(instance.Cache_order_rate) + "'  where `id_referrer`= '" + SqlText.Escape(instance.Id_referrer) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_referrer_shopDTO instance, string constant, string tableName)
@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
     }

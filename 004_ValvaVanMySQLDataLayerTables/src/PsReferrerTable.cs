@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_referrerDTO>> Select(string strID)
         {
-            List<ps_referrerDTO> lstReferrer = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "referrer WHERE id_referrer = '" + strID + "' ;");
+            List<ps_referrerDTO> lstReferrer = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "referrer WHERE id_referrer = '" + SqlText.Escape(strID) + "' ;");
             return lstReferrer;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer` (`name`,`passwd`,`http_referer_regexp`,`http_referer_like`,`request_uri_regexp`,`request_uri_like`,`http_referer_regexp_not`,`http_referer_like_not`,`request_uri_regexp_not`,`request_uri_like_not`,`base_fee`,`percent_fee`,`click_fee`,`date_add`) VALUES('" + instance.Name + "','" + instance.Passwd + "','" + instance.Http_referer_regexp + "','" + instance.Http_referer_like + "','" + instance.Request_uri_regexp + "','" + instance.Request_uri_like + "','" + instance.Http_referer_regexp_not + "','" + instance.Http_referer_like_not + "','" + instance.Request_uri_regexp_not + "','" + instance.Request_uri_like_not + "','" + instance.Base_fee + "','" + instance.Percent_fee + "','" + instance.Click_fee + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer` (`name`,`passwd`,`http_referer_regexp`,`http_referer_like`,`request_uri_regexp`,`request_uri_like`,`http_referer_regexp_not`,`http_referer_like_not`,`request_uri_regexp_not`,`request_uri_like_not`,`base_fee`,`percent_fee`,`click_fee`,`date_add`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Passwd) + "','" + SqlText.Escape(instance.Http_referer_regexp) + "','" + SqlText.Escape(instance.Http_referer_like) + "','" + SqlText.Escape(instance.Request_uri_regexp) + "','" + SqlText.Escape(instance.Request_uri_like) + "','" + SqlText.Escape(instance.Http_referer_regexp_not) + "','" + SqlText.Escape(instance.Http_referer_like_not) + "','" + SqlText.Escape(instance.Request_uri_regexp_not) + "','" + SqlText.Escape(instance.Request_uri_like_not) + "','" + SqlText.Escape(instance.Base_fee) + "','" + SqlText.Escape(instance.Percent_fee) + "','" + SqlText.Escape(instance.Click_fee) + "','" + SqlText.Escape(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -44,7 +44,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer` (`name`,`passwd`,`http_referer_regexp`,`http_referer_like`,`request_uri_regexp`,`request_uri_like`,`http_referer_regexp_not`,`http_referer_like_not`,`request_uri_regexp_not`,`request_uri_like_not`,`base_fee`,`percent_fee`,`click_fee`,`date_add`) VALUES('" + instance.Name + "','" + instance.Passwd + "','" + instance.Http_referer_regexp + "','" + instance.Http_referer_like + "','" + instance.Request_uri_regexp + "','" + instance.Request_uri_like + "','" + instance.Http_referer_regexp_not + "','" + instance.Http_referer_like_not + "','" + instance.Request_uri_regexp_not + "','" + instance.Request_uri_like_not + "','" + instance.Base_fee + "','" + instance.Percent_fee + "','" + instance.Click_fee + "','" + instance.Date_add + "');"); return baseId;
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "referrer` (`name`,`passwd`,`http_referer_regexp`,`http_referer_like`,`request_uri_regexp`,`request_uri_like`,`http_referer_regexp_not`,`http_referer_like_not`,`request_uri_regexp_not`,`request_uri_like_not`,`base_fee`,`percent_fee`,`click_fee`,`date_add`) VALUES('" + SqlText.Escape(instance.Name) + "','" + SqlText.Escape(instance.Passwd) + "','" + SqlText.Escape(instance.Http_referer_regexp) + "','" + SqlText.Escape(instance.Http_referer_like) + "','" + SqlText.Escape(instance.Request_uri_regexp) + "','" + SqlText.Escape(instance.Request_uri_like) + "','" + SqlText.Escape(instance.Http_referer_regexp_not) + "','" + SqlText.Escape(instance.Http_referer_like_not) + "','" + SqlText.Escape(instance.Request_uri_regexp_not) + "','" + SqlText.Escape(instance.Request_uri_like_not) + "','" + SqlText.Escape(instance.Base_fee) + "','" + SqlText.Escape(instance.Percent_fee) + "','" + SqlText.Escape(instance.Click_fee) + "','" + SqlText.Escape(instance.Date_add) + "');"); return baseId;
             }
             catch (Exception)
             {
@@ -56,11 +56,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer` set `name`='" + instance.Name + "', `passwd`='" + instance.Passwd + "', `http_referer_regexp`='" + instance.Http_referer_regexp + "', `http_referer_like`='" + instance.Http_referer_like + "', `request_uri_regexp`='" + instance.Request_uri_regexp + "', `request_uri_like`='" + instance.Request_uri_like + "', `http_referer_regexp_not`='" + instance.Http_referer_regexp_not + "', `http_referer_like_not`='" + instance.Http_referer_like_not + "', `request_uri_regexp_not`='" + instance.Request_uri_regexp_not + "', `request_uri_like_not`='" + instance.Request_uri_like_not + "', `base_fee`='" + instance.Base_fee + "', `percent_fee`='" + instance.Percent_fee + "', `click_fee`='" + instance.Click_fee + "', `date_add`='" + instance.Date_add + "'  where `id_referrer`= '" + instance.Id_referrer + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer` set `name`='" + SqlText.Escape(instance.Name) + "', `passwd`='" + SqlText.Escape(instance.Passwd) + "', `http_referer_regexp`='" + SqlText.Escape(instance.Http_referer_regexp) + "', `http_referer_like`='" + SqlText.Escape(instance.Http_referer_like) + "', `request_uri_regexp`='" + SqlText.Escape(instance.Request_uri_regexp) + "', `request_uri_like`='" + SqlText.Escape(instance.Request_uri_like) + "', `http_referer_regexp_not`='" + SqlText.Escape(instance.Http_referer_regexp_not) + "', `http_referer_like_not`='" + SqlText.Escape(instance.Http_referer_like_not) + "', `request_uri_regexp_not`='" + SqlText.Escape(instance.Request_uri_regexp_not) + "', `request_uri_like_not`='" + SqlText.Escape(instance.Request_uri_like_not) + "', `base_fee`='" + SqlText.Escape(instance.Base_fee) + "', `percent_fee`='" + SqlText.Escape(instance.Percent_fee) + "', `click_fee`='" + SqlText.Escape(instance.Click_fee) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "'  where `id_referrer`= '" + SqlText.Escape(instance.Id_referrer) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -68,11 +68,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer` set `name`='" + instance.Name + "', `passwd`='" + instance.Passwd + "', `http_referer_regexp`='" + instance.Http_referer_regexp + "', `http_referer_like`='" + instance.Http_referer_like + "', `request_uri_regexp`='" + instance.Request_uri_regexp + "', `request_uri_like`='" + instance.Request_uri_like + "', `http_referer_regexp_not`='" + instance.Http_referer_regexp_not + "', `http_referer_like_not`='" + instance.Http_referer_like_not + "', `request_uri_regexp_not`='" + instance.Request_uri_regexp_not + "', `request_uri_like_not`='" + instance.Request_uri_like_not + "', `base_fee`='" + instance.Base_fee + "', `percent_fee`='" + instance.Percent_fee + "', `click_fee`='" + instance.Click_fee + "', `date_add`='" + instance.Date_add + "'  where `id_referrer`= '" + instance.Id_referrer + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "referrer` set `name`='" + SqlText.Escape(instance.Name) + "', `passwd`='" + SqlText.Escape(instance.Passwd) + "', `http_referer_regexp`='" + SqlText.Escape(instance.Http_referer_regexp) + "', `http_referer_like`='" + SqlText.Escape(instance.Http_referer_like) + "', `request_uri_regexp`='" + SqlText.Escape(instance.Request_uri_regexp) + "', `request_uri_like`='" + SqlText.Escape(instance.Request_uri_like) + "', `http_referer_regexp_not`='" + SqlText.Escape(instance.Http_referer_regexp_not) + "', `http_referer_like_not`='" + SqlText.Escape(instance.Http_referer_like_not) + "', `request_uri_regexp_not`='" + SqlText.Escape(instance.Request_uri_regexp_not) + "', `request_uri_like_not`='" + SqlText.Escape(instance.Request_uri_like_not) + "', `base_fee`='" + SqlText.Escape(instance.Base_fee) + "', `percent_fee`='" + SqlText.Escape(instance.Percent_fee) + "', `click_fee`='" + SqlText.Escape(instance.Click_fee) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "'  where `id_referrer`= '" + SqlText.Escape(instance.Id_referrer) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -84,7 +84,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_referrerDTO instance, string constant, string tableName)
@@ -95,7 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
     }

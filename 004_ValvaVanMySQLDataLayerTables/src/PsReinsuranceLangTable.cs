@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_reinsurance_langDTO>> Select(string strID)
         {
-            List<ps_reinsurance_langDTO> lstReinsuranceLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "reinsurance_lang WHERE id_reinsurance = '" + strID + "' ;");
+            List<ps_reinsurance_langDTO> lstReinsuranceLang = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "reinsurance_lang WHERE id_reinsurance = '" + SqlText.Escape(strID) + "' ;");
             return lstReinsuranceLang;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance_lang` (`id_reinsurance`,`id_lang`,`text`) VALUES('" + instance.Id_reinsurance + "','" + instance.Id_lang + "','" + instance.Text + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance_lang` (`id_reinsurance`,`id_lang`,`text`) VALUES('" + SqlText.Escape(instance.Id_reinsurance) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Text) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -44,7 +44,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance_lang` (`id_reinsurance`,`id_lang`,`text`) VALUES('" + instance.Id_reinsurance + "','" + instance.Id_lang + "','" + instance.Text + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance_lang` (`id_reinsurance`,`id_lang`,`text`) VALUES('" + SqlText.Escape(instance.Id_reinsurance) + "','" + SqlText.Escape(instance.Id_lang) + "','" + SqlText.Escape(instance.Text) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -57,11 +57,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance_lang` set `id_lang`='" + instance.Id_lang + "', `text`='" + instance.Text + "'  where `id_reinsurance`= '" + instance.Id_reinsurance + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `text`='" + SqlText.Escape(instance.Text) + "'  where `id_reinsurance`= '" + SqlText.Escape(instance.Id_reinsurance) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -69,11 +69,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance_lang` set `id_lang`='" + instance.Id_lang + "', `text`='" + instance.Text + "'  where `id_reinsurance`= '" + instance.Id_reinsurance + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance_lang` set `id_lang`='" + SqlText.Escape(instance.Id_lang) + "', `text`='" + SqlText.Escape(instance.Text) + "'  where `id_reinsurance`= '" + SqlText.Escape(instance.Id_reinsurance) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_reinsurance_langDTO instance, string constant, string tableName)
@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
     }

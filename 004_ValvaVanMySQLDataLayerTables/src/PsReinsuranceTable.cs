@@ -24,7 +24,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         public async Task<List<ps_reinsuranceDTO>> Select(string strID)
         {
-            List<ps_reinsuranceDTO> lstReinsurance = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "reinsurance WHERE id_reinsurance = '" + strID + "' ;");
+            List<ps_reinsuranceDTO> lstReinsurance = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "reinsurance WHERE id_reinsurance = '" + SqlText.Escape(strID) + "' ;");
             return lstReinsurance;
         }
 
@@ -32,7 +32,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance` (`id_shop`,`file_name`) VALUES('" + instance.Id_shop + "','" + instance.File_name + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance` (`id_shop`,`file_name`) VALUES('" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.File_name) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -44,7 +44,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance` (`id_shop`,`file_name`) VALUES('" + instance.Id_shop + "','" + instance.File_name + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "reinsurance` (`id_shop`,`file_name`) VALUES('" + SqlText.Escape(instance.Id_shop) + "','" + SqlText.Escape(instance.File_name) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -57,11 +57,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance` set `id_shop`='" + instance.Id_shop + "', `file_name`='" + instance.File_name + "'  where `id_reinsurance`= '" + instance.Id_reinsurance + "';");
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `file_name`='" + SqlText.Escape(instance.File_name) + "'  where `id_reinsurance`= '" + SqlText.Escape(instance.Id_reinsurance) + "';");
 			}
 			catch (Exception ex)
 			{
-
+				throw;
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "access` set `id_tab`='" + instance.Id_tab + "', `view`='" + instance.View + "', `add`='" + instance.Add + "', `edit`='" + instance.Edit + "', `delete`='" + instance.Delete + "'  where `id_profile`= '" + instance.Id_profile + "';");
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "' AND `id_tab`= '" + SqlText.Escape(instance.Id_tab) + "';");
 			}
 			catch (Exception ex)
 			{
-
+				throw;
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
-
+				throw;
 			}
 		}
 		public async Task DeleteDirectly(ps_reinsuranceDTO instance, string constant, string tableName)
@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 			catch (Exception ex)
 			{
-
+				throw;
 			}
 		}
 	}

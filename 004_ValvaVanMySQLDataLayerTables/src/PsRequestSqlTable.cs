@@ -70,6 +70,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_request_sqlDTO instance, string constant, string tableName)
@@ -80,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task Delete(ps_request_sqlDTO instance)
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_request_sqlDTO instance, string constant, string tableName)
@@ -100,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -70,6 +70,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_required_fieldDTO instance, string constant, string tableName)
@@ -80,6 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task Delete(ps_required_fieldDTO instance)
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_required_fieldDTO instance, string constant, string tableName)
@@ -100,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -66,20 +66,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "risk_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_risk`= '" + EscapeSql(instance.Id_risk) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "risk_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_risk`= '" + EscapeSql(instance.Id_risk) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_risk_langDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "risk_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_risk`= '" + EscapeSql(instance.Id_risk) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "risk_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_risk`= '" + EscapeSql(instance.Id_risk) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task Delete(ps_risk_langDTO instance)
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_risk_langDTO instance, string constant, string tableName)
@@ -100,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

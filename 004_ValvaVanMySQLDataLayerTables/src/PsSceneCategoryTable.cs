@@ -66,20 +66,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_category` set `id_category`='" + EscapeSql(instance.Id_category) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_category` set `id_category`='" + EscapeSql(instance.Id_category) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "' AND `id_category`= '" + EscapeSql(instance.Id_category) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_scene_categoryDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_category` set `id_category`='" + EscapeSql(instance.Id_category) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_category` set `id_category`='" + EscapeSql(instance.Id_category) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "' AND `id_category`= '" + EscapeSql(instance.Id_category) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task Delete(ps_scene_categoryDTO instance)
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_scene_categoryDTO instance, string constant, string tableName)
@@ -100,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -66,20 +66,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_products` set `id_product`='" + EscapeSql(instance.Id_product) + "', `x_axis`='" + EscapeSql(instance.X_axis) + "', `y_axis`='" + EscapeSql(instance.Y_axis) + "', `zone_width`='" + EscapeSql(instance.Zone_width) + "', `zone_height`='" + EscapeSql(instance.Zone_height) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_products` set `id_product`='" + EscapeSql(instance.Id_product) + "', `x_axis`='" + EscapeSql(instance.X_axis) + "', `y_axis`='" + EscapeSql(instance.Y_axis) + "', `zone_width`='" + EscapeSql(instance.Zone_width) + "', `zone_height`='" + EscapeSql(instance.Zone_height) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "' AND `id_product`= '" + EscapeSql(instance.Id_product) + "' AND `x_axis`= '" + EscapeSql(instance.X_axis) + "' AND `y_axis`= '" + EscapeSql(instance.Y_axis) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_scene_productsDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_products` set `id_product`='" + EscapeSql(instance.Id_product) + "', `x_axis`='" + EscapeSql(instance.X_axis) + "', `y_axis`='" + EscapeSql(instance.Y_axis) + "', `zone_width`='" + EscapeSql(instance.Zone_width) + "', `zone_height`='" + EscapeSql(instance.Zone_height) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_products` set `id_product`='" + EscapeSql(instance.Id_product) + "', `x_axis`='" + EscapeSql(instance.X_axis) + "', `y_axis`='" + EscapeSql(instance.Y_axis) + "', `zone_width`='" + EscapeSql(instance.Zone_width) + "', `zone_height`='" + EscapeSql(instance.Zone_height) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "' AND `id_product`= '" + EscapeSql(instance.Id_product) + "' AND `x_axis`= '" + EscapeSql(instance.X_axis) + "' AND `y_axis`= '" + EscapeSql(instance.Y_axis) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task Delete(ps_scene_productsDTO instance)
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_scene_productsDTO instance, string constant, string tableName)
@@ -100,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

@@ -66,20 +66,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_scene_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "scene_shop` set `id_shop`='" + EscapeSql(instance.Id_shop) + "'  where `id_scene`= '" + EscapeSql(instance.Id_scene) + "' AND `id_shop`= '" + EscapeSql(instance.Id_shop) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task Delete(ps_scene_shopDTO instance)
@@ -90,6 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_scene_shopDTO instance, string constant, string tableName)
@@ -100,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }

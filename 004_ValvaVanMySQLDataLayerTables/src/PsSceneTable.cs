@@ -67,6 +67,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
            catch (Exception)
            {
+               throw;
            }
         }
         public async Task UpdateDirectly(ps_sceneDTO instance, string constant,string tableName)
@@ -77,6 +78,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
            catch (Exception)
            {
+               throw;
            }
         }
 		
@@ -88,6 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			 }
            catch (Exception)
            {
+               throw;
            }
 		}
 		public async Task DeleteDirectly(ps_sceneDTO instance, string constant,string tableName) 
@@ -98,6 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			 }
            catch (Exception)
            {
+               throw;
            }
 		}
     }

@@ -63,20 +63,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
            try
             {
-		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"search_index` set `id_word`='" + Escape(instance.Id_word) + "', `weight`='" + Escape(instance.Weight) + "'  where `id_product`= '" + Escape(instance.Id_product) + "';");
+		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"search_index` set `id_word`='" + Escape(instance.Id_word) + "', `weight`='" + Escape(instance.Weight) + "'  where `id_product`= '" + Escape(instance.Id_product) + "' AND `id_word`= '" + Escape(instance.Id_word) + "';");
             }
            catch (Exception)
            {
+               throw;
            }
         }
         public async Task UpdateDirectly(ps_search_indexDTO instance, string constant,string tableName)
         {
            try
             {
-		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"search_index` set `id_word`='" + Escape(instance.Id_word) + "', `weight`='" + Escape(instance.Weight) + "'  where `id_product`= '" + Escape(instance.Id_product) + "';");
+		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"search_index` set `id_word`='" + Escape(instance.Id_word) + "', `weight`='" + Escape(instance.Weight) + "'  where `id_product`= '" + Escape(instance.Id_product) + "' AND `id_word`= '" + Escape(instance.Id_word) + "';");
             }
            catch (Exception)
            {
+               throw;
            }
         }
 		
@@ -88,6 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			 }
            catch (Exception)
            {
+               throw;
            }
 		}
 		public async Task DeleteDirectly(ps_search_indexDTO instance, string constant,string tableName) 
@@ -98,6 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			 }
            catch (Exception)
            {
+               throw;
            }
 		}
     }

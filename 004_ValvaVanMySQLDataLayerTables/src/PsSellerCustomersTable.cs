@@ -63,20 +63,22 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
            try
             {
-		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"seller_customers` set `id_customer`='" + Escape(instance.Id_customer) + "', `is_tax_include`='" + Escape(instance.Is_tax_include) + "', `percentage`='" + Escape(instance.Percentage) + "', `delete`='" + Escape(instance.Delete) + "'  where `id_seller`= '" + Escape(instance.Id_seller) + "';");
+		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"seller_customers` set `id_customer`='" + Escape(instance.Id_customer) + "', `is_tax_include`='" + Escape(instance.Is_tax_include) + "', `percentage`='" + Escape(instance.Percentage) + "', `delete`='" + Escape(instance.Delete) + "'  where `id_seller`= '" + Escape(instance.Id_seller) + "' AND `id_customer`= '" + Escape(instance.Id_customer) + "';");
             }
            catch (Exception)
            {
+               throw;
            }
         }
         public async Task UpdateDirectly(ps_seller_customersDTO instance, string constant,string tableName)
         {
            try
             {
-		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"seller_customers` set `id_customer`='" + Escape(instance.Id_customer) + "', `is_tax_include`='" + Escape(instance.Is_tax_include) + "', `percentage`='" + Escape(instance.Percentage) + "', `delete`='" + Escape(instance.Delete) + "'  where `id_seller`= '" + Escape(instance.Id_seller) + "';");
+		   int baseId = await ejecutarComando("Update `"+settingsService.strBDPrefix+"seller_customers` set `id_customer`='" + Escape(instance.Id_customer) + "', `is_tax_include`='" + Escape(instance.Is_tax_include) + "', `percentage`='" + Escape(instance.Percentage) + "', `delete`='" + Escape(instance.Delete) + "'  where `id_seller`= '" + Escape(instance.Id_seller) + "' AND `id_customer`= '" + Escape(instance.Id_customer) + "';");
             }
            catch (Exception)
            {
+               throw;
            }
         }
 		
@@ -88,6 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			 }
            catch (Exception)
            {
+               throw;
            }
 		}
 		public async Task DeleteDirectly(ps_seller_customersDTO instance, string constant,string tableName) 
@@ -98,6 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			 }
            catch (Exception)
            {
+               throw;
            }
 		}
     }

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` (`id_specific_price_rule`) VALUES('" + instance.Id_specific_price_rule + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` (`id_specific_price_rule`) VALUES('" + Escape(instance.Id_specific_price_rule) + "');");
 
                 return baseId;
             }
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` (`id_specific_price_rule`) VALUES('" + instance.Id_specific_price_rule + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` (`id_specific_price_rule`) VALUES('" + Escape(instance.Id_specific_price_rule) + "');");
 
                 return baseId;
             }
@@ -67,10 +67,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` set `id_specific_price_rule`='" + instance.Id_specific_price_rule + "'  where `id_specific_price_rule_condition_group`= '" + instance.Id_specific_price_rule_condition_group + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` set `id_specific_price_rule`='" + Escape(instance.Id_specific_price_rule) + "'  where `id_specific_price_rule_condition_group`= '" + Escape(instance.Id_specific_price_rule_condition_group) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -78,10 +79,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` set `id_specific_price_rule`='" + instance.Id_specific_price_rule + "'  where `id_specific_price_rule_condition_group`= '" + instance.Id_specific_price_rule_condition_group + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition_group` set `id_specific_price_rule`='" + Escape(instance.Id_specific_price_rule) + "'  where `id_specific_price_rule_condition_group`= '" + Escape(instance.Id_specific_price_rule_condition_group) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition` (`id_specific_price_rule_condition_group`,`type`,`value`) VALUES('" + instance.Id_specific_price_rule_condition_group + "','" + Escape(instance.Type) + "','" + Escape(instance.Value) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition` (`id_specific_price_rule_condition_group`,`type`,`value`) VALUES('" + Escape(instance.Id_specific_price_rule_condition_group) + "','" + Escape(instance.Type) + "','" + Escape(instance.Value) + "');");
 
                 return baseId;
             }
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition` (`id_specific_price_rule_condition_group`,`type`,`value`) VALUES('" + instance.Id_specific_price_rule_condition_group + "','" + Escape(instance.Type) + "','" + Escape(instance.Value) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule_condition` (`id_specific_price_rule_condition_group`,`type`,`value`) VALUES('" + Escape(instance.Id_specific_price_rule_condition_group) + "','" + Escape(instance.Type) + "','" + Escape(instance.Value) + "');");
 
                 return baseId;
             }
@@ -67,10 +67,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition` set `id_specific_price_rule_condition_group`='" + instance.Id_specific_price_rule_condition_group + "', `type`='" + Escape(instance.Type) + "', `value`='" + Escape(instance.Value) + "'  where `id_specific_price_rule_condition`= '" + instance.Id_specific_price_rule_condition + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition` set `id_specific_price_rule_condition_group`='" + Escape(instance.Id_specific_price_rule_condition_group) + "', `type`='" + Escape(instance.Type) + "', `value`='" + Escape(instance.Value) + "'  where `id_specific_price_rule_condition`= '" + Escape(instance.Id_specific_price_rule_condition) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -78,10 +79,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition` set `id_specific_price_rule_condition_group`='" + instance.Id_specific_price_rule_condition_group + "', `type`='" + Escape(instance.Type) + "', `value`='" + Escape(instance.Value) + "'  where `id_specific_price_rule_condition`= '" + instance.Id_specific_price_rule_condition + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule_condition` set `id_specific_price_rule_condition_group`='" + Escape(instance.Id_specific_price_rule_condition_group) + "', `type`='" + Escape(instance.Type) + "', `value`='" + Escape(instance.Value) + "'  where `id_specific_price_rule_condition`= '" + Escape(instance.Id_specific_price_rule_condition) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule` (`name`,`id_shop`,`id_currency`,`id_country`,`id_group`,`from_quantity`,`price`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + Escape(instance.Name) + "','" + instance.Id_shop + "','" + instance.Id_currency + "','" + instance.Id_country + "','" + instance.Id_group + "','" + instance.From_quantity + "','" + instance.Price + "','" + instance.Reduction + "','" + Escape(instance.Reduction_type) + "','" + instance.From + "','" + instance.To + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule` (`name`,`id_shop`,`id_currency`,`id_country`,`id_group`,`from_quantity`,`price`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + Escape(instance.Name) + "','" + Escape(instance.Id_shop) + "','" + Escape(instance.Id_currency) + "','" + Escape(instance.Id_country) + "','" + Escape(instance.Id_group) + "','" + Escape(instance.From_quantity) + "','" + Escape(instance.Price) + "','" + Escape(instance.Reduction) + "','" + Escape(instance.Reduction_type) + "','" + Escape(instance.From) + "','" + Escape(instance.To) + "');");
 
                 return baseId;
             }
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule` (`name`,`id_shop`,`id_currency`,`id_country`,`id_group`,`from_quantity`,`price`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + Escape(instance.Name) + "','" + instance.Id_shop + "','" + instance.Id_currency + "','" + instance.Id_country + "','" + instance.Id_group + "','" + instance.From_quantity + "','" + instance.Price + "','" + instance.Reduction + "','" + Escape(instance.Reduction_type) + "','" + instance.From + "','" + instance.To + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price_rule` (`name`,`id_shop`,`id_currency`,`id_country`,`id_group`,`from_quantity`,`price`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + Escape(instance.Name) + "','" + Escape(instance.Id_shop) + "','" + Escape(instance.Id_currency) + "','" + Escape(instance.Id_country) + "','" + Escape(instance.Id_group) + "','" + Escape(instance.From_quantity) + "','" + Escape(instance.Price) + "','" + Escape(instance.Reduction) + "','" + Escape(instance.Reduction_type) + "','" + Escape(instance.From) + "','" + Escape(instance.To) + "');");
 
                 return baseId;
             }
@@ -67,10 +67,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule` set `name`='" + Escape(instance.Name) + "', `id_shop`='" + instance.Id_shop + "', `id_currency`='" + instance.Id_currency + "', `id_country`='" + instance.Id_country + "', `id_group`='" + instance.Id_group + "', `from_quantity`='" + instance.From_quantity + "', `price`='" + instance.Price + "', `reduction`='" + instance.Reduction + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + instance.From + "', `to`='" + instance.To + "'  where `id_specific_price_rule`= '" + instance.Id_specific_price_rule + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule` set `name`='" + Escape(instance.Name) + "', `id_shop`='" + Escape(instance.Id_shop) + "', `id_currency`='" + Escape(instance.Id_currency) + "', `id_country`='" + Escape(instance.Id_country) + "', `id_group`='" + Escape(instance.Id_group) + "', `from_quantity`='" + Escape(instance.From_quantity) + "', `price`='" + Escape(instance.Price) + "', `reduction`='" + Escape(instance.Reduction) + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + Escape(instance.From) + "', `to`='" + Escape(instance.To) + "'  where `id_specific_price_rule`= '" + Escape(instance.Id_specific_price_rule) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -78,10 +79,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule` set `name`='" + Escape(instance.Name) + "', `id_shop`='" + instance.Id_shop + "', `id_currency`='" + instance.Id_currency + "', `id_country`='" + instance.Id_country + "', `id_group`='" + instance.Id_group + "', `from_quantity`='" + instance.From_quantity + "', `price`='" + instance.Price + "', `reduction`='" + instance.Reduction + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + instance.From + "', `to`='" + instance.To + "'  where `id_specific_price_rule`= '" + instance.Id_specific_price_rule + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price_rule` set `name`='" + Escape(instance.Name) + "', `id_shop`='" + Escape(instance.Id_shop) + "', `id_currency`='" + Escape(instance.Id_currency) + "', `id_country`='" + Escape(instance.Id_country) + "', `id_group`='" + Escape(instance.Id_group) + "', `from_quantity`='" + Escape(instance.From_quantity) + "', `price`='" + Escape(instance.Price) + "', `reduction`='" + Escape(instance.Reduction) + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + Escape(instance.From) + "', `to`='" + Escape(instance.To) + "'  where `id_specific_price_rule`= '" + Escape(instance.Id_specific_price_rule) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

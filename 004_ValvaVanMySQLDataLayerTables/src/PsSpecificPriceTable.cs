@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price` (`id_specific_price_rule`,`id_cart`,`id_product`,`id_shop`,`id_shop_group`,`id_currency`,`id_country`,`id_group`,`id_customer`,`id_product_attribute`,`price`,`from_quantity`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + instance.Id_specific_price_rule + "','" + instance.Id_cart + "','" + instance.Id_product + "','" + instance.Id_shop + "','" + instance.Id_shop_group + "','" + instance.Id_currency + "','" + instance.Id_country + "','" + instance.Id_group + "','" + instance.Id_customer + "','" + instance.Id_product_attribute + "','" + instance.Price + "','" + instance.From_quantity + "','" + instance.Reduction + "','" + Escape(instance.Reduction_type) + "','" + instance.From + "','" + instance.To + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price` (`id_specific_price_rule`,`id_cart`,`id_product`,`id_shop`,`id_shop_group`,`id_currency`,`id_country`,`id_group`,`id_customer`,`id_product_attribute`,`price`,`from_quantity`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + Escape(instance.Id_specific_price_rule) + "','" + Escape(instance.Id_cart) + "','" + Escape(instance.Id_product) + "','" + Escape(instance.Id_shop) + "','" + Escape(instance.Id_shop_group) + "','" + Escape(instance.Id_currency) + "','" + Escape(instance.Id_country) + "','" + Escape(instance.Id_group) + "','" + Escape(instance.Id_customer) + "','" + Escape(instance.Id_product_attribute) + "','" + Escape(instance.Price) + "','" + Escape(instance.From_quantity) + "','" + Escape(instance.Reduction) + "','" + Escape(instance.Reduction_type) + "','" + Escape(instance.From) + "','" + Escape(instance.To) + "');");
 
                 return baseId;
             }
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price` (`id_specific_price_rule`,`id_cart`,`id_product`,`id_shop`,`id_shop_group`,`id_currency`,`id_country`,`id_group`,`id_customer`,`id_product_attribute`,`price`,`from_quantity`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + instance.Id_specific_price_rule + "','" + instance.Id_cart + "','" + instance.Id_product + "','" + instance.Id_shop + "','" + instance.Id_shop_group + "','" + instance.Id_currency + "','" + instance.Id_country + "','" + instance.Id_group + "','" + instance.Id_customer + "','" + instance.Id_product_attribute + "','" + instance.Price + "','" + instance.From_quantity + "','" + instance.Reduction + "','" + Escape(instance.Reduction_type) + "','" + instance.From + "','" + instance.To + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "specific_price` (`id_specific_price_rule`,`id_cart`,`id_product`,`id_shop`,`id_shop_group`,`id_currency`,`id_country`,`id_group`,`id_customer`,`id_product_attribute`,`price`,`from_quantity`,`reduction`,`reduction_type`,`from`,`to`) VALUES('" + Escape(instance.Id_specific_price_rule) + "','" + Escape(instance.Id_cart) + "','" + Escape(instance.Id_product) + "','" + Escape(instance.Id_shop) + "','" + Escape(instance.Id_shop_group) + "','" + Escape(instance.Id_currency) + "','" + Escape(instance.Id_country) + "','" + Escape(instance.Id_group) + "','" + Escape(instance.Id_customer) + "','" + Escape(instance.Id_product_attribute) + "','" + Escape(instance.Price) + "','" + Escape(instance.From_quantity) + "','" + Escape(instance.Reduction) + "','" + Escape(instance.Reduction_type) + "','" + Escape(instance.From) + "','" + Escape(instance.To) + "');");
 
                 return baseId;
             }
@@ -67,10 +67,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price` set `id_specific_price_rule`='" + instance.Id_specific_price_rule + "', `id_cart`='" + instance.Id_cart + "', `id_product`='" + instance.Id_product + "', `id_shop`='" + instance.Id_shop + "', `id_shop_group`='" + instance.Id_shop_group + "', `id_currency`='" + instance.Id_currency + "', `id_country`='" + instance.Id_country + "', `id_group`='" + instance.Id_group + "', `id_customer`='" + instance.Id_customer + "', `id_product_attribute`='" + instance.Id_product_attribute + "', `price`='" + instance.Price + "', `from_quantity`='" + instance.From_quantity + "', `reduction`='" + instance.Reduction + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + instance.From + "', `to`='" + instance.To + "'  where `id_specific_price`= '" + instance.Id_specific_price + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price` set `id_specific_price_rule`='" + Escape(instance.Id_specific_price_rule) + "', `id_cart`='" + Escape(instance.Id_cart) + "', `id_product`='" + Escape(instance.Id_product) + "', `id_shop`='" + Escape(instance.Id_shop) + "', `id_shop_group`='" + Escape(instance.Id_shop_group) + "', `id_currency`='" + Escape(instance.Id_currency) + "', `id_country`='" + Escape(instance.Id_country) + "', `id_group`='" + Escape(instance.Id_group) + "', `id_customer`='" + Escape(instance.Id_customer) + "', `id_product_attribute`='" + Escape(instance.Id_product_attribute) + "', `price`='" + Escape(instance.Price) + "', `from_quantity`='" + Escape(instance.From_quantity) + "', `reduction`='" + Escape(instance.Reduction) + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + Escape(instance.From) + "', `to`='" + Escape(instance.To) + "'  where `id_specific_price`= '" + Escape(instance.Id_specific_price) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -78,10 +79,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price` set `id_specific_price_rule`='" + instance.Id_specific_price_rule + "', `id_cart`='" + instance.Id_cart + "', `id_product`='" + instance.Id_product + "', `id_shop`='" + instance.Id_shop + "', `id_shop_group`='" + instance.Id_shop_group + "', `id_currency`='" + instance.Id_currency + "', `id_country`='" + instance.Id_country + "', `id_group`='" + instance.Id_group + "', `id_customer`='" + instance.Id_customer + "', `id_product_attribute`='" + instance.Id_product_attribute + "', `price`='" + instance.Price + "', `from_quantity`='" + instance.From_quantity + "', `reduction`='" + instance.Reduction + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + instance.From + "', `to`='" + instance.To + "'  where `id_specific_price`= '" + instance.Id_specific_price + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "specific_price` set `id_specific_price_rule`='" + Escape(instance.Id_specific_price_rule) + "', `id_cart`='" + Escape(instance.Id_cart) + "', `id_product`='" + Escape(instance.Id_product) + "', `id_shop`='" + Escape(instance.Id_shop) + "', `id_shop_group`='" + Escape(instance.Id_shop_group) + "', `id_currency`='" + Escape(instance.Id_currency) + "', `id_country`='" + Escape(instance.Id_country) + "', `id_group`='" + Escape(instance.Id_group) + "', `id_customer`='" + Escape(instance.Id_customer) + "', `id_product_attribute`='" + Escape(instance.Id_product_attribute) + "', `price`='" + Escape(instance.Price) + "', `from_quantity`='" + Escape(instance.From_quantity) + "', `reduction`='" + Escape(instance.Reduction) + "', `reduction_type`='" + Escape(instance.Reduction_type) + "', `from`='" + Escape(instance.From) + "', `to`='" + Escape(instance.To) + "'  where `id_specific_price`= '" + Escape(instance.Id_specific_price) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "state` (`id_country`,`id_zone`,`name`,`iso_code`,`tax_behavior`,`active`) VALUES('" + instance.Id_country + "','" + instance.Id_zone + "','" + Escape(instance.Name) + "','" + Escape(instance.Iso_code) + "','" + instance.Tax_behavior + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "state` (`id_country`,`id_zone`,`name`,`iso_code`,`tax_behavior`,`active`) VALUES('" + Escape(instance.Id_country) + "','" + Escape(instance.Id_zone) + "','" + Escape(instance.Name) + "','" + Escape(instance.Iso_code) + "','" + Escape(instance.Tax_behavior) + "','" + Escape(instance.Active) + "');");
 
                 return baseId;
             }
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "state` (`id_country`,`id_zone`,`name`,`iso_code`,`tax_behavior`,`active`) VALUES('" + instance.Id_country + "','" + instance.Id_zone + "','" + Escape(instance.Name) + "','" + Escape(instance.Iso_code) + "','" + instance.Tax_behavior + "','" + instance.Active + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "state` (`id_country`,`id_zone`,`name`,`iso_code`,`tax_behavior`,`active`) VALUES('" + Escape(instance.Id_country) + "','" + Escape(instance.Id_zone) + "','" + Escape(instance.Name) + "','" + Escape(instance.Iso_code) + "','" + Escape(instance.Tax_behavior) + "','" + Escape(instance.Active) + "');");
 
                 return baseId;
             }
@@ -67,10 +67,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "state` set `id_country`='" + instance.Id_country + "', `id_zone`='" + instance.Id_zone + "', `name`='" + Escape(instance.Name) + "', `iso_code`='" + Escape(instance.Iso_code) + "', `tax_behavior`='" + instance.Tax_behavior + "', `active`='" + instance.Active + "'  where `id_state`= '" + instance.Id_state + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "state` set `id_country`='" + Escape(instance.Id_country) + "', `id_zone`='" + Escape(instance.Id_zone) + "', `name`='" + Escape(instance.Name) + "', `iso_code`='" + Escape(instance.Iso_code) + "', `tax_behavior`='" + Escape(instance.Tax_behavior) + "', `active`='" + Escape(instance.Active) + "'  where `id_state`= '" + Escape(instance.Id_state) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -78,10 +79,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "state` set `id_country`='" + instance.Id_country + "', `id_zone`='" + instance.Id_zone + "', `name`='" + Escape(instance.Name) + "', `iso_code`='" + Escape(instance.Iso_code) + "', `tax_behavior`='" + instance.Tax_behavior + "', `active`='" + instance.Active + "'  where `id_state`= '" + instance.Id_state + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "state` set `id_country`='" + Escape(instance.Id_country) + "', `id_zone`='" + Escape(instance.Id_zone) + "', `name`='" + Escape(instance.Name) + "', `iso_code`='" + Escape(instance.Iso_code) + "', `tax_behavior`='" + Escape(instance.Tax_behavior) + "', `active`='" + Escape(instance.Active) + "'  where `id_state`= '" + Escape(instance.Id_state) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

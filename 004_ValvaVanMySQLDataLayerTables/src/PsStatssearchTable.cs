@@ -39,7 +39,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "statssearch` (`id_shop`,`id_shop_group`,`keywords`,`results`,`date_add`) VALUES('" + instance.Id_shop + "','" + instance.Id_shop_group + "','" + Escape(instance.Keywords) + "','" + instance.Results + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "statssearch` (`id_shop`,`id_shop_group`,`keywords`,`results`,`date_add`) VALUES('" + Escape(instance.Id_shop) + "','" + Escape(instance.Id_shop_group) + "','" + Escape(instance.Keywords) + "','" + Escape(instance.Results) + "','" + Escape(instance.Date_add) + "');");
 
                 return baseId;
             }
@@ -53,7 +53,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "statssearch` (`id_shop`,`id_shop_group`,`keywords`,`results`,`date_add`) VALUES('" + instance.Id_shop + "','" + instance.Id_shop_group + "','" + Escape(instance.Keywords) + "','" + instance.Results + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "statssearch` (`id_shop`,`id_shop_group`,`keywords`,`results`,`date_add`) VALUES('" + Escape(instance.Id_shop) + "','" + Escape(instance.Id_shop_group) + "','" + Escape(instance.Keywords) + "','" + Escape(instance.Results) + "','" + Escape(instance.Date_add) + "');");
 
                 return baseId;
             }
@@ -67,10 +67,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "statssearch` set `id_shop`='" + instance.Id_shop + "', `id_shop_group`='" + instance.Id_shop_group + "', `keywords`='" + Escape(instance.Keywords) + "', `results`='" + instance.Results + "', `date_add`='" + instance.Date_add + "'  where `id_statssearch`= '" + instance.Id_statssearch + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "statssearch` set `id_shop`='" + Escape(instance.Id_shop) + "', `id_shop_group`='" + Escape(instance.Id_shop_group) + "', `keywords`='" + Escape(instance.Keywords) + "', `results`='" + Escape(instance.Results) + "', `date_add`='" + Escape(instance.Date_add) + "'  where `id_statssearch`= '" + Escape(instance.Id_statssearch) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -78,10 +79,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "statssearch` set `id_shop`='" + instance.Id_shop + "', `id_shop_group`='" + instance.Id_shop_group + "', `keywords`='" + Escape(instance.Keywords) + "', `results`='" + instance.Results + "', `date_add`='" + instance.Date_add + "'  where `id_statssearch`= '" + instance.Id_statssearch + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "statssearch` set `id_shop`='" + Escape(instance.Id_shop) + "', `id_shop_group`='" + Escape(instance.Id_shop_group) + "', `keywords`='" + Escape(instance.Keywords) + "', `results`='" + Escape(instance.Results) + "', `date_add`='" + Escape(instance.Date_add) + "'  where `id_statssearch`= '" + Escape(instance.Id_statssearch) + "';");
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -93,6 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
@@ -104,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
     }

@@ -34,13 +34,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_available` (`id_product`,`id_product_attribute`,`id_shop`,`id_shop_group`,`quantity`,`depends_on_stock`,`out_of_stock`) VALUES('"
-                    + instance.Id_product + "','"
-                    + instance.Id_product_attribute + "','"
-                    + instance.Id_shop + "','"
-                    + instance.Id_shop_group + "','"
-                    + instance.Quantity + "','"
-                    + instance.Depends_on_stock + "','"
-                    + instance.Out_of_stock + "');");
+                    + SqlText.Escape(instance.Id_product) + "','"
+                    + SqlText.Escape(instance.Id_product_attribute) + "','"
+                    + SqlText.Escape(instance.Id_shop) + "','"
+                    + SqlText.Escape(instance.Id_shop_group) + "','"
+                    + SqlText.Escape(instance.Quantity) + "','"
+                    + SqlText.Escape(instance.Depends_on_stock) + "','"
+                    + SqlText.Escape(instance.Out_of_stock) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -54,13 +54,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_available` (`id_product`,`id_product_attribute`,`id_shop`,`id_shop_group`,`quantity`,`depends_on_stock`,`out_of_stock`) VALUES('"
-                    + instance.Id_product + "','"
-                    + instance.Id_product_attribute + "','"
-                    + instance.Id_shop + "','"
-                    + instance.Id_shop_group + "','"
-                    + instance.Quantity + "','"
-                    + instance.Depends_on_stock + "','"
-                    + instance.Out_of_stock + "');");
+                    + SqlText.Escape(instance.Id_product) + "','"
+                    + SqlText.Escape(instance.Id_product_attribute) + "','"
+                    + SqlText.Escape(instance.Id_shop) + "','"
+                    + SqlText.Escape(instance.Id_shop_group) + "','"
+                    + SqlText.Escape(instance.Quantity) + "','"
+                    + SqlText.Escape(instance.Depends_on_stock) + "','"
+                    + SqlText.Escape(instance.Out_of_stock) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -74,17 +74,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_available` set "
-                    + "`id_product`='" + instance.Id_product + "', "
-                    + "`id_product_attribute`='" + instance.Id_product_attribute + "', "
-                    + "`id_shop`='" + instance.Id_shop + "', "
-                    + "`id_shop_group`='" + instance.Id_shop_group + "', "
-                    + "`quantity`='" + instance.Quantity + "', "
-                    + "`depends_on_stock`='" + instance.Depends_on_stock + "', "
-                    + "`out_of_stock`='" + instance.Out_of_stock + "'  "
-                    + "where `id_stock_available`= '" + instance.Id_stock_available + "' LIMIT 1;");
+                    + "`id_product`='" + SqlText.Escape(instance.Id_product) + "', "
+                    + "`id_product_attribute`='" + SqlText.Escape(instance.Id_product_attribute) + "', "
+                    + "`id_shop`='" + SqlText.Escape(instance.Id_shop) + "', "
+                    + "`id_shop_group`='" + SqlText.Escape(instance.Id_shop_group) + "', "
+                    + "`quantity`='" + SqlText.Escape(instance.Quantity) + "', "
+                    + "`depends_on_stock`='" + SqlText.Escape(instance.Depends_on_stock) + "', "
+                    + "`out_of_stock`='" + SqlText.Escape(instance.Out_of_stock) + "'  "
+                    + "where `id_stock_available`= '" + SqlText.Escape(instance.Id_stock_available) + "' LIMIT 1;");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -93,17 +94,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_available` set "
-                    + "`id_product`='" + instance.Id_product + "', "
-                    + "`id_product_attribute`='" + instance.Id_product_attribute + "', "
-                    + "`id_shop`='" + instance.Id_shop + "', "
-                    + "`id_shop_group`='" + instance.Id_shop_group + "', "
-                    + "`quantity`='" + instance.Quantity + "', "
-                    + "`depends_on_stock`='" + instance.Depends_on_stock + "', "
-                    + "`out_of_stock`='" + instance.Out_of_stock + "'  "
-                    + "where `id_stock_available`= '" + instance.Id_stock_available + "' LIMIT 1;");
+                    + "`id_product`='" + SqlText.Escape(instance.Id_product) + "', "
+                    + "`id_product_attribute`='" + SqlText.Escape(instance.Id_product_attribute) + "', "
+                    + "`id_shop`='" + SqlText.Escape(instance.Id_shop) + "', "
+                    + "`id_shop_group`='" + SqlText.Escape(instance.Id_shop_group) + "', "
+                    + "`quantity`='" + SqlText.Escape(instance.Quantity) + "', "
+                    + "`depends_on_stock`='" + SqlText.Escape(instance.Depends_on_stock) + "', "
+                    + "`out_of_stock`='" + SqlText.Escape(instance.Out_of_stock) + "'  "
+                    + "where `id_stock_available`= '" + SqlText.Escape(instance.Id_stock_available) + "' LIMIT 1;");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -115,6 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -126,6 +129,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -34,8 +34,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_mvt_reason_lang` (`id_stock_mvt_reason`,`id_lang`,`name`) VALUES('"
-                    + instance.Id_stock_mvt_reason + "','"
-                    + instance.Id_lang + "','"
+                    + SqlText.Escape(instance.Id_stock_mvt_reason) + "','"
+                    + SqlText.Escape(instance.Id_lang) + "','"
                     + SqlText.Escape(instance.Name) + "');");
                 return baseId;
             }
@@ -50,8 +50,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_mvt_reason_lang` (`id_stock_mvt_reason`,`id_lang`,`name`) VALUES('"
-                    + instance.Id_stock_mvt_reason + "','"
-                    + instance.Id_lang + "','"
+                    + SqlText.Escape(instance.Id_stock_mvt_reason) + "','"
+                    + SqlText.Escape(instance.Id_lang) + "','"
                     + SqlText.Escape(instance.Name) + "');");
                 return baseId;
             }
@@ -66,12 +66,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_mvt_reason_lang` set "
-                    + "`id_lang`='" + instance.Id_lang + "', "
+                    + "`id_lang`='" + SqlText.Escape(instance.Id_lang) + "', "
                     + "`name`='" + SqlText.Escape(instance.Name) + "'  "
-                    + "where `id_stock_mvt_reason`= '" + instance.Id_stock_mvt_reason + "';");
+                    + "where `id_stock_mvt_reason`= '" + SqlText.Escape(instance.Id_stock_mvt_reason) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -80,12 +81,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_mvt_reason_lang` set "
-                    + "`id_lang`='" + instance.Id_lang + "', "
+                    + "`id_lang`='" + SqlText.Escape(instance.Id_lang) + "', "
                     + "`name`='" + SqlText.Escape(instance.Name) + "'  "
-                    + "where `id_stock_mvt_reason`= '" + instance.Id_stock_mvt_reason + "';");
+                    + "where `id_stock_mvt_reason`= '" + SqlText.Escape(instance.Id_stock_mvt_reason) + "' AND `id_lang`= '" + SqlText.Escape(instance.Id_lang) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -97,6 +99,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -108,6 +111,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

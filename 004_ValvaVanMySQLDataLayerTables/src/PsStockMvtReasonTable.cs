@@ -34,10 +34,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_mvt_reason` (`sign`,`date_add`,`date_upd`,`deleted`) VALUES('"
-                    + instance.Sign + "','"
-                    + instance.Date_add + "','"
-                    + instance.Date_upd + "','"
-                    + instance.Deleted + "');");
+                    + SqlText.Escape(instance.Sign) + "','"
+                    + SqlText.Escape(instance.Date_add) + "','"
+                    + SqlText.Escape(instance.Date_upd) + "','"
+                    + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -51,10 +51,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_mvt_reason` (`sign`,`date_add`,`date_upd`,`deleted`) VALUES('"
-                    + instance.Sign + "','"
-                    + instance.Date_add + "','"
-                    + instance.Date_upd + "','"
-                    + instance.Deleted + "');");
+                    + SqlText.Escape(instance.Sign) + "','"
+                    + SqlText.Escape(instance.Date_add) + "','"
+                    + SqlText.Escape(instance.Date_upd) + "','"
+                    + SqlText.Escape(instance.Deleted) + "');");
                 return baseId;
             }
             catch (Exception e)
@@ -68,14 +68,15 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_mvt_reason` set "
-                    + "`sign`='" + instance.Sign + "', "
-                    + "`date_add`='" + instance.Date_add + "', "
-                    + "`date_upd`='" + instance.Date_upd + "', "
-                    + "`deleted`='" + instance.Deleted + "'  "
-                    + "where `id_stock_mvt_reason`= '" + instance.Id_stock_mvt_reason + "';");
+                    + "`sign`='" + SqlText.Escape(instance.Sign) + "', "
+                    + "`date_add`='" + SqlText.Escape(instance.Date_add) + "', "
+                    + "`date_upd`='" + SqlText.Escape(instance.Date_upd) + "', "
+                    + "`deleted`='" + SqlText.Escape(instance.Deleted) + "'  "
+                    + "where `id_stock_mvt_reason`= '" + SqlText.Escape(instance.Id_stock_mvt_reason) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -84,14 +85,15 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_mvt_reason` set "
-                    + "`sign`='" + instance.Sign + "', "
-                    + "`date_add`='" + instance.Date_add + "', "
-                    + "`date_upd`='" + instance.Date_upd + "', "
-                    + "`deleted`='" + instance.Deleted + "'  "
-                    + "where `id_stock_mvt_reason`= '" + instance.Id_stock_mvt_reason + "';");
+                    + "`sign`='" + SqlText.Escape(instance.Sign) + "', "
+                    + "`date_add`='" + SqlText.Escape(instance.Date_add) + "', "
+                    + "`date_upd`='" + SqlText.Escape(instance.Date_upd) + "', "
+                    + "`deleted`='" + SqlText.Escape(instance.Deleted) + "'  "
+                    + "where `id_stock_mvt_reason`= '" + SqlText.Escape(instance.Id_stock_mvt_reason) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -103,6 +105,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -114,6 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

@@ -34,19 +34,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_mvt` (`id_stock`,`id_order`,`id_supply_order`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`,`price_te`,`last_wa`,`current_wa`,`referer`) VALUES('"
-                    + instance.Id_stock + "','"
-                    + instance.Id_order + "','"
-                    + instance.Id_supply_order + "','"
-                    + instance.Id_stock_mvt_reason + "','"
-                    + instance.Id_employee + "','"
+                    + SqlText.Escape(instance.Id_stock) + "','"
+                    + SqlText.Escape(instance.Id_order) + "','"
+                    + SqlText.Escape(instance.Id_supply_order) + "','"
+                    + SqlText.Escape(instance.Id_stock_mvt_reason) + "','"
+                    + SqlText.Escape(instance.Id_employee) + "','"
                     + SqlText.Escape(instance.Employee_lastname) + "','"
                     + SqlText.Escape(instance.Employee_firstname) + "','"
-                    + instance.Physical_quantity + "','"
-                    + instance.Date_add + "','"
-                    + instance.Sign + "','"
-                    + instance.Price_te + "','"
-                    + instance.Last_wa + "','"
-                    + instance.Current_wa + "','"
+                    + SqlText.Escape(instance.Physical_quantity) + "','"
+                    + SqlText.Escape(instance.Date_add) + "','"
+                    + SqlText.Escape(instance.Sign) + "','"
+                    + SqlText.Escape(instance.Price_te) + "','"
+                    + SqlText.Escape(instance.Last_wa) + "','"
+                    + SqlText.Escape(instance.Current_wa) + "','"
                     + SqlText.Escape(instance.Referer) + "');");
                 return baseId;
             }
@@ -61,19 +61,19 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "stock_mvt` (`id_stock`,`id_order`,`id_supply_order`,`id_stock_mvt_reason`,`id_employee`,`employee_lastname`,`employee_firstname`,`physical_quantity`,`date_add`,`sign`,`price_te`,`last_wa`,`current_wa`,`referer`) VALUES('"
-                    + instance.Id_stock + "','"
-                    + instance.Id_order + "','"
-                    + instance.Id_supply_order + "','"
-                    + instance.Id_stock_mvt_reason + "','"
-                    + instance.Id_employee + "','"
+                    + SqlText.Escape(instance.Id_stock) + "','"
+                    + SqlText.Escape(instance.Id_order) + "','"
+                    + SqlText.Escape(instance.Id_supply_order) + "','"
+                    + SqlText.Escape(instance.Id_stock_mvt_reason) + "','"
+                    + SqlText.Escape(instance.Id_employee) + "','"
                     + SqlText.Escape(instance.Employee_lastname) + "','"
                     + SqlText.Escape(instance.Employee_firstname) + "','"
-                    + instance.Physical_quantity + "','"
-                    + instance.Date_add + "','"
-                    + instance.Sign + "','"
-                    + instance.Price_te + "','"
-                    + instance.Last_wa + "','"
-                    + instance.Current_wa + "','"
+                    + SqlText.Escape(instance.Physical_quantity) + "','"
+                    + SqlText.Escape(instance.Date_add) + "','"
+                    + SqlText.Escape(instance.Sign) + "','"
+                    + SqlText.Escape(instance.Price_te) + "','"
+                    + SqlText.Escape(instance.Last_wa) + "','"
+                    + SqlText.Escape(instance.Current_wa) + "','"
                     + SqlText.Escape(instance.Referer) + "');");
                 return baseId;
             }
@@ -88,24 +88,25 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_mvt` set "
-                    + "`id_stock`='" + instance.Id_stock + "', "
-                    + "`id_order`='" + instance.Id_order + "', "
-                    + "`id_supply_order`='" + instance.Id_supply_order + "', "
-                    + "`id_stock_mvt_reason`='" + instance.Id_stock_mvt_reason + "', "
-                    + "`id_employee`='" + instance.Id_employee + "', "
+                    + "`id_stock`='" + SqlText.Escape(instance.Id_stock) + "', "
+                    + "`id_order`='" + SqlText.Escape(instance.Id_order) + "', "
+                    + "`id_supply_order`='" + SqlText.Escape(instance.Id_supply_order) + "', "
+                    + "`id_stock_mvt_reason`='" + SqlText.Escape(instance.Id_stock_mvt_reason) + "', "
+                    + "`id_employee`='" + SqlText.Escape(instance.Id_employee) + "', "
                     + "`employee_lastname`='" + SqlText.Escape(instance.Employee_lastname) + "', "
                     + "`employee_firstname`='" + SqlText.Escape(instance.Employee_firstname) + "', "
-                    + "`physical_quantity`='" + instance.Physical_quantity + "', "
-                    + "`date_add`='" + instance.Date_add + "', "
-                    + "`sign`='" + instance.Sign + "', "
-                    + "`price_te`='" + instance.Price_te + "', "
-                    + "`last_wa`='" + instance.Last_wa + "', "
-                    + "`current_wa`='" + instance.Current_wa + "', "
+                    + "`physical_quantity`='" + SqlText.Escape(instance.Physical_quantity) + "', "
+                    + "`date_add`='" + SqlText.Escape(instance.Date_add) + "', "
+                    + "`sign`='" + SqlText.Escape(instance.Sign) + "', "
+                    + "`price_te`='" + SqlText.Escape(instance.Price_te) + "', "
+                    + "`last_wa`='" + SqlText.Escape(instance.Last_wa) + "', "
+                    + "`current_wa`='" + SqlText.Escape(instance.Current_wa) + "', "
                     + "`referer`='" + SqlText.Escape(instance.Referer) + "'  "
-                    + "where `id_stock_mvt`= '" + instance.Id_stock_mvt + "';");
+                    + "where `id_stock_mvt`= '" + SqlText.Escape(instance.Id_stock_mvt) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -114,24 +115,25 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "stock_mvt` set "
-                    + "`id_stock`='" + instance.Id_stock + "', "
-                    + "`id_order`='" + instance.Id_order + "', "
-                    + "`id_supply_order`='" + instance.Id_supply_order + "', "
-                    + "`id_stock_mvt_reason`='" + instance.Id_stock_mvt_reason + "', "
-                    + "`id_employee`='" + instance.Id_employee + "', "
+                    + "`id_stock`='" + SqlText.Escape(instance.Id_stock) + "', "
+                    + "`id_order`='" + SqlText.Escape(instance.Id_order) + "', "
+                    + "`id_supply_order`='" + SqlText.Escape(instance.Id_supply_order) + "', "
+                    + "`id_stock_mvt_reason`='" + SqlText.Escape(instance.Id_stock_mvt_reason) + "', "
+                    + "`id_employee`='" + SqlText.Escape(instance.Id_employee) + "', "
                     + "`employee_lastname`='" + SqlText.Escape(instance.Employee_lastname) + "', "
                     + "`employee_firstname`='" + SqlText.Escape(instance.Employee_firstname) + "', "
-                    + "`physical_quantity`='" + instance.Physical_quantity + "', "
-                    + "`date_add`='" + instance.Date_add + "', "
-                    + "`sign`='" + instance.Sign + "', "
-                    + "`price_te`='" + instance.Price_te + "', "
-                    + "`last_wa`='" + instance.Last_wa + "', "
-                    + "`current_wa`='" + instance.Current_wa + "', "
+                    + "`physical_quantity`='" + SqlText.Escape(instance.Physical_quantity) + "', "
+                    + "`date_add`='" + SqlText.Escape(instance.Date_add) + "', "
+                    + "`sign`='" + SqlText.Escape(instance.Sign) + "', "
+                    + "`price_te`='" + SqlText.Escape(instance.Price_te) + "', "
+                    + "`last_wa`='" + SqlText.Escape(instance.Last_wa) + "', "
+                    + "`current_wa`='" + SqlText.Escape(instance.Current_wa) + "', "
                     + "`referer`='" + SqlText.Escape(instance.Referer) + "'  "
-                    + "where `id_stock_mvt`= '" + instance.Id_stock_mvt + "';");
+                    + "where `id_stock_mvt`= '" + SqlText.Escape(instance.Id_stock_mvt) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -143,6 +145,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -154,6 +157,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
     }

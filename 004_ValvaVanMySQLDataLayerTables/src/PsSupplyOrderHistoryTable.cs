@@ -53,9 +53,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-			// The id is not sent because the table assigns it. Only the two name fields are
-			// escaped; the other values are written as their ToString text.
-			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_history` (`id_supply_order`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_state`,`date_add`) VALUES('" + instance.Id_supply_order + "','" + instance.Id_employee + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + instance.Id_state + "','" + instance.Date_add + "');");
+			// The id is not sent because the table assigns it. Every value is escaped.
+			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_history` (`id_supply_order`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_state`,`date_add`) VALUES('" + EscapeSql(instance.Id_supply_order) + "','" + EscapeSql(instance.Id_employee) + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + EscapeSql(instance.Id_state) + "','" + EscapeSql(instance.Date_add) + "');");
 			return baseId;
 			}
 			catch (Exception)
@@ -74,7 +73,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_history` (`id_supply_order`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_state`,`date_add`) VALUES('" + instance.Id_supply_order + "','" + instance.Id_employee + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + instance.Id_state + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_history` (`id_supply_order`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_state`,`date_add`) VALUES('" + EscapeSql(instance.Id_supply_order) + "','" + EscapeSql(instance.Id_employee) + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + EscapeSql(instance.Id_state) + "','" + EscapeSql(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -88,13 +87,14 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-			// Every column except the key is overwritten from the instance. Any exception is
-			// discarded, so the caller cannot tell whether a row was changed.
-			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_history` set `id_supply_order`='" + instance.Id_supply_order + "', `id_employee`='" + instance.Id_employee + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_state`='" + instance.Id_state + "', `date_add`='" + instance.Date_add + "'  where `id_supply_order_history`= '" + instance.Id_supply_order_history + "';");
+			// Every column except the key is overwritten from the instance. Any exception
+			// reaches the caller.
+			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_history` set `id_supply_order`='" + EscapeSql(instance.Id_supply_order) + "', `id_employee`='" + EscapeSql(instance.Id_employee) + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_state`='" + EscapeSql(instance.Id_state) + "', `date_add`='" + EscapeSql(instance.Date_add) + "'  where `id_supply_order_history`= '" + EscapeSql(instance.Id_supply_order_history) + "';");
 			
 			}
 			catch (Exception)
 			{
+				throw;
 			}				
 		}
 
@@ -102,10 +102,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_history` set `id_supply_order`='" + instance.Id_supply_order + "', `id_employee`='" + instance.Id_employee + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_state`='" + instance.Id_state + "', `date_add`='" + instance.Date_add + "'  where `id_supply_order_history`= '" + instance.Id_supply_order_history + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_history` set `id_supply_order`='" + EscapeSql(instance.Id_supply_order) + "', `id_employee`='" + EscapeSql(instance.Id_employee) + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_state`='" + EscapeSql(instance.Id_state) + "', `date_add`='" + EscapeSql(instance.Date_add) + "'  where `id_supply_order_history`= '" + EscapeSql(instance.Id_supply_order_history) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -117,7 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				// The key is appended unquoted, so it must render as a plain number.
 				int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_history` WHERE `id_supply_order_history` = " + instance.Id_supply_order_history);
 			}
-			catch (Exception ){}   
+			catch (Exception ){ throw; }   
 		}
 
 		public async Task DeleteDirectly(ps_supply_order_historyDTO instance, string constant, string tableName)
@@ -126,7 +127,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_history` WHERE `" + "id_supply_order_history" + "` = " + instance.Id_supply_order_history);
             }
-            catch (Exception ){}   
+            catch (Exception ){ throw; }   
         }
     }
 }

@@ -52,9 +52,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-			// Rows are tied to id_supply_order_detail, not to the order itself. Quantity and the
-			// id values are written through their ToString text, and only the names are escaped.
-			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_receipt_history` (`id_supply_order_detail`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_supply_order_state`,`quantity`,`date_add`) VALUES('" + instance.Id_supply_order_detail + "','" + instance.Id_employee + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + instance.Id_supply_order_state + "','" + instance.Quantity + "','" + instance.Date_add + "');");
+			// Rows are tied to id_supply_order_detail, not to the order itself. Every value is
+			// escaped.
+			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_receipt_history` (`id_supply_order_detail`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_supply_order_state`,`quantity`,`date_add`) VALUES('" + EscapeSql(instance.Id_supply_order_detail) + "','" + EscapeSql(instance.Id_employee) + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + EscapeSql(instance.Id_supply_order_state) + "','" + EscapeSql(instance.Quantity) + "','" + EscapeSql(instance.Date_add) + "');");
 			return baseId;
 			}
 			catch (Exception)
@@ -72,7 +72,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_receipt_history` (`id_supply_order_detail`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_supply_order_state`,`quantity`,`date_add`) VALUES('" + instance.Id_supply_order_detail + "','" + instance.Id_employee + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + instance.Id_supply_order_state + "','" + instance.Quantity + "','" + instance.Date_add + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_receipt_history` (`id_supply_order_detail`,`id_employee`,`employee_lastname`,`employee_firstname`,`id_supply_order_state`,`quantity`,`date_add`) VALUES('" + EscapeSql(instance.Id_supply_order_detail) + "','" + EscapeSql(instance.Id_employee) + "','" + EscapeSql(instance.Employee_lastname) + "','" + EscapeSql(instance.Employee_firstname) + "','" + EscapeSql(instance.Id_supply_order_state) + "','" + EscapeSql(instance.Quantity) + "','" + EscapeSql(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -87,12 +87,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			try
 			{
 			// This replaces all non-key columns, quantity included, on the row with the matching
-			// id. Errors are discarded.
-			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_receipt_history` set `id_supply_order_detail`='" + instance.Id_supply_order_detail + "', `id_employee`='" + instance.Id_employee + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_supply_order_state`='" + instance.Id_supply_order_state + "', `quantity`='" + instance.Quantity + "', `date_add`='" + instance.Date_add + "'  where `id_supply_order_receipt_history`= '" + instance.Id_supply_order_receipt_history + "';");
+			// id. Errors reach the caller.
+			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_receipt_history` set `id_supply_order_detail`='" + EscapeSql(instance.Id_supply_order_detail) + "', `id_employee`='" + EscapeSql(instance.Id_employee) + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_supply_order_state`='" + EscapeSql(instance.Id_supply_order_state) + "', `quantity`='" + EscapeSql(instance.Quantity) + "', `date_add`='" + EscapeSql(instance.Date_add) + "'  where `id_supply_order_receipt_history`= '" + EscapeSql(instance.Id_supply_order_receipt_history) + "';");
 			
 			}
 			catch (Exception)
 			{
+				throw;
 			}				
 		}
 
@@ -101,10 +102,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Behaves the same as Update; the extra arguments have no effect.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_receipt_history` set `id_supply_order_detail`='" + instance.Id_supply_order_detail + "', `id_employee`='" + instance.Id_employee + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_supply_order_state`='" + instance.Id_supply_order_state + "', `quantity`='" + instance.Quantity + "', `date_add`='" + instance.Date_add + "'  where `id_supply_order_receipt_history`= '" + instance.Id_supply_order_receipt_history + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_receipt_history` set `id_supply_order_detail`='" + EscapeSql(instance.Id_supply_order_detail) + "', `id_employee`='" + EscapeSql(instance.Id_employee) + "', `employee_lastname`='" + EscapeSql(instance.Employee_lastname) + "', `employee_firstname`='" + EscapeSql(instance.Employee_firstname) + "', `id_supply_order_state`='" + EscapeSql(instance.Id_supply_order_state) + "', `quantity`='" + EscapeSql(instance.Quantity) + "', `date_add`='" + EscapeSql(instance.Date_add) + "'  where `id_supply_order_receipt_history`= '" + EscapeSql(instance.Id_supply_order_receipt_history) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -117,7 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				// to parse.
 				int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_receipt_history` WHERE `id_supply_order_receipt_history` = " + instance.Id_supply_order_receipt_history);
 			}
-			catch (Exception ){}   
+			catch (Exception ){ throw; }   
 		}
 
 		public async Task DeleteDirectly(ps_supply_order_receipt_historyDTO instance, string constant, string tableName)
@@ -126,7 +128,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_receipt_history` WHERE `" + "id_supply_order_receipt_history" + "` = " + instance.Id_supply_order_receipt_history);
             }
-            catch (Exception ){}   
+            catch (Exception ){ throw; }   
         }
     }
 }

@@ -48,9 +48,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-			// All three columns come from the caller, with no generated key. Only the name is
+			// All three columns come from the caller, with no generated key. All three are
 			// escaped.
-			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state_lang` (`id_supply_order_state`,`id_lang`,`name`) VALUES('" + instance.Id_supply_order_state + "','" + instance.Id_lang + "','" + EscapeSql(instance.Name) + "');");
+			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state_lang` (`id_supply_order_state`,`id_lang`,`name`) VALUES('" + EscapeSql(instance.Id_supply_order_state) + "','" + EscapeSql(instance.Id_lang) + "','" + EscapeSql(instance.Name) + "');");
 			return baseId;
 			}
 			catch (Exception)
@@ -63,7 +63,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state_lang` (`id_supply_order_state`,`id_lang`,`name`) VALUES('" + instance.Id_supply_order_state + "','" + instance.Id_lang + "','" + EscapeSql(instance.Name) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state_lang` (`id_supply_order_state`,`id_lang`,`name`) VALUES('" + EscapeSql(instance.Id_supply_order_state) + "','" + EscapeSql(instance.Id_lang) + "','" + EscapeSql(instance.Name) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -74,20 +74,20 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Only id_supply_order_state is matched here, so every language row of that state receives
-        /// this id_lang and name.
+        /// Both id_supply_order_state and id_lang are matched here, so only that one language row
+        /// receives this name.
         /// </summary>
         public async Task Update(ps_supply_order_state_langDTO instance)
 		{
 			try
 			{
-			// The name is escaped, while id_lang and the state id are written as their ToString
-			// text.
-			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_supply_order_state`= '" + instance.Id_supply_order_state + "';");
+			// Every value is escaped.
+			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_supply_order_state`= '" + EscapeSql(instance.Id_supply_order_state) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
 			
 			}
 			catch (Exception)
 			{
+				throw;
 			}				
 		}
 
@@ -95,10 +95,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state_lang` set `id_lang`='" + instance.Id_lang + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_supply_order_state`= '" + instance.Id_supply_order_state + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_supply_order_state`= '" + EscapeSql(instance.Id_supply_order_state) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -111,7 +112,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				// Both values are concatenated unquoted and must be numeric.
 				int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_state_lang` WHERE `id_supply_order_state` = " + instance.Id_supply_order_state +   " AND `id_lang`= " + instance.Id_lang +  ";");
 			}
-			catch (Exception ){}   
+			catch (Exception ){ throw; }   
 		}
 
 		public async Task DeleteDirectly(ps_supply_order_state_langDTO instance, string constant, string tableName)
@@ -121,7 +122,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 // Uses the same two-column match as Delete; constant and tableName are not used.
                 int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_state_lang` WHERE `" + "id_supply_order_state" + "` = " + instance.Id_supply_order_state +   " AND `id_lang`= " + instance.Id_lang +  ";");
             }
-            catch (Exception ){}   
+            catch (Exception ){ throw; }   
         }
     }
 }

@@ -50,9 +50,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-			// Each flag is written as the ToString text of its property inside quotes. Only the
-			// color is escaped. The id is not supplied because the table assigns it.
-			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state` (`delivery_note`,`editable`,`receipt_state`,`pending_receipt`,`enclosed`,`color`) VALUES('" + instance.Delivery_note + "','" + instance.Editable + "','" + instance.Receipt_state + "','" + instance.Pending_receipt + "','" + instance.Enclosed + "','" + EscapeSql(instance.Color) + "');");
+			// Each flag is written as the escaped ToString text of its property inside quotes, and
+			// so is the color. The id is not supplied because the table assigns it.
+			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state` (`delivery_note`,`editable`,`receipt_state`,`pending_receipt`,`enclosed`,`color`) VALUES('" + EscapeSql(instance.Delivery_note) + "','" + EscapeSql(instance.Editable) + "','" + EscapeSql(instance.Receipt_state) + "','" + EscapeSql(instance.Pending_receipt) + "','" + EscapeSql(instance.Enclosed) + "','" + EscapeSql(instance.Color) + "');");
 			return baseId;
 			}
 			catch (Exception)
@@ -69,7 +69,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state` (`delivery_note`,`editable`,`receipt_state`,`pending_receipt`,`enclosed`,`color`) VALUES('" + instance.Delivery_note + "','" + instance.Editable + "','" + instance.Receipt_state + "','" + instance.Pending_receipt + "','" + instance.Enclosed + "','" + EscapeSql(instance.Color) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order_state` (`delivery_note`,`editable`,`receipt_state`,`pending_receipt`,`enclosed`,`color`) VALUES('" + EscapeSql(instance.Delivery_note) + "','" + EscapeSql(instance.Editable) + "','" + EscapeSql(instance.Receipt_state) + "','" + EscapeSql(instance.Pending_receipt) + "','" + EscapeSql(instance.Enclosed) + "','" + EscapeSql(instance.Color) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -83,12 +83,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 		{
 			try
 			{
-			// Rewrites every flag and the color on the row with this id. Exceptions are swallowed.
-			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state` set `delivery_note`='" + instance.Delivery_note + "', `editable`='" + instance.Editable + "', `receipt_state`='" + instance.Receipt_state + "', `pending_receipt`='" + instance.Pending_receipt + "', `enclosed`='" + instance.Enclosed + "', `color`='" + EscapeSql(instance.Color) + "'  where `id_supply_order_state`= '" + instance.Id_supply_order_state + "';");
+			// Rewrites every flag and the color on the row with this id. Exceptions reach the caller.
+			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state` set `delivery_note`='" + EscapeSql(instance.Delivery_note) + "', `editable`='" + EscapeSql(instance.Editable) + "', `receipt_state`='" + EscapeSql(instance.Receipt_state) + "', `pending_receipt`='" + EscapeSql(instance.Pending_receipt) + "', `enclosed`='" + EscapeSql(instance.Enclosed) + "', `color`='" + EscapeSql(instance.Color) + "'  where `id_supply_order_state`= '" + EscapeSql(instance.Id_supply_order_state) + "';");
 			
 			}
 			catch (Exception)
 			{
+				throw;
 			}				
 		}
 
@@ -96,10 +97,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state` set `delivery_note`='" + instance.Delivery_note + "', `editable`='" + instance.Editable + "', `receipt_state`='" + instance.Receipt_state + "', `pending_receipt`='" + instance.Pending_receipt + "', `enclosed`='" + instance.Enclosed + "', `color`='" + EscapeSql(instance.Color) + "'  where `id_supply_order_state`= '" + instance.Id_supply_order_state + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order_state` set `delivery_note`='" + EscapeSql(instance.Delivery_note) + "', `editable`='" + EscapeSql(instance.Editable) + "', `receipt_state`='" + EscapeSql(instance.Receipt_state) + "', `pending_receipt`='" + EscapeSql(instance.Pending_receipt) + "', `enclosed`='" + EscapeSql(instance.Enclosed) + "', `color`='" + EscapeSql(instance.Color) + "'  where `id_supply_order_state`= '" + EscapeSql(instance.Id_supply_order_state) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -112,7 +114,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				// supply_order_state_lang rows are handled by a separate table class.
 				int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_state` WHERE `id_supply_order_state` = " + instance.Id_supply_order_state);
 			}
-			catch (Exception ){}   
+			catch (Exception ){ throw; }   
 		}
 
 		public async Task DeleteDirectly(ps_supply_order_stateDTO instance, string constant, string tableName)
@@ -121,7 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order_state` WHERE `" + "id_supply_order_state" + "` = " + instance.Id_supply_order_state);
             }
-            catch (Exception ){}   
+            catch (Exception ){ throw; }   
         }
     }
 }

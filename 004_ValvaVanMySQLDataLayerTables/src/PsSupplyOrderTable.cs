@@ -51,10 +51,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			try
 			{
 			// The values follow the column list one to one, so a column added to one list must be
-			// added at the same position in the other. Only supplier_name and reference are
+			// added at the same position in the other. Every value is
 			// escaped. Dates and money amounts are written as their ToString text, so they must
 			// render in a form MySQL accepts.
-			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order` (`id_supplier`,`supplier_name`,`id_lang`,`id_warehouse`,`id_supply_order_state`,`id_currency`,`id_ref_currency`,`reference`,`date_add`,`date_upd`,`date_delivery_expected`,`total_te`,`total_with_discount_te`,`total_tax`,`total_ti`,`discount_rate`,`discount_value_te`,`is_template`) VALUES('" + instance.Id_supplier + "','" + EscapeSql(instance.Supplier_name) + "','" + instance.Id_lang + "','" + instance.Id_warehouse + "','" + instance.Id_supply_order_state + "','" + instance.Id_currency + "','" + instance.Id_ref_currency + "','" + EscapeSql(instance.Reference) + "','" + instance.Date_add + "','" + instance.Date_upd + "','" + instance.Date_delivery_expected + "','" + instance.Total_te + "','" + instance.Total_with_discount_te + "','" + instance.Total_tax + "','" + instance.Total_ti + "','" + instance.Discount_rate + "','" + instance.Discount_value_te + "','" + instance.Is_template + "');");
+			int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order` (`id_supplier`,`supplier_name`,`id_lang`,`id_warehouse`,`id_supply_order_state`,`id_currency`,`id_ref_currency`,`reference`,`date_add`,`date_upd`,`date_delivery_expected`,`total_te`,`total_with_discount_te`,`total_tax`,`total_ti`,`discount_rate`,`discount_value_te`,`is_template`) VALUES('" + EscapeSql(instance.Id_supplier) + "','" + EscapeSql(instance.Supplier_name) + "','" + EscapeSql(instance.Id_lang) + "','" + EscapeSql(instance.Id_warehouse) + "','" + EscapeSql(instance.Id_supply_order_state) + "','" + EscapeSql(instance.Id_currency) + "','" + EscapeSql(instance.Id_ref_currency) + "','" + EscapeSql(instance.Reference) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "','" + EscapeSql(instance.Date_delivery_expected) + "','" + EscapeSql(instance.Total_te) + "','" + EscapeSql(instance.Total_with_discount_te) + "','" + EscapeSql(instance.Total_tax) + "','" + EscapeSql(instance.Total_ti) + "','" + EscapeSql(instance.Discount_rate) + "','" + EscapeSql(instance.Discount_value_te) + "','" + EscapeSql(instance.Is_template) + "');");
 			return baseId;
 			}
 			catch (Exception)
@@ -71,7 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order` (`id_supplier`,`supplier_name`,`id_lang`,`id_warehouse`,`id_supply_order_state`,`id_currency`,`id_ref_currency`,`reference`,`date_add`,`date_upd`,`date_delivery_expected`,`total_te`,`total_with_discount_te`,`total_tax`,`total_ti`,`discount_rate`,`discount_value_te`,`is_template`) VALUES('" + instance.Id_supplier + "','" + EscapeSql(instance.Supplier_name) + "','" + instance.Id_lang + "','" + instance.Id_warehouse + "','" + instance.Id_supply_order_state + "','" + instance.Id_currency + "','" + instance.Id_ref_currency + "','" + EscapeSql(instance.Reference) + "','" + instance.Date_add + "','" + instance.Date_upd + "','" + instance.Date_delivery_expected + "','" + instance.Total_te + "','" + instance.Total_with_discount_te + "','" + instance.Total_tax + "','" + instance.Total_ti + "','" + instance.Discount_rate + "','" + instance.Discount_value_te + "','" + instance.Is_template + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "supply_order` (`id_supplier`,`supplier_name`,`id_lang`,`id_warehouse`,`id_supply_order_state`,`id_currency`,`id_ref_currency`,`reference`,`date_add`,`date_upd`,`date_delivery_expected`,`total_te`,`total_with_discount_te`,`total_tax`,`total_ti`,`discount_rate`,`discount_value_te`,`is_template`) VALUES('" + EscapeSql(instance.Id_supplier) + "','" + EscapeSql(instance.Supplier_name) + "','" + EscapeSql(instance.Id_lang) + "','" + EscapeSql(instance.Id_warehouse) + "','" + EscapeSql(instance.Id_supply_order_state) + "','" + EscapeSql(instance.Id_currency) + "','" + EscapeSql(instance.Id_ref_currency) + "','" + EscapeSql(instance.Reference) + "','" + EscapeSql(instance.Date_add) + "','" + EscapeSql(instance.Date_upd) + "','" + EscapeSql(instance.Date_delivery_expected) + "','" + EscapeSql(instance.Total_te) + "','" + EscapeSql(instance.Total_with_discount_te) + "','" + EscapeSql(instance.Total_tax) + "','" + EscapeSql(instance.Total_ti) + "','" + EscapeSql(instance.Discount_rate) + "','" + EscapeSql(instance.Discount_value_te) + "','" + EscapeSql(instance.Is_template) + "');");
                 return baseId;
             }
             catch (Exception)
@@ -86,12 +86,13 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			try
 			{
 			// Every column except the key is replaced, including date_add and the totals, so the
-			// instance must carry current values for all of them. Exceptions are discarded.
-			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order` set `id_supplier`='" + instance.Id_supplier + "', `supplier_name`='" + EscapeSql(instance.Supplier_name) + "', `id_lang`='" + instance.Id_lang + "', `id_warehouse`='" + instance.Id_warehouse + "', `id_supply_order_state`='" + instance.Id_supply_order_state + "', `id_currency`='" + instance.Id_currency + "', `id_ref_currency`='" + instance.Id_ref_currency + "', `reference`='" + EscapeSql(instance.Reference) + "', `date_add`='" + instance.Date_add + "', `date_upd`='" + instance.Date_upd + "', `date_delivery_expected`='" + instance.Date_delivery_expected + "', `total_te`='" + instance.Total_te + "', `total_with_discount_te`='" + instance.Total_with_discount_te + "', `total_tax`='" + instance.Total_tax + "', `total_ti`='" + instance.Total_ti + "', `discount_rate`='" + instance.Discount_rate + "', `discount_value_te`='" + instance.Discount_value_te + "', `is_template`='" + instance.Is_template + "'  where `id_supply_order`= '" + instance.Id_supply_order + "';");
+			// instance must carry current values for all of them. Exceptions reach the caller.
+			int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order` set `id_supplier`='" + EscapeSql(instance.Id_supplier) + "', `supplier_name`='" + EscapeSql(instance.Supplier_name) + "', `id_lang`='" + EscapeSql(instance.Id_lang) + "', `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "', `id_supply_order_state`='" + EscapeSql(instance.Id_supply_order_state) + "', `id_currency`='" + EscapeSql(instance.Id_currency) + "', `id_ref_currency`='" + EscapeSql(instance.Id_ref_currency) + "', `reference`='" + EscapeSql(instance.Reference) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "', `date_delivery_expected`='" + EscapeSql(instance.Date_delivery_expected) + "', `total_te`='" + EscapeSql(instance.Total_te) + "', `total_with_discount_te`='" + EscapeSql(instance.Total_with_discount_te) + "', `total_tax`='" + EscapeSql(instance.Total_tax) + "', `total_ti`='" + EscapeSql(instance.Total_ti) + "', `discount_rate`='" + EscapeSql(instance.Discount_rate) + "', `discount_value_te`='" + EscapeSql(instance.Discount_value_te) + "', `is_template`='" + EscapeSql(instance.Is_template) + "'  where `id_supply_order`= '" + EscapeSql(instance.Id_supply_order) + "';");
 			
 			}
 			catch (Exception)
 			{
+				throw;
 			}				
 		}
 
@@ -100,10 +101,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Behaves the same as Update; the extra arguments have no effect.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order` set `id_supplier`='" + instance.Id_supplier + "', `supplier_name`='" + EscapeSql(instance.Supplier_name) + "', `id_lang`='" + instance.Id_lang + "', `id_warehouse`='" + instance.Id_warehouse + "', `id_supply_order_state`='" + instance.Id_supply_order_state + "', `id_currency`='" + instance.Id_currency + "', `id_ref_currency`='" + instance.Id_ref_currency + "', `reference`='" + EscapeSql(instance.Reference) + "', `date_add`='" + instance.Date_add + "', `date_upd`='" + instance.Date_upd + "', `date_delivery_expected`='" + instance.Date_delivery_expected + "', `total_te`='" + instance.Total_te + "', `total_with_discount_te`='" + instance.Total_with_discount_te + "', `total_tax`='" + instance.Total_tax + "', `total_ti`='" + instance.Total_ti + "', `discount_rate`='" + instance.Discount_rate + "', `discount_value_te`='" + instance.Discount_value_te + "', `is_template`='" + instance.Is_template + "'  where `id_supply_order`= '" + instance.Id_supply_order + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supply_order` set `id_supplier`='" + EscapeSql(instance.Id_supplier) + "', `supplier_name`='" + EscapeSql(instance.Supplier_name) + "', `id_lang`='" + EscapeSql(instance.Id_lang) + "', `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "', `id_supply_order_state`='" + EscapeSql(instance.Id_supply_order_state) + "', `id_currency`='" + EscapeSql(instance.Id_currency) + "', `id_ref_currency`='" + EscapeSql(instance.Id_ref_currency) + "', `reference`='" + EscapeSql(instance.Reference) + "', `date_add`='" + EscapeSql(instance.Date_add) + "', `date_upd`='" + EscapeSql(instance.Date_upd) + "', `date_delivery_expected`='" + EscapeSql(instance.Date_delivery_expected) + "', `total_te`='" + EscapeSql(instance.Total_te) + "', `total_with_discount_te`='" + EscapeSql(instance.Total_with_discount_te) + "', `total_tax`='" + EscapeSql(instance.Total_tax) + "', `total_ti`='" + EscapeSql(instance.Total_ti) + "', `discount_rate`='" + EscapeSql(instance.Discount_rate) + "', `discount_value_te`='" + EscapeSql(instance.Discount_value_te) + "', `is_template`='" + EscapeSql(instance.Is_template) + "'  where `id_supply_order`= '" + EscapeSql(instance.Id_supply_order) + "';");
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -116,7 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				// deleted here; its history rows live in supply_order_history.
 				int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order` WHERE `id_supply_order` = " + instance.Id_supply_order);
 			}
-			catch (Exception ){}   
+			catch (Exception ){ throw; }   
 		}
 
 		public async Task DeleteDirectly(ps_supply_orderDTO instance, string constant, string tableName)
@@ -125,7 +127,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 int baseId = await ejecutarComando("Delete from `"+ settingsService.strBDPrefix +"supply_order` WHERE `" + "id_supply_order" + "` = " + instance.Id_supply_order);
             }
-            catch (Exception ){}   
+            catch (Exception ){ throw; }   
         }
     }
 }

@@ -99,14 +99,15 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 
 		/// <summary>
 		/// Overwrites every column of the row whose id_supported_invoice matches. A null
-		/// Base_imponible is stored as '', but a null Total_con_impuestos throws. Any exception is
-		/// swallowed, so the row stays as it was and the caller is not told.
+		/// Base_imponible is stored as '', but a null Total_con_impuestos throws. Any exception
+		/// reaches the caller.
 		/// </summary>
 		public async Task Update(ps_supported_invoiceDTO instance)
 		{
 			try {
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supported_invoice` set `numero_factura`='" + EscapeValue(instance.Numero_factura) + "', `descripcion`='" + EscapeValue(instance.Descripcion) + "', `empresa`='" + EscapeValue(instance.Empresa) + "', `base_imponible`='" + EscapeValue(instance.Base_imponible?.Replace(',', '.')) + "', `forma_de_pago`='" + EscapeValue(instance.Forma_de_pago) + "', `total_con_impuestos`='" + EscapeValue(instance.Total_con_impuestos.Replace(',', '.')) + "', `nota`='" + EscapeValue(instance.Nota) + "', `fecha_valor`='" + EscapeValue(instance.Fecha_valor) + "', `esta_pagada`='" + EscapeValue(instance.Esta_pagada) + "', `fecha_creacion`='" + EscapeValue(instance.Fecha_creacion) + "'  where `id_supported_invoice`= '" + EscapeValue(instance.Id_supported_invoice) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -117,18 +118,20 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 			try {
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "supported_invoice` set `numero_factura`='" + EscapeValue(instance.Numero_factura) + "', `descripcion`='" + EscapeValue(instance.Descripcion) + "', `empresa`='" + EscapeValue(instance.Empresa) + "', `base_imponible`='" + EscapeValue(instance.Base_imponible?.Replace(',', '.')) + "', `forma_de_pago`='" + EscapeValue(instance.Forma_de_pago) + "', `total_con_impuestos`='" + EscapeValue(instance.Total_con_impuestos.Replace(',', '.')) + "', `nota`='" + EscapeValue(instance.Nota) + "', `fecha_valor`='" + EscapeValue(instance.Fecha_valor) + "', `esta_pagada`='" + EscapeValue(instance.Esta_pagada) + "', `fecha_creacion`='" + EscapeValue(instance.Fecha_creacion) + "'  where `id_supported_invoice`= '" + EscapeValue(instance.Id_supported_invoice) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
 		/// <summary>
-		/// Deletes by id_supported_invoice alone. If no row matches, nothing happens, and errors
-		/// are swallowed.
+		/// Deletes by id_supported_invoice alone. If no row matches, nothing happens; errors
+		/// reach the caller.
 		/// </summary>
 		public async Task Delete(ps_supported_invoiceDTO instance)
 		{
 			try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "supported_invoice` WHERE `id_supported_invoice` = '" + EscapeValue(instance.Id_supported_invoice) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -139,6 +142,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "supported_invoice` WHERE `id_supported_invoice` = '" + EscapeValue(instance.Id_supported_invoice) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

@@ -91,10 +91,11 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		public async Task Update(ps_tab_adviceDTO instance)
 		{
 			try {
-				// The WHERE clause uses id_tab only, so every advice row of that tab gets the same
-				// id_advice.
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_advice` set `id_advice`='" + EscapeValue(instance.Id_advice) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "';"); ;
+				// The WHERE clause uses id_tab and id_advice, so only that one advice row is
+				// touched.
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_advice` set `id_advice`='" + EscapeValue(instance.Id_advice) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "' AND `id_advice`= '" + EscapeValue(instance.Id_advice) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -103,8 +104,9 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		public async Task UpdateDirectly(ps_tab_adviceDTO instance, string constant, string tableName)
 		{
 			try {
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_advice` set `id_advice`='" + EscapeValue(instance.Id_advice) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "';"); ;
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_advice` set `id_advice`='" + EscapeValue(instance.Id_advice) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "' AND `id_advice`= '" + EscapeValue(instance.Id_advice) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
@@ -114,6 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// Both keys are needed here, so only the one tab and advice pair is removed.
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab_advice` WHERE `id_tab` = '" + EscapeValue(instance.Id_tab) + "' AND `id_advice`= '" + EscapeValue(instance.Id_advice) + "';");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -124,6 +127,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab_advice` WHERE `id_tab` = '" + EscapeValue(instance.Id_tab) + "' AND `id_advice`= '" + EscapeValue(instance.Id_advice) + "';");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

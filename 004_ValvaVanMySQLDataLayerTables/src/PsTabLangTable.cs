@@ -91,10 +91,11 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		public async Task Update(ps_tab_langDTO instance)
 		{
 			try {
-				// The match is on id_tab alone, so every language row of the tab gets this id_lang
-				// and name.
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_lang` set `id_lang`='" + EscapeValue(instance.Id_lang) + "', `name`='" + EscapeValue(instance.Name) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "';"); ;
+				// The match is on id_tab and id_lang, so only that language row gets this
+				// name.
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_lang` set `id_lang`='" + EscapeValue(instance.Id_lang) + "', `name`='" + EscapeValue(instance.Name) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -103,8 +104,9 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		public async Task UpdateDirectly(ps_tab_langDTO instance, string constant, string tableName)
 		{
 			try {
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_lang` set `id_lang`='" + EscapeValue(instance.Id_lang) + "', `name`='" + EscapeValue(instance.Name) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "';"); ;
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_lang` set `id_lang`='" + EscapeValue(instance.Id_lang) + "', `name`='" + EscapeValue(instance.Name) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
@@ -114,6 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// Removes only the translation for the given tab and language pair.
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab_lang` WHERE `id_tab` = '" + EscapeValue(instance.Id_tab) + "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) + "';");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -124,6 +127,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab_lang` WHERE `id_tab` = '" + EscapeValue(instance.Id_tab) + "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) + "';");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

@@ -95,9 +95,10 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		{
 			try {
 				// Rewrites the employee, tab and module of one preference row, matched by its own
-				// id. Errors are swallowed.
+				// id. Errors reach the caller.
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_module_preference` set `id_employee`='" + EscapeValue(instance.Id_employee) + "', `id_tab`='" + EscapeValue(instance.Id_tab) + "', `module`='" + EscapeValue(instance.Module) + "'  where `id_tab_module_preference`= '" + EscapeValue(instance.Id_tab_module_preference) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -108,6 +109,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 			try {
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab_module_preference` set `id_employee`='" + EscapeValue(instance.Id_employee) + "', `id_tab`='" + EscapeValue(instance.Id_tab) + "', `module`='" + EscapeValue(instance.Module) + "'  where `id_tab_module_preference`= '" + EscapeValue(instance.Id_tab_module_preference) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
@@ -117,6 +119,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// Deletes one preference by its id. If no row matches, nothing changes.
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab_module_preference` WHERE `id_tab_module_preference` = '" + EscapeValue(instance.Id_tab_module_preference) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -127,6 +130,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab_module_preference` WHERE `id_tab_module_preference` = '" + EscapeValue(instance.Id_tab_module_preference) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

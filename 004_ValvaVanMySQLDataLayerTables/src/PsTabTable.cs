@@ -96,9 +96,10 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		{
 			try {
 				// Overwrites parent, class, module, position and active for the row with this
-				// id_tab. Errors are swallowed.
+				// id_tab. Errors reach the caller.
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab` set `id_parent`='" + EscapeValue(instance.Id_parent) + "', `class_name`='" + EscapeValue(instance.Class_name) + "', `module`='" + EscapeValue(instance.Module) + "', `position`='" + EscapeValue(instance.Position) + "', `active`='" + EscapeValue(instance.Active) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -109,6 +110,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 			try {
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tab` set `id_parent`='" + EscapeValue(instance.Id_parent) + "', `class_name`='" + EscapeValue(instance.Class_name) + "', `module`='" + EscapeValue(instance.Module) + "', `position`='" + EscapeValue(instance.Position) + "', `active`='" + EscapeValue(instance.Active) + "'  where `id_tab`= '" + EscapeValue(instance.Id_tab) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
@@ -119,6 +121,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// point at this tab are left in place.
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab` WHERE `id_tab` = '" + EscapeValue(instance.Id_tab) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -129,6 +132,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tab` WHERE `id_tab` = '" + EscapeValue(instance.Id_tab) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

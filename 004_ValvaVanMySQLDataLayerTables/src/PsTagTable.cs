@@ -92,9 +92,10 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 		public async Task Update(ps_tagDTO instance)
 		{
 			try {
-				// Changes the language and name of the tag with this id. Errors are swallowed.
+				// Changes the language and name of the tag with this id. Errors reach the caller.
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tag` set `id_lang`='" + EscapeValue(instance.Id_lang) + "', `name`='" + EscapeValue(instance.Name) + "'  where `id_tag`= '" + EscapeValue(instance.Id_tag) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -105,6 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 			try {
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tag` set `id_lang`='" + EscapeValue(instance.Id_lang) + "', `name`='" + EscapeValue(instance.Name) + "'  where `id_tag`= '" + EscapeValue(instance.Id_tag) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
@@ -114,6 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// Deletes by id_tag alone. If no row matches, nothing changes.
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tag` WHERE `id_tag` = '" + EscapeValue(instance.Id_tag) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -124,6 +127,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tag` WHERE `id_tag` = '" + EscapeValue(instance.Id_tag) + "'");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

@@ -96,6 +96,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// of the same tax stay as they are.
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tax_lang` set  `name`='" + EscapeValue(instance.Name) + "'  where `id_tax`= '" + EscapeValue(instance.Id_tax) + "'AND `id_lang`='" + EscapeValue(instance.Id_lang) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -106,6 +107,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 			try {
 				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tax_lang` set  `name`='" + EscapeValue(instance.Name) + "'  where `id_tax`= '" + EscapeValue(instance.Id_tax) + "'AND `id_lang`='" + EscapeValue(instance.Id_lang) + "';"); ;
 			} catch(Exception) {
+				throw;
 			}
 		}
 
@@ -115,6 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
 				// Removes just one language entry for the tax.
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tax_lang` WHERE `id_tax` = '" + EscapeValue(instance.Id_tax) + "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) + "';");
 			} catch(Exception) {
+				throw;
 			}
 		}
 		/// <summary>
@@ -125,6 +128,7 @@ namespace ValvaVan.MySQLDataLayer.Tables{
              try {
 				int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tax_lang` WHERE `id_tax` = '" + EscapeValue(instance.Id_tax) + "' AND `id_lang`= '" + EscapeValue(instance.Id_lang) + "';");
 			} catch(Exception) {
+				throw;
 			}
 		}
 

@@ -64,7 +64,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                  }
                  catch (Exception ex)
                 {
-
+                    throw;
                 }
         }
 
@@ -76,7 +76,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -88,7 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

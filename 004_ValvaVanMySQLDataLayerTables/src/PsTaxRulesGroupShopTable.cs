@@ -60,11 +60,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
    		{
               try
                  {
-                   int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tax_rules_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_tax_rules_group`= '" + SqlText.Escape(instance.Id_tax_rules_group) + "';");
+                   int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tax_rules_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_tax_rules_group`= '" + SqlText.Escape(instance.Id_tax_rules_group) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
                  }
                  catch (Exception ex)
                 {
-
+                    throw;
                 }
         }
 
@@ -72,11 +72,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tax_rules_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_tax_rules_group`= '" + SqlText.Escape(instance.Id_tax_rules_group) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tax_rules_group_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_tax_rules_group`= '" + SqlText.Escape(instance.Id_tax_rules_group) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -88,7 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -60,11 +60,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
    		{
               try
                  {
-                   int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "theme_specific` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `entity`='" + SqlText.Escape(instance.Entity) + "', `id_object`='" + SqlText.Escape(instance.Id_object) + "'  where `id_theme`= '" + SqlText.Escape(instance.Id_theme) + "';");
+                   int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "theme_specific` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `entity`='" + SqlText.Escape(instance.Entity) + "', `id_object`='" + SqlText.Escape(instance.Id_object) + "'  where `id_theme`= '" + SqlText.Escape(instance.Id_theme) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "' AND `entity`= '" + SqlText.Escape(instance.Entity) + "' AND `id_object`= '" + SqlText.Escape(instance.Id_object) + "';");
                  }
                  catch (Exception ex)
                 {
-
+                    throw;
                 }
         }
 
@@ -72,11 +72,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "theme_specific` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `entity`='" + SqlText.Escape(instance.Entity) + "', `id_object`='" + SqlText.Escape(instance.Id_object) + "'  where `id_theme`= '" + SqlText.Escape(instance.Id_theme) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "theme_specific` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `entity`='" + SqlText.Escape(instance.Entity) + "', `id_object`='" + SqlText.Escape(instance.Id_object) + "'  where `id_theme`= '" + SqlText.Escape(instance.Id_theme) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "' AND `entity`= '" + SqlText.Escape(instance.Entity) + "' AND `id_object`= '" + SqlText.Escape(instance.Id_object) + "';");
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -88,7 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -100,7 +100,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -81,13 +81,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			public async Task Update(ps_tpv_connection_closuresDTO instance) {
 					
 				try {
-					// Matches by id_tpv_connection, so every closure of that session gets the same
-					// values. The session id itself is not changed.
-					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_closures` set `date`='" + SqlText.Escape(instance.Date) + "', `saldo_inicial`='" + SqlText.Escape(instance.Saldo_inicial.Replace(',', '.')) + "', `total_ventas`='" + SqlText.Escape(instance.Total_ventas.Replace(',', '.')) + "', `total_efectivo`='" + SqlText.Escape(instance.Total_efectivo.Replace(',', '.')) + "', `total_tarjetas`='" + SqlText.Escape(instance.Total_tarjetas.Replace(',', '.')) + "', `total_otros_pagos`='" + SqlText.Escape(instance.Total_otros_pagos.Replace(',', '.')) + "', `ingresos`='" + SqlText.Escape(instance.Ingresos.Replace(',', '.')) + "', `retiradas`='" + SqlText.Escape(instance.Retiradas.Replace(',', '.')) + "', `tickets_generados`='" + SqlText.Escape(instance.Tickets_generados) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
+					// Matches by id_tpv_connection and the closure's own id, so only that closure
+					// changes. The session id itself is not changed.
+					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_closures` set `date`='" + SqlText.Escape(instance.Date) + "', `saldo_inicial`='" + SqlText.Escape(instance.Saldo_inicial.Replace(',', '.')) + "', `total_ventas`='" + SqlText.Escape(instance.Total_ventas.Replace(',', '.')) + "', `total_efectivo`='" + SqlText.Escape(instance.Total_efectivo.Replace(',', '.')) + "', `total_tarjetas`='" + SqlText.Escape(instance.Total_tarjetas.Replace(',', '.')) + "', `total_otros_pagos`='" + SqlText.Escape(instance.Total_otros_pagos.Replace(',', '.')) + "', `ingresos`='" + SqlText.Escape(instance.Ingresos.Replace(',', '.')) + "', `retiradas`='" + SqlText.Escape(instance.Retiradas.Replace(',', '.')) + "', `tickets_generados`='" + SqlText.Escape(instance.Tickets_generados) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "' AND `id_tpv_connection_closures`= '" + SqlText.Escape(instance.Id_tpv_connection_closures) + "';");
 				} catch (Exception) {
-					// Errors are swallowed, so callers cannot tell a failed update from a
-					// successful one.
-					return;
+					throw;
 				}
 			}
 			
@@ -98,9 +96,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			public async Task UpdateDirectly(ps_tpv_connection_closuresDTO instance, string constant, string tableName) {
 					
 				try {
-					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_closures` set `date`='" + SqlText.Escape(instance.Date) + "', `saldo_inicial`='" + SqlText.Escape(instance.Saldo_inicial.Replace(',', '.')) + "', `total_ventas`='" + SqlText.Escape(instance.Total_ventas.Replace(',', '.')) + "', `total_efectivo`='" + SqlText.Escape(instance.Total_efectivo.Replace(',', '.')) + "', `total_tarjetas`='" + SqlText.Escape(instance.Total_tarjetas.Replace(',', '.')) + "', `total_otros_pagos`='" + SqlText.Escape(instance.Total_otros_pagos.Replace(',', '.')) + "', `ingresos`='" + SqlText.Escape(instance.Ingresos.Replace(',', '.')) + "', `retiradas`='" + SqlText.Escape(instance.Retiradas.Replace(',', '.')) + "', `tickets_generados`='" + SqlText.Escape(instance.Tickets_generados) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
+					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_closures` set `date`='" + SqlText.Escape(instance.Date) + "', `saldo_inicial`='" + SqlText.Escape(instance.Saldo_inicial.Replace(',', '.')) + "', `total_ventas`='" + SqlText.Escape(instance.Total_ventas.Replace(',', '.')) + "', `total_efectivo`='" + SqlText.Escape(instance.Total_efectivo.Replace(',', '.')) + "', `total_tarjetas`='" + SqlText.Escape(instance.Total_tarjetas.Replace(',', '.')) + "', `total_otros_pagos`='" + SqlText.Escape(instance.Total_otros_pagos.Replace(',', '.')) + "', `ingresos`='" + SqlText.Escape(instance.Ingresos.Replace(',', '.')) + "', `retiradas`='" + SqlText.Escape(instance.Retiradas.Replace(',', '.')) + "', `tickets_generados`='" + SqlText.Escape(instance.Tickets_generados) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "' AND `id_tpv_connection_closures`= '" + SqlText.Escape(instance.Id_tpv_connection_closures) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -108,11 +106,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			public async Task Delete(ps_tpv_connection_closuresDTO instance) {
 					
 				try {
-					// Unlike Select and Update, this matches on the closure's own id, so it
+					// Unlike Select, this matches on the closure's own id, so it
 					// removes a single closure.
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connection_closures` WHERE `id_tpv_connection_closures` = '" + SqlText.Escape(instance.Id_tpv_connection_closures) + "'");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -125,7 +123,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connection_closures` WHERE `id_tpv_connection_closures` = '" + SqlText.Escape(instance.Id_tpv_connection_closures) + "'");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 		}

@@ -81,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 					// matching the event id.
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_events` set `id_tpv_connection`='" + SqlText.Escape(instance.Id_tpv_connection) + "',`id_employee`='" + SqlText.Escape(instance.Id_employee) + "', `date`='" + SqlText.Escape(instance.Date) + "', `event_description`='" + SqlText.Escape(instance.Event_description) + "', `event_value`='" + SqlText.Escape(instance.Event_value.Replace(',', '.')) + "', `event_type`='" + SqlText.Escape(instance.Event_type) + "'  where `id_tpv_connection_events`= '" + SqlText.Escape(instance.Id_tpv_connection_events) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -94,7 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_events` set `id_tpv_connection`='" + SqlText.Escape(instance.Id_tpv_connection) + "',`id_employee`='" + SqlText.Escape(instance.Id_employee) + "', `date`='" + SqlText.Escape(instance.Date) + "', `event_description`='" + SqlText.Escape(instance.Event_description) + "', `event_value`='" + SqlText.Escape(instance.Event_value.Replace(',', '.')) + "', `event_type`='" + SqlText.Escape(instance.Event_type) + "'  where `id_tpv_connection_events`= '" + SqlText.Escape(instance.Id_tpv_connection_events) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connection_events` WHERE `id_tpv_connection_events` = '" + SqlText.Escape(instance.Id_tpv_connection_events) + "'");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connection_events` WHERE `id_tpv_connection_events` = '" + SqlText.Escape(instance.Id_tpv_connection_events) + "'");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 		}

@@ -79,7 +79,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 					// pointed at this one order.
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_orders` set `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -92,7 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_orders` set `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 					// orders stay.
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connection_orders` WHERE `id_tpv_connection` = '" + SqlText.Escape(instance.Id_tpv_connection) + "' AND `id_order`= '" + SqlText.Escape(instance.Id_order) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connection_orders` WHERE `id_tpv_connection` = '" + SqlText.Escape(instance.Id_tpv_connection) + "' AND `id_order`= '" + SqlText.Escape(instance.Id_order) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 		}

@@ -80,7 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connections` set `id_tpv`='" + SqlText.Escape(instance.Id_tpv) + "', `id_equipo_tpv`='" + SqlText.Escape(instance.Id_equipo_tpv) + "', `tickets`='" + SqlText.Escape(instance.Tickets) + "', `cerrado`='" + SqlText.Escape(instance.Cerrado) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -93,7 +93,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connections` set `id_tpv`='" + SqlText.Escape(instance.Id_tpv) + "', `id_equipo_tpv`='" + SqlText.Escape(instance.Id_equipo_tpv) + "', `tickets`='" + SqlText.Escape(instance.Tickets) + "', `cerrado`='" + SqlText.Escape(instance.Cerrado) + "', `date_add`='" + SqlText.Escape(instance.Date_add) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -103,7 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connections` WHERE `id_tpv_connection` = '" + SqlText.Escape(instance.Id_tpv_connection) + "'");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -116,7 +116,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_connections` WHERE `id_tpv_connection` = '" + SqlText.Escape(instance.Id_tpv_connection) + "'");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			/// <summary>

@@ -80,7 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_equipo` set `identificador_unico`='" + SqlText.Escape(instance.Identificador_unico) + "'  where `id_equipo_tpv`= '" + SqlText.Escape(instance.Id_equipo_tpv) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -93,7 +93,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_equipo` set `identificador_unico`='" + SqlText.Escape(instance.Identificador_unico) + "'  where `id_equipo_tpv`= '" + SqlText.Escape(instance.Id_equipo_tpv) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -105,7 +105,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 					// deletes nothing.
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_equipo` WHERE `id_equipo_tpv` = '" + SqlText.Escape(instance.Id_equipo_tpv) + "' AND `identificador_unico`= '" + SqlText.Escape(instance.Identificador_unico) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 			
@@ -118,7 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 				try {
 					int baseId = await this.ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_equipo` WHERE `id_equipo_tpv` = '" + SqlText.Escape(instance.Id_equipo_tpv) + "' AND `identificador_unico`= '" + SqlText.Escape(instance.Identificador_unico) + "';");
 				} catch (Exception) {
-					return;
+					throw;
 				}
 			}
 		}

@@ -74,8 +74,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// The key is id_tpv alone, and LIMIT 1 caps the change at one row. Exceptions are
-        /// swallowed with no report.
+        /// The key is id_tpv alone, and LIMIT 1 caps the change at one row. Exceptions
+        /// reach the caller.
         /// </summary>
         public async Task Update(ps_tpvDTO instance)
         {
@@ -83,7 +83,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
           {
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv` set `tpv_name`='" + escapar(instance.Tpv_name) + "', `next_ticket`='" + escapar(instance.Next_ticket) + "'  where `id_tpv`= '" + escapar(instance.Id_tpv) + "' LIMIT 1;");
           }
-          catch(Exception ex){}
+          catch(Exception ex){ throw; }
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
           {
             int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv` set `tpv_name`='" + escapar(instance.Tpv_name) + "', `next_ticket`='" + escapar(instance.Next_ticket) + "'  where `id_tpv`= '" + escapar(instance.Id_tpv) + "' LIMIT 1;");
           }
-          catch(Exception ex){}
+          catch(Exception ex){ throw; }
         }
 
         /// <summary>
@@ -108,11 +108,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
               int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv` WHERE `id_tpv` = '" + escapar(instance.Id_tpv) + "'");
             }
-            catch(Exception ex){}
+            catch(Exception ex){ throw; }
         }
 
         /// <summary>
-        /// This is the same delete as Delete, with no LIMIT, and exceptions are ignored.
+        /// This is the same delete as Delete, with no LIMIT, and exceptions reach the caller.
         /// </summary>
         public async Task DeleteDirectly(ps_tpvDTO instance, string constant, string tableName)
         {
@@ -120,7 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
           {
             int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv` WHERE `id_tpv` = '" + escapar(instance.Id_tpv) + "'");
           }
-          catch (Exception ex){}
+          catch (Exception ex){ throw; }
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "transfer_control` (`transfer_description`,`initial_product_description`,`initial_id_product`,`initial_id_combination`,`initial_quantity`,`operation_description`,`final_product_description`,`final_id_product`,`final_id_combination`,`final_quantity`,`operation_date`,`deleted`) VALUES('" + EscapeSql(instance.Transfer_description) + "','" + EscapeSql(instance.Initial_product_description) + "','" + instance.Initial_id_product + "','" + instance.Initial_id_combination + "','" + instance.Initial_quantity + "','" + EscapeSql(instance.Operation_description) + "','" + EscapeSql(instance.Final_product_description) + "','" + instance.Final_id_product + "','" + instance.Final_id_combination + "','" + instance.Final_quantity + "','" + instance.Operation_date + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "transfer_control` (`transfer_description`,`initial_product_description`,`initial_id_product`,`initial_id_combination`,`initial_quantity`,`operation_description`,`final_product_description`,`final_id_product`,`final_id_combination`,`final_quantity`,`operation_date`,`deleted`) VALUES('" + EscapeSql(instance.Transfer_description) + "','" + EscapeSql(instance.Initial_product_description) + "','" + EscapeSql(instance.Initial_id_product) + "','" + EscapeSql(instance.Initial_id_combination) + "','" + EscapeSql(instance.Initial_quantity) + "','" + EscapeSql(instance.Operation_description) + "','" + EscapeSql(instance.Final_product_description) + "','" + EscapeSql(instance.Final_id_product) + "','" + EscapeSql(instance.Final_id_combination) + "','" + EscapeSql(instance.Final_quantity) + "','" + EscapeSql(instance.Operation_date) + "','" + EscapeSql(instance.Deleted) + "');");
 
                
                 return baseId;
@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "transfer_control` (`transfer_description`,`initial_product_description`,`initial_id_product`,`initial_id_combination`,`initial_quantity`,`operation_description`,`final_product_description`,`final_id_product`,`final_id_combination`,`final_quantity`,`operation_date`,`deleted`) VALUES('" + EscapeSql(instance.Transfer_description) + "','" + EscapeSql(instance.Initial_product_description) + "','" + instance.Initial_id_product + "','" + instance.Initial_id_combination + "','" + instance.Initial_quantity + "','" + EscapeSql(instance.Operation_description) + "','" + EscapeSql(instance.Final_product_description) + "','" + instance.Final_id_product + "','" + instance.Final_id_combination + "','" + instance.Final_quantity + "','" + instance.Operation_date + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "transfer_control` (`transfer_description`,`initial_product_description`,`initial_id_product`,`initial_id_combination`,`initial_quantity`,`operation_description`,`final_product_description`,`final_id_product`,`final_id_combination`,`final_quantity`,`operation_date`,`deleted`) VALUES('" + EscapeSql(instance.Transfer_description) + "','" + EscapeSql(instance.Initial_product_description) + "','" + EscapeSql(instance.Initial_id_product) + "','" + EscapeSql(instance.Initial_id_combination) + "','" + EscapeSql(instance.Initial_quantity) + "','" + EscapeSql(instance.Operation_description) + "','" + EscapeSql(instance.Final_product_description) + "','" + EscapeSql(instance.Final_id_product) + "','" + EscapeSql(instance.Final_id_combination) + "','" + EscapeSql(instance.Final_quantity) + "','" + EscapeSql(instance.Operation_date) + "','" + EscapeSql(instance.Deleted) + "');");
                 return baseId;
 
             }
@@ -68,26 +68,26 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "transfer_control` set `transfer_description`='" + EscapeSql(instance.Transfer_description) + "', `initial_product_description`='" + EscapeSql(instance.Initial_product_description) + "', `initial_id_product`='" + instance.Initial_id_product + "', `initial_id_combination`='" + instance.Initial_id_combination + "', `initial_quantity`='" + instance.Initial_quantity + "', `operation_description`='" + EscapeSql(instance.Operation_description) + "', `final_product_description`='" + EscapeSql(instance.Final_product_description) + "', `final_id_product`='" + instance.Final_id_product + "', `final_id_combination`='" + instance.Final_id_combination + "', `final_quantity`='" + instance.Final_quantity + "', `operation_date`='" + instance.Operation_date + "', `deleted`='" + instance.Deleted + "'  where `id_transfer_control`= '" + instance.Id_transfer_control + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "transfer_control` set `transfer_description`='" + EscapeSql(instance.Transfer_description) + "', `initial_product_description`='" + EscapeSql(instance.Initial_product_description) + "', `initial_id_product`='" + EscapeSql(instance.Initial_id_product) + "', `initial_id_combination`='" + EscapeSql(instance.Initial_id_combination) + "', `initial_quantity`='" + EscapeSql(instance.Initial_quantity) + "', `operation_description`='" + EscapeSql(instance.Operation_description) + "', `final_product_description`='" + EscapeSql(instance.Final_product_description) + "', `final_id_product`='" + EscapeSql(instance.Final_id_product) + "', `final_id_combination`='" + EscapeSql(instance.Final_id_combination) + "', `final_quantity`='" + EscapeSql(instance.Final_quantity) + "', `operation_date`='" + EscapeSql(instance.Operation_date) + "', `deleted`='" + EscapeSql(instance.Deleted) + "'  where `id_transfer_control`= '" + EscapeSql(instance.Id_transfer_control) + "';");
                 
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_transfer_controlDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "transfer_control` set `transfer_description`='" + EscapeSql(instance.Transfer_description) + "', `initial_product_description`='" + EscapeSql(instance.Initial_product_description) + "', `initial_id_product`='" + instance.Initial_id_product + "', `initial_id_combination`='" + instance.Initial_id_combination + "', `initial_quantity`='" + instance.Initial_quantity + "', `operation_description`='" + EscapeSql(instance.Operation_description) + "', `final_product_description`='" + EscapeSql(instance.Final_product_description) + "', `final_id_product`='" + instance.Final_id_product + "', `final_id_combination`='" + instance.Final_id_combination + "', `final_quantity`='" + instance.Final_quantity + "', `operation_date`='" + instance.Operation_date + "', `deleted`='" + instance.Deleted + "'  where `id_transfer_control`= '" + instance.Id_transfer_control + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "transfer_control` set `transfer_description`='" + EscapeSql(instance.Transfer_description) + "', `initial_product_description`='" + EscapeSql(instance.Initial_product_description) + "', `initial_id_product`='" + EscapeSql(instance.Initial_id_product) + "', `initial_id_combination`='" + EscapeSql(instance.Initial_id_combination) + "', `initial_quantity`='" + EscapeSql(instance.Initial_quantity) + "', `operation_description`='" + EscapeSql(instance.Operation_description) + "', `final_product_description`='" + EscapeSql(instance.Final_product_description) + "', `final_id_product`='" + EscapeSql(instance.Final_id_product) + "', `final_id_combination`='" + EscapeSql(instance.Final_id_combination) + "', `final_quantity`='" + EscapeSql(instance.Final_quantity) + "', `operation_date`='" + EscapeSql(instance.Operation_date) + "', `deleted`='" + EscapeSql(instance.Deleted) + "'  where `id_transfer_control`= '" + EscapeSql(instance.Id_transfer_control) + "';");
                    
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_transfer_controlDTO instance)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_transfer_controlDTO instance, string constant, string tableName)
@@ -115,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

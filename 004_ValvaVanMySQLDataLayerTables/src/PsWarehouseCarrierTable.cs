@@ -38,7 +38,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_carrier` (`id_carrier`,`id_warehouse`) VALUES('" + instance.Id_carrier + "','" + instance.Id_warehouse + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_carrier` (`id_carrier`,`id_warehouse`) VALUES('" + EscapeSql(instance.Id_carrier) + "','" + EscapeSql(instance.Id_warehouse) + "');");
 
                
                 return baseId;
@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_carrier` (`id_carrier`,`id_warehouse`) VALUES('" + instance.Id_carrier + "','" + instance.Id_warehouse + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_carrier` (`id_carrier`,`id_warehouse`) VALUES('" + EscapeSql(instance.Id_carrier) + "','" + EscapeSql(instance.Id_warehouse) + "');");
                 return baseId;
 
             }
@@ -68,26 +68,26 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_carrier` set `id_warehouse`='" + instance.Id_warehouse + "'  where `id_carrier`= '" + instance.Id_carrier + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_carrier` set `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "'  where `id_carrier`= '" + EscapeSql(instance.Id_carrier) + "' AND `id_warehouse`= '" + EscapeSql(instance.Id_warehouse) + "';");
                 
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_warehouse_carrierDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_carrier` set `id_warehouse`='" + instance.Id_warehouse + "'  where `id_carrier`= '" + instance.Id_carrier + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_carrier` set `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "'  where `id_carrier`= '" + EscapeSql(instance.Id_carrier) + "' AND `id_warehouse`= '" + EscapeSql(instance.Id_warehouse) + "';");
                    
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_warehouse_carrierDTO instance)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_warehouse_carrierDTO instance, string constant, string tableName)
@@ -115,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

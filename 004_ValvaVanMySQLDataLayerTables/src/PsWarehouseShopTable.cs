@@ -38,7 +38,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_shop` (`id_shop`,`id_warehouse`) VALUES('" + instance.Id_shop + "','" + instance.Id_warehouse + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_shop` (`id_shop`,`id_warehouse`) VALUES('" + EscapeSql(instance.Id_shop) + "','" + EscapeSql(instance.Id_warehouse) + "');");
 
                
                 return baseId;
@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_shop` (`id_shop`,`id_warehouse`) VALUES('" + instance.Id_shop + "','" + instance.Id_warehouse + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_shop` (`id_shop`,`id_warehouse`) VALUES('" + EscapeSql(instance.Id_shop) + "','" + EscapeSql(instance.Id_warehouse) + "');");
                 return baseId;
 
             }
@@ -68,26 +68,26 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_shop` set `id_warehouse`='" + instance.Id_warehouse + "'  where `id_shop`= '" + instance.Id_shop + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_shop` set `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "'  where `id_shop`= '" + EscapeSql(instance.Id_shop) + "' AND `id_warehouse`= '" + EscapeSql(instance.Id_warehouse) + "';");
                 
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_warehouse_shopDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_shop` set `id_warehouse`='" + instance.Id_warehouse + "'  where `id_shop`= '" + instance.Id_shop + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_shop` set `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "'  where `id_shop`= '" + EscapeSql(instance.Id_shop) + "' AND `id_warehouse`= '" + EscapeSql(instance.Id_warehouse) + "';");
                    
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_warehouse_shopDTO instance)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_warehouse_shopDTO instance, string constant, string tableName)
@@ -115,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -38,7 +38,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse` (`id_currency`,`id_address`,`id_employee`,`reference`,`name`,`management_type`,`deleted`) VALUES('" + instance.Id_currency + "','" + instance.Id_address + "','" + instance.Id_employee + "','" + EscapeSql(instance.Reference) + "','" + EscapeSql(instance.Name) + "','" + EscapeSql(instance.Management_type) + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse` (`id_currency`,`id_address`,`id_employee`,`reference`,`name`,`management_type`,`deleted`) VALUES('" + EscapeSql(instance.Id_currency) + "','" + EscapeSql(instance.Id_address) + "','" + EscapeSql(instance.Id_employee) + "','" + EscapeSql(instance.Reference) + "','" + EscapeSql(instance.Name) + "','" + EscapeSql(instance.Management_type) + "','" + EscapeSql(instance.Deleted) + "');");
 
                
                 return baseId;
@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse` (`id_currency`,`id_address`,`id_employee`,`reference`,`name`,`management_type`,`deleted`) VALUES('" + instance.Id_currency + "','" + instance.Id_address + "','" + instance.Id_employee + "','" + EscapeSql(instance.Reference) + "','" + EscapeSql(instance.Name) + "','" + EscapeSql(instance.Management_type) + "','" + instance.Deleted + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse` (`id_currency`,`id_address`,`id_employee`,`reference`,`name`,`management_type`,`deleted`) VALUES('" + EscapeSql(instance.Id_currency) + "','" + EscapeSql(instance.Id_address) + "','" + EscapeSql(instance.Id_employee) + "','" + EscapeSql(instance.Reference) + "','" + EscapeSql(instance.Name) + "','" + EscapeSql(instance.Management_type) + "','" + EscapeSql(instance.Deleted) + "');");
                 return baseId;
 
             }
@@ -68,26 +68,26 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse` set `id_currency`='" + instance.Id_currency + "', `id_address`='" + instance.Id_address + "', `id_employee`='" + instance.Id_employee + "', `reference`='" + EscapeSql(instance.Reference) + "', `name`='" + EscapeSql(instance.Name) + "', `management_type`='" + EscapeSql(instance.Management_type) + "', `deleted`='" + instance.Deleted + "'  where `id_warehouse`= '" + instance.Id_warehouse + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse` set `id_currency`='" + EscapeSql(instance.Id_currency) + "', `id_address`='" + EscapeSql(instance.Id_address) + "', `id_employee`='" + EscapeSql(instance.Id_employee) + "', `reference`='" + EscapeSql(instance.Reference) + "', `name`='" + EscapeSql(instance.Name) + "', `management_type`='" + EscapeSql(instance.Management_type) + "', `deleted`='" + EscapeSql(instance.Deleted) + "'  where `id_warehouse`= '" + EscapeSql(instance.Id_warehouse) + "';");
                 
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_warehouseDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse` set `id_currency`='" + instance.Id_currency + "', `id_address`='" + instance.Id_address + "', `id_employee`='" + instance.Id_employee + "', `reference`='" + EscapeSql(instance.Reference) + "', `name`='" + EscapeSql(instance.Name) + "', `management_type`='" + EscapeSql(instance.Management_type) + "', `deleted`='" + instance.Deleted + "'  where `id_warehouse`= '" + instance.Id_warehouse + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse` set `id_currency`='" + EscapeSql(instance.Id_currency) + "', `id_address`='" + EscapeSql(instance.Id_address) + "', `id_employee`='" + EscapeSql(instance.Id_employee) + "', `reference`='" + EscapeSql(instance.Reference) + "', `name`='" + EscapeSql(instance.Name) + "', `management_type`='" + EscapeSql(instance.Management_type) + "', `deleted`='" + EscapeSql(instance.Deleted) + "'  where `id_warehouse`= '" + EscapeSql(instance.Id_warehouse) + "';");
                    
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_warehouseDTO instance)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_warehouseDTO instance, string constant, string tableName)
@@ -115,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

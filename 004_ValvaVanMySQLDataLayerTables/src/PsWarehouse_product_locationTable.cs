@@ -38,7 +38,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES('" + instance.Id_product + "','" + instance.Id_product_attribute + "','" + instance.Id_warehouse + "','" + EscapeSql(instance.Location) + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES('" + EscapeSql(instance.Id_product) + "','" + EscapeSql(instance.Id_product_attribute) + "','" + EscapeSql(instance.Id_warehouse) + "','" + EscapeSql(instance.Location) + "');");
 
                
                 return baseId;
@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES('" + instance.Id_product + "','" + instance.Id_product_attribute + "','" + instance.Id_warehouse + "','" + EscapeSql(instance.Location) + "');");
+                int baseId = await this.ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix+ "warehouse_product_location` (`id_product`,`id_product_attribute`,`id_warehouse`,`location`) VALUES('" + EscapeSql(instance.Id_product) + "','" + EscapeSql(instance.Id_product_attribute) + "','" + EscapeSql(instance.Id_warehouse) + "','" + EscapeSql(instance.Location) + "');");
                 return baseId;
 
             }
@@ -68,26 +68,26 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_product_location` set `id_product`='" + instance.Id_product + "', `id_product_attribute`='" + instance.Id_product_attribute + "', `id_warehouse`='" + instance.Id_warehouse + "', `location`='" + EscapeSql(instance.Location) + "'  where `id_warehouse_product_location`= '" + instance.Id_warehouse_product_location + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_product_location` set `id_product`='" + EscapeSql(instance.Id_product) + "', `id_product_attribute`='" + EscapeSql(instance.Id_product_attribute) + "', `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "', `location`='" + EscapeSql(instance.Location) + "'  where `id_warehouse_product_location`= '" + EscapeSql(instance.Id_warehouse_product_location) + "';");
                 
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task UpdateDirectly(ps_warehouse_product_locationDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_product_location` set `id_product`='" + instance.Id_product + "', `id_product_attribute`='" + instance.Id_product_attribute + "', `id_warehouse`='" + instance.Id_warehouse + "', `location`='" + EscapeSql(instance.Location) + "'  where `id_warehouse_product_location`= '" + instance.Id_warehouse_product_location + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix+ "warehouse_product_location` set `id_product`='" + EscapeSql(instance.Id_product) + "', `id_product_attribute`='" + EscapeSql(instance.Id_product_attribute) + "', `id_warehouse`='" + EscapeSql(instance.Id_warehouse) + "', `location`='" + EscapeSql(instance.Location) + "'  where `id_warehouse_product_location`= '" + EscapeSql(instance.Id_warehouse_product_location) + "';");
                    
                
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task Delete(ps_warehouse_product_locationDTO instance)
@@ -101,7 +101,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
         public async Task DeleteDirectly(ps_warehouse_product_locationDTO instance, string constant, string tableName)
@@ -115,7 +115,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 

@@ -81,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         }
         /// <summary>
-        /// Errors are swallowed, so a failed or zero-row update is silent to the caller.
+        /// Errors reach the caller; a zero-row update is silent.
         /// </summary>
         public async Task Update(ps_web_browserDTO instance)
         {
@@ -91,6 +91,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -105,6 +106,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -119,6 +121,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -133,6 +136,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }

@@ -78,18 +78,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         }
         /// <summary>
-        /// Rewrites id_shop on every row of the account, so an account linked to several shops
-        /// collapses them all to one shop id, which can fail on a duplicate key and is then
-        /// swallowed.
+        /// Both account and shop ids must match, so only that one link is touched. Errors reach
+        /// the caller.
         /// </summary>
         public async Task Update(ps_webservice_account_shopDTO instance)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "webservice_account_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_webservice_account`= '" + SqlText.Escape(instance.Id_webservice_account) + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "webservice_account_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_webservice_account`= '" + SqlText.Escape(instance.Id_webservice_account) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -100,10 +100,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "webservice_account_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_webservice_account`= '" + SqlText.Escape(instance.Id_webservice_account) + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "webservice_account_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_webservice_account`= '" + SqlText.Escape(instance.Id_webservice_account) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -119,6 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -133,6 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }

@@ -80,7 +80,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         /// <summary>
         /// Overwrites all six columns; a null property is written as '' rather than left unchanged.
-        /// Errors are swallowed.
+        /// Errors reach the caller.
         /// </summary>
         public async Task Update(ps_webservice_accountDTO instance)
         {
@@ -90,6 +90,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -104,6 +105,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -118,6 +120,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -132,6 +135,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }

@@ -78,7 +78,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         /// <summary>
         /// Rewrites resource, method and owning account together, so a null property becomes ''.
-        /// Errors are swallowed.
+        /// Errors reach the caller.
         /// </summary>
         public async Task Update(ps_webservice_permissionDTO instance)
         {
@@ -88,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -102,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -116,6 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -130,6 +133,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }

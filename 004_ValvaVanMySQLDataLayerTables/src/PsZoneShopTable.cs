@@ -77,17 +77,18 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         }
         /// <summary>
-        /// Sets id_shop on every row of the zone, so a zone in several shops ends up pointing at
-        /// one; a duplicate-key failure is swallowed.
+        /// Both ids must match, so only that one zone-shop link is touched; errors reach the
+        /// caller.
         /// </summary>
         public async Task Update(ps_zone_shopDTO instance)
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "zone_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_zone`= '" + SqlText.Escape(instance.Id_zone) + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "zone_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_zone`= '" + SqlText.Escape(instance.Id_zone) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -98,10 +99,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "zone_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_zone`= '" + SqlText.Escape(instance.Id_zone) + "';");
+                int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "zone_shop` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "'  where `id_zone`= '" + SqlText.Escape(instance.Id_zone) + "' AND `id_shop`= '" + SqlText.Escape(instance.Id_shop) + "';");
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -116,6 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -130,6 +133,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }

@@ -78,7 +78,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
         }
         /// <summary>
-        /// Overwrites name and active together; a null name is stored as ''. Errors are swallowed.
+        /// Overwrites name and active together; a null name is stored as ''. Errors reach the caller.
         /// </summary>
         public async Task Update(ps_zoneDTO instance)
         {
@@ -88,6 +88,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -102,6 +103,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -116,6 +118,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }
@@ -130,6 +133,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
             catch (Exception ex)
             {
+                throw;
             }
 
         }

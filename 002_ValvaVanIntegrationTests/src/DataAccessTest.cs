@@ -46,14 +46,14 @@ namespace ValvaVan.Integration.Tests
             datos.ThisEntity = new GroupsEntity
             {
                 PsGroupDTO = new ps_groupDTO { Reduction = "0", Price_display_method = "0", Show_prices = "1", Date_add = ahora, Date_upd = ahora },
-                LstPsGroupLangDTO = new List<ps_group_langDTO> { new ps_group_langDTO { Id_lang = "1", Name = nombre } },
+                LstPsGroupLangDTO = new List<ps_group_langDTO> { new ps_group_langDTO { Id_lang = "1", Name = nombre + " d'Or" } },
                 LstPsGroupShopDTO = new List<ps_group_shopDTO> { new ps_group_shopDTO { Id_shop = "1" } }
             };
 
             Assert.IsTrue(await datos.Save());
             var cargado = await new GroupDataAccess(settings).Load(datos.ThisEntity.PsGroupDTO.Id_group);
 
-            Assert.AreEqual(nombre, cargado.LstPsGroupLangDTO.Single().Name);
+            Assert.AreEqual(nombre + " d'Or", cargado.LstPsGroupLangDTO.Single().Name);
             Assert.AreEqual("1", cargado.LstPsGroupShopDTO.Single().Id_shop);
         }
 
@@ -84,6 +84,38 @@ namespace ValvaVan.Integration.Tests
             var filas = await accesos.Select(perfil);
             Assert.AreEqual("0", filas.Single(f => f.Id_tab == "1").Edit);
             Assert.AreEqual("1", filas.Single(f => f.Id_tab == "2").Edit);
+        }
+
+        [TestMethod]
+        public async Task AttributeGroupLang_UpdateOneLanguage_KeepsTheOther()
+        {
+            var idiomas = new PsAttributeGroupLangTable(settings) { Conexion = BaseDatos.Abrir() };
+            string grupo = new Random().Next(1000, int.MaxValue).ToString();
+            await idiomas.Insert(new ps_attribute_group_langDTO { Id_attribute_group = grupo, Id_lang = "1", Name = "Talla", Public_name = "Talla" });
+            await idiomas.Insert(new ps_attribute_group_langDTO { Id_attribute_group = grupo, Id_lang = "2", Name = "Size", Public_name = "Size" });
+
+            await idiomas.Update(new ps_attribute_group_langDTO { Id_attribute_group = grupo, Id_lang = "2", Name = "Sizes", Public_name = "Sizes" });
+
+            var filas = await idiomas.Select(grupo);
+            Assert.AreEqual("Talla", filas.Single(f => f.Id_lang == "1").Name);
+            Assert.AreEqual("Sizes", filas.Single(f => f.Id_lang == "2").Name);
+        }
+
+        [TestMethod]
+        public async Task CustomerCredit_Delete_KeepsTheCustomer()
+        {
+            var conexion = BaseDatos.Abrir();
+            var cliente = Initializer<ps_customerDTO>.Initilize(new ps_customerDTO { Email = nombre + "@example.com", Firstname = nombre });
+            cliente.Last_passwd_gen = cliente.Birthday = cliente.Newsletter_date_add = cliente.Date_add = cliente.Date_upd = ahora;
+            var clientes = new PsCustomerTable(settings) { Conexion = conexion };
+            string id = (await clientes.Insert(cliente)).ToString();
+            var creditos = new PsCustomerCreditTable(settings) { Conexion = conexion };
+            await creditos.Insert(new ps_customer_creditDTO { Id_customer = id, Credit_max = "500", Balance_actual = "0" });
+
+            await creditos.Delete(new ps_customer_creditDTO { Id_customer = id });
+
+            Assert.AreEqual(0, (await creditos.Select(id)).Count);
+            Assert.AreEqual(1, (await clientes.Select(id)).Count);
         }
 
         [TestMethod]

@@ -24,11 +24,17 @@ namespace ValvaVan.Integration.Tests
         [TestInitialize]
         public void Configurar() => settings = BaseDatos.Configurar();
 
-        [TestMethod]
-        public async Task Customer_SaveAndLoad()
+        private ps_customerDTO NuevoCliente()
         {
             var cliente = Initializer<ps_customerDTO>.Initilize(new ps_customerDTO { Email = nombre + "@example.com", Firstname = nombre });
             cliente.Last_passwd_gen = cliente.Birthday = cliente.Newsletter_date_add = cliente.Date_add = cliente.Date_upd = ahora;
+            return cliente;
+        }
+
+        [TestMethod]
+        public async Task Customer_SaveAndLoad()
+        {
+            var cliente = NuevoCliente();
             var datos = new CustomerDataAccess(settings) { ThisEntity = new CustomerEntity { PsCustomerDTO = cliente, LstPsCustomerGroupDTO = new List<ps_customer_groupDTO> { new ps_customer_groupDTO { Id_group = "3" } } } };
 
             Assert.IsTrue(await datos.Save());
@@ -105,10 +111,8 @@ namespace ValvaVan.Integration.Tests
         public async Task CustomerCredit_Delete_KeepsTheCustomer()
         {
             var conexion = BaseDatos.Abrir();
-            var cliente = Initializer<ps_customerDTO>.Initilize(new ps_customerDTO { Email = nombre + "@example.com", Firstname = nombre });
-            cliente.Last_passwd_gen = cliente.Birthday = cliente.Newsletter_date_add = cliente.Date_add = cliente.Date_upd = ahora;
             var clientes = new PsCustomerTable(settings) { Conexion = conexion };
-            string id = (await clientes.Insert(cliente)).ToString();
+            string id = (await clientes.Insert(NuevoCliente())).ToString();
             var creditos = new PsCustomerCreditTable(settings) { Conexion = conexion };
             await creditos.Insert(new ps_customer_creditDTO { Id_customer = id, Credit_max = "500", Balance_actual = "0" });
 

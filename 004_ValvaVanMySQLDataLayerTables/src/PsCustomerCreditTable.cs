@@ -78,7 +78,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Borra un cliente 
+        /// Borra el crédito de un cliente
         /// </summary>
         public async Task Delete(ps_customer_creditDTO instance)
         {
@@ -95,7 +95,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
 
         /// <summary>
-        /// Borra un cliente 
+        /// Borra el crédito de un cliente
         /// </summary>
         public async Task DeleteDirectly(ps_customer_creditDTO instance, string constant, string tableName)
         {

@@ -92,7 +92,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// </summary>
         public async Task Update(ps_customer_groupDTO obActualizar)
         {
-            await ejecutarComando("Update `" + settingsService.strBDPrefix + "customer_group` set `id_group`= @p0 where `id_customer`= @p1 AND `id_group`= @p2;", obActualizar.Id_group, obActualizar.Id_customer, obActualizar.Id_group);
+            await ejecutarComando("Update `" + settingsService.strBDPrefix + "customer_group` set `id_group`= @p0 where `id_customer`= @p1 AND `id_group`= @p0;", obActualizar.Id_group, obActualizar.Id_customer);
         }
     }
 }

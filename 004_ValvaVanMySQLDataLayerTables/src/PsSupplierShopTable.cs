@@ -54,7 +54,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "supplier_shop` set `id_shop`=@p0 where `id_supplier`=@p1 AND `id_shop`=@p2;", instance.Id_shop, instance.Id_supplier, instance.Id_shop);
+                await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "supplier_shop` set `id_shop`=@p0 where `id_supplier`=@p1 AND `id_shop`=@p0;", instance.Id_shop, instance.Id_supplier);
             }
             catch (Exception)
             {

@@ -67,9 +67,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The WHERE clause uses id_loyalty_state alone, so every language row of the state
-                // receives this id_lang and name.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "loyalty_state_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_loyalty_state`= '" + EscapeSql(instance.Id_loyalty_state) + "';");
+                // The WHERE clause uses id_loyalty_state and id_lang, so only the matching language
+                // row receives this name.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "loyalty_state_lang` set `name`='" + EscapeSql(instance.Name) + "'  where `id_loyalty_state`= '" + EscapeSql(instance.Id_loyalty_state) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (System.Exception)
             {
@@ -81,7 +81,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "loyalty_state_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `name`='" + EscapeSql(instance.Name) + "'  where `id_loyalty_state`= '" + EscapeSql(instance.Id_loyalty_state) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "loyalty_state_lang` set `name`='" + EscapeSql(instance.Name) + "'  where `id_loyalty_state`= '" + EscapeSql(instance.Id_loyalty_state) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (System.Exception)
             {

@@ -138,7 +138,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// <summary>
         /// Builds the same statement as Delete, and errors reach the caller in the same way.
         /// </summary>
-        public async Task deleteDirectly(ps_metaDTO instance, string constant, string tableName)
+        public async Task DeleteDirectly(ps_metaDTO instance, string constant, string tableName)
         {
             try
             {

@@ -20,7 +20,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         }
         public async Task<List<ps_product_comment_criterion_productDTO>> Select(string strID)
         {
-            List<ps_product_comment_criterion_productDTO> lstProductCommentCriterionProduct = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "product_comment_criterion_product;");
+            List<ps_product_comment_criterion_productDTO> lstProductCommentCriterionProduct = await ejecutarConsulta("SELECT * from " + settingsService.strBDPrefix + "product_comment_criterion_product WHERE id_product = '" + SqlText.Escape(strID) + "' ;");
             return lstProductCommentCriterionProduct;
         }
         public async Task<int> Insert(ps_product_comment_criterion_productDTO instance)

@@ -104,7 +104,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_lang` WHERE `id_product` = '" + Escape(instance.Id_product) + "' AND `id_product`= '" + Escape(instance.Id_product) + "' AND `id_shop`= '" + Escape(instance.Id_shop) + "';");
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_lang` WHERE `id_product` = '" + Escape(instance.Id_product) + "' AND `id_lang`= '" + Escape(instance.Id_lang) + "' AND `id_shop`= '" + Escape(instance.Id_shop) + "';");
             }
             catch (Exception e)
             {
@@ -117,7 +117,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_lang` WHERE `id_product` = '" + Escape(instance.Id_product) + "' AND `id_product`= '" + Escape(instance.Id_product) + "' AND `id_shop`= '" + Escape(instance.Id_shop) + "';");
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "product_lang` WHERE `id_product` = '" + Escape(instance.Id_product) + "' AND `id_lang`= '" + Escape(instance.Id_lang) + "' AND `id_shop`= '" + Escape(instance.Id_shop) + "';");
             }
             catch (Exception e)
             {

@@ -96,11 +96,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
         }
 
-        public async Task DeleteDirectly(ps_accessDTO instance, string constant, string tableName)
+        public async Task DeleteDirectly(ps_quick_accessDTO instance, string constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando($"Delete from `{settingsService.strBDPrefix}access` WHERE `id_profile` = {instance.Id_profile} AND `id_tab`= {instance.Id_tab};");
+                int baseId = await ejecutarComando($"Delete from `{settingsService.strBDPrefix}quick_access` WHERE `id_quick_access` = {instance.Id_quick_access}");
             }
             catch (Exception)
             {

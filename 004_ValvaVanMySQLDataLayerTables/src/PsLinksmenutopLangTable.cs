@@ -69,10 +69,9 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // The WHERE clause uses id_linksmenutop alone, so every language row of the entry
-                // gets the same id_lang, id_shop, label and link. On a composite key, that can
-                // collide once more than one language row exists.
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "linksmenutop_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `id_shop`='" + EscapeSql(instance.Id_shop) + "', `label`='" + EscapeSql(instance.Label) + "', `link`='" + EscapeSql(instance.Link) + "'  where `id_linksmenutop`= '" + EscapeSql(instance.Id_linksmenutop) + "';");
+                // The WHERE clause uses id_linksmenutop together with id_lang, so only that
+                // language row of the entry gets the new id_shop, label and link.
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "linksmenutop_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `id_shop`='" + EscapeSql(instance.Id_shop) + "', `label`='" + EscapeSql(instance.Label) + "', `link`='" + EscapeSql(instance.Link) + "'  where `id_linksmenutop`= '" + EscapeSql(instance.Id_linksmenutop) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (System.Exception)
             {
@@ -84,7 +83,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "linksmenutop_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `id_shop`='" + EscapeSql(instance.Id_shop) + "', `label`='" + EscapeSql(instance.Label) + "', `link`='" + EscapeSql(instance.Link) + "'  where `id_linksmenutop`= '" + EscapeSql(instance.Id_linksmenutop) + "';");
+                int baseId = await this.ejecutarComando("Update `" + this.settingsService.strBDPrefix + "linksmenutop_lang` set `id_lang`='" + EscapeSql(instance.Id_lang) + "', `id_shop`='" + EscapeSql(instance.Id_shop) + "', `label`='" + EscapeSql(instance.Label) + "', `link`='" + EscapeSql(instance.Link) + "'  where `id_linksmenutop`= '" + EscapeSql(instance.Id_linksmenutop) + "' AND `id_lang`= '" + EscapeSql(instance.Id_lang) + "';");
             }
             catch (System.Exception)
             {

@@ -47,11 +47,10 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                // Weight and both shipping costs are formatted with Convert.ToString under the
-                // current culture. Unlike PsOrderCartRuleTable, commas are not replaced here, so a
-                // culture that writes 1.5 as "1,5" reaches MySQL as "1,5". Date_add is formatted
-                // the same way. Exceptions return 0.
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_carrier` (`id_order`,`id_carrier`,`id_order_invoice`,`weight`,`shipping_cost_tax_excl`,`shipping_cost_tax_incl`,`tracking_number`,`date_add`) VALUES('" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.Id_carrier) + "','" + EscapeSql(instance.Id_order_invoice) + "','" + EscapeSql(instance.Weight) + "','" + EscapeSql(instance.Shipping_cost_tax_excl) + "','" + EscapeSql(instance.Shipping_cost_tax_incl) + "','" + EscapeSql(instance.Tracking_number) + "','" + EscapeSql(instance.Date_add) + "');");
+                // Weight and both shipping costs have commas replaced by dots, as in
+                // PsOrderCartRuleTable, so a culture that writes 1.5 as "1,5" reaches MySQL as
+                // "1.5". Date_add is sent as given. Exceptions return 0.
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_carrier` (`id_order`,`id_carrier`,`id_order_invoice`,`weight`,`shipping_cost_tax_excl`,`shipping_cost_tax_incl`,`tracking_number`,`date_add`) VALUES('" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.Id_carrier) + "','" + EscapeSql(instance.Id_order_invoice) + "','" + EscapeSql(instance.Weight?.Replace(',', '.')) + "','" + EscapeSql(instance.Shipping_cost_tax_excl?.Replace(',', '.')) + "','" + EscapeSql(instance.Shipping_cost_tax_incl?.Replace(',', '.')) + "','" + EscapeSql(instance.Tracking_number) + "','" + EscapeSql(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception) { return 0; }
@@ -64,7 +63,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_carrier` (`id_order`,`id_carrier`,`id_order_invoice`,`weight`,`shipping_cost_tax_excl`,`shipping_cost_tax_incl`,`tracking_number`,`date_add`) VALUES('" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.Id_carrier) + "','" + EscapeSql(instance.Id_order_invoice) + "','" + EscapeSql(instance.Weight) + "','" + EscapeSql(instance.Shipping_cost_tax_excl) + "','" + EscapeSql(instance.Shipping_cost_tax_incl) + "','" + EscapeSql(instance.Tracking_number) + "','" + EscapeSql(instance.Date_add) + "');");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_carrier` (`id_order`,`id_carrier`,`id_order_invoice`,`weight`,`shipping_cost_tax_excl`,`shipping_cost_tax_incl`,`tracking_number`,`date_add`) VALUES('" + EscapeSql(instance.Id_order) + "','" + EscapeSql(instance.Id_carrier) + "','" + EscapeSql(instance.Id_order_invoice) + "','" + EscapeSql(instance.Weight?.Replace(',', '.')) + "','" + EscapeSql(instance.Shipping_cost_tax_excl?.Replace(',', '.')) + "','" + EscapeSql(instance.Shipping_cost_tax_incl?.Replace(',', '.')) + "','" + EscapeSql(instance.Tracking_number) + "','" + EscapeSql(instance.Date_add) + "');");
                 return baseId;
             }
             catch (Exception) { return 0; }
@@ -75,8 +74,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             try
             {
                 // Overwrites all eight data columns for the matching id_order_carrier. The same
-                // culture formatting applies to the numeric and date fields. Errors reach the caller.
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_carrier` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `weight`='" + EscapeSql(instance.Weight) + "', `shipping_cost_tax_excl`='" + EscapeSql(instance.Shipping_cost_tax_excl) + "', `shipping_cost_tax_incl`='" + EscapeSql(instance.Shipping_cost_tax_incl) + "', `tracking_number`='" + EscapeSql(instance.Tracking_number) + "', `date_add`='" + EscapeSql(instance.Date_add) + "' " +
+                // comma replacement applies to the numeric fields. Errors reach the caller.
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_carrier` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `weight`='" + EscapeSql(instance.Weight?.Replace(',', '.')) + "', `shipping_cost_tax_excl`='" + EscapeSql(instance.Shipping_cost_tax_excl?.Replace(',', '.')) + "', `shipping_cost_tax_incl`='" + EscapeSql(instance.Shipping_cost_tax_incl?.Replace(',', '.')) + "', `tracking_number`='" + EscapeSql(instance.Tracking_number) + "', `date_add`='" + EscapeSql(instance.Date_add) + "' " +
                  " where `id_order_carrier`= '" + EscapeSql(instance.Id_order_carrier) + "';");
             }
             catch (Exception) { throw; }
@@ -86,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_carrier` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `weight`='" + EscapeSql(instance.Weight) + "', `shipping_cost_tax_excl`='" + EscapeSql(instance.Shipping_cost_tax_excl) + "', `shipping_cost_tax_incl`='" + EscapeSql(instance.Shipping_cost_tax_incl) + "', `tracking_number`='" + EscapeSql(instance.Tracking_number) + "', `date_add`='" + EscapeSql(instance.Date_add) + "' " +
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_carrier` set `id_order`='" + EscapeSql(instance.Id_order) + "', `id_carrier`='" + EscapeSql(instance.Id_carrier) + "', `id_order_invoice`='" + EscapeSql(instance.Id_order_invoice) + "', `weight`='" + EscapeSql(instance.Weight?.Replace(',', '.')) + "', `shipping_cost_tax_excl`='" + EscapeSql(instance.Shipping_cost_tax_excl?.Replace(',', '.')) + "', `shipping_cost_tax_incl`='" + EscapeSql(instance.Shipping_cost_tax_incl?.Replace(',', '.')) + "', `tracking_number`='" + EscapeSql(instance.Tracking_number) + "', `date_add`='" + EscapeSql(instance.Date_add) + "' " +
                  " where `id_order_carrier`= '" + EscapeSql(instance.Id_order_carrier) + "';");
             }
             catch (Exception) { throw; }

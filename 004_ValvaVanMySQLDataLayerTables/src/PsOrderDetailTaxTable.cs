@@ -37,7 +37,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 {
                     instance.Id_tax = "0";
                 }
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + SqlText.Escape(instance.Id_order_detail) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Unit_amount) + "','" + SqlText.Escape(instance.Total_amount) + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + SqlText.Escape(instance.Id_order_detail) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Unit_amount.ToString().Replace(",", ".")) + "','" + SqlText.Escape(instance.Total_amount.ToString().Replace(",", ".")) + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
                 return baseId;
             }
 
@@ -56,7 +56,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 {
                     instance.Id_tax = "0";
                 }
-                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + SqlText.Escape(instance.Id_order_detail) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Unit_amount) + "','" + SqlText.Escape(instance.Total_amount) + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
+                int baseId = await ejecutarComando("INSERT INTO `" + settingsService.strBDPrefix + "order_detail_tax` (`id_order_detail`,`id_tax`,`unit_amount`,`total_amount`) VALUES('" + SqlText.Escape(instance.Id_order_detail) + "','" + SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Unit_amount.ToString().Replace(",", ".")) + "','" + SqlText.Escape(instance.Total_amount.ToString().Replace(",", ".")) + "') ON DUPLICATE KEY UPDATE `unit_amount` = " + instance.Unit_amount.ToString().Replace(",", ".") + ",`total_amount` = " + instance.Total_amount.ToString().Replace(",", ".") + "; ");
                 return baseId;
             }
 
@@ -71,7 +71,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `unit_amount`='" + SqlText.Escape(instance.Unit_amount) + "', `total_amount`='" + SqlText.Escape(instance.Total_amount) + "'  where `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `unit_amount`='" + SqlText.Escape(instance.Unit_amount.ToString().Replace(",", ".")) + "', `total_amount`='" + SqlText.Escape(instance.Total_amount.ToString().Replace(",", ".")) + "'  where `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "';");
 
             }
 
@@ -85,7 +85,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `unit_amount`='" + SqlText.Escape(instance.Unit_amount) + "', `total_amount`='" + SqlText.Escape(instance.Total_amount) + "'  where `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "order_detail_tax` set `id_tax`='" + SqlText.Escape(instance.Id_tax) + "', `unit_amount`='" + SqlText.Escape(instance.Unit_amount.ToString().Replace(",", ".")) + "', `total_amount`='" + SqlText.Escape(instance.Total_amount.ToString().Replace(",", ".")) + "'  where `id_order_detail`= '" + SqlText.Escape(instance.Id_order_detail) + "';");
 
             }
 

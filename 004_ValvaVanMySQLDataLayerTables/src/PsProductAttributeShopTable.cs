@@ -3,6 +3,7 @@ using ValvaVan.MySQLDataLayer.BD;
 using ValvaVan.SharedServices.Core.Services;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 
 namespace ValvaVan.MySQLDataLayer.Tables
@@ -26,7 +27,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// </summary>
         private static string EscapeValue(object value)
         {
-            string text = value == null ? string.Empty : value.ToString();
+            string text = value == null ? string.Empty : Convert.ToString(value, CultureInfo.InvariantCulture);
             return text.Replace("\\", "\\\\").Replace("'", "''");
         }
 
@@ -53,9 +54,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
                 {
 
 
-                    // Numbers and dates go through ToString, so their text follows the current
-                    // culture; a decimal 12,5 under a comma culture reaches MySQL as '12,5', not
-                    // 12.5. Any exception returns 0.
+                    // Numbers are written with the invariant culture, so a decimal 12,5 reaches
+                    // MySQL as 12.5 under any culture. Any exception returns 0.
                     int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "product_attribute_shop` (`id_product_attribute`,`id_shop`,`wholesale_price`,`price`,`ecotax`,`weight`,`unit_price_impact`,`default_on`,`minimal_quantity`,`available_date`) VALUES('" + EscapeValue(instance.Id_product_attribute) + "','" + EscapeValue(instance.Id_shop) + "','" + EscapeValue(instance.Wholesale_price) + "','" + EscapeValue(instance.Price) + "','" + EscapeValue(instance.Ecotax) + "','" + EscapeValue(instance.Weight) + "','" + EscapeValue(instance.Unit_price_impact) + "','" + EscapeValue(instance.Default_on) + "','" + EscapeValue(instance.Minimal_quantity) + "','" + EscapeValue(instance.Available_date) + "');");
 
 

@@ -3,6 +3,7 @@ using ValvaVan.MySQLDataLayer.BD;
 using ValvaVan.SharedServices.Core.Services;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Threading.Tasks;
 
 namespace ValvaVan.MySQLDataLayer.Tables
@@ -25,7 +26,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// </summary>
         private static string EscapeValue(object value)
         {
-            string text = value == null ? string.Empty : value.ToString();
+            string text = value == null ? string.Empty : Convert.ToString(value, CultureInfo.InvariantCulture);
             return text.Replace("\\", "\\\\").Replace("'", "''");
         }
 
@@ -54,8 +55,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 
 
                     // id_product_attribute is not in the column list, so the table assigns it.
-                    // Prices, weight and date are sent as culture-dependent ToString text. Any
-                    // exception returns 0.
+                    // Prices and weight are sent as invariant-culture text; the date string is sent
+                    // as given. Any exception returns 0.
                     int baseId = await this.ejecutarComando("INSERT INTO `" + this.settingsService.strBDPrefix + "product_attribute` (`id_product`,`reference`,`supplier_reference`,`location`,`ean13`,`upc`,`wholesale_price`,`price`,`ecotax`,`quantity`,`weight`,`unit_price_impact`,`default_on`,`minimal_quantity`,`available_date`) VALUES('" + EscapeValue(instance.Id_product) + "','" + EscapeValue(instance.Reference) + "','" + EscapeValue(instance.Supplier_reference) + "','" + EscapeValue(instance.Location) + "','" + EscapeValue(instance.Ean13) + "','" + EscapeValue(instance.Upc) + "','" + EscapeValue(instance.Wholesale_price) + "','" + EscapeValue(instance.Price) + "','" + EscapeValue(instance.Ecotax) + "','" + EscapeValue(instance.Quantity) + "','" + EscapeValue(instance.Weight) + "','" + EscapeValue(instance.Unit_price_impact) + "','" + EscapeValue(instance.Default_on) + "','" + EscapeValue(instance.Minimal_quantity) + "','" + EscapeValue(instance.Available_date) + "');");
 
 

@@ -68,11 +68,11 @@ namespace  ValvaVan.MySQLDataLayer.Tables
                 throw;
             }
         }
-        public async Task UpdateDirectly(ps_accessDTO instance, String constant, string tableName)
+        public async Task UpdateDirectly(ps_address_formatDTO instance, String constant, string tableName)
         {
             try
             {
-                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "' AND `id_tab`= '" + SqlText.Escape(instance.Id_tab) + "';");
+                int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "address_format` set `format`='" + SqlText.Escape(instance.Format) + "'  where `id_country`= '" + SqlText.Escape(instance.Id_country) + "';");
             }
             catch (Exception exception)
             {

@@ -62,16 +62,16 @@ namespace ValvaVan.MySQLDataLayer.Tables
             }
         }
 
-        public async Task<int> InsertDirectly(ps_accessDTO instance, string constant, string tableName)
+        public async Task<int> InsertDirectly(ps_order_invoice_taxDTO instance, string constant, string tableName)
         {
             try
             {
                 int baseId =
                     await
                         ejecutarComando(
-                            "INSERT INTO `" + settingsService.strBDPrefix + "access` (`id_profile`,`id_tab`,`view`,`add`,`edit`,`delete`) VALUES('" +
-                            SqlText.Escape(instance.Id_profile) + "','" + SqlText.Escape(instance.Id_tab) + "','" + SqlText.Escape(instance.View) + "','" +
-                            SqlText.Escape(instance.Add) + "','" + SqlText.Escape(instance.Edit) + "','" + SqlText.Escape(instance.Delete) + "');");
+                            "INSERT INTO `" + settingsService.strBDPrefix + "order_invoice_tax` (`id_order_invoice`,`type`,`id_tax`,`amount`) VALUES('" +
+                            SqlText.Escape(instance.Id_order_invoice) + "','" + SqlText.Escape(instance.Type) + "','" +
+                            SqlText.Escape(instance.Id_tax) + "','" + SqlText.Escape(instance.Amount) + "');");
                 return baseId;
             }
             catch (Exception e)

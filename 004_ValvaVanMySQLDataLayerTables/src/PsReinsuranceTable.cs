@@ -65,11 +65,11 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			}
 		}
 
-		public async Task UpdateDirectly(ps_accessDTO instance, string constant, string tableName)
+		public async Task UpdateDirectly(ps_reinsuranceDTO instance, string constant, string tableName)
 		{
 			try
 			{
-				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "access` set `id_tab`='" + SqlText.Escape(instance.Id_tab) + "', `view`='" + SqlText.Escape(instance.View) + "', `add`='" + SqlText.Escape(instance.Add) + "', `edit`='" + SqlText.Escape(instance.Edit) + "', `delete`='" + SqlText.Escape(instance.Delete) + "'  where `id_profile`= '" + SqlText.Escape(instance.Id_profile) + "' AND `id_tab`= '" + SqlText.Escape(instance.Id_tab) + "';");
+				int baseId = await ejecutarComando("Update `" + settingsService.strBDPrefix + "reinsurance` set `id_shop`='" + SqlText.Escape(instance.Id_shop) + "', `file_name`='" + SqlText.Escape(instance.File_name) + "'  where `id_reinsurance`= '" + SqlText.Escape(instance.Id_reinsurance) + "';");
 			}
 			catch (Exception ex)
 			{

@@ -1,5 +1,8 @@
 namespace ValvaVan.MySQLDataLayer.Tables
 {
+    using System;
+    using System.Globalization;
+
     internal static class SqlText
     {
         public static string Escape(object value)
@@ -8,7 +11,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
             {
                 return string.Empty;
             }
-            return value.ToString().Replace("\\", "\\\\").Replace("'", "''");
+            // Numbers are written with a dot whatever the culture.
+            return Convert.ToString(value, CultureInfo.InvariantCulture).Replace("\\", "\\\\").Replace("'", "''");
         }
     }
 }

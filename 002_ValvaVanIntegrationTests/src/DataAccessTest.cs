@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -120,6 +121,43 @@ namespace ValvaVan.Integration.Tests
 
             Assert.AreEqual(0, (await creditos.Select(id)).Count);
             Assert.AreEqual(1, (await clientes.Select(id)).Count);
+        }
+
+        [TestMethod]
+        public async Task ProductLang_DeleteOneLanguage_KeepsTheOther()
+        {
+            var idiomas = new PsProductLangTable(settings) { Conexion = BaseDatos.Abrir() };
+            string producto = new Random().Next(1000, int.MaxValue).ToString(), tienda = settings.intIdShop.ToString();
+            foreach (string idioma in new[] { "1", "2" })
+                await idiomas.Insert(Initializer<ps_product_langDTO>.Initilize(new ps_product_langDTO { Id_product = producto, Id_shop = tienda, Id_lang = idioma, Name = nombre }));
+
+            await idiomas.Delete(new ps_product_langDTO { Id_product = producto, Id_shop = tienda, Id_lang = "2" });
+
+            Assert.AreEqual("1", (await idiomas.Select(producto)).Single().Id_lang);
+        }
+
+        [TestMethod]
+        public async Task ProductShop_InsertUnderCommaCulture_KeepsTheDecimals()
+        {
+            var conexion = BaseDatos.Abrir();
+            var tiendas = new PsProductShopTable(settings) { Conexion = conexion };
+            string producto = new Random().Next(1000, int.MaxValue).ToString();
+            var cultura = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("es-ES");
+            try
+            {
+                await tiendas.Insert(Initializer<ps_product_shopDTO>.Initilize(new ps_product_shopDTO { Id_product = producto, Id_shop = "1", Price = 12.5m, Date_add = ahora, Date_upd = ahora }));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = cultura;
+            }
+
+            using (var orden = conexion.CreateCommand())
+            {
+                orden.CommandText = "SELECT price FROM " + settings.strBDPrefix + "product_shop WHERE id_product = " + producto;
+                Assert.AreEqual(12.5m, Convert.ToDecimal(orden.ExecuteScalar()));
+            }
         }
 
         [TestMethod]

@@ -3,7 +3,6 @@ using ValvaVan.MySQLDataLayer.BD;
 using ValvaVan.SharedServices.Core.Services;
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Threading.Tasks;
 
 namespace ValvaVan.MySQLDataLayer.Tables
@@ -27,8 +26,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         /// </summary>
         private static string EscapeValue(object value)
         {
-            string text = value == null ? string.Empty : Convert.ToString(value, CultureInfo.InvariantCulture);
-            return text.Replace("\\", "\\\\").Replace("'", "''");
+            return SqlText.Escape(value);
         }
 
         public async Task<List<ps_product_attribute_shopDTO>> Select()

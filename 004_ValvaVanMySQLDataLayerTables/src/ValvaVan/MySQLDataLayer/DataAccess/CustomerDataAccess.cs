@@ -57,9 +57,8 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
             // A fresh list per call, so entities from an earlier load are not kept.
             LstEntities = new List<CustomerEntity>();
 
-            // List.ForEach takes the async lambda as async void: ForEach returns once each lambda
-            // reaches its first await, so the returned list may still be filling.
-            lstCustomers.ForEach(async obj =>
+            // Each customer's groups are awaited in turn, so the list is complete when returned.
+            foreach (ps_customerDTO obj in lstCustomers)
             {
                 List<ps_customer_groupDTO> lstCustomerGroups = await psCustomerGroupTable.Select(obj.Id_customer);
 
@@ -70,7 +69,7 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
                     LstPsCustomerGroupDTO = lstCustomerGroups,
                     LstPsAddressDTO = new List<ps_addressDTO>()
                 });
-            });
+            }
 
             cerrarConexion();
 
@@ -87,13 +86,16 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
 
             List<ps_customerDTO> lstCustomers = await psCustomerTable.Select(strId);
 
-            // With several rows the last one wins; with none, thisCustomerEntity keeps its
-            // previous value, or stays null on the first call.
+            // With several rows the last one wins; with none, thisCustomerEntity is null.
+            thisCustomerEntity = null;
             lstCustomers.ForEach(obj => thisCustomerEntity = new CustomerEntity() { PsCustomerDTO = obj });
 
-            List<ps_customer_groupDTO> lstCustomerGroups = await psCustomerGroupTable.Select(strId);
+            if (thisCustomerEntity != null)
+            {
+                List<ps_customer_groupDTO> lstCustomerGroups = await psCustomerGroupTable.Select(strId);
 
-            thisCustomerEntity.LstPsCustomerGroupDTO = lstCustomerGroups;
+                thisCustomerEntity.LstPsCustomerGroupDTO = lstCustomerGroups;
+            }
 
             cerrarConexion();
 
@@ -117,14 +119,14 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
 
                 if (thisCustomerEntity.LstPsCustomerGroupDTO != null && thisCustomerEntity.LstPsCustomerGroupDTO.Count > 0)
                 {
-                    // These async lambdas run as async void, so aceptarTransaccion may run before
-                    // the group inserts finish, and their exceptions do not reach the catch.
-                    thisCustomerEntity.LstPsCustomerGroupDTO.ForEach(async obj =>
+                    // Each group insert is awaited, so aceptarTransaccion runs after all of them
+                    // and their exceptions reach the catch.
+                    foreach (ps_customer_groupDTO obj in thisCustomerEntity.LstPsCustomerGroupDTO)
                     {
                         obj.Id_customer = intId.ToString();
 
                         await psCustomerGroupTable.Insert(obj);
-                    });
+                    }
                 }
 
                 aceptarTransaccion();
@@ -163,10 +165,10 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
                 // has already run.
                 if (thisCustomerEntity.LstPsCustomerGroupDTO != null && thisCustomerEntity.LstPsCustomerGroupDTO.Count > 0)
                 {
-                    thisCustomerEntity.LstPsCustomerGroupDTO.ForEach(async obj =>
+                    foreach (ps_customer_groupDTO obj in thisCustomerEntity.LstPsCustomerGroupDTO)
                     {
                         await psCustomerGroupTable.Insert(obj);
-                    });
+                    }
                 }
 
                 aceptarTransaccion();

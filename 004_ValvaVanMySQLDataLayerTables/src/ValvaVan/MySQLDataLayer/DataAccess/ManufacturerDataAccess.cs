@@ -50,9 +50,9 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
             List<ps_manufacturerDTO> lstManufacturer = await psManufacturerTable.Select();
             LstEntities = new List<ManufacturerEntity>();
 
-            // The async lambdas run as async void, so LoadAll can return before every manufacturer
-            // has been added.
-            lstManufacturer.ForEach(async obj =>
+            // Each manufacturer's lookups are awaited in turn, so every manufacturer is added
+            // before LoadAll returns.
+            foreach (var obj in lstManufacturer)
             {
                 List<ps_manufacturer_langDTO> lstManufacturerLang = await psManufacturerLangTable.Select(obj.Id_manufacturer);
 
@@ -64,7 +64,7 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
                     LstPsManufacturerLangDTO = lstManufacturerLang,
                     LstPsManufacturerShopDTO = lstManufacturerShop
                 });
-            });
+            }
 
             cerrarConexion();
 
@@ -83,8 +83,8 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
             List<ps_manufacturerDTO> lstManufacturer = await psManufacturerTable.Select(strID);
             LstEntities = new List<ManufacturerEntity>();
 
-            // Same async-void ForEach as LoadAll, so the list may be incomplete on return.
-            lstManufacturer.ForEach(async obj =>
+            // Same awaited loop as LoadAll, so the list is complete on return.
+            foreach (var obj in lstManufacturer)
             {
                 List<ps_manufacturer_langDTO> lstManufacturerLang = await psManufacturerLangTable.Select(obj.Id_manufacturer);
 
@@ -96,7 +96,7 @@ namespace ValvaVan.MySQLDataLayer.DataAccess
                     LstPsManufacturerLangDTO = lstManufacturerLang,
                     LstPsManufacturerShopDTO = lstManufacturerShop
                 });
-            });
+            }
 
             cerrarConexion();
 

@@ -308,7 +308,7 @@ namespace ValvaVan.SharedServices.Desktop.Data
                 objStreamWriter.Close();
 
                 //Comprovar existencia del fichero
-                foreach (string strIdiomaComplete in new CLanguageConfig().Languages())
+                foreach (string strIdiomaComplete in this.Languages())
                 {
                     string strIdioma = strIdiomaComplete.Split('|')[1];
                     try

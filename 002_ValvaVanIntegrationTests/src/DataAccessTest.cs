@@ -44,6 +44,7 @@ namespace ValvaVan.Integration.Tests
 
             Assert.AreEqual(nombre, cargado.PsCustomerDTO.Firstname);
             Assert.AreEqual("3", cargado.LstPsCustomerGroupDTO.Single().Id_group);
+            Assert.IsNull(await new CustomerDataAccess(settings).Load("0"));
         }
 
         [TestMethod]

@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
 # Builds every project of ValvaVan.sln and runs all tests (net48 under Mono, under Xvfb).
-# The database tests need the local MariaDB: 001_ValvaVan/Database/start-db.sh starts it and loads the schema.
+# The database tests need the local MariaDB: ValvaVan/Database/start-db.sh starts it and loads the schema.
 set -euo pipefail
 cd "$(dirname "$0")"
-bash 001_ValvaVan/Database/start-db.sh
+bash ValvaVan/Database/start-db.sh
 dotnet build ValvaVan.sln -nologo -v q
 log=$(mktemp)
 status=0

@@ -1,4 +1,4 @@
-// A caller of 004 (ValvaVan.MySQLDataLayer) and 007 (ValvaVan.ViewModel), which the program's forms don't use:
+// A caller of ValvaVan.MySQLDataLayer and ValvaVan.ViewModel, which the program's forms don't use:
 // opens the local database through the data layer, lists the customers with PsCustomerTable and saves one
 // through CreateOrEditCustomerViewModel. Run as the README says (Mono's csharp, which brings in System and System.Linq itself).
 using System.Text;
@@ -21,7 +21,7 @@ class BaseDatosLocal : AccesoBD
     }
 }
 
-// shop passwords are MD5(cookie key + password), as 001's CCrypto.MD5 makes them
+// shop passwords are MD5(cookie key + password), as the program's CCrypto.MD5 makes them
 class CriptografiaMD5 : ICryptographyService
 {
     public string MD5(string texto)

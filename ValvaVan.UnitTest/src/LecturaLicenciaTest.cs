@@ -17,8 +17,8 @@ namespace ValvaVan.UnitTest
             Escribir(Path.Combine(datos, "b/1.0.0.2/user.config"), "nueva", new DateTime(2023, 1, 1));
             Escribir(Path.Combine(datos, "user7.config"), "suelta", new DateTime(2019, 1, 1));
 
-            // as the README runs it: mono with MONO_IOMAP=all, from 009's build output
-            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../009_LecturaLicencia/bin/Debug/LecturaLicencia.exe"));
+            // as the README runs it: mono with MONO_IOMAP=all, from LecturaLicencia's build output
+            string exe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../LecturaLicencia/bin/Debug/LecturaLicencia.exe"));
             var inicio = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false };
             inicio.EnvironmentVariables["HOME"] = home;
             inicio.EnvironmentVariables["MONO_IOMAP"] = "all";

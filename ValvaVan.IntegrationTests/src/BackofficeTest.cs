@@ -20,7 +20,7 @@ using S = ValvaVan.Properties.Settings;
 
 namespace ValvaVan.Integration.Tests
 {
-    /// <summary>Back-office jobs (sellers, transport, localization and taxes, reports, tools, employees and permissions) through 001's controllers and forms.</summary>
+    /// <summary>Back-office jobs (sellers, transport, localization and taxes, reports, tools, employees and permissions) through the program's controllers and forms.</summary>
     [TestClass]
     public class BackofficeTest : Prueba
     {
@@ -490,7 +490,7 @@ namespace ValvaVan.Integration.Tests
         // The templates the program copies into X:\ValvaVan\<connection>\Templates when it connects.
         static void CopiarPlantillas(string destino, [CallerFilePath] string fuente = "")
         {
-            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "001_ValvaVan", "ValvaVan", "Templates");
+            string origen = Path.Combine(Path.GetDirectoryName(fuente), "..", "..", "ValvaVan", "ValvaVan", "Templates");
             Directory.CreateDirectory(destino);
             foreach (string f in Directory.GetFiles(origen)) File.Copy(f, Path.Combine(destino, Path.GetFileName(f)), true);
         }

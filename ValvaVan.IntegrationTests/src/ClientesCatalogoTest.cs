@@ -16,7 +16,7 @@ using S = ValvaVan.Properties.Settings;
 
 namespace ValvaVan.Integration.Tests
 {
-    /// <summary>Customers and catalog jobs through 001's forms and controllers against MariaDB.</summary>
+    /// <summary>Customers and catalog jobs through the program's forms and controllers against MariaDB.</summary>
     [TestClass]
     public class ClientesCatalogoTest : Prueba
     {

@@ -16,7 +16,7 @@ using S = ValvaVan.Properties.Settings;
 
 namespace ValvaVan.Integration.Tests
 {
-    /// <summary>Warehouses, stock movements and suppliers through 001's controllers against MariaDB.</summary>
+    /// <summary>Warehouses, stock movements and suppliers through the program's controllers against MariaDB.</summary>
     [TestClass]
     public class AlmacenesTest : Prueba
     {

@@ -15,7 +15,7 @@ using ValvaVan.SharedServices.Desktop.Services;
 
 namespace ValvaVan.Integration.Tests
 {
-    /// <summary>Points the settings at the local MariaDB of 001_ValvaVan/Database/start-db.sh and opens the data layer's shared connection.</summary>
+    /// <summary>Points the settings at the local MariaDB of ValvaVan/Database/start-db.sh and opens the data layer's shared connection.</summary>
     [TestClass]
     public class BaseDatos : AccesoBD
     {

@@ -18,7 +18,7 @@ using S = ValvaVan.Properties.Settings;
 
 namespace ValvaVan.Integration.Tests
 {
-    /// <summary>TPV jobs (open, sell, invoice, debt, park, return, coupon, drawer, cash out, close) through 001's controllers and forms, as frmTerminales and frmCydeNix join them.</summary>
+    /// <summary>TPV jobs (open, sell, invoice, debt, park, return, coupon, drawer, cash out, close) through the program's controllers and forms, as frmTerminales and frmCydeNix join them.</summary>
     [TestClass]
     public class TpvTest : Prueba
     {

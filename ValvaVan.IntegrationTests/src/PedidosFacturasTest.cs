@@ -9,7 +9,7 @@ using ValvaVan.Properties;
 
 namespace ValvaVan.Integration.Tests
 {
-    /// <summary>Orders, budgets, invoices and accounting through 001's controllers and forms against the local MariaDB.</summary>
+    /// <summary>Orders, budgets, invoices and accounting through the program's controllers and forms against the local MariaDB.</summary>
     [TestClass]
     public class PedidosFacturasTest : Prueba
     {

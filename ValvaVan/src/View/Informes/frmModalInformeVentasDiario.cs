@@ -292,9 +292,9 @@ namespace ValvaVan.View.Informes
 				// PDF is the default export type. Printers are listed as installed on this
 				// machine, in system order.
 				cmbTipoArchivo.SelectedIndex = 0;
-				foreach (string text in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
+				foreach (string impresora in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
 				{
-					 cmbImpresoras.Items.Add(text);
+					 cmbImpresoras.Items.Add(impresora);
 				}
 		  }
 
@@ -371,36 +371,36 @@ namespace ValvaVan.View.Informes
 		  private string sql_string_builder_shops(string id_shops, string tipo)
 		  {
 				string result = "";
-				string text = id_shops;
+				string idTienda = id_shops;
 				if (tipo == "stock_available")
 				{
-					 result = result + "IFNULL(s" + text + ".quantity, 0) as `Stock_total`,";
+					 result = result + "IFNULL(s" + idTienda + ".quantity, 0) as `Stock_total`,";
 				}
 				if (tipo == "left_join_product")
 				{
-					 result = result + " INNER JOIN " + ps_ + "product_shop ps" + text + " ON (ps" + text + ".id_product = p.id_product) and ps" + text + ".id_shop = " + text;
+					 result = result + " INNER JOIN " + ps_ + "product_shop ps" + idTienda + " ON (ps" + idTienda + ".id_product = p.id_product) and ps" + idTienda + ".id_shop = " + idTienda;
 				}
 				if (tipo == "left_join_product_attribute")
 				{
-					 result = result + " LEFT JOIN " + ps_ + "product_attribute_shop pas" + text + " ON IFNULL(pa.id_product_attribute, 0) = pas" + text + ".id_product_attribute and pas" + text + ".id_shop = " + text;
+					 result = result + " LEFT JOIN " + ps_ + "product_attribute_shop pas" + idTienda + " ON IFNULL(pa.id_product_attribute, 0) = pas" + idTienda + ".id_product_attribute and pas" + idTienda + ".id_shop = " + idTienda;
 				}
 				if (tipo == "left_join_stock_available")
 				{
-					 result = result + " LEFT JOIN " + ps_ + "stock_available s" + text + " ON(p.id_product = s" + text + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = s" + text + ".id_product_attribute and s" + text + ".id_shop = " + text;
+					 result = result + " LEFT JOIN " + ps_ + "stock_available s" + idTienda + " ON(p.id_product = s" + idTienda + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = s" + idTienda + ".id_product_attribute and s" + idTienda + ".id_shop = " + idTienda;
 				}
 				if (tipo == "left_join_tax_rule")
 				{
-					 result = result + " LEFT JOIN " + ps_ + "tax_rule tr" + text + " ON (tr" + text + ".id_tax_rules_group = ps" + text + ".id_tax_rules_group) and ps" + text + ".id_shop = " + text + " AND tr" + text + ".id_country = " + Settings.Default.strIdCountry + " and tr" + text + ".id_state = 0";
+					 result = result + " LEFT JOIN " + ps_ + "tax_rule tr" + idTienda + " ON (tr" + idTienda + ".id_tax_rules_group = ps" + idTienda + ".id_tax_rules_group) and ps" + idTienda + ".id_shop = " + idTienda + " AND tr" + idTienda + ".id_country = " + Settings.Default.strIdCountry + " and tr" + idTienda + ".id_state = 0";
 				}
 				if (tipo == "left_join_tax")
 				{
-					 result = result + " LEFT JOIN " + ps_ + "tax t" + text + " ON (t" + text + ".id_tax = tr" + text + ".id_tax)";
+					 result = result + " LEFT JOIN " + ps_ + "tax t" + idTienda + " ON (t" + idTienda + ".id_tax = tr" + idTienda + ".id_tax)";
 				}
 				if (tipo == "left_join_specific_price")
 				{
 					 // This fragment has no leading space, so the caller must supply one. It also
 					 // refers to alias pac, which has to exist in the surrounding query.
-					 result = result + "LEFT JOIN " + ps_ + "specific_price sp" + text + " ON (sp" + text + ".id_product = p.id_product AND sp" + text + ".id_product_attribute IN (0,pac.id_product_attribute) and sp" + text + ".id_shop IN (0," + text + "))";
+					 result = result + "LEFT JOIN " + ps_ + "specific_price sp" + idTienda + " ON (sp" + idTienda + ".id_product = p.id_product AND sp" + idTienda + ".id_product_attribute IN (0,pac.id_product_attribute) and sp" + idTienda + ".id_shop IN (0," + idTienda + "))";
 				}
 				return result;
 		  }
@@ -413,14 +413,14 @@ namespace ValvaVan.View.Informes
 		  private string sql_string_builder_warehouses(string id_warehouse, string tipo)
 		  {
 				string result = "";
-				string text = id_warehouse;
+				string idAlmacen = id_warehouse;
 				if (tipo == "stock_warehouse")
 				{
-					 result = result + "(SELECT SUM(st" + text + ".physical_quantity) as physical_quantity from " + ps_ + "stock as st" + text + " where st" + text + ".id_product = p.id_product and st" + text + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + text + ".id_warehouse = " + text + " LIMIT 1) as `Stock_almacenado`,";
+					 result = result + "(SELECT SUM(st" + idAlmacen + ".physical_quantity) as physical_quantity from " + ps_ + "stock as st" + idAlmacen + " where st" + idAlmacen + ".id_product = p.id_product and st" + idAlmacen + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + idAlmacen + ".id_warehouse = " + idAlmacen + " LIMIT 1) as `Stock_almacenado`,";
 				}
 				if (tipo == "left_join_stock_warehouses")
 				{
-					 result = result + " LEFT JOIN " + ps_ + "stock st" + text + " ON(p.id_product = st" + text + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + text + ".id_product_attribute and st" + text + ".id_warehouse = " + text;
+					 result = result + " LEFT JOIN " + ps_ + "stock st" + idAlmacen + " ON(p.id_product = st" + idAlmacen + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + idAlmacen + ".id_product_attribute and st" + idAlmacen + ".id_warehouse = " + idAlmacen;
 				}
 				return result;
 		  }
@@ -453,15 +453,15 @@ namespace ValvaVan.View.Informes
 		  /// </summary>
 		  private string obtenerEstadosSeleccionados(TreeView treeNode)
 		  {
-				string text = "";
+				string idsEstados = "";
 				foreach (TreeNode node in treeNode.Nodes)
 				{
 					 if (node.Checked)
 					 {
-						  text = text + node.Name + ",";
+						  idsEstados = idsEstados + node.Name + ",";
 					 }
 				}
-				return text;
+				return idsEstados;
 		  }
 
 		  /// <summary>
@@ -470,13 +470,13 @@ namespace ValvaVan.View.Informes
 		  /// </summary>
 		  private string obtenerSeleccionados(TreeView treeView, bool atributos = false)
 		  {
-				string text = "";
+				string seleccionados = "";
 				foreach (TreeNode node in treeView.Nodes)
 				{
-					 text = obtenerdescendientes(node, text, atributos);
+					 seleccionados = obtenerdescendientes(node, seleccionados, atributos);
 				}
-				text = text.TrimEnd(',');
-				return text;
+				seleccionados = seleccionados.TrimEnd(',');
+				return seleccionados;
 		  }
 
 		  /// <summary>
@@ -507,8 +507,8 @@ namespace ValvaVan.View.Informes
 		  /// <summary>
 		  /// Builds and runs the daily report query for the current grouping (radio buttons) using
 		  /// the saved options. Each result row is one calendar day, labelled dia, with one value
-		  /// column per shop slot or payment group. The query text assembled in text, text2 and
-		  /// text3 is never part of the executed query.
+		  /// column per shop slot or payment group. The query text assembled in consultaProductos, camposCategoria and
+		  /// condicionesExtra is never part of the executed query.
 		  /// </summary>
 		  private List<ps_product_reportDTO> cargaInformeInventario(informeVentasDiarioOptionsDTO opciones, int option = 1)
 		  {
@@ -523,24 +523,24 @@ namespace ValvaVan.View.Informes
 				filtros = "";
 				orden2 = "";
 				filtros = filtros + " and o.date_add BETWEEN '" + CTime.toMysqlDate(dtDesde.Value) + " 00:00:00' and '" + CTime.toMysqlDate(dtHasta.Value) + " 23:59:59'";
-				string text = "";
-				string text2 = "";
-				text2 = "prs.id_category_default as id_categoria,  ctl.name as category_name,";
-				text = "select pod.product_name, sum(pod.product_quantity) as total_vendido, pod.product_id as product_id, pod.product_attribute_id, pod.product_ean13, pod.product_reference,pod.product_upc,IFNULL (pm.name,'No Asignado' )as fabricante, IFNULL (sup.name,'No Asignado' )as proveedor," + text2 + " o.id_shop, o.date_add, date_format(o.`date_add`, '%Y-%m') as mes_ano,IFNULL (Round(SUM((podt.total_amount* 100)/rate),2),0) as total_base,IFNULL (Round(SUM(((podt.total_amount)*(100+rate))/rate),2),0) as total_ventas,sum(pr.wholesale_price*pod.product_quantity) as total_coste,IFNULL(IF(SUM(podt.total_amount)<0,-100,100)-((sum(pr.wholesale_price*pod.product_quantity)*100)/Round(((SUM(podt.total_amount)* 100)/rate),2)), 0) as margen,IFNULL(((Round(((SUM(podt.total_amount) * 100) / rate), 2) * 100) / sum(pr.wholesale_price*pod.product_quantity)) + IF(SUM(podt.total_amount) < 0, 100, -100), 0) as margen_coste from " + ps_ + "orders as o ";
-				text = text + "inner join " + ps_ + "order_detail as pod on(o.id_order=pod.id_order) ";
-				text = text + "left join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail=podt.id_order_detail) ";
-				text = text + "left join " + ps_ + "tax as t on (t.id_tax = podt.id_tax) ";
-				text = text + "inner join " + ps_ + "product pr on pr.id_product = pod.product_id ";
-				text = text + "left join " + ps_ + "manufacturer pm on pr.id_manufacturer = pm.id_manufacturer ";
-				text = text + "left join " + ps_ + "supplier sup on sup.id_supplier = pr.id_supplier ";
-				text = text + "left join " + ps_ + "category_lang ctl on ctl.id_category = prs.id_category_default and ctl.id_lang = " + Settings.Default.strIdLang;
-				text = text + " WHERE o.valid = 1 " + filtros;
-				string text3 = "";
-				text += text3;
+				string consultaProductos = "";
+				string camposCategoria = "";
+				camposCategoria = "prs.id_category_default as id_categoria,  ctl.name as category_name,";
+				consultaProductos = "select pod.product_name, sum(pod.product_quantity) as total_vendido, pod.product_id as product_id, pod.product_attribute_id, pod.product_ean13, pod.product_reference,pod.product_upc,IFNULL (pm.name,'No Asignado' )as fabricante, IFNULL (sup.name,'No Asignado' )as proveedor," + camposCategoria + " o.id_shop, o.date_add, date_format(o.`date_add`, '%Y-%m') as mes_ano,IFNULL (Round(SUM((podt.total_amount* 100)/rate),2),0) as total_base,IFNULL (Round(SUM(((podt.total_amount)*(100+rate))/rate),2),0) as total_ventas,sum(pr.wholesale_price*pod.product_quantity) as total_coste,IFNULL(IF(SUM(podt.total_amount)<0,-100,100)-((sum(pr.wholesale_price*pod.product_quantity)*100)/Round(((SUM(podt.total_amount)* 100)/rate),2)), 0) as margen,IFNULL(((Round(((SUM(podt.total_amount) * 100) / rate), 2) * 100) / sum(pr.wholesale_price*pod.product_quantity)) + IF(SUM(podt.total_amount) < 0, 100, -100), 0) as margen_coste from " + ps_ + "orders as o ";
+				consultaProductos = consultaProductos + "inner join " + ps_ + "order_detail as pod on(o.id_order=pod.id_order) ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail=podt.id_order_detail) ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "tax as t on (t.id_tax = podt.id_tax) ";
+				consultaProductos = consultaProductos + "inner join " + ps_ + "product pr on pr.id_product = pod.product_id ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "manufacturer pm on pr.id_manufacturer = pm.id_manufacturer ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "supplier sup on sup.id_supplier = pr.id_supplier ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "category_lang ctl on ctl.id_category = prs.id_category_default and ctl.id_lang = " + Settings.Default.strIdLang;
+				consultaProductos = consultaProductos + " WHERE o.valid = 1 " + filtros;
+				string condicionesExtra = "";
+				consultaProductos += condicionesExtra;
 				orden2 = "";
-				string text4 = "";
-				string text5 = "";
-				int num = 1;
+				string consultaPrincipal = "";
+				string consultaSecundaria = "";
+				int indice = 1;
 				if (rdVentas.Checked)
 				{
 					 eleccion = "ventas";
@@ -548,16 +548,16 @@ namespace ValvaVan.View.Informes
 					 // acts as the day spine. Each tN subquery sums the same days restricted to
 					 // the order states of shop slot N-1. dia is taken from the first joined table
 					 // that has that day.
-					 text4 += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
-					 text4 += " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 ";
-					 text4 = text4 + " from(select sum(total_products_wt+total_shipping_tax_incl) as tienda0, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' GROUP BY CAST(`date_add` AS DATE)) as t0 ";
+					 consultaPrincipal += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
+					 consultaPrincipal += " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 ";
+					 consultaPrincipal = consultaPrincipal + " from(select sum(total_products_wt+total_shipping_tax_incl) as tienda0, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' GROUP BY CAST(`date_add` AS DATE)) as t0 ";
 					 // GetIdEstados returns '' for a slot with no states, giving IN(''). That
 					 // matches no state id, so the column comes back NULL and IFNULL turns it into
 					 // 0. A null slot gives IN(), which MySQL rejects as a syntax error.
-					 text4 = text4 + " left join (select sum(" + left_option + ") as tienda1, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[0] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[0].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t1 on(t1.fecha = t0.fecha) ";
-					 text4 = text4 + " left join (select sum(" + left_option + ") as tienda2, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[1] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[1].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t0.fecha) ";
-					 text4 = text4 + " left join (select sum(" + left_option + ") as tienda3, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[2] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[2].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t0.fecha) ";
-					 text4 = text4 + " left join (select sum(" + left_option + ") as tienda4, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[3] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[3].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t0.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(" + left_option + ") as tienda1, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[0] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[0].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t1 on(t1.fecha = t0.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(" + left_option + ") as tienda2, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[1] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[1].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t0.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(" + left_option + ") as tienda3, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[2] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[2].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t0.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(" + left_option + ") as tienda4, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(" + ((opciones.tiendasSeleccionadas[3] == null) ? "" : GetIdEstados(opciones.tiendasSeleccionadas[3].estados)) + ") GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t0.fecha) ";
 				}
 				else if (rdFormasPago.Checked)
 				{
@@ -565,148 +565,148 @@ namespace ValvaVan.View.Informes
 					 // Per-payment-method report. The outer SELECT exposes one fpN column per
 					 // customised group by adding up the per-method columns of the inner table,
 					 // for example `Cash` + `Card` becoming fp1.
-					 text4 += "SELECT dia,";
-					 string text7 = "(SELECT dia, ";
-					 string text8 = "";
-					 bool flag = false;
-					 // num counts groups, not methods, and is advanced even for empty groups. That
+					 consultaPrincipal += "SELECT dia,";
+					 string consultaInterna = "(SELECT dia, ";
+					 string joinsFormasPago = "";
+					 bool hayFormasPago = false;
+					 // indice counts groups, not methods, and is advanced even for empty groups. That
 					 // keeps fpN aligned with the position of the group in formasPagoSeleccionadas
 					 // and with the fpN headers filled in generarInforme.
-					 foreach (formaPagoPersonalizadaDTO item in opciones.formasPagoSeleccionadas)
+					 foreach (formaPagoPersonalizadaDTO grupo in opciones.formasPagoSeleccionadas)
 					 {
-						  string text9 = "";
-						  foreach (ps_forma_de_pagoDTO item2 in item.formasPago)
+						  string sumaFormasPago = "";
+						  foreach (ps_forma_de_pagoDTO formaPago in grupo.formasPago)
 						  {
-								flag = true;
+								hayFormasPago = true;
 								// Backticks inside a method name are doubled so the name stays a
 								// single quoted MySQL identifier, for example a`b becomes `a``b`.
-								text9 = text9 + "`" + item2.Nombre.Replace("`", "``") + "`+ ";
+								sumaFormasPago = sumaFormasPago + "`" + formaPago.Nombre.Replace("`", "``") + "`+ ";
 						  }
-						  if (flag)
+						  if (hayFormasPago)
 						  {
-								flag = false;
+								hayFormasPago = false;
 								// Cuts the trailing "+ " left after the last method of the group.
 								// Two methods give "`A`+ `B`".
-								text9 = text9.Remove(text9.LastIndexOf('+'));
-								text4 = text4 + "IFNULL(" + text9 + ", 0) as fp" + num + ", ";
+								sumaFormasPago = sumaFormasPago.Remove(sumaFormasPago.LastIndexOf('+'));
+								consultaPrincipal = consultaPrincipal + "IFNULL(" + sumaFormasPago + ", 0) as fp" + indice + ", ";
 						  }
-						  num++;
+						  indice++;
 					 }
 					 // Drops the comma after the last fpN column. If no group has any method, the
 					 // comma found is the one inside "SELECT dia," and the select list is left
 					 // empty.
-					 text4 = text4.Remove(text4.LastIndexOf(',')) + " FROM ";
-					 int num2 = 1;
-					 string text10 = "";
+					 consultaPrincipal = consultaPrincipal.Remove(consultaPrincipal.LastIndexOf(',')) + " FROM ";
+					 int indiceTabla = 1;
+					 string idsEstados = "";
 					 // The order state filter for this report comes from shop slot 4, the single
 					 // shop chosen in cmb_selectedShop, not from the four comparison slots.
 					 foreach (ps_estadosDTO estado in opciones.tiendasSeleccionadas[4].estados)
 					 {
-						  text10 = text10 + estado.id_order_state + ",";
+						  idsEstados = idsEstados + estado.id_order_state + ",";
 					 }
-					 text10 = text10.TrimEnd(',');
-					 foreach (formaPagoPersonalizadaDTO item3 in opciones.formasPagoSeleccionadas)
+					 idsEstados = idsEstados.TrimEnd(',');
+					 foreach (formaPagoPersonalizadaDTO grupo in opciones.formasPagoSeleccionadas)
 					 {
-						  foreach (ps_forma_de_pagoDTO item4 in item3.formasPago)
+						  foreach (ps_forma_de_pagoDTO formaPago in grupo.formasPago)
 						  {
-								string text11 = "";
-								string nombre = item4.Nombre.Replace("`", "``");
+								string filtroEstados = "";
+								string nombre = formaPago.Nombre.Replace("`", "``");
 								// With no states in that slot, the state condition is left out
 								// entirely, so every valid order counts.
-								if (text10 != "")
+								if (idsEstados != "")
 								{
-									 text11 = " and po.current_state in (" + text10 + ")";
+									 filtroEstados = " and po.current_state in (" + idsEstados + ")";
 								}
 								// Every method gets its own column in the inner table, named after
 								// the method, so the outer fpN sums can refer to it by name. Two
 								// groups that contain the same method produce two columns with the
 								// same name.
-								text7 = text7 + "IFNULL(`" + nombre + "`,0) as `" + nombre + "`, ";
+								consultaInterna = consultaInterna + "IFNULL(`" + nombre + "`,0) as `" + nombre + "`, ";
 								// Methods are routed by keywords in their names. "descuento" sums
 								// cart rule values that are not loyalty points. "puntos" sums the
 								// loyalty-point cart rules. "cobrada" sums payments on orders
 								// marked 'A Cuenta' whose own method is not on account. Everything
 								// else sums payments whose method name contains this name.
-								if (item4.Nombre.ToLower().Contains("descuento"))
+								if (formaPago.Nombre.ToLower().Contains("descuento"))
 								{
-									 text8 = text8 + " left join(select sum(value) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-									 // Each method subquery gets its own alias tN. num2 runs
+									 joinsFormasPago = joinsFormasPago + " left join(select sum(value) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+									 // Each method subquery gets its own alias tN. indiceTabla runs
 									 // across all groups, so aliases stay unique even when several
 									 // groups list methods.
-									 text8 = text8 + " INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name not like '%puntos de fidelidad%' and valid = 1 " + text11 + " GROUP BY CAST(po.`date_add` AS DATE)) as t" + num2 + " on (t" + num2 + ".fecha = t0.dia) ";
+									 joinsFormasPago = joinsFormasPago + " INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name not like '%puntos de fidelidad%' and valid = 1 " + filtroEstados + " GROUP BY CAST(po.`date_add` AS DATE)) as t" + indiceTabla + " on (t" + indiceTabla + ".fecha = t0.dia) ";
 								}
-								else if (item4.Nombre.ToLower().Contains("puntos"))
+								else if (formaPago.Nombre.ToLower().Contains("puntos"))
 								{
-									 text8 = text8 + " left join(select sum(value) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-									 text8 = text8 + " INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name like '%puntos de fidelidad%' and valid = 1 " + text11 + " GROUP BY CAST(po.`date_add` AS DATE)) as t" + num2 + " on (t" + num2 + ".fecha = t0.dia) ";
+									 joinsFormasPago = joinsFormasPago + " left join(select sum(value) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+									 joinsFormasPago = joinsFormasPago + " INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name like '%puntos de fidelidad%' and valid = 1 " + filtroEstados + " GROUP BY CAST(po.`date_add` AS DATE)) as t" + indiceTabla + " on (t" + indiceTabla + ".fecha = t0.dia) ";
 								}
-								else if (item4.Nombre.ToLower().Contains("cobrada"))
+								else if (formaPago.Nombre.ToLower().Contains("cobrada"))
 								{
-									 text8 = text8 + " left join(select sum(amount) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-									 text8 = text8 + " INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 " + text11 + " and(payment_method not like '%A cuenta%') and payment ='A Cuenta' GROUP BY CAST(po.`date_add` AS DATE)) as t" + num2 + " on (t" + num2 + ".fecha = t0.dia) ";
+									 joinsFormasPago = joinsFormasPago + " left join(select sum(amount) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+									 joinsFormasPago = joinsFormasPago + " INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 " + filtroEstados + " and(payment_method not like '%A cuenta%') and payment ='A Cuenta' GROUP BY CAST(po.`date_add` AS DATE)) as t" + indiceTabla + " on (t" + indiceTabla + ".fecha = t0.dia) ";
 								}
 								else
 								{
-									 text8 = text8 + " left join(select sum(amount) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+									 joinsFormasPago = joinsFormasPago + " left join(select sum(amount) as `" + nombre + "`, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
 									 // In a LIKE pattern inside a MySQL string, backslashes are
 									 // doubled and single quotes are doubled so the name is
 									 // matched literally as a substring. The wildcards % and _ are
 									 // not escaped.
-									 text8 = text8 + " INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 " + text11 + " and payment_method like '%" + item4.Nombre.Replace("\\", "\\\\").Replace("'", "''") + "%' GROUP BY CAST(po.`date_add` AS DATE)) as t" + num2 + " on (t" + num2 + ".fecha = t0.dia) ";
+									 joinsFormasPago = joinsFormasPago + " INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 " + filtroEstados + " and payment_method like '%" + formaPago.Nombre.Replace("\\", "\\\\").Replace("'", "''") + "%' GROUP BY CAST(po.`date_add` AS DATE)) as t" + indiceTabla + " on (t" + indiceTabla + ".fecha = t0.dia) ";
 								}
-								num2++;
+								indiceTabla++;
 						  }
 					 }
-					 text7 = text7.Remove(text7.LastIndexOf(','));
+					 consultaInterna = consultaInterna.Remove(consultaInterna.LastIndexOf(','));
 					 // The day spine here is every distinct order day in the table, with no
 					 // validity or state filter. Days with no matching payments still appear, with
 					 // zeros.
-					 text7 = text7 + " FROM(select distinct(CAST(po.`date_add` AS DATE)) as dia from " + ps_ + "orders as po ) as t0 ";
-					 text4 = text4 + text7 + text8 + ") as total";
+					 consultaInterna = consultaInterna + " FROM(select distinct(CAST(po.`date_add` AS DATE)) as dia from " + ps_ + "orders as po ) as t0 ";
+					 consultaPrincipal = consultaPrincipal + consultaInterna + joinsFormasPago + ") as total";
 				}
 				else if (rdCategoria.Checked)
 				{
 					 // Per-category sales. t0 is every (day, category, name) combination that has
 					 // an order line, and each shop slot adds a left-joined total of line amounts
 					 // with tax for that category and day.
-					 text4 += "select t0.dia as dia,t0.categoria as id_categoria,category_name,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 FROM ";
-					 text4 = text4 + "(select distinct CAST(`date_add` AS DATE) as dia,catpr.id_category as categoria, name as category_name from " + ps_ + "order_detail as pod INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product) ";
+					 consultaPrincipal += "select t0.dia as dia,t0.categoria as id_categoria,category_name,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 FROM ";
+					 consultaPrincipal = consultaPrincipal + "(select distinct CAST(`date_add` AS DATE) as dia,catpr.id_category as categoria, name as category_name from " + ps_ + "order_detail as pod INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product) ";
 					 // The spine names categories with language 1 and shop 1. The per-slot
 					 // subqueries use the configured language.
-					 text4 = text4 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1)) as t0  ";
+					 consultaPrincipal = consultaPrincipal + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1)) as t0  ";
 					 // One join per shop slot, including the fifth slot. The template data table
 					 // only names four shops, so the fifth column, tienda5, may go unused.
-					 foreach (tiendaDTO tiendasSeleccionada in opciones.tiendasSeleccionadas)
+					 foreach (tiendaDTO tienda in opciones.tiendasSeleccionadas)
 					 {
-						  text4 += "Left join(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda, cl.id_category as categoria FROM ";
-						  text4 = text4 + ps_ + "order_detail as pod ";
-						  text4 = text4 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-						  text4 = text4 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product) ";
-						  text4 = text4 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = " + Settings.Default.strIdLang + " and cl.id_shop = 1) ";
+						  consultaPrincipal += "Left join(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda, cl.id_category as categoria FROM ";
+						  consultaPrincipal = consultaPrincipal + ps_ + "order_detail as pod ";
+						  consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+						  consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product) ";
+						  consultaPrincipal = consultaPrincipal + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = " + Settings.Default.strIdLang + " and cl.id_shop = 1) ";
 						  // Inner joins on order_detail_tax and tax drop lines that have no tax
 						  // row, so untaxed lines are not counted here.
-						  text4 = text4 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-						  text4 = text4 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-						  text4 = text4 + "where valid = 1 and payment not like '%vale%' and current_state in(" + ((tiendasSeleccionada == null) ? "" : GetIdEstados(tiendasSeleccionada.estados)) + ") ";
-						  text4 += "GROUP BY categoria, CAST(`date_add` AS DATE) ";
-						  text4 = text4 + ") as t" + num + " on(t" + num + ".fecha=t0.dia and t" + num + ".categoria=t0.categoria) ";
-						  num++;
+						  consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+						  consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+						  consultaPrincipal = consultaPrincipal + "where valid = 1 and payment not like '%vale%' and current_state in(" + ((tienda == null) ? "" : GetIdEstados(tienda.estados)) + ") ";
+						  consultaPrincipal += "GROUP BY categoria, CAST(`date_add` AS DATE) ";
+						  consultaPrincipal = consultaPrincipal + ") as t" + indice + " on(t" + indice + ".fecha=t0.dia and t" + indice + ".categoria=t0.categoria) ";
+						  indice++;
 					 }
 					 // Only categories of the selected group are kept. An empty group becomes
 					 // IN(''), which matches nothing and yields an empty report.
-					 text4 = text4 + "where t0.categoria in (" + GetIdCategory(opciones.selectedCategoryGroup.categorylist) + ") order by t0.dia asc";
+					 consultaPrincipal = consultaPrincipal + "where t0.categoria in (" + GetIdCategory(opciones.selectedCategoryGroup.categorylist) + ") order by t0.dia asc";
 				}
 				string query = "";
-				// option 1 runs the main query. option 2 runs text5, which this method never
+				// option 1 runs the main query. option 2 runs consultaSecundaria, which this method never
 				// fills, so its inner query is empty. The outer filter keeps only days inside the
 				// picker range, inclusive at both ends.
 				if (option == 1)
 				{
-					 query = "SELECT * from(" + text4 + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Value) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Value) + "' AS DATE) order by dia ASC";
+					 query = "SELECT * from(" + consultaPrincipal + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Value) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Value) + "' AS DATE) order by dia ASC";
 				}
 				else if (option == 2)
 				{
-					 query = "SELECT * from(" + text5 + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Value) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Value) + "' AS DATE) order by dia ASC";
+					 query = "SELECT * from(" + consultaSecundaria + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Value) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Value) + "' AS DATE) order by dia ASC";
 				}
 				return Tools.ejecutaConsultaGenericoTabla<ps_product_reportDTO>(query);
 		  }
@@ -717,20 +717,20 @@ namespace ValvaVan.View.Informes
 		  /// </summary>
 		  private string GetIdEstados(List<ps_estadosDTO> lstestados)
 		  {
-				string text = "";
-				foreach (ps_estadosDTO lstestado in lstestados)
+				string idsEstados = "";
+				foreach (ps_estadosDTO estado in lstestados)
 				{
-					 text = text + lstestado.id_order_state + ",";
+					 idsEstados = idsEstados + estado.id_order_state + ",";
 				}
-				if (text == "")
+				if (idsEstados == "")
 				{
-					 text = "''";
+					 idsEstados = "''";
 				}
 				else
 				{
-					 text = text.Remove(text.LastIndexOf(','));
+					 idsEstados = idsEstados.Remove(idsEstados.LastIndexOf(','));
 				}
-				return text;
+				return idsEstados;
 		  }
 
 		  /// <summary>
@@ -739,20 +739,20 @@ namespace ValvaVan.View.Informes
 		  /// </summary>
 		  private string GetIdCategory(List<categoriaDTO> lstcategorias)
 		  {
-				string text = "";
-				foreach (categoriaDTO lstcategoria in lstcategorias)
+				string idsCategorias = "";
+				foreach (categoriaDTO categoria in lstcategorias)
 				{
-					 text = text + lstcategoria.id_category + ",";
+					 idsCategorias = idsCategorias + categoria.id_category + ",";
 				}
-				if (text == "")
+				if (idsCategorias == "")
 				{
-					 text = "''";
+					 idsCategorias = "''";
 				}
 				else
 				{
-					 text = text.Remove(text.LastIndexOf(','));
+					 idsCategorias = idsCategorias.Remove(idsCategorias.LastIndexOf(','));
 				}
-				return text;
+				return idsCategorias;
 		  }
 
 		  /// <summary>
@@ -765,83 +765,83 @@ namespace ValvaVan.View.Informes
 				filtros = "";
 				orden2 = "";
 				filtros = filtros + " and o.date_add BETWEEN '" + CTime.toMysqlDate(dtDesde.Value) + " 00:00:00' and '" + CTime.toMysqlDate(dtHasta.Value) + " 23:59:59'";
-				string text = "";
-				string text2 = "";
-				text2 = "prs.id_category_default as id_categoria,  ctl.name as category_name,";
-				text = "select pod.product_name, sum(pod.product_quantity) as total_vendido, pod.product_id as product_id, pod.product_attribute_id, pod.product_ean13, pod.product_reference,pod.product_upc,IFNULL (pm.name,'No Asignado' )as fabricante, IFNULL (sup.name,'No Asignado' )as proveedor," + text2 + " o.id_shop, o.date_add, date_format(o.`date_add`, '%Y-%m') as mes_ano,IFNULL (Round(SUM((podt.total_amount* 100)/rate),2),0) as total_base,IFNULL (Round(SUM(((podt.total_amount)*(100+rate))/rate),2),0) as total_ventas,sum(pr.wholesale_price*pod.product_quantity) as total_coste,IFNULL(IF(SUM(podt.total_amount)<0,-100,100)-((sum(pr.wholesale_price*pod.product_quantity)*100)/Round(((SUM(podt.total_amount)* 100)/rate),2)), 0) as margen,IFNULL(((Round(((SUM(podt.total_amount) * 100) / rate), 2) * 100) / sum(pr.wholesale_price*pod.product_quantity)) + IF(SUM(podt.total_amount) < 0, 100, -100), 0) as margen_coste from " + ps_ + "orders as o ";
-				text = text + "inner join " + ps_ + "order_detail as pod on(o.id_order=pod.id_order) ";
-				text = text + "left join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail=podt.id_order_detail) ";
-				text = text + "left join " + ps_ + "tax as t on (t.id_tax = podt.id_tax) ";
-				text = text + "inner join " + ps_ + "product pr on pr.id_product = pod.product_id ";
-				text = text + "left join " + ps_ + "manufacturer pm on pr.id_manufacturer = pm.id_manufacturer ";
-				text = text + "left join " + ps_ + "supplier sup on sup.id_supplier = pr.id_supplier ";
-				text = text + "left join " + ps_ + "category_lang ctl on ctl.id_category = prs.id_category_default and ctl.id_lang = " + Settings.Default.strIdLang;
-				text = text + " WHERE o.valid = 1 " + filtros;
-				string text3 = "";
-				text += text3;
+				string consultaProductos = "";
+				string camposCategoria = "";
+				camposCategoria = "prs.id_category_default as id_categoria,  ctl.name as category_name,";
+				consultaProductos = "select pod.product_name, sum(pod.product_quantity) as total_vendido, pod.product_id as product_id, pod.product_attribute_id, pod.product_ean13, pod.product_reference,pod.product_upc,IFNULL (pm.name,'No Asignado' )as fabricante, IFNULL (sup.name,'No Asignado' )as proveedor," + camposCategoria + " o.id_shop, o.date_add, date_format(o.`date_add`, '%Y-%m') as mes_ano,IFNULL (Round(SUM((podt.total_amount* 100)/rate),2),0) as total_base,IFNULL (Round(SUM(((podt.total_amount)*(100+rate))/rate),2),0) as total_ventas,sum(pr.wholesale_price*pod.product_quantity) as total_coste,IFNULL(IF(SUM(podt.total_amount)<0,-100,100)-((sum(pr.wholesale_price*pod.product_quantity)*100)/Round(((SUM(podt.total_amount)* 100)/rate),2)), 0) as margen,IFNULL(((Round(((SUM(podt.total_amount) * 100) / rate), 2) * 100) / sum(pr.wholesale_price*pod.product_quantity)) + IF(SUM(podt.total_amount) < 0, 100, -100), 0) as margen_coste from " + ps_ + "orders as o ";
+				consultaProductos = consultaProductos + "inner join " + ps_ + "order_detail as pod on(o.id_order=pod.id_order) ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail=podt.id_order_detail) ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "tax as t on (t.id_tax = podt.id_tax) ";
+				consultaProductos = consultaProductos + "inner join " + ps_ + "product pr on pr.id_product = pod.product_id ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "manufacturer pm on pr.id_manufacturer = pm.id_manufacturer ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "supplier sup on sup.id_supplier = pr.id_supplier ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "category_lang ctl on ctl.id_category = prs.id_category_default and ctl.id_lang = " + Settings.Default.strIdLang;
+				consultaProductos = consultaProductos + " WHERE o.valid = 1 " + filtros;
+				string condicionesExtra = "";
+				consultaProductos += condicionesExtra;
 				orden2 = "";
-				string text4 = "";
-				string text5 = "";
+				string consultaPrincipal = "";
+				string consultaSecundaria = "";
 				if (rdVentas.Checked)
 				{
 					 eleccion = "ventas";
-					 text4 += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
+					 consultaPrincipal += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
 					 // Here t1, the first state set, drives the rows, so a day with no orders in
 					 // that set is missing even if other sets have sales on that day.
-					 text4 = text4 + " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 from(select sum(total_products_wt+total_shipping_tax_incl) as tienda1, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(19, 22) GROUP BY CAST(`date_add` AS DATE)) as t1 ";
-					 text4 = text4 + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda2, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(24, 25) GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
-					 text4 = text4 + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda3, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(23) GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 from(select sum(total_products_wt+total_shipping_tax_incl) as tienda1, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(19, 22) GROUP BY CAST(`date_add` AS DATE)) as t1 ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda2, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(24, 25) GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda3, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(23) GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
 					 // The fourth column collects every state outside the three fixed sets, so the
 					 // four columns together cover each valid, non-"vale" order exactly once.
-					 text4 = text4 + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda4, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25) GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha)";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda4, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25) GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha)";
 				}
 				else if (rdFormasPago.Checked)
 				{
 					 eleccion = "formasPago";
-					 text4 += "Select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, IFNULL(t4.fecha, t5.fecha))))) as dia, IFNULL(Efectivo, 0) as efectivo, IFNULL(Tarjeta, 0) as tarjeta, IFNULL(Paypal, 0) as paypal, IFNULL(Transferencia, 0) as transferencia, IFNULL(Vale_descuento, 0) as vale_descuento, IFNULL(Puntos, 0) as puntos, IFNULL(Bonos, 0) as bonos, IFNULL(redsys, 0) as Redsys, IFNULL(contraReembolso, 0) as contrareembolso, IFNULL(tienda, 0) as tienda, IFNULL(credito, 0) as credito,IFNULL(cobra_deuda, 0) as cobra_deuda, IFNULL(gratuito, 0) as gratuito ";
-					 text4 = text4 + "from((select sum(amount) as Efectivo, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Efectivo%' GROUP BY CAST(po.`date_add` AS DATE)) as t1 ";
-					 text4 = text4 + "left join(select sum(amount) as Tarjeta, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Tarjeta%' GROUP BY CAST(po.`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Paypal, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Paypal%' GROUP BY CAST(po.`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Transferencia, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Transferencia%' GROUP BY CAST(po.`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(value) as Vale_descuento, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name not like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t5 on(t5.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Bonos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Bono%' GROUP BY CAST(po.`date_add` AS DATE)) as t6 on(t6.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(value) as Puntos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t7 on(t7.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Redsys, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%redsys%') GROUP BY CAST(po.`date_add` AS DATE)) as t8 on(t8.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as contraReembolso, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%contra%') GROUP BY CAST(po.`date_add` AS DATE)) as t9 on(t9.fecha = t1.fecha) ";
+					 consultaPrincipal += "Select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, IFNULL(t4.fecha, t5.fecha))))) as dia, IFNULL(Efectivo, 0) as efectivo, IFNULL(Tarjeta, 0) as tarjeta, IFNULL(Paypal, 0) as paypal, IFNULL(Transferencia, 0) as transferencia, IFNULL(Vale_descuento, 0) as vale_descuento, IFNULL(Puntos, 0) as puntos, IFNULL(Bonos, 0) as bonos, IFNULL(redsys, 0) as Redsys, IFNULL(contraReembolso, 0) as contrareembolso, IFNULL(tienda, 0) as tienda, IFNULL(credito, 0) as credito,IFNULL(cobra_deuda, 0) as cobra_deuda, IFNULL(gratuito, 0) as gratuito ";
+					 consultaPrincipal = consultaPrincipal + "from((select sum(amount) as Efectivo, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Efectivo%' GROUP BY CAST(po.`date_add` AS DATE)) as t1 ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Tarjeta, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Tarjeta%' GROUP BY CAST(po.`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Paypal, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Paypal%' GROUP BY CAST(po.`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Transferencia, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Transferencia%' GROUP BY CAST(po.`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(value) as Vale_descuento, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name not like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t5 on(t5.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Bonos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Bono%' GROUP BY CAST(po.`date_add` AS DATE)) as t6 on(t6.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(value) as Puntos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t7 on(t7.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Redsys, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%redsys%') GROUP BY CAST(po.`date_add` AS DATE)) as t8 on(t8.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as contraReembolso, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%contra%') GROUP BY CAST(po.`date_add` AS DATE)) as t9 on(t9.fecha = t1.fecha) ";
 					 // Shop payments are de-duplicated by (reference, amount, day) before summing,
 					 // so repeated payment rows for one order reference are counted once. Two
 					 // genuinely equal payments on the same order and day also collapse into one.
-					 text4 = text4 + "left join(select sum(tienda) as tienda, fecha from(select distinct order_reference, amount as tienda, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%tienda%')) as pagos GROUP BY fecha)as t10 on(t10.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as credito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%A cuenta%') GROUP BY CAST(po.`date_add` AS DATE)) as t11 on(t11.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as cobra_deuda, CAST(po.date_add AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(tienda) as tienda, fecha from(select distinct order_reference, amount as tienda, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%tienda%')) as pagos GROUP BY fecha)as t10 on(t10.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as credito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%A cuenta%') GROUP BY CAST(po.`date_add` AS DATE)) as t11 on(t11.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as cobra_deuda, CAST(po.date_add AS DATE) as fecha from " + ps_ + "orders as po ";
 					 // Debt collected: orders marked 'A Cuenta' as a whole whose individual
 					 // payment used some other method.
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method not like '%A cuenta%') and payment = 'A Cuenta' GROUP BY CAST(po.date_add AS DATE)) as t12 on(t12.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as gratuito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%gratuito%') GROUP BY CAST(po.`date_add` AS DATE)) as t13 on(t13.fecha = t1.fecha) ";
-					 text4 += ") order by dia desc  ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method not like '%A cuenta%') and payment = 'A Cuenta' GROUP BY CAST(po.date_add AS DATE)) as t12 on(t12.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as gratuito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%gratuito%') GROUP BY CAST(po.`date_add` AS DATE)) as t13 on(t13.fecha = t1.fecha) ";
+					 consultaPrincipal += ") order by dia desc  ";
 				}
 				string query = "";
 				if (option == 1)
 				{
 					 // This variant filters on the picker Text, not the Value, so the result
 					 // depends on how CTime.toMysqlDate reads the short date text.
-					 query = "SELECT * from(" + text4 + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
+					 query = "SELECT * from(" + consultaPrincipal + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
 				}
 				else if (option == 2)
 				{
-					 query = "SELECT * from(" + text5 + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
+					 query = "SELECT * from(" + consultaSecundaria + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
 				}
 				return Tools.ejecutaConsultaGenericoTabla<ps_product_reportDTO>(query);
 		  }
@@ -877,7 +877,7 @@ namespace ValvaVan.View.Informes
 				List<ps_product_reportDTO> productos = new List<ps_product_reportDTO>();
 				// The waiting form is shown before the query runs. This method never closes it.
 				frmWaiting.mostrar();
-				string text = "";
+				string rutaPlantilla = "";
 				productos = cargaInformeInventario(Settings.Default.lstOpcionesInformeVentasDiario);
 				List<ps_product_reportDTO> productos2 = new List<ps_product_reportDTO>();
 				StiReport stiReport = new StiReport();
@@ -886,130 +886,130 @@ namespace ValvaVan.View.Informes
 					 // Templates are looked up under the root of the drive that holds the current
 					 // directory, not next to the executable. A working directory on C:\anything
 					 // resolves to C:\ValvaVan\Templates.
-					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_metodos_pago.mrt";
+					 rutaPlantilla = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_metodos_pago.mrt";
 				}
 				else if (rdCategoria.Checked)
 				{
-					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_categorias.mrt";
+					 rutaPlantilla = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario_categorias.mrt";
 				}
 				else
 				{
-					 text = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario.mrt";
+					 rutaPlantilla = Directory.GetDirectoryRoot(Directory.GetCurrentDirectory()) + "ValvaVan\\Templates\\informe_diario.mrt";
 				}
-				stiReport.ReportFile = text;
+				stiReport.ReportFile = rutaPlantilla;
 				// Load sits outside the try block, so a missing or unreadable template throws to
 				// the caller instead of showing the message box below.
-				stiReport.Load(text);
+				stiReport.Load(rutaPlantilla);
 				try
 				{
 					 // The "Datos" table is a single row of header labels for the template: the
 					 // date range, the grouping, four shop names and twelve payment group names.
 					 // All columns are strings so the template prints them as given.
-					 DataTable dataTable = new DataTable();
-					 dataTable.TableName = "Datos";
-					 DataColumn column = new DataColumn("fechaDesde");
-					 DataColumn column2 = new DataColumn("fechaHasta");
-					 DataColumn column3 = new DataColumn("eleccion");
-					 DataColumn column4 = new DataColumn("nombreTienda1");
-					 DataColumn column5 = new DataColumn("nombreTienda2");
-					 DataColumn column6 = new DataColumn("nombreTienda3");
-					 DataColumn column7 = new DataColumn("nombreTienda4");
-					 DataColumn column8 = new DataColumn("fp1");
-					 DataColumn column9 = new DataColumn("fp2");
-					 DataColumn column10 = new DataColumn("fp3");
-					 DataColumn column11 = new DataColumn("fp4");
-					 DataColumn column12 = new DataColumn("fp5");
-					 DataColumn column13 = new DataColumn("fp6");
-					 DataColumn column14 = new DataColumn("fp7");
-					 DataColumn column15 = new DataColumn("fp8");
-					 DataColumn column16 = new DataColumn("fp9");
-					 DataColumn column17 = new DataColumn("fp10");
-					 DataColumn column18 = new DataColumn("fp11");
-					 DataColumn column19 = new DataColumn("fp12");
-					 column.DataType = Type.GetType("System.String");
-					 column2.DataType = Type.GetType("System.String");
-					 column3.DataType = Type.GetType("System.String");
-					 column4.DataType = Type.GetType("System.String");
-					 column5.DataType = Type.GetType("System.String");
-					 column6.DataType = Type.GetType("System.String");
-					 column7.DataType = Type.GetType("System.String");
-					 column8.DataType = Type.GetType("System.String");
-					 column9.DataType = Type.GetType("System.String");
-					 column10.DataType = Type.GetType("System.String");
-					 column11.DataType = Type.GetType("System.String");
-					 column12.DataType = Type.GetType("System.String");
-					 column13.DataType = Type.GetType("System.String");
-					 column14.DataType = Type.GetType("System.String");
-					 column15.DataType = Type.GetType("System.String");
-					 column16.DataType = Type.GetType("System.String");
-					 column17.DataType = Type.GetType("System.String");
-					 column18.DataType = Type.GetType("System.String");
-					 column19.DataType = Type.GetType("System.String");
-					 dataTable.Columns.Add(column);
-					 dataTable.Columns.Add(column2);
-					 dataTable.Columns.Add(column3);
-					 dataTable.Columns.Add(column4);
-					 dataTable.Columns.Add(column5);
-					 dataTable.Columns.Add(column6);
-					 dataTable.Columns.Add(column7);
-					 dataTable.Columns.Add(column8);
-					 dataTable.Columns.Add(column9);
-					 dataTable.Columns.Add(column10);
-					 dataTable.Columns.Add(column11);
-					 dataTable.Columns.Add(column12);
-					 dataTable.Columns.Add(column13);
-					 dataTable.Columns.Add(column14);
-					 dataTable.Columns.Add(column15);
-					 dataTable.Columns.Add(column16);
-					 dataTable.Columns.Add(column17);
-					 dataTable.Columns.Add(column18);
-					 dataTable.Columns.Add(column19);
-					 DataRow dataRow = dataTable.NewRow();
-					 dataRow[0] = dtDesde.Value.ToString("dd/MM/yyyy");
-					 dataRow[1] = dtHasta.Value.ToString("dd/MM/yyyy");
-					 dataRow[2] = eleccion;
+					 DataTable tablaDatos = new DataTable();
+					 tablaDatos.TableName = "Datos";
+					 DataColumn colFechaDesde = new DataColumn("fechaDesde");
+					 DataColumn colFechaHasta = new DataColumn("fechaHasta");
+					 DataColumn colEleccion = new DataColumn("eleccion");
+					 DataColumn colNombreTienda1 = new DataColumn("nombreTienda1");
+					 DataColumn colNombreTienda2 = new DataColumn("nombreTienda2");
+					 DataColumn colNombreTienda3 = new DataColumn("nombreTienda3");
+					 DataColumn colNombreTienda4 = new DataColumn("nombreTienda4");
+					 DataColumn colFp1 = new DataColumn("fp1");
+					 DataColumn colFp2 = new DataColumn("fp2");
+					 DataColumn colFp3 = new DataColumn("fp3");
+					 DataColumn colFp4 = new DataColumn("fp4");
+					 DataColumn colFp5 = new DataColumn("fp5");
+					 DataColumn colFp6 = new DataColumn("fp6");
+					 DataColumn colFp7 = new DataColumn("fp7");
+					 DataColumn colFp8 = new DataColumn("fp8");
+					 DataColumn colFp9 = new DataColumn("fp9");
+					 DataColumn colFp10 = new DataColumn("fp10");
+					 DataColumn colFp11 = new DataColumn("fp11");
+					 DataColumn colFp12 = new DataColumn("fp12");
+					 colFechaDesde.DataType = Type.GetType("System.String");
+					 colFechaHasta.DataType = Type.GetType("System.String");
+					 colEleccion.DataType = Type.GetType("System.String");
+					 colNombreTienda1.DataType = Type.GetType("System.String");
+					 colNombreTienda2.DataType = Type.GetType("System.String");
+					 colNombreTienda3.DataType = Type.GetType("System.String");
+					 colNombreTienda4.DataType = Type.GetType("System.String");
+					 colFp1.DataType = Type.GetType("System.String");
+					 colFp2.DataType = Type.GetType("System.String");
+					 colFp3.DataType = Type.GetType("System.String");
+					 colFp4.DataType = Type.GetType("System.String");
+					 colFp5.DataType = Type.GetType("System.String");
+					 colFp6.DataType = Type.GetType("System.String");
+					 colFp7.DataType = Type.GetType("System.String");
+					 colFp8.DataType = Type.GetType("System.String");
+					 colFp9.DataType = Type.GetType("System.String");
+					 colFp10.DataType = Type.GetType("System.String");
+					 colFp11.DataType = Type.GetType("System.String");
+					 colFp12.DataType = Type.GetType("System.String");
+					 tablaDatos.Columns.Add(colFechaDesde);
+					 tablaDatos.Columns.Add(colFechaHasta);
+					 tablaDatos.Columns.Add(colEleccion);
+					 tablaDatos.Columns.Add(colNombreTienda1);
+					 tablaDatos.Columns.Add(colNombreTienda2);
+					 tablaDatos.Columns.Add(colNombreTienda3);
+					 tablaDatos.Columns.Add(colNombreTienda4);
+					 tablaDatos.Columns.Add(colFp1);
+					 tablaDatos.Columns.Add(colFp2);
+					 tablaDatos.Columns.Add(colFp3);
+					 tablaDatos.Columns.Add(colFp4);
+					 tablaDatos.Columns.Add(colFp5);
+					 tablaDatos.Columns.Add(colFp6);
+					 tablaDatos.Columns.Add(colFp7);
+					 tablaDatos.Columns.Add(colFp8);
+					 tablaDatos.Columns.Add(colFp9);
+					 tablaDatos.Columns.Add(colFp10);
+					 tablaDatos.Columns.Add(colFp11);
+					 tablaDatos.Columns.Add(colFp12);
+					 DataRow filaDatos = tablaDatos.NewRow();
+					 filaDatos[0] = dtDesde.Value.ToString("dd/MM/yyyy");
+					 filaDatos[1] = dtHasta.Value.ToString("dd/MM/yyyy");
+					 filaDatos[2] = eleccion;
 					 // Indexes 0 to 3 and 0 to 11 must exist in the saved lists. A null entry,
 					 // such as an empty shop slot saved from a combo with no selection, throws
 					 // NullReferenceException, which lands in the catch block.
-					 dataRow[3] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[0].nombre;
-					 dataRow[4] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[1].nombre;
-					 dataRow[5] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[2].nombre;
-					 dataRow[6] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[3].nombre;
-					 dataRow[7] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[0].nombre;
-					 dataRow[8] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[1].nombre;
-					 dataRow[9] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[2].nombre;
-					 dataRow[10] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[3].nombre;
-					 dataRow[11] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[4].nombre;
-					 dataRow[12] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[5].nombre;
-					 dataRow[13] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[6].nombre;
-					 dataRow[14] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[7].nombre;
-					 dataRow[15] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[8].nombre;
-					 dataRow[16] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[9].nombre;
-					 dataRow[17] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[10].nombre;
-					 dataRow[18] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[11].nombre;
-					 dataTable.Rows.Add(dataRow);
+					 filaDatos[3] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[0].nombre;
+					 filaDatos[4] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[1].nombre;
+					 filaDatos[5] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[2].nombre;
+					 filaDatos[6] = Settings.Default.lstOpcionesInformeVentasDiario.tiendasSeleccionadas[3].nombre;
+					 filaDatos[7] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[0].nombre;
+					 filaDatos[8] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[1].nombre;
+					 filaDatos[9] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[2].nombre;
+					 filaDatos[10] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[3].nombre;
+					 filaDatos[11] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[4].nombre;
+					 filaDatos[12] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[5].nombre;
+					 filaDatos[13] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[6].nombre;
+					 filaDatos[14] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[7].nombre;
+					 filaDatos[15] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[8].nombre;
+					 filaDatos[16] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[9].nombre;
+					 filaDatos[17] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[10].nombre;
+					 filaDatos[18] = Settings.Default.lstOpcionesInformeVentasDiario.formasPagoSeleccionadas[11].nombre;
+					 tablaDatos.Rows.Add(filaDatos);
 					 stiReport.RegData("productos", productos);
 					 // productos2 is always registered empty. The template may still expect a
 					 // source with that name.
 					 stiReport.RegData("productos2", productos2);
-					 stiReport.RegData("datos", dataTable);
-					 DataTable dataTable2 = new DataTable();
-					 dataTable2.TableName = "Orden";
-					 DataColumn column20 = new DataColumn("campoAgrupar");
-					 DataColumn column21 = new DataColumn("Orden");
-					 DataColumn column22 = new DataColumn("AgrupacionMeses");
-					 column20.DataType = Type.GetType("System.String");
-					 column21.DataType = Type.GetType("System.String");
-					 column22.DataType = Type.GetType("System.String");
-					 dataTable2.Columns.Add(column20);
-					 dataTable2.Columns.Add(column21);
-					 dataTable2.Columns.Add(column22);
-					 DataRow dataRow2 = dataTable2.NewRow();
+					 stiReport.RegData("datos", tablaDatos);
+					 DataTable tablaOrden = new DataTable();
+					 tablaOrden.TableName = "Orden";
+					 DataColumn colCampoAgrupar = new DataColumn("campoAgrupar");
+					 DataColumn colOrden = new DataColumn("Orden");
+					 DataColumn colAgrupacionMeses = new DataColumn("AgrupacionMeses");
+					 colCampoAgrupar.DataType = Type.GetType("System.String");
+					 colOrden.DataType = Type.GetType("System.String");
+					 colAgrupacionMeses.DataType = Type.GetType("System.String");
+					 tablaOrden.Columns.Add(colCampoAgrupar);
+					 tablaOrden.Columns.Add(colOrden);
+					 tablaOrden.Columns.Add(colAgrupacionMeses);
+					 DataRow filaOrden = tablaOrden.NewRow();
 					 // Only the Orden column is filled. orden2 is reset to "" by the query
 					 // builder, so the value passed is always empty.
-					 dataRow2[column21] = orden2;
-					 dataTable2.Rows.Add(dataRow2);
-					 stiReport.RegData("orden", dataTable2);
+					 filaOrden[colOrden] = orden2;
+					 tablaOrden.Rows.Add(filaOrden);
+					 stiReport.RegData("orden", tablaOrden);
 					 // Synchronize must run after RegData so the template dictionary picks up the
 					 // registered sources before Compile.
 					 stiReport.Dictionary.Synchronize();
@@ -1080,8 +1080,8 @@ namespace ValvaVan.View.Informes
 		  }
 
 		  /// <summary>
-		  /// Second fixed-layout variant. It adds a category mode in which option 1 (text4) reports
-		  /// one fixed category and option 2 (text5) another, each split into the same four state
+		  /// Second fixed-layout variant. It adds a category mode in which option 1 (consultaPrincipal) reports
+		  /// one fixed category and option 2 (consultaSecundaria) another, each split into the same four state
 		  /// sets.
 		  /// </summary>
 		  private List<ps_product_reportDTO> carga_informe(int option = 1)
@@ -1089,163 +1089,163 @@ namespace ValvaVan.View.Informes
 				filtros = "";
 				orden2 = "";
 				filtros = filtros + " and o.date_add BETWEEN '" + CTime.toMysqlDate(dtDesde.Value) + " 00:00:00' and '" + CTime.toMysqlDate(dtHasta.Value) + " 23:59:59'";
-				string text = "";
-				string text2 = "";
-				text2 = "prs.id_category_default as id_categoria,  ctl.name as category_name,";
-				text = "select pod.product_name, sum(pod.product_quantity) as total_vendido, pod.product_id as product_id, pod.product_attribute_id, pod.product_ean13, pod.product_reference,pod.product_upc,IFNULL (pm.name,'No Asignado' )as fabricante, IFNULL (sup.name,'No Asignado' )as proveedor," + text2 + " o.id_shop, o.date_add, date_format(o.`date_add`, '%Y-%m') as mes_ano,IFNULL (Round(SUM((podt.total_amount* 100)/rate),2),0) as total_base,IFNULL (Round(SUM(((podt.total_amount)*(100+rate))/rate),2),0) as total_ventas,sum(pr.wholesale_price*pod.product_quantity) as total_coste,IFNULL(IF(SUM(podt.total_amount)<0,-100,100)-((sum(pr.wholesale_price*pod.product_quantity)*100)/Round(((SUM(podt.total_amount)* 100)/rate),2)), 0) as margen,IFNULL(((Round(((SUM(podt.total_amount) * 100) / rate), 2) * 100) / sum(pr.wholesale_price*pod.product_quantity)) + IF(SUM(podt.total_amount) < 0, 100, -100), 0) as margen_coste from " + ps_ + "orders as o ";
-				text = text + "inner join " + ps_ + "order_detail as pod on(o.id_order=pod.id_order) ";
-				text = text + "left join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail=podt.id_order_detail) ";
-				text = text + "left join " + ps_ + "tax as t on (t.id_tax = podt.id_tax) ";
-				text = text + "inner join " + ps_ + "product pr on pr.id_product = pod.product_id ";
-				text = text + "left join " + ps_ + "manufacturer pm on pr.id_manufacturer = pm.id_manufacturer ";
-				text = text + "left join " + ps_ + "supplier sup on sup.id_supplier = pr.id_supplier ";
-				text = text + "left join " + ps_ + "category_lang ctl on ctl.id_category = prs.id_category_default and ctl.id_lang = " + Settings.Default.strIdLang;
-				text = text + " WHERE o.valid = 1 " + filtros;
-				string text3 = "";
-				text += text3;
+				string consultaProductos = "";
+				string camposCategoria = "";
+				camposCategoria = "prs.id_category_default as id_categoria,  ctl.name as category_name,";
+				consultaProductos = "select pod.product_name, sum(pod.product_quantity) as total_vendido, pod.product_id as product_id, pod.product_attribute_id, pod.product_ean13, pod.product_reference,pod.product_upc,IFNULL (pm.name,'No Asignado' )as fabricante, IFNULL (sup.name,'No Asignado' )as proveedor," + camposCategoria + " o.id_shop, o.date_add, date_format(o.`date_add`, '%Y-%m') as mes_ano,IFNULL (Round(SUM((podt.total_amount* 100)/rate),2),0) as total_base,IFNULL (Round(SUM(((podt.total_amount)*(100+rate))/rate),2),0) as total_ventas,sum(pr.wholesale_price*pod.product_quantity) as total_coste,IFNULL(IF(SUM(podt.total_amount)<0,-100,100)-((sum(pr.wholesale_price*pod.product_quantity)*100)/Round(((SUM(podt.total_amount)* 100)/rate),2)), 0) as margen,IFNULL(((Round(((SUM(podt.total_amount) * 100) / rate), 2) * 100) / sum(pr.wholesale_price*pod.product_quantity)) + IF(SUM(podt.total_amount) < 0, 100, -100), 0) as margen_coste from " + ps_ + "orders as o ";
+				consultaProductos = consultaProductos + "inner join " + ps_ + "order_detail as pod on(o.id_order=pod.id_order) ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail=podt.id_order_detail) ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "tax as t on (t.id_tax = podt.id_tax) ";
+				consultaProductos = consultaProductos + "inner join " + ps_ + "product pr on pr.id_product = pod.product_id ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "manufacturer pm on pr.id_manufacturer = pm.id_manufacturer ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "supplier sup on sup.id_supplier = pr.id_supplier ";
+				consultaProductos = consultaProductos + "left join " + ps_ + "category_lang ctl on ctl.id_category = prs.id_category_default and ctl.id_lang = " + Settings.Default.strIdLang;
+				consultaProductos = consultaProductos + " WHERE o.valid = 1 " + filtros;
+				string condicionesExtra = "";
+				consultaProductos += condicionesExtra;
 				orden2 = "";
-				string text4 = "";
-				string text5 = "";
+				string consultaPrincipal = "";
+				string consultaSecundaria = "";
 				if (rdVentas.Checked)
 				{
 					 eleccion = "ventas";
-					 text4 += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
-					 text4 = text4 + " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 from(select sum(total_products_wt+total_shipping_tax_incl) as tienda1, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(19, 22) GROUP BY CAST(`date_add` AS DATE)) as t1 ";
-					 text4 = text4 + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda2, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(24, 25) GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
-					 text4 = text4 + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda3, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(23) GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
-					 text4 = text4 + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda4, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25) GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha)";
+					 consultaPrincipal += " Select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia, ";
+					 consultaPrincipal = consultaPrincipal + " IFNULL(t1.tienda1,0) as tienda1,IFNULL(t2.tienda2,0) as tienda2,IFNULL(t3.tienda3,0) as tienda3,IFNULL(t4.tienda4,0) as tienda4 from(select sum(total_products_wt+total_shipping_tax_incl) as tienda1, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(19, 22) GROUP BY CAST(`date_add` AS DATE)) as t1 ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda2, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(24, 25) GROUP BY CAST(`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda3, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state in(23) GROUP BY CAST(`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + " left join (select sum(total_products_wt+total_shipping_tax_incl) as tienda4, current_state, CAST(`date_add` AS DATE) as fecha from " + ps_ + "orders where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25) GROUP BY CAST(`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha)";
 				}
 				else if (rdFormasPago.Checked)
 				{
 					 eleccion = "formasPago";
-					 text4 += "Select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, IFNULL(t4.fecha, t5.fecha))))) as dia, IFNULL(Efectivo, 0) as efectivo, IFNULL(Tarjeta, 0) as tarjeta, IFNULL(Paypal, 0) as paypal, IFNULL(Transferencia, 0) as transferencia, IFNULL(Vale_descuento, 0) as vale_descuento, IFNULL(Puntos, 0) as puntos, IFNULL(Bonos, 0) as bonos, IFNULL(redsys, 0) as Redsys, IFNULL(contraReembolso, 0) as contrareembolso, IFNULL(tienda, 0) as tienda, IFNULL(credito, 0) as credito,IFNULL(cobra_deuda, 0) as cobra_deuda, IFNULL(gratuito, 0) as gratuito ";
-					 text4 = text4 + "from((select sum(amount) as Efectivo, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Efectivo%' GROUP BY CAST(po.`date_add` AS DATE)) as t1 ";
-					 text4 = text4 + "left join(select sum(amount) as Tarjeta, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Tarjeta%' GROUP BY CAST(po.`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Paypal, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Paypal%' GROUP BY CAST(po.`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Transferencia, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Transferencia%' GROUP BY CAST(po.`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(value) as Vale_descuento, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name not like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t5 on(t5.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Bonos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Bono%' GROUP BY CAST(po.`date_add` AS DATE)) as t6 on(t6.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(value) as Puntos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t7 on(t7.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as Redsys, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%redsys%') GROUP BY CAST(po.`date_add` AS DATE)) as t8 on(t8.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as contraReembolso, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%contra%') GROUP BY CAST(po.`date_add` AS DATE)) as t9 on(t9.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(tienda) as tienda, fecha from(select distinct order_reference, amount as tienda, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%tienda%')) as pagos GROUP BY fecha)as t10 on(t10.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as credito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%A cuenta%') GROUP BY CAST(po.`date_add` AS DATE)) as t11 on(t11.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as cobra_deuda, CAST(po.date_add AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method not like '%A cuenta%') and payment = 'A Cuenta' GROUP BY CAST(po.date_add AS DATE)) as t12 on(t12.fecha = t1.fecha) ";
-					 text4 = text4 + "left join(select sum(amount) as gratuito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%gratuito%') GROUP BY CAST(po.`date_add` AS DATE)) as t13 on(t13.fecha = t1.fecha) ";
-					 text4 += ") order by dia desc  ";
+					 consultaPrincipal += "Select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, IFNULL(t4.fecha, t5.fecha))))) as dia, IFNULL(Efectivo, 0) as efectivo, IFNULL(Tarjeta, 0) as tarjeta, IFNULL(Paypal, 0) as paypal, IFNULL(Transferencia, 0) as transferencia, IFNULL(Vale_descuento, 0) as vale_descuento, IFNULL(Puntos, 0) as puntos, IFNULL(Bonos, 0) as bonos, IFNULL(redsys, 0) as Redsys, IFNULL(contraReembolso, 0) as contrareembolso, IFNULL(tienda, 0) as tienda, IFNULL(credito, 0) as credito,IFNULL(cobra_deuda, 0) as cobra_deuda, IFNULL(gratuito, 0) as gratuito ";
+					 consultaPrincipal = consultaPrincipal + "from((select sum(amount) as Efectivo, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Efectivo%' GROUP BY CAST(po.`date_add` AS DATE)) as t1 ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Tarjeta, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Tarjeta%' GROUP BY CAST(po.`date_add` AS DATE)) as t2 on(t2.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Paypal, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Paypal%' GROUP BY CAST(po.`date_add` AS DATE)) as t3 on(t3.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Transferencia, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Transferencia%' GROUP BY CAST(po.`date_add` AS DATE)) as t4 on(t4.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(value) as Vale_descuento, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name not like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t5 on(t5.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Bonos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and payment_method like '%Bono%' GROUP BY CAST(po.`date_add` AS DATE)) as t6 on(t6.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(value) as Puntos, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_cart_rule as pop on(po.id_order = pop.id_order) where name like '%puntos de fidelidad%' and valid = 1 GROUP BY CAST(po.`date_add` AS DATE)) as t7 on(t7.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as Redsys, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%redsys%') GROUP BY CAST(po.`date_add` AS DATE)) as t8 on(t8.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as contraReembolso, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%contra%') GROUP BY CAST(po.`date_add` AS DATE)) as t9 on(t9.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(tienda) as tienda, fecha from(select distinct order_reference, amount as tienda, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%tienda%')) as pagos GROUP BY fecha)as t10 on(t10.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as credito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%A cuenta%') GROUP BY CAST(po.`date_add` AS DATE)) as t11 on(t11.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as cobra_deuda, CAST(po.date_add AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method not like '%A cuenta%') and payment = 'A Cuenta' GROUP BY CAST(po.date_add AS DATE)) as t12 on(t12.fecha = t1.fecha) ";
+					 consultaPrincipal = consultaPrincipal + "left join(select sum(amount) as gratuito, CAST(po.`date_add` AS DATE) as fecha from " + ps_ + "orders as po ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "order_payment as pop on(po.reference = pop.order_reference) where valid = 1 and(payment_method like '%gratuito%') GROUP BY CAST(po.`date_add` AS DATE)) as t13 on(t13.fecha = t1.fecha) ";
+					 consultaPrincipal += ") order by dia desc  ";
 				}
 				else if (rdCategoria.Checked)
 				{
 					 // The four state-set columns for a single category. Each subquery is
 					 // identical apart from its state condition, and t1 drives the rows.
-					 text4 += "select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-					 text4 += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text4 = text4 + "from " + ps_ + "order_detail as pod ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
-					 text4 = text4 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text4 = text4 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text4 = text4 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text4 += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
-					 text4 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text4 += ") as t1 ";
-					 text4 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text4 = text4 + "from " + ps_ + "order_detail as pod ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
-					 text4 = text4 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text4 = text4 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text4 = text4 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text4 += "where valid = 1 and payment not like '%vale%' and current_state in(24, 25)  ";
-					 text4 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text4 += ") as t2 on(t2.fecha = t1.fecha) ";
-					 text4 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text4 = text4 + "from " + ps_ + "order_detail as pod ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
-					 text4 = text4 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text4 = text4 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text4 = text4 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text4 += "where valid = 1 and payment not like '%vale%' and current_state in(23) ";
-					 text4 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text4 += ") as t3 on(t3.fecha = t1.fecha) ";
-					 text4 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text4 = text4 + "from " + ps_ + "order_detail as pod ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text4 = text4 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
-					 text4 = text4 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text4 = text4 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text4 = text4 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text4 += "where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25)  ";
-					 text4 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text4 += ") as t4 on(t4.fecha = t1.fecha) ";
-					 text4 += "order by t1.fecha asc ";
-					 // text5 repeats text4 for another category id. It is only run when option is
+					 consultaPrincipal += "select IFNULL(t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
+					 consultaPrincipal += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaPrincipal = consultaPrincipal + "from " + ps_ + "order_detail as pod ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
+					 consultaPrincipal = consultaPrincipal + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaPrincipal += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
+					 consultaPrincipal += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaPrincipal += ") as t1 ";
+					 consultaPrincipal += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaPrincipal = consultaPrincipal + "from " + ps_ + "order_detail as pod ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
+					 consultaPrincipal = consultaPrincipal + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaPrincipal += "where valid = 1 and payment not like '%vale%' and current_state in(24, 25)  ";
+					 consultaPrincipal += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaPrincipal += ") as t2 on(t2.fecha = t1.fecha) ";
+					 consultaPrincipal += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaPrincipal = consultaPrincipal + "from " + ps_ + "order_detail as pod ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
+					 consultaPrincipal = consultaPrincipal + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaPrincipal += "where valid = 1 and payment not like '%vale%' and current_state in(23) ";
+					 consultaPrincipal += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaPrincipal += ") as t3 on(t3.fecha = t1.fecha) ";
+					 consultaPrincipal += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaPrincipal = consultaPrincipal + "from " + ps_ + "order_detail as pod ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaPrincipal = consultaPrincipal + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (12)) ";
+					 consultaPrincipal = consultaPrincipal + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaPrincipal = consultaPrincipal + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaPrincipal += "where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25)  ";
+					 consultaPrincipal += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaPrincipal += ") as t4 on(t4.fecha = t1.fecha) ";
+					 consultaPrincipal += "order by t1.fecha asc ";
+					 // consultaSecundaria repeats consultaPrincipal for another category id. It is only run when option is
 					 // 2.
-					 text5 += "select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
-					 text5 += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text5 = text5 + "from " + ps_ + "order_detail as pod ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
-					 text5 = text5 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text5 = text5 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text5 = text5 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text5 += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
-					 text5 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text5 += ") as t1 ";
-					 text5 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text5 = text5 + "from " + ps_ + "order_detail as pod ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
-					 text5 = text5 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text5 = text5 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text5 = text5 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text5 += "where valid = 1 and payment not like '%vale%' and current_state in(24, 25)  ";
-					 text5 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text5 += ") as t2 on(t2.fecha = t1.fecha) ";
-					 text5 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text5 = text5 + "from " + ps_ + "order_detail as pod ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
-					 text5 = text5 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text5 = text5 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text5 = text5 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text5 += "where valid = 1 and payment not like '%vale%' and current_state in(23) ";
-					 text5 += "GROUP BY CAST(`date_add` AS DATE)  ";
-					 text5 += ") as t3 on(t3.fecha = t1.fecha) ";
-					 text5 += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
-					 text5 = text5 + "from " + ps_ + "order_detail as pod ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
-					 text5 = text5 + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
-					 text5 = text5 + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
-					 text5 = text5 + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
-					 text5 = text5 + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
-					 text5 += "where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25)  ";
-					 text5 += "GROUP BY CAST(`date_add` AS DATE) ";
-					 text5 += ") as t4 on(t4.fecha = t1.fecha) ";
-					 text5 += "order by t1.fecha asc ";
+					 consultaSecundaria += "select IFNULL (t1.fecha, IFNULL(t2.fecha, IFNULL(t2.fecha, IFNULL(t3.fecha, t4.fecha)))) as dia,IFNULL(t1.tienda, 0) as tienda1,IFNULL(t2.tienda, 0) as tienda2,IFNULL(t3.tienda, 0) as tienda3,IFNULL(t4.tienda, 0) as tienda4 from ";
+					 consultaSecundaria += "(select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaSecundaria = consultaSecundaria + "from " + ps_ + "order_detail as pod ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
+					 consultaSecundaria = consultaSecundaria + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaSecundaria += "where valid = 1 and payment not like '%vale%' and current_state in(19, 22) ";
+					 consultaSecundaria += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaSecundaria += ") as t1 ";
+					 consultaSecundaria += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaSecundaria = consultaSecundaria + "from " + ps_ + "order_detail as pod ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
+					 consultaSecundaria = consultaSecundaria + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaSecundaria += "where valid = 1 and payment not like '%vale%' and current_state in(24, 25)  ";
+					 consultaSecundaria += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaSecundaria += ") as t2 on(t2.fecha = t1.fecha) ";
+					 consultaSecundaria += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaSecundaria = consultaSecundaria + "from " + ps_ + "order_detail as pod ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
+					 consultaSecundaria = consultaSecundaria + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaSecundaria += "where valid = 1 and payment not like '%vale%' and current_state in(23) ";
+					 consultaSecundaria += "GROUP BY CAST(`date_add` AS DATE)  ";
+					 consultaSecundaria += ") as t3 on(t3.fecha = t1.fecha) ";
+					 consultaSecundaria += "left join (select CAST(`date_add` AS DATE) as fecha, IFNULL(Round(SUM(pod.total_price_tax_incl), 2), 0) as tienda ";
+					 consultaSecundaria = consultaSecundaria + "from " + ps_ + "order_detail as pod ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "orders as o on(pod.id_order = o.id_order) ";
+					 consultaSecundaria = consultaSecundaria + "INNER JOIN " + ps_ + "category_product as catpr on(pod.product_id = catpr.id_product and catpr.id_category in (13)) ";
+					 consultaSecundaria = consultaSecundaria + "left JOIN " + ps_ + "category_lang as cl on(catpr.id_category = cl.id_category and cl.id_lang = 1 and cl.id_shop = 1) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "order_detail_tax as podt on(pod.id_order_detail = podt.id_order_detail) ";
+					 consultaSecundaria = consultaSecundaria + "inner join " + ps_ + "tax as t on(t.id_tax = podt.id_tax) ";
+					 consultaSecundaria += "where valid = 1 and payment not like '%vale%' and current_state not in(19, 22, 23, 24, 25)  ";
+					 consultaSecundaria += "GROUP BY CAST(`date_add` AS DATE) ";
+					 consultaSecundaria += ") as t4 on(t4.fecha = t1.fecha) ";
+					 consultaSecundaria += "order by t1.fecha asc ";
 				}
 				string query = "";
 				if (option == 1)
 				{
-					 query = "SELECT * from(" + text4 + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
+					 query = "SELECT * from(" + consultaPrincipal + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
 				}
 				else if (option == 2)
 				{
-					 query = "SELECT * from(" + text5 + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
+					 query = "SELECT * from(" + consultaSecundaria + ") as tabla where dia between CAST( '" + CTime.toMysqlDate(dtDesde.Text) + "' AS DATE) and  CAST( '" + CTime.toMysqlDate(dtHasta.Text) + "' AS DATE)";
 				}
 				return Tools.ejecutaConsultaGenericoTabla<ps_product_reportDTO>(query);
 		  }
@@ -1359,15 +1359,15 @@ namespace ValvaVan.View.Informes
 				try
 				{
 					 actualizando = true;
-					 ComboBox comboBox = cmb_selectedShop;
-					 ComboBox comboBox2 = cmb_selected1;
-					 ComboBox comboBox3 = cmb_selected2;
-					 ComboBox comboBox4 = cmb_selected3;
-					 ComboBox comboBox5 = cmb_selected4;
-					 comboBox5.DataSource = null;
+					 ComboBox cmbTienda = cmb_selectedShop;
+					 ComboBox cmbTienda1 = cmb_selected1;
+					 ComboBox cmbTienda2 = cmb_selected2;
+					 ComboBox cmbTienda3 = cmb_selected3;
+					 ComboBox cmbTienda4 = cmb_selected4;
+					 cmbTienda4.DataSource = null;
 					 // All shop selectors are unbound first, so a stale list cannot raise
 					 // selection events while the new lists are attached.
-					 comboBox4.DataSource = (comboBox3.DataSource = (comboBox2.DataSource = (comboBox.DataSource = null)));
+					 cmbTienda3.DataSource = (cmbTienda2.DataSource = (cmbTienda1.DataSource = (cmbTienda.DataSource = null)));
 					 List<int> indexTiendasSeleccionadas = Settings.Default.lstOpcionesInformeVentasDiario.indexTiendasSeleccionadas;
 					 List<tiendaDTO> tiendas = Settings.Default.lstOpcionesInformeVentasDiario.tiendas;
 					 // Each combo gets its own BindingContext because all five share the same
@@ -1410,22 +1410,22 @@ namespace ValvaVan.View.Informes
 					 // The category group index is restored from its own field, not from a list.
 					 // The catch block resets it to 0 if it is out of range.
 					 cmbCategoryGroup.SelectedIndex = Settings.Default.lstOpcionesInformeVentasDiario.indexSelectedCategoryGroup;
-					 ComboBox comboBox6 = cmbPaymentSelected1;
-					 ComboBox comboBox7 = cmbPaymentSelected2;
-					 ComboBox comboBox8 = cmbPaymentSelected3;
-					 ComboBox comboBox9 = cmbPaymentSelected4;
-					 ComboBox comboBox10 = cmbPaymentSelected5;
-					 ComboBox comboBox11 = cmbPaymentSelected6;
-					 ComboBox comboBox12 = cmbPaymentSelected7;
-					 ComboBox comboBox13 = cmbPaymentSelected8;
-					 ComboBox comboBox14 = cmbPaymentSelected9;
-					 ComboBox comboBox15 = cmbPaymentSelected10;
-					 ComboBox comboBox16 = cmbPaymentSelected11;
-					 ComboBox comboBox17 = cmbPaymentSelected12;
-					 comboBox17.DataSource = null;
+					 ComboBox cmbFormaPago1 = cmbPaymentSelected1;
+					 ComboBox cmbFormaPago2 = cmbPaymentSelected2;
+					 ComboBox cmbFormaPago3 = cmbPaymentSelected3;
+					 ComboBox cmbFormaPago4 = cmbPaymentSelected4;
+					 ComboBox cmbFormaPago5 = cmbPaymentSelected5;
+					 ComboBox cmbFormaPago6 = cmbPaymentSelected6;
+					 ComboBox cmbFormaPago7 = cmbPaymentSelected7;
+					 ComboBox cmbFormaPago8 = cmbPaymentSelected8;
+					 ComboBox cmbFormaPago9 = cmbPaymentSelected9;
+					 ComboBox cmbFormaPago10 = cmbPaymentSelected10;
+					 ComboBox cmbFormaPago11 = cmbPaymentSelected11;
+					 ComboBox cmbFormaPago12 = cmbPaymentSelected12;
+					 cmbFormaPago12.DataSource = null;
 					 // Same as for the shop selectors: unbind all twelve payment combos before
 					 // rebinding so no half-bound combo fires a save.
-					 comboBox16.DataSource = (comboBox15.DataSource = (comboBox14.DataSource = (comboBox13.DataSource = (comboBox12.DataSource = (comboBox11.DataSource = (comboBox10.DataSource = (comboBox9.DataSource = (comboBox8.DataSource = (comboBox7.DataSource = (comboBox6.DataSource = null))))))))));
+					 cmbFormaPago11.DataSource = (cmbFormaPago10.DataSource = (cmbFormaPago9.DataSource = (cmbFormaPago8.DataSource = (cmbFormaPago7.DataSource = (cmbFormaPago6.DataSource = (cmbFormaPago5.DataSource = (cmbFormaPago4.DataSource = (cmbFormaPago3.DataSource = (cmbFormaPago2.DataSource = (cmbFormaPago1.DataSource = null))))))))));
 					 List<int> indexFormasPagoSeleccionadas = Settings.Default.lstOpcionesInformeVentasDiario.indexFormasPagoSeleccionadas;
 					 // As with the shops, every payment combo gets a private BindingContext so the
 					 // twelve views over formasPagoPersonalizadas keep independent positions.
@@ -1517,18 +1517,18 @@ namespace ValvaVan.View.Informes
 		  /// </summary>
 		  private List<ps_forma_de_pagoDTO> actualizaformasdepago()
 		  {
-				List<ps_forma_de_pagoDTO> list = objFormaPago.getPaymentMethod();
-				ps_forma_de_pagoDTO item = new ps_forma_de_pagoDTO
+				List<ps_forma_de_pagoDTO> formasPago = objFormaPago.getPaymentMethod();
+				ps_forma_de_pagoDTO puntosFidelidad = new ps_forma_de_pagoDTO
 				{
 					 Nombre = "Puntos de fidelidad"
 				};
-				list.Add(item);
-				ps_forma_de_pagoDTO item2 = new ps_forma_de_pagoDTO
+				formasPago.Add(puntosFidelidad);
+				ps_forma_de_pagoDTO deudaCobrada = new ps_forma_de_pagoDTO
 				{
 					 Nombre = "Deuda Cobrada"
 				};
-				list.Add(item2);
-				return list;
+				formasPago.Add(deudaCobrada);
+				return formasPago;
 		  }
 
 		  /// <summary>

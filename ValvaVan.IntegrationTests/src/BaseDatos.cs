@@ -24,8 +24,7 @@ namespace ValvaVan.Integration.Tests
 
         public static SettingsService Configurar()
         {
-            var s = new SettingsService { strServer = "127.0.0.1", strBDPort = "3306", strBD = Nombre, strUser = "valvavan", strPassword = "valvavan", strBDPrefix = "ps_", strIdLang = "1", intIdShop = 1, strTiendasSeleccionadas = "1", blIsEmbedded = false, blTunelHttp = false };
-            return s;
+            return new SettingsService { strServer = "127.0.0.1", strBDPort = "3306", strBD = Nombre, strUser = "valvavan", strPassword = "valvavan", strBDPrefix = "ps_", strIdLang = "1", intIdShop = 1, strTiendasSeleccionadas = "1", blIsEmbedded = false, blTunelHttp = false };
         }
 
         public static MySqlConnection Abrir()

@@ -72,23 +72,23 @@ namespace ValvaVan.View
 
             texto_buscar = texto_buscar.Replace("\\", "\\\\");
 
-            string text = " AND (pl.name LIKE '%" + texto_buscar.Replace("'", "''") + "%'";
-            text = text + " OR p.reference LIKE '%" + texto_buscar.Replace("'", "''") + "%' OR pa.reference LIKE '%" + texto_buscar.Replace("'", "''") + "%' ";
-            text = text + " OR p.ean13 LIKE '%" + texto_buscar.Replace("'", "''") + "%' OR pa.ean13 LIKE '%" + texto_buscar.Replace("'", "''") + "%' ";
+            string condicionBusqueda = " AND (pl.name LIKE '%" + texto_buscar.Replace("'", "''") + "%'";
+            condicionBusqueda = condicionBusqueda + " OR p.reference LIKE '%" + texto_buscar.Replace("'", "''") + "%' OR pa.reference LIKE '%" + texto_buscar.Replace("'", "''") + "%' ";
+            condicionBusqueda = condicionBusqueda + " OR p.ean13 LIKE '%" + texto_buscar.Replace("'", "''") + "%' OR pa.ean13 LIKE '%" + texto_buscar.Replace("'", "''") + "%' ";
             if (!Settings.Default.strUrlShop.Contains("example-store"))
             {
-                text = text + " OR p.upc LIKE '%" + texto_buscar.Replace("'", "''") + "%'OR pa.upc LIKE '%" + texto_buscar.Replace("'", "''") + "%' ";
+                condicionBusqueda = condicionBusqueda + " OR p.upc LIKE '%" + texto_buscar.Replace("'", "''") + "%'OR pa.upc LIKE '%" + texto_buscar.Replace("'", "''") + "%' ";
             }
             if (Settings.Default.blBuscarReferenciaProveedor)
             {
-                text = text + " OR psup.product_supplier_reference LIKE '%" + texto_buscar.Replace("'", "''") + "%'";
+                condicionBusqueda = condicionBusqueda + " OR psup.product_supplier_reference LIKE '%" + texto_buscar.Replace("'", "''") + "%'";
             }
             if (Settings.Default.blNombreCampo)
             {
-                text = text + " or (p." + Settings.Default.strNombreCampo + " LIKE '%" + texto_buscar.Replace("'", "''") + "%' OR pa.ean13 LIKE '%" + texto_buscar.Replace("'", "''") + "%') ";
+                condicionBusqueda = condicionBusqueda + " or (p." + Settings.Default.strNombreCampo + " LIKE '%" + texto_buscar.Replace("'", "''") + "%' OR pa.ean13 LIKE '%" + texto_buscar.Replace("'", "''") + "%') ";
             }
 
-            text = text + ")";
+            condicionBusqueda = condicionBusqueda + ")";
 
             string querySQL = "";
             querySQL = "SELECT p.id_product,IFNULL(pac.id_product_attribute,0) as id_product_attribute,";
@@ -149,7 +149,7 @@ namespace ValvaVan.View
                                 (Settings.Default.blBuscarReferenciaProveedor ? " LEFT JOIN " + strBDPrefix + "product_supplier psup ON(p.id_product = psup.id_product) " +
                                 "AND IFNULL(pa.id_product_attribute, 0) = psup.id_product_attribute " : "") +
                                 "LEFT JOIN `" + strBDPrefix + "product_attribute_combination` pac " +
-                                "ON (pac.`id_product_attribute` = pa.`id_product_attribute` " + text + " )" + Tools.sql_string_builder_shops(shops, "left_join_product", blTPV, id_shop) + " ";
+                                "ON (pac.`id_product_attribute` = pa.`id_product_attribute` " + condicionBusqueda + " )" + Tools.sql_string_builder_shops(shops, "left_join_product", blTPV, id_shop) + " ";
 
             querySQL = querySQL + Tools.sql_string_builder_shops(shops, "left_join_product_attribute", blTPV, id_shop) + " ";
 
@@ -171,7 +171,7 @@ namespace ValvaVan.View
 
 
             querySQL = querySQL + "WHERE pl.id_lang = " + strIdLang + " and pl.id_shop in (" + id_shop + ") " + filtroCantidad + " ";
-            querySQL = querySQL + (manual ? text : "") + " ";
+            querySQL = querySQL + (manual ? condicionBusqueda : "") + " ";
 
             if (Settings.Default.blOcultarProductosInactivosBuscador)
             {

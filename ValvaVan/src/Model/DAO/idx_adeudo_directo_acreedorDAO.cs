@@ -163,32 +163,32 @@ namespace ValvaVan.Model.DAO
 
         internal void Validate_Postcode(string text)
         {
-            int num;
+            int valor;
             // Up to five digits; shorter codes such as "801" pass, and a sign such as "-1" also
             // parses.
-            if (!(int.TryParse(text, out num)) || text.Length > 5) throw new Exception("Validation_Postcode");
+            if (!(int.TryParse(text, out valor)) || text.Length > 5) throw new Exception("Validation_Postcode");
         }
 
         internal void Validate_COD_COM(string text)
         {
-            int num;
+            int valor;
             // Accepts 0–999, so "7" and "007" both pass.
-            if (!(int.TryParse(text, out num)) || num < 0 || num >= 1000) throw new Exception("Validation_COD_COM");
+            if (!(int.TryParse(text, out valor)) || valor < 0 || valor >= 1000) throw new Exception("Validation_COD_COM");
         }
 
         internal void Validate_NIF_NIE_DNI(string text)
         {
             text = text.ToUpper();
             if (text.Length != 9) throw new Exception("Validation_NIF_NIE_DNI");
-            int num;
+            int valor;
             // DNI form: eight digits then a letter, e.g. "12345678Z". The check letter itself is
             // not verified.
-            if (int.TryParse(text.Substring(0, 8), out num) && text[8] >= 'A' && text[8] <= 'Z') return;
+            if (int.TryParse(text.Substring(0, 8), out valor) && text[8] >= 'A' && text[8] <= 'Z') return;
             if (text[0] == 'K' || text[0] == 'L' || text[0] == 'M' || text[0] == 'X' || text[0] == 'Y' || text[0] == 'Z')
             {
                 // Other form: one of K, L, M, X, Y, Z, seven digits, then a letter, e.g.
                 // "X1234567L".
-                if (int.TryParse(text.Substring(1, 7), out num) && text[8] >= 'A' && text[8] <= 'Z') return;
+                if (int.TryParse(text.Substring(1, 7), out valor) && text[8] >= 'A' && text[8] <= 'Z') return;
             }
             throw new Exception("Validation_NIF_NIE_DNI");
         }

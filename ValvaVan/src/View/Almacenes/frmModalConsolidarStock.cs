@@ -799,33 +799,33 @@ namespace ValvaVan.View.Almacenes {
                     this.spgPrecios.PrimaryGrid.Rows.Clear();
                     this.spgPrecios.PrimaryGrid.Columns.Clear();
                     if( dataMainTable15.Rows.Count != 0 ) {
-                        int num0 = 0;
-                        for( int num = 0; num < dataMainTable15.Columns.Count - 1; num++ ) {
+                        int posicionEnGrupo = 0;
+                        for( int indiceColumna = 0; indiceColumna < dataMainTable15.Columns.Count - 1; indiceColumna++ ) {
                             var gridColumn = new GridColumn();
-                            if( num0 == 0 ) {
+                            if( posicionEnGrupo == 0 ) {
                                 gridColumn.HeaderText = "id_stock";
                             }
 
-                            if( num0 == 1 ) {
+                            if( posicionEnGrupo == 1 ) {
                                 gridColumn.HeaderText = "Ud. Físicas";
                             }
 
-                            if( num0 == 2 ) {
+                            if( posicionEnGrupo == 2 ) {
                                 gridColumn.HeaderText = "Ud. Utilizables";
                             }
 
-                            if( num0 == 3 ) {
+                            if( posicionEnGrupo == 3 ) {
                                 gridColumn.HeaderText = "Precio coste";
-                                num0 = -1;
+                                posicionEnGrupo = -1;
                             }
 
-                            num0++;
+                            posicionEnGrupo++;
                             gridColumn.Width = 90;
                             if( gridColumn.HeaderText.Contains( "Id" ) || gridColumn.HeaderText.Contains( "id" ) ) {
                                 gridColumn.Visible = false;
                             }
 
-                            gridColumn.DataPropertyName = dataMainTable15.Columns[num].ColumnName;
+                            gridColumn.DataPropertyName = dataMainTable15.Columns[indiceColumna].ColumnName;
                             gridColumn.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleRight;
                             gridColumn.CellStyles.Default.Padding.Right = 5;
                             gridColumn.EditorType = typeof( GridTextBoxXEditControl );
@@ -833,12 +833,12 @@ namespace ValvaVan.View.Almacenes {
                         }
 
                         // Cabeceras de agrupación de columnas en el listado de precios
-                        for( int num2 = 0; num2 <= dataMainTable15.Columns.Count - 5; num2 += 4 ) {
+                        for( int inicioGrupo = 0; inicioGrupo <= dataMainTable15.Columns.Count - 5; inicioGrupo += 4 ) {
                             var colGroup = new ColumnGroupHeader();
-                            colGroup.Name = dataMainTable15.Columns[num2 + 1].ColumnName;
-                            colGroup.HeaderText = dataMainTable15.Columns[num2 + 1].ColumnName;
-                            colGroup.StartDisplayIndex = num2 + 1;
-                            colGroup.EndDisplayIndex = num2 + 3;
+                            colGroup.Name = dataMainTable15.Columns[inicioGrupo + 1].ColumnName;
+                            colGroup.HeaderText = dataMainTable15.Columns[inicioGrupo + 1].ColumnName;
+                            colGroup.StartDisplayIndex = inicioGrupo + 1;
+                            colGroup.EndDisplayIndex = inicioGrupo + 3;
                             this.spgPrecios.PrimaryGrid.ColumnHeader.GroupHeaders.Add( colGroup );
                         }
 

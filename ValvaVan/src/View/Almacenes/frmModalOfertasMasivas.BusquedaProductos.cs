@@ -86,13 +86,13 @@ namespace ValvaVan.View.Almacenes
             // "0" stands for all customers, matching the first entry added to ComboBoxEx9.
             this.ListBox2.Items.Add("0");
             this.ComboBoxEx9.AutoCompleteCustomSource.Add("Todos los clientes");
-            int num = 0;
-            while (num < table.Rows.Count)
+            int indice = 0;
+            while (indice < table.Rows.Count)
             {
-                this.ComboBoxEx9.Items.Add(table.Rows[num]["customer_name"].ToString());
-                this.ListBox2.Items.Add(table.Rows[num]["id_customer"].ToString());
-                this.ComboBoxEx9.AutoCompleteCustomSource.Add(table.Rows[num]["customer_name"].ToString());
-                num++;
+                this.ComboBoxEx9.Items.Add(table.Rows[indice]["customer_name"].ToString());
+                this.ListBox2.Items.Add(table.Rows[indice]["id_customer"].ToString());
+                this.ComboBoxEx9.AutoCompleteCustomSource.Add(table.Rows[indice]["customer_name"].ToString());
+                indice++;
             }
             this.ComboBoxEx9.SelectedIndex = 0;
         }
@@ -292,14 +292,14 @@ namespace ValvaVan.View.Almacenes
             if (this.lstFabricantes.SelectedIndex > -1)
             {
                 string str = "";
-                string str2 = "";
+                string filtroCategoriaSql = "";
                 if (this.chkRestringir.Checked && (this.TreeView1.SelectedNode != null))
                 {
                     str = " AND id_category = " + this.TreeView1.SelectedNode.Tag.ToString();
-                    str2 = " AND cp.id_category = " + this.TreeView1.SelectedNode.Tag.ToString();
+                    filtroCategoriaSql = " AND cp.id_category = " + this.TreeView1.SelectedNode.Tag.ToString();
                 }
                 this.SuperGridControl6.PrimaryGrid.Rows.Clear();
-                this.carga_productos_en_dataview(" AND p.id_manufacturer = " + this.lstFabricantesID.Items[this.lstFabricantes.SelectedIndex].ToString() + str2, false);
+                this.carga_productos_en_dataview(" AND p.id_manufacturer = " + this.lstFabricantesID.Items[this.lstFabricantes.SelectedIndex].ToString() + filtroCategoriaSql, false);
                 this.dv11_1.RowFilter = "id_manufacturer = " + this.lstFabricantesID.Items[this.lstFabricantes.SelectedIndex].ToString() + str;
                 this.tb11_1 = this.dv11_1.ToTable();
                 if (this.tb11_1.Rows.Count > 0)
@@ -322,14 +322,14 @@ namespace ValvaVan.View.Almacenes
             if (this.lstProveedores.SelectedIndex > -1)
             {
                 string str = "";
-                string str2 = "";
+                string filtroCategoriaSql = "";
                 if (this.chkRestringir.Checked && (this.TreeView1.SelectedNode != null))
                 {
                     str = " AND id_category = " + this.TreeView1.SelectedNode.Tag.ToString();
-                    str2 = " AND cp.id_category = " + this.TreeView1.SelectedNode.Tag.ToString();
+                    filtroCategoriaSql = " AND cp.id_category = " + this.TreeView1.SelectedNode.Tag.ToString();
                 }
                 this.SuperGridControl6.PrimaryGrid.Rows.Clear();
-                this.carga_productos_en_dataview(" AND sup.id_supplier = " + this.lstProveedoresID.Items[this.lstProveedores.SelectedIndex].ToString() + str2, false);
+                this.carga_productos_en_dataview(" AND sup.id_supplier = " + this.lstProveedoresID.Items[this.lstProveedores.SelectedIndex].ToString() + filtroCategoriaSql, false);
                 this.dv11_1.RowFilter = "id_supplier = " + this.lstProveedoresID.Items[this.lstProveedores.SelectedIndex].ToString() + str;
                 this.tb11_1 = this.dv11_1.ToTable();
                 if (this.tb11_1.Rows.Count > 0)
@@ -387,8 +387,8 @@ namespace ValvaVan.View.Almacenes
             string str = "";
             for (int i = 0; i < shops.Rows.Count; i++)
             {
-                string str2 = shops.Rows[i]["id_shop"].ToString();
-                string str3 = shops.Rows[i]["name"].ToString();
+                string idTienda = shops.Rows[i]["id_shop"].ToString();
+                string nombreTienda = shops.Rows[i]["name"].ToString();
                 if (tipo == "product_shop")
                 {
                     // Shown price = (shop price + combination impact) * (1 + tax rate / 100),
@@ -396,47 +396,42 @@ namespace ValvaVan.View.Almacenes
                     // uses factor 1. Example: 10 + 2 with 21% gives 14.52. The bracketed figure is
                     // that value divided by (1 + reduction) for "percentage" rows (reduction 0.1
                     // gives 13.20). Otherwise the reduction amount is subtracted.
-                    str = str + "CONCAT(ROUND((ps" + str2 + ".price + IFNULL(pas" + str2 + ".price, 0)) * IFNULL((1 + (t" + str2 + ".rate / 100)), 1), 2), ' (', IF(sp" + str2 + ".reduction_type = 'percentage', ROUND((ps" + str2 + ".price + IFNULL(pas" + str2 + ".price, 0)) * IFNULL((1 + (t" + str2 + ".rate / 100)), 1) / (IFNULL(1 + sp" + str2 + ".reduction, 1)), 2), ROUND((ps" + str2 + ".price + IFNULL(pas" + str2 + ".price, 0)) * IFNULL((1 + (t" + str2 + ".rate / 100)), 1) - IFNULL(sp" + str2 + ".reduction, 0), 2)), ') ') as `Precio en tienda \n " + str3 + "`, FORMAT(ps" + str2 + ".wholesale_price,2) as `Costo en tienda \n" + str3 + "`,";
+                    str = str + "CONCAT(ROUND((ps" + idTienda + ".price + IFNULL(pas" + idTienda + ".price, 0)) * IFNULL((1 + (t" + idTienda + ".rate / 100)), 1), 2), ' (', IF(sp" + idTienda + ".reduction_type = 'percentage', ROUND((ps" + idTienda + ".price + IFNULL(pas" + idTienda + ".price, 0)) * IFNULL((1 + (t" + idTienda + ".rate / 100)), 1) / (IFNULL(1 + sp" + idTienda + ".reduction, 1)), 2), ROUND((ps" + idTienda + ".price + IFNULL(pas" + idTienda + ".price, 0)) * IFNULL((1 + (t" + idTienda + ".rate / 100)), 1) - IFNULL(sp" + idTienda + ".reduction, 0), 2)), ') ') as `Precio en tienda \n " + nombreTienda + "`, FORMAT(ps" + idTienda + ".wholesale_price,2) as `Costo en tienda \n" + nombreTienda + "`,";
                 }
                 if (tipo == "stock_available")
                 {
                     // The column header carries the shop name and then, after a comma, the
                     // id_shop.
-                    str = str + "IFNULL(s" + str2 + ".quantity, 0) as `Stock total \n " + str3 + "," + shops.Rows[i]["id_shop"] + "`, ";
+                    str = str + "IFNULL(s" + idTienda + ".quantity, 0) as `Stock total \n " + nombreTienda + "," + shops.Rows[i]["id_shop"] + "`, ";
                 }
                 if (tipo == "left_join_product")
                 {
-                    object obj2 = str;
-                    str = string.Concat(new object[] { obj2, " LEFT JOIN ", this.ps_, "product_shop ps", str2, " ON (ps", str2, ".id_product = p.id_product) and ps", str2, ".id_shop = ", shops.Rows[i]["id_shop"].ToString() });
+                    str = string.Concat(new object[] { str, " LEFT JOIN ", this.ps_, "product_shop ps", idTienda, " ON (ps", idTienda, ".id_product = p.id_product) and ps", idTienda, ".id_shop = ", shops.Rows[i]["id_shop"].ToString() });
                 }
                 if (tipo == "left_join_product_attribute")
                 {
-                    object obj3 = str;
-                    str = string.Concat(new object[] { obj3, " LEFT JOIN ", this.ps_, "product_attribute_shop pas", str2, " ON IFNULL(pa.id_product_attribute, 0) = pas", str2, ".id_product_attribute and pas", str2, ".id_shop = ", shops.Rows[i]["id_shop"].ToString() });
+                    str = string.Concat(new object[] { str, " LEFT JOIN ", this.ps_, "product_attribute_shop pas", idTienda, " ON IFNULL(pa.id_product_attribute, 0) = pas", idTienda, ".id_product_attribute and pas", idTienda, ".id_shop = ", shops.Rows[i]["id_shop"].ToString() });
                 }
                 if (tipo == "left_join_stock_available")
                 {
-                    object obj4 = str;
-                    str = string.Concat(new object[] { obj4, " LEFT JOIN ", this.ps_, "stock_available s", str2, " ON(p.id_product = s", str2, ".id_product) AND IFNULL(pa.id_product_attribute, 0) = s", str2, ".id_product_attribute and s", str2, ".id_shop = ", shops.Rows[i]["id_shop"].ToString() });
+                    str = string.Concat(new object[] { str, " LEFT JOIN ", this.ps_, "stock_available s", idTienda, " ON(p.id_product = s", idTienda, ".id_product) AND IFNULL(pa.id_product_attribute, 0) = s", idTienda, ".id_product_attribute and s", idTienda, ".id_shop = ", shops.Rows[i]["id_shop"].ToString() });
                 }
                 // This join reads ps<id>.id_tax_rules_group and the next one reads tr<id>. The
                 // product_shop and tax_rule joins must therefore appear earlier in the query. Only
                 // rules for the configured country and state 0 are matched.
                 if (tipo == "left_join_tax_rule")
                 {
-                    object obj5 = str;
-                    str = string.Concat(new object[] { obj5, " LEFT JOIN ", this.ps_, "tax_rule tr", str2, " ON (tr", str2, ".id_tax_rules_group = ps", str2, ".id_tax_rules_group) and ps", str2, ".id_shop = ", shops.Rows[i]["id_shop"].ToString(), " AND tr", str2, ".id_country = ", Settings.Default.strIdCountry, " and tr", str2, ".id_state = 0" });
+                    str = string.Concat(new object[] { str, " LEFT JOIN ", this.ps_, "tax_rule tr", idTienda, " ON (tr", idTienda, ".id_tax_rules_group = ps", idTienda, ".id_tax_rules_group) and ps", idTienda, ".id_shop = ", shops.Rows[i]["id_shop"].ToString(), " AND tr", idTienda, ".id_country = ", Settings.Default.strIdCountry, " and tr", idTienda, ".id_state = 0" });
                 }
                 if (tipo == "left_join_tax")
                 {
-                    str = str + " LEFT JOIN " + this.ps_ + "tax t" + str2 + " ON (t" + str2 + ".id_tax = tr" + str2 + ".id_tax)";
+                    str = str + " LEFT JOIN " + this.ps_ + "tax t" + idTienda + " ON (t" + idTienda + ".id_tax = tr" + idTienda + ".id_tax)";
                 }
                 if (tipo == "left_join_specific_price")
                 {
-                    object obj6 = str;
                     // This fragment refers to alias pac, while the attribute and stock joins refer
                     // to pa. The query using it must define both aliases.
-                    str = string.Concat(new object[] { obj6, "LEFT JOIN ", this.ps_, "specific_price sp", str2, " ON (sp", str2, ".id_product = p.id_product AND sp", str2, ".id_product_attribute = pac.id_product_attribute and sp", str2, ".id_shop = ", shops.Rows[i]["id_shop"].ToString(), ")" });
+                    str = string.Concat(new object[] { str, "LEFT JOIN ", this.ps_, "specific_price sp", idTienda, " ON (sp", idTienda, ".id_product = p.id_product AND sp", idTienda, ".id_product_attribute = pac.id_product_attribute and sp", idTienda, ".id_shop = ", shops.Rows[i]["id_shop"].ToString(), ")" });
                 }
             }
             return str;
@@ -452,26 +447,26 @@ namespace ValvaVan.View.Almacenes
             string str = "";
             for (int i = 0; i < warehouses.Rows.Count; i++)
             {
-                string str2 = "";
-                string str3 = warehouses.Rows[i]["id_warehouse"].ToString();
+                string filtroProducto = "";
+                string idAlmacen = warehouses.Rows[i]["id_warehouse"].ToString();
                 if ((id_product != "0") || (id_product_attribute != "0"))
                 {
-                    str2 = " AND st" + str3 + ".id_product = " + id_product + " AND st" + str3 + ".id_product_attribute = " + id_product_attribute;
+                    filtroProducto = " AND st" + idAlmacen + ".id_product = " + id_product + " AND st" + idAlmacen + ".id_product_attribute = " + id_product_attribute;
                 }
-                string str4 = warehouses.Rows[i]["name"].ToString();
+                string nombreAlmacen = warehouses.Rows[i]["name"].ToString();
                 if (tipo == "stock_warehouse")
                 {
-                    str = str + "st" + str3 + ".id_stock as `Id`, cast(IFNULL(st" + str3 + ".physical_quantity, 0) as char) as `Stock físico en \n" + str4 + "`, cast(IFNULL(st" + str3 + ".usable_quantity, 0) as char) as `Stock utilizable en \n" + str4 + "`, cast(st" + str3 + ".price_te as char) as `precio_compra en \n" + str4 + "`,";
+                    str = str + "st" + idAlmacen + ".id_stock as `Id`, cast(IFNULL(st" + idAlmacen + ".physical_quantity, 0) as char) as `Stock físico en \n" + nombreAlmacen + "`, cast(IFNULL(st" + idAlmacen + ".usable_quantity, 0) as char) as `Stock utilizable en \n" + nombreAlmacen + "`, cast(st" + idAlmacen + ".price_te as char) as `precio_compra en \n" + nombreAlmacen + "`,";
                 }
                 // This assigns rather than appends, so the result only names the last warehouse's
                 // alias.
                 if (tipo == "group_by")
                 {
-                    str = " GROUP BY st" + str3 + ".id_product, st" + str3 + ".id_product_attribute ";
+                    str = " GROUP BY st" + idAlmacen + ".id_product, st" + idAlmacen + ".id_product_attribute ";
                 }
                 if (tipo == "stock_warehouse_sumado")
                 {
-                    str = str + "st" + str3 + ".id_stock as `Id`, cast(sum(IFNULL(st" + str3 + ".physical_quantity, 0)) as char) as `Stock físico en \n" + str4 + "`,cast(sum(IFNULL(st" + str3 + ".usable_quantity, 0)) as char) as `Stock utilizable en \n" + str4 + "`, cast(avg(st" + str3 + ".price_te) as char) as `precio_compra en \n" + str4 + "`,";
+                    str = str + "st" + idAlmacen + ".id_stock as `Id`, cast(sum(IFNULL(st" + idAlmacen + ".physical_quantity, 0)) as char) as `Stock físico en \n" + nombreAlmacen + "`,cast(sum(IFNULL(st" + idAlmacen + ".usable_quantity, 0)) as char) as `Stock utilizable en \n" + nombreAlmacen + "`, cast(avg(st" + idAlmacen + ".price_te) as char) as `precio_compra en \n" + nombreAlmacen + "`,";
                 }
                 // Units, with an average cost in brackets, computed as sum(qty) * sum(price_te) /
                 // sum(qty). Example: quantities 5 and 5 at prices 2 and 3 give 10 * 5 / 10 = 5,
@@ -479,17 +474,17 @@ namespace ValvaVan.View.Almacenes
                 // shows 0. Stock rows with combination 0 count toward every combination.
                 if (tipo == "stock_warehouse_sumatory")
                 {
-                    str = str + "(SELECT cast(concat(sum(st" + str3 + ".physical_quantity),' (',ifnull(round(sum(st" + str3 + ".physical_quantity)*sum(st" + str3 + ".price_te)/sum(st" + str3 + ".physical_quantity),2),0),')') as char) as unidades from " + this.ps_ + "stock as st" + str3 + " where st" + str3 + ".id_product = p.id_product and st" + str3 + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + str3 + ".id_warehouse = " + warehouses.Rows[i]["id_warehouse"].ToString() + ") as `Stock almacenado en \n" + str4 + "` ";
+                    str = str + "(SELECT cast(concat(sum(st" + idAlmacen + ".physical_quantity),' (',ifnull(round(sum(st" + idAlmacen + ".physical_quantity)*sum(st" + idAlmacen + ".price_te)/sum(st" + idAlmacen + ".physical_quantity),2),0),')') as char) as unidades from " + this.ps_ + "stock as st" + idAlmacen + " where st" + idAlmacen + ".id_product = p.id_product and st" + idAlmacen + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + idAlmacen + ".id_warehouse = " + warehouses.Rows[i]["id_warehouse"].ToString() + ") as `Stock almacenado en \n" + nombreAlmacen + "` ";
                 }
                 if (tipo == "stock_warehouse_sumatory_ajuste")
                 {
-                    str = str + "(SELECT sum(st" + str3 + ".physical_quantity) as unidades from " + this.ps_ + "stock as st" + str3 + " where st" + str3 + ".id_product = p.id_product and st" + str3 + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + str3 + ".id_warehouse = " + warehouses.Rows[i]["id_warehouse"].ToString() + ") as `Stock almacenado en \n" + str4 + "` ";
+                    str = str + "(SELECT sum(st" + idAlmacen + ".physical_quantity) as unidades from " + this.ps_ + "stock as st" + idAlmacen + " where st" + idAlmacen + ".id_product = p.id_product and st" + idAlmacen + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + idAlmacen + ".id_warehouse = " + warehouses.Rows[i]["id_warehouse"].ToString() + ") as `Stock almacenado en \n" + nombreAlmacen + "` ";
                 }
                 if (tipo == "left_join_stock_warehouses")
                 {
                     // id_warehouse IN (0, id) also matches stock rows stored with warehouse 0 for
                     // every warehouse alias.
-                    str = str + " LEFT JOIN " + this.ps_ + "stock st" + str3 + " ON(p.id_product = st" + str3 + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + str3 + ".id_product_attribute and st" + str3 + ".id_warehouse IN (0, " + warehouses.Rows[i]["id_warehouse"].ToString() + ") " + str2;
+                    str = str + " LEFT JOIN " + this.ps_ + "stock st" + idAlmacen + " ON(p.id_product = st" + idAlmacen + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + idAlmacen + ".id_product_attribute and st" + idAlmacen + ".id_warehouse IN (0, " + warehouses.Rows[i]["id_warehouse"].ToString() + ") " + filtroProducto;
                 }
             }
             return str;
@@ -504,31 +499,31 @@ namespace ValvaVan.View.Almacenes
             string str = "";
             for (int i = 0; i < warehouses.Rows.Count; i++)
             {
-                string str2 = "";
-                string str3 = warehouses.Rows[i]["id_warehouse"].ToString();
+                string filtroProducto = "";
+                string idAlmacen = warehouses.Rows[i]["id_warehouse"].ToString();
                 if ((id_product != "0") || (id_product_attribute != "0"))
                 {
-                    str2 = " AND st" + str3 + ".id_product = " + id_product + " AND st" + str3 + ".id_product_attribute = " + id_product_attribute;
+                    filtroProducto = " AND st" + idAlmacen + ".id_product = " + id_product + " AND st" + idAlmacen + ".id_product_attribute = " + id_product_attribute;
                 }
-                string str4 = warehouses.Rows[i]["name"].ToString();
+                string nombreAlmacen = warehouses.Rows[i]["name"].ToString();
                 if (tipo == "stock_warehouse")
                 {
-                    str = str + "st" + str3 + ".id_stock as `Id`, cast(IFNULL(st" + str3 + ".physical_quantity, 0) as char) as `Stock físico en \n" + str4 + "`, cast(IFNULL(st" + str3 + ".usable_quantity, 0) as char) as `Stock utilizable en \n" + str4 + "`, cast(st" + str3 + ".price_te as char) as `precio_compra en \n" + str4 + "`,";
+                    str = str + "st" + idAlmacen + ".id_stock as `Id`, cast(IFNULL(st" + idAlmacen + ".physical_quantity, 0) as char) as `Stock físico en \n" + nombreAlmacen + "`, cast(IFNULL(st" + idAlmacen + ".usable_quantity, 0) as char) as `Stock utilizable en \n" + nombreAlmacen + "`, cast(st" + idAlmacen + ".price_te as char) as `precio_compra en \n" + nombreAlmacen + "`,";
                 }
                 if (tipo == "group_by")
                 {
-                    str = " GROUP BY st" + str3 + ".id_product, st" + str3 + ".id_product_attribute ";
+                    str = " GROUP BY st" + idAlmacen + ".id_product, st" + idAlmacen + ".id_product_attribute ";
                 }
                 if (tipo == "stock_warehouse_sumado")
                 {
                     // Purchase price here uses the same sum(qty) * sum(price_te) / sum(qty)
                     // expression as the summary column, rounded to 2 decimals. The other builder
                     // uses avg() instead.
-                    str = str + "st" + str3 + ".id_stock as `Id`, cast(sum(IFNULL(st" + str3 + ".physical_quantity, 0)) as char) as `Stock físico en \n" + str4 + "`,cast(sum(IFNULL(st" + str3 + ".usable_quantity, 0)) as char) as `Stock utilizable en \n" + str4 + "`, cast(round(sum(st" + str3 + ".physical_quantity)*sum(st" + str3 + ".price_te)/sum(st" + str3 + ".physical_quantity),2) as char) as `precio_compra en \n" + str4 + "`,";
+                    str = str + "st" + idAlmacen + ".id_stock as `Id`, cast(sum(IFNULL(st" + idAlmacen + ".physical_quantity, 0)) as char) as `Stock físico en \n" + nombreAlmacen + "`,cast(sum(IFNULL(st" + idAlmacen + ".usable_quantity, 0)) as char) as `Stock utilizable en \n" + nombreAlmacen + "`, cast(round(sum(st" + idAlmacen + ".physical_quantity)*sum(st" + idAlmacen + ".price_te)/sum(st" + idAlmacen + ".physical_quantity),2) as char) as `precio_compra en \n" + nombreAlmacen + "`,";
                 }
                 if (tipo == "left_join_stock_warehouses")
                 {
-                    str = str + " INNER JOIN " + this.ps_ + "stock st" + str3 + " ON(p.id_product = st" + str3 + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + str3 + ".id_product_attribute and st" + str3 + ".id_warehouse IN (0, " + warehouses.Rows[i]["id_warehouse"].ToString() + ") " + str2;
+                    str = str + " INNER JOIN " + this.ps_ + "stock st" + idAlmacen + " ON(p.id_product = st" + idAlmacen + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + idAlmacen + ".id_product_attribute and st" + idAlmacen + ".id_warehouse IN (0, " + warehouses.Rows[i]["id_warehouse"].ToString() + ") " + filtroProducto;
                 }
             }
             return str;

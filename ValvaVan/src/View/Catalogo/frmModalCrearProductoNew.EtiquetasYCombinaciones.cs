@@ -371,28 +371,28 @@ namespace ValvaVan.View.Catalogo
                 {
                     dgvCombinaciones.Rows[i].Cells[5].Value = "";
                     string code;
-                    int sum, j, num;
+                    int sum, j, cifra;
                     while (true)
                     {
                         // "D12" pads the random number to twelve digits. For example, 42 becomes
                         // "000000000042".
                         code = LongRandom(0, 999999999999, new Random()).ToString("D12");
                         sum = 0;
-                        num = 0;
+                        cifra = 0;
                         // EAN-13 check digit: positions are counted from the left starting at 1,
                         // and digits in even positions weigh 3. For "400638133393", the odd
                         // positions 4,0,3,1,3,9 sum to 20 and the even positions 0,6,8,3,3,3 give
                         // 23×3 = 69, for a total of 89.
                         for (int k = code.Length; k >= 1; k--)
                         {
-                            num = Convert.ToInt32(code.Substring(k - 1, 1));
+                            cifra = Convert.ToInt32(code.Substring(k - 1, 1));
                             if (k % 2 == 0)
                             {
-                                sum += num * 3;
+                                sum += cifra * 3;
                             }
                             else
                             {
-                                sum += num;
+                                sum += cifra;
                             }
                         }
                         // The outer % 10 turns a remainder of 0 into check digit 0 rather than 10.
@@ -563,18 +563,18 @@ namespace ValvaVan.View.Catalogo
             // the check digit.
             var strParteLarga = LongRandom(0, 999999999999, new Random()).ToString("D12");
             var suma = 0;
-            var num = 0;
+            var cifra = 0;
             
             for (int k = strParteLarga.Length; k >= 1; k--)
             {
-                num = Convert.ToInt32(strParteLarga.Substring(k - 1, 1));
+                cifra = Convert.ToInt32(strParteLarga.Substring(k - 1, 1));
                 if (k % 2 == 0)
                 {
-                    suma += num * 3;
+                    suma += cifra * 3;
                 }
                 else
                 {
-                    suma += num;
+                    suma += cifra;
                 }
             }
             // A sum whose last digit is 0 gives check digit 0. For example, a sum of 90 gives (10

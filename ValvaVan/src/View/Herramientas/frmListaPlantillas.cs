@@ -26,8 +26,8 @@ namespace ValvaVan.View.Herramientas
                 string[] files = System.IO.Directory.GetFiles(this.strDirectory);
                 for (int i = 0; i < files.Length; i++)
                 {
-                    string text = files[i];
-                    this.lstPlantillas.Items.Add(Path.GetFileName(text));
+                    string rutaFichero = files[i];
+                    this.lstPlantillas.Items.Add(Path.GetFileName(rutaFichero));
                 }
             }
             if (this.lstPlantillas.Items.Count > 0)
@@ -85,14 +85,14 @@ namespace ValvaVan.View.Herramientas
             {
                 return;
             }
-            string text = this.strDirectory + "\\" + this.lstPlantillas.SelectedItem.ToString();
+            string rutaPlantilla = this.strDirectory + "\\" + this.lstPlantillas.SelectedItem.ToString();
             // Selection and preview move to the first entry before deleting; the list is reloaded
             // whether or not the delete succeeded.
             this.lstPlantillas.SelectedIndex = 0;
             this.visualizarPlantilla();
             try
             {
-                System.IO.File.Delete(text);
+                System.IO.File.Delete(rutaPlantilla);
             }
             catch (Exception ex)
             {
@@ -106,12 +106,12 @@ namespace ValvaVan.View.Herramientas
             {
                 return;
             }
-            string text = "Plantilla Modificada";
-            if (ValvaVan.AppResources.Operations.CInputBox.Show(this.PerformTranslate("PLAN_DUPLICAR_PLANTILLA", TranslationType.Herramientas, 0), this.PerformTranslate("PLAN_NOMBRE_PLANTILLA_DUPLICADA", TranslationType.Herramientas, 0), ref text) == DialogResult.OK)
+            string nombrePlantilla = "Plantilla Modificada";
+            if (ValvaVan.AppResources.Operations.CInputBox.Show(this.PerformTranslate("PLAN_DUPLICAR_PLANTILLA", TranslationType.Herramientas, 0), this.PerformTranslate("PLAN_NOMBRE_PLANTILLA_DUPLICADA", TranslationType.Herramientas, 0), ref nombrePlantilla) == DialogResult.OK)
             {
                 // The entered name gets ".html" appended, and an existing file of that name is
                 // overwritten.
-                System.IO.File.Copy(this.strDirectory + "\\" + this.lstPlantillas.SelectedItem.ToString(), this.strDirectory + "\\" + text + ".html", true);
+                System.IO.File.Copy(this.strDirectory + "\\" + this.lstPlantillas.SelectedItem.ToString(), this.strDirectory + "\\" + nombrePlantilla + ".html", true);
             }
             this.cargarPlantillas();
         }

@@ -377,42 +377,42 @@ namespace ValvaVan.View.Informes
 		private string sql_string_builder_shops(string id_shops, string tipo)
 		{
 			string empty = string.Empty;
-			string text = id_shops;
+			string idTienda = id_shops;
 			_ = tipo == "product_shop";
 			if (tipo == "stock_available")
 			{
 				// Ends with a comma because it is inserted into a SELECT list ahead of further
 				// columns.
-				empty = empty + "IFNULL(s" + text + ".quantity, 0) as `Stock_total`,";
+				empty = empty + "IFNULL(s" + idTienda + ".quantity, 0) as `Stock_total`,";
 			}
 			if (tipo == "left_join_product")
 			{
-				empty = empty + " INNER JOIN " + ps_ + "product_shop ps" + text + " ON (ps" + text + ".id_product = p.id_product) and ps" + text + ".id_shop = " + text;
+				empty = empty + " INNER JOIN " + ps_ + "product_shop ps" + idTienda + " ON (ps" + idTienda + ".id_product = p.id_product) and ps" + idTienda + ".id_shop = " + idTienda;
 			}
 			if (tipo == "left_join_product_attribute")
 			{
-				empty = empty + " LEFT JOIN " + ps_ + "product_attribute_shop pas" + text + " ON IFNULL(pa.id_product_attribute, 0) = pas" + text + ".id_product_attribute and pas" + text + ".id_shop = " + text;
+				empty = empty + " LEFT JOIN " + ps_ + "product_attribute_shop pas" + idTienda + " ON IFNULL(pa.id_product_attribute, 0) = pas" + idTienda + ".id_product_attribute and pas" + idTienda + ".id_shop = " + idTienda;
 			}
 			if (tipo == "left_join_stock_available")
 			{
-				empty = empty + " LEFT JOIN " + ps_ + "stock_available s" + text + " ON(p.id_product = s" + text + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = s" + text + ".id_product_attribute and s" + text + ".id_shop = " + text;
+				empty = empty + " LEFT JOIN " + ps_ + "stock_available s" + idTienda + " ON(p.id_product = s" + idTienda + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = s" + idTienda + ".id_product_attribute and s" + idTienda + ".id_shop = " + idTienda;
 			}
 			if (tipo == "left_join_tax_rule")
 			{
 				// Refers to the ps<id> alias, so this fragment only works after the
 				// left_join_product fragment for the same shop. It filters tax rules on the
 				// configured default country and state 0.
-				empty = empty + " LEFT JOIN " + ps_ + "tax_rule tr" + text + " ON (tr" + text + ".id_tax_rules_group = ps" + text + ".id_tax_rules_group) and ps" + text + ".id_shop = " + text + " AND tr" + text + ".id_country = " + Settings.Default.strIdCountry + " and tr" + text + ".id_state = 0";
+				empty = empty + " LEFT JOIN " + ps_ + "tax_rule tr" + idTienda + " ON (tr" + idTienda + ".id_tax_rules_group = ps" + idTienda + ".id_tax_rules_group) and ps" + idTienda + ".id_shop = " + idTienda + " AND tr" + idTienda + ".id_country = " + Settings.Default.strIdCountry + " and tr" + idTienda + ".id_state = 0";
 			}
 			if (tipo == "left_join_tax")
 			{
-				empty = empty + " LEFT JOIN " + ps_ + "tax t" + text + " ON (t" + text + ".id_tax = tr" + text + ".id_tax)";
+				empty = empty + " LEFT JOIN " + ps_ + "tax t" + idTienda + " ON (t" + idTienda + ".id_tax = tr" + idTienda + ".id_tax)";
 			}
 			if (tipo == "left_join_specific_price")
 			{
 				// Refers to the pac alias, which the query this fragment is inserted into must
 				// define.
-				empty = empty + "LEFT JOIN " + ps_ + "specific_price sp" + text + " ON (sp" + text + ".id_product = p.id_product AND sp" + text + ".id_product_attribute IN (0,pac.id_product_attribute) and sp" + text + ".id_shop IN (0," + text + "))";
+				empty = empty + "LEFT JOIN " + ps_ + "specific_price sp" + idTienda + " ON (sp" + idTienda + ".id_product = p.id_product AND sp" + idTienda + ".id_product_attribute IN (0,pac.id_product_attribute) and sp" + idTienda + ".id_shop IN (0," + idTienda + "))";
 			}
 			return empty;
 		}
@@ -420,16 +420,16 @@ namespace ValvaVan.View.Informes
 		private string sql_string_builder_warehouses(string id_warehouse, string tipo)
 		{
 			string empty = string.Empty;
-			string text = id_warehouse;
+			string idAlmacen = id_warehouse;
 			if (tipo == "stock_warehouse")
 			{
 				// A correlated subquery that sums physical stock for one warehouse. The trailing
 				// comma is there for the SELECT list.
-				empty = empty + "(SELECT SUM(st" + text + ".physical_quantity) as physical_quantity from " + ps_ + "stock as st" + text + " where st" + text + ".id_product = p.id_product and st" + text + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + text + ".id_warehouse = " + text + " LIMIT 1) as `Stock_almacenado`,";
+				empty = empty + "(SELECT SUM(st" + idAlmacen + ".physical_quantity) as physical_quantity from " + ps_ + "stock as st" + idAlmacen + " where st" + idAlmacen + ".id_product = p.id_product and st" + idAlmacen + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + idAlmacen + ".id_warehouse = " + idAlmacen + " LIMIT 1) as `Stock_almacenado`,";
 			}
 			if (tipo == "left_join_stock_warehouses")
 			{
-				empty = empty + " LEFT JOIN " + ps_ + "stock st" + text + " ON(p.id_product = st" + text + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + text + ".id_product_attribute and st" + text + ".id_warehouse = " + text;
+				empty = empty + " LEFT JOIN " + ps_ + "stock st" + idAlmacen + " ON(p.id_product = st" + idAlmacen + ".id_product) AND IFNULL(pa.id_product_attribute, 0) = st" + idAlmacen + ".id_product_attribute and st" + idAlmacen + ".id_warehouse = " + idAlmacen;
 			}
 			return empty;
 		}
@@ -462,26 +462,26 @@ namespace ValvaVan.View.Informes
 		/// </summary>
 		private string obtenerEstadosSeleccionados(TreeView treeNode)
 		{
-			string text = "";
+			string idsEstados = "";
 			foreach (TreeNode node in treeNode.Nodes)
 			{
 				if (node.Checked)
 				{
-					text = text + node.Name + ",";
+					idsEstados = idsEstados + node.Name + ",";
 				}
 			}
-			return text;
+			return idsEstados;
 		}
 
 		private string obtenerSeleccionados(TreeView treeView, bool descendientes = false)
 		{
-			string text = "";
+			string seleccionados = "";
 			foreach (TreeNode node in treeView.Nodes)
 			{
-				text = obtenerdescendientes(node, text, descendientes);
+				seleccionados = obtenerdescendientes(node, seleccionados, descendientes);
 			}
 			// The trailing comma is removed, and an empty selection returns "".
-			return text.TrimEnd(',');
+			return seleccionados.TrimEnd(',');
 		}
 
 		/// <summary>
@@ -545,25 +545,25 @@ namespace ValvaVan.View.Informes
 
 		private void generarInforme(bool imprimir = false, string printerName = "", string fileType = "", string filePath = "", string fileName = "")
 		{
-			string text = "";
+			string ordenacion = "";
 			// The radio buttons give the sort column, and the last checked one wins; rdNombre
 			// starts checked, so the name order is the default. The code option sorts by product
 			// and then by combination.
 			if (rdNombre.Checked)
 			{
-				text = "product_name";
+				ordenacion = "product_name";
 			}
 			if (rdCodigoBarras.Checked)
 			{
-				text = "ean13";
+				ordenacion = "ean13";
 			}
 			if (rdReferencia.Checked)
 			{
-				text = "product_reference";
+				ordenacion = "product_reference";
 			}
 			if (rdCodigo.Checked)
 			{
-				text = "product_id,product_attribute_id";
+				ordenacion = "product_id,product_attribute_id";
 			}
 			string mysqlDate = CTime.toMysqlDate(dtDesde.Value);
 			string mysqlDate2 = CTime.toMysqlDate(dtHasta.Value);
@@ -577,7 +577,7 @@ namespace ValvaVan.View.Informes
 			ps_order_detailDAO ps_order_detailDAO = new ps_order_detailDAO();
 			// chkSinIva means "without tax", so its negation is what is passed to say that prices
 			// should include tax.
-			list = ps_order_detailDAO.getPreciosProductos(int.Parse(cmbTiendaSeleccionada.SelectedValue.ToString()), id_shop_group, int.Parse(((ps_currencyDTO)cmbCurrency.SelectedItem).Id_currency), clienteSeleccionado, (ps_addressDTO)cmbDireccion.SelectedItem, mysqlDate, mysqlDate2, text, chkActiveProducts.Checked, !chkSinIva.Checked, 0);
+			list = ps_order_detailDAO.getPreciosProductos(int.Parse(cmbTiendaSeleccionada.SelectedValue.ToString()), id_shop_group, int.Parse(((ps_currencyDTO)cmbCurrency.SelectedItem).Id_currency), clienteSeleccionado, (ps_addressDTO)cmbDireccion.SelectedItem, mysqlDate, mysqlDate2, ordenacion, chkActiveProducts.Checked, !chkSinIva.Checked, 0);
 			Stimulsoft.Report.StiReport stiReport = new Stimulsoft.Report.StiReport();
 			// The template is looked up under the root of the drive that holds the current working
 			// directory, not under the application folder.
@@ -826,7 +826,7 @@ namespace ValvaVan.View.Informes
 		{
 			try
 			{
-				string text = "";
+				string nuevosProductos = "";
 				frmBuscadorProductosNuevo frmBuscadorProductosNuevo = new frmBuscadorProductosNuevo();
 				Cursor.Current = Cursors.WaitCursor;
 				Tools.abrirModal(frmBuscadorProductosNuevo);
@@ -834,9 +834,9 @@ namespace ValvaVan.View.Informes
 				{
 					for (int i = 0; i < frmBuscadorProductosNuevo.idProductosSeleccionados.Length; i++)
 					{
-						string text2 = frmBuscadorProductosNuevo.nombresProductosSeleccionados[i];
-						string text3 = frmBuscadorProductosNuevo.idProductosSeleccionados[i];
-						string text4 = frmBuscadorProductosNuevo.idCombinacionesSeleccionadas[i];
+						string nombreProducto = frmBuscadorProductosNuevo.nombresProductosSeleccionados[i];
+						string idProducto = frmBuscadorProductosNuevo.idProductosSeleccionados[i];
+						string idCombinacion = frmBuscadorProductosNuevo.idCombinacionesSeleccionadas[i];
 						// Each entry is "productId:combinationId". The list is wrapped in commas
 						// before the Contains test so that "7:2" does not match inside "17:2"; for
 						// example, with "5:0,7:2", picking 7:2 again is skipped. The wrapping is
@@ -845,13 +845,13 @@ namespace ValvaVan.View.Informes
 						{
 							filtroProductos = "," + filtroProductos + ",";
 						}
-						string text5 = text3 + ":" + text4;
-						if (!filtroProductos.Contains("," + text5 + ","))
+						string claveProducto = idProducto + ":" + idCombinacion;
+						if (!filtroProductos.Contains("," + claveProducto + ","))
 						{
 							filtroProductos = filtroProductos.TrimEnd(',');
 							filtroProductos = filtroProductos.TrimStart(',');
-							text = text + text5 + ",";
-							nombreProductos.Add(text2);
+							nuevosProductos = nuevosProductos + claveProducto + ",";
+							nombreProductos.Add(nombreProducto);
 						}
 						else
 						{
@@ -862,7 +862,7 @@ namespace ValvaVan.View.Informes
 				}
 				// New entries are appended after the existing ones. TrimStart removes the leading
 				// comma left when the list was empty.
-				filtroProductos = filtroProductos + "," + text.TrimEnd(',');
+				filtroProductos = filtroProductos + "," + nuevosProductos.TrimEnd(',');
 				filtroProductos = filtroProductos.TrimStart(',');
 				// The list instance is the same object as before, so the DataSource is reset to
 				// null first to force the list box to refresh.
@@ -888,7 +888,7 @@ namespace ValvaVan.View.Informes
 		{
 			try
 			{
-				string text = "";
+				string nuevosClientes = "";
 				frmModalUsuarios frmModalUsuarios = new frmModalUsuarios(false);
 				frmModalUsuarios.StartPosition = FormStartPosition.CenterScreen;
 				Cursor.Current = Cursors.WaitCursor;
@@ -906,7 +906,7 @@ namespace ValvaVan.View.Informes
 						{
 							filtroClientes = filtroClientes.TrimEnd(',');
 							filtroClientes = filtroClientes.TrimStart(',');
-							text = text + frmModalUsuarios.idClientesSeleccionados[i] + ",";
+							nuevosClientes = nuevosClientes + frmModalUsuarios.idClientesSeleccionados[i] + ",";
 							nombreClientes.Add(frmModalUsuarios.nombresClientesSeleccionados[i]);
 						}
 						else
@@ -916,7 +916,7 @@ namespace ValvaVan.View.Informes
 						}
 					}
 				}
-				filtroClientes = filtroClientes + "," + text.TrimEnd(',');
+				filtroClientes = filtroClientes + "," + nuevosClientes.TrimEnd(',');
 				filtroClientes = filtroClientes.TrimStart(',');
 				lstboxClientes.DataSource = null;
 				lstboxClientes.DataSource = nombreClientes;

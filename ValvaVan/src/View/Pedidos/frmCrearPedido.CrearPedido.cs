@@ -68,15 +68,15 @@ namespace ValvaVan.View.Pedidos
             {
                 try
                 {
-                    decimal num = 0m;
+                    decimal tasaRecargo = 0m;
                     this.cmbTransportistas.ValueMember = "id_carrier";
                     this.cmbTransportistas.DisplayMember = "name";
-                    string text = this.cmbTransportistas.SelectedValue.ToString();
+                    string idTransportista = this.cmbTransportistas.SelectedValue.ToString();
                     // The carrier's tax rate is a percentage for the billing country and state,
                     // e.g. 21 means shipping is multiplied by 1.21 when tax applies.
-                    this.carrier_tax_rate = decimal.Parse(this.obReglasImpuestos.ImpuestoTransportistaZona(text, this.strIdCountry, this.strIdState).ToString());
+                    this.carrier_tax_rate = decimal.Parse(this.obReglasImpuestos.ImpuestoTransportistaZona(idTransportista, this.strIdCountry, this.strIdState).ToString());
                     ps_tax_ruleDAO ps_tax_ruleDAO = new ps_tax_ruleDAO();
-                    DataTable dataTable = ps_tax_ruleDAO.selectTaxCarrierZone(text, this.strIdCountry, this.strIdState);
+                    DataTable dataTable = ps_tax_ruleDAO.selectTaxCarrierZone(idTransportista, this.strIdCountry, this.strIdState);
                     // Shipping cost excluding tax depends on carrier, zone, order total including
                     // tax and total weight, so it must be recomputed whenever any of these change.
                     this.total_shipping_tax_excl = decimal.Parse(this.obTransportistas.precioTransportistasPedido(this.cmbTransportistas.SelectedValue.ToString(), this.strIdZone, this.total_paid_tax_incl.ToString(), this.dblTotalWeight.ToString()));
@@ -85,7 +85,7 @@ namespace ValvaVan.View.Pedidos
                     // so that filling the combo does not overwrite it.
                     if (!this.loading)
                     {
-                        this.obPedido.obOrdersDTO.Id_carrier = text;
+                        this.obPedido.obOrdersDTO.Id_carrier = idTransportista;
                     }
                     // The surcharge on shipping is optional: any failure here, including an empty
                     // tax rule table for the carrier zone, leaves the surcharge at zero instead of
@@ -103,10 +103,10 @@ namespace ValvaVan.View.Pedidos
                         }
                         if (cConfiguration.getValue(key) == "1")
                         {
-                            num = Tools.ConvertToDecimal(this.obSurchage_eqDAO.porcentajeRecargoPorPorcentaje(this.carrier_tax_rate, this.strIdCliente, dataTable.Rows[0].ItemArray[0].ToString()).Rate, false);
+                            tasaRecargo = Tools.ConvertToDecimal(this.obSurchage_eqDAO.porcentajeRecargoPorPorcentaje(this.carrier_tax_rate, this.strIdCliente, dataTable.Rows[0].ItemArray[0].ToString()).Rate, false);
                             // The surcharge rate is a percentage, so this product is 100 times the
                             // surcharge amount; it is divided by 100 when shown in the total.
-                            this.shipping_req_amount = this.total_shipping_tax_excl * num;
+                            this.shipping_req_amount = this.total_shipping_tax_excl * tasaRecargo;
                         }
                     }
                     catch
@@ -126,7 +126,7 @@ namespace ValvaVan.View.Pedidos
                     }
                     // Rounding happens only after tax and surcharge are applied, so the unrounded
                     // base feeds both calculations.
-                    num = Tools.ps_round(num, 2, -1);
+                    tasaRecargo = Tools.ps_round(tasaRecargo, 2, -1);
                     this.total_shipping_tax_excl = Tools.ps_round(this.total_shipping_tax_excl, 2, -1);
                     this.total_shipping_tax_incl = Tools.ps_round(this.total_shipping_tax_incl, 2, -1);
                     this.shipping_req_amount = Tools.ps_round(this.shipping_req_amount, 2, -1);
@@ -313,8 +313,8 @@ namespace ValvaVan.View.Pedidos
             this.obPedido.obOrdersDTO.Gift = (this.chkEnvoltorioRegalo.Checked ? "1" : "0");
             this.obPedido.obOrdersDTO.Recyclable = (this.chkEnvoltorioEcologico.Checked ? "1" : "0");
             this.obPedido.obOrdersDTO.Date_upd = CTime.toMysqlDateTime(DateTime.Now);
-            decimal num = 0m;
-            decimal num2 = 0m;
+            decimal descuentosSinIva = 0m;
+            decimal descuentosConIva = 0m;
             foreach (ps_order_detailDTONew current in (this.dgvPedido.DataSource as BindingList<ps_order_detailDTONew>))
             {
                 ps_cart_productDTO ps_cart_productDTO = new ps_cart_productDTO();
@@ -332,8 +332,8 @@ namespace ValvaVan.View.Pedidos
                 {
                     // Discount lines carry negative prices, so negating them gives positive
                     // discount amounts, e.g. a -5.00 line adds 5.00.
-                    num += -current.total_price_tax_excl;
-                    num2 += -current.total_price_tax_incl;
+                    descuentosSinIva += -current.total_price_tax_excl;
+                    descuentosConIva += -current.total_price_tax_incl;
                     ps_cart_cart_ruleDTO ps_cart_cart_ruleDTO = new ps_cart_cart_ruleDTO();
                     ps_cart_cart_ruleDTO.Id_cart_rule = ps_cart_productDTO.Id_product_attribute;
                     ps_order_cart_ruleDTO ps_order_cart_ruleDTO = new ps_order_cart_ruleDTO();
@@ -355,13 +355,13 @@ namespace ValvaVan.View.Pedidos
             // cart rule discounts.
             if (this.chkTransporteGratuito.Checked)
             {
-                this.obPedido.obOrdersDTO.Total_discounts_tax_excl = (this.total_shipping_tax_excl + num).ToString();
-                this.obPedido.obOrdersDTO.Total_discounts_tax_incl = (this.total_shipping_tax_incl + num2).ToString();
+                this.obPedido.obOrdersDTO.Total_discounts_tax_excl = (this.total_shipping_tax_excl + descuentosSinIva).ToString();
+                this.obPedido.obOrdersDTO.Total_discounts_tax_incl = (this.total_shipping_tax_incl + descuentosConIva).ToString();
             }
             else
             {
-                this.obPedido.obOrdersDTO.Total_discounts_tax_excl = num.ToString();
-                this.obPedido.obOrdersDTO.Total_discounts_tax_incl = num2.ToString();
+                this.obPedido.obOrdersDTO.Total_discounts_tax_excl = descuentosSinIva.ToString();
+                this.obPedido.obOrdersDTO.Total_discounts_tax_incl = descuentosConIva.ToString();
             }
             this.obPedido.obOrdersDTO.Total_discounts = this.obPedido.obOrdersDTO.Total_discounts_tax_incl;
             this.obPedido.obOrdersDTO.Current_state = this.cmbEstados.SelectedValue.ToString();
@@ -423,10 +423,10 @@ namespace ValvaVan.View.Pedidos
                 }
             }
 
-            int num5 = int.Parse(this.cmbEstados.SelectedValue.ToString());
+            int idEstadoNuevo = int.Parse(this.cmbEstados.SelectedValue.ToString());
             // A quote that started in the quote state and is moved to another state is turned into
             // an order, and the quote record is then linked to the new order id.
-            if (this.tratarComoPresupuesto && (this.estadoInicial == int.Parse(Settings.Default.strIdEstadoPresupuesto)) && (num5 != this.estadoInicial))
+            if (this.tratarComoPresupuesto && (this.estadoInicial == int.Parse(Settings.Default.strIdEstadoPresupuesto)) && (idEstadoNuevo != this.estadoInicial))
             {
                 // The id is read before saving because saving may give the order a new id, and
                 // both ids are needed to relink the quote.

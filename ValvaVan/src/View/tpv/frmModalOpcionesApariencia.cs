@@ -221,13 +221,13 @@ namespace ValvaVan.View.Tpv
             txtImpresora.Text = Settings.Default.strNombreImpresora;
             chkTicketLento.Checked = Settings.Default.blTicketLento;
 
-            int num = 0;
+            int indiceLinea = 0;
             // The stored lines are joined with CRLF and no separator after the last one. For
             // example, ["A","B"] becomes "A\r\nB". An empty collection leaves the box unchanged.
             // Text is appended with +=, so the box is expected to start out empty.
             foreach (string item in Settings.Default.strCabeceraTicket)
             {
-                if (Settings.Default.strCabeceraTicket.Count - 1 == num)
+                if (Settings.Default.strCabeceraTicket.Count - 1 == indiceLinea)
                 {
                     txtCabecera.Text += item;
                 }
@@ -236,14 +236,14 @@ namespace ValvaVan.View.Tpv
                     txtCabecera.Text += item + "\r\n";
                 }
 
-                num++;
+                indiceLinea++;
             }
 
             // Same joining rule for the sub-header lines.
-            num = 0;
+            indiceLinea = 0;
             foreach (string item2 in Settings.Default.strSubCabeceraTicket)
             {
-                if (Settings.Default.strSubCabeceraTicket.Count - 1 == num)
+                if (Settings.Default.strSubCabeceraTicket.Count - 1 == indiceLinea)
                 {
                     txtSubCabecera.Text += item2;
                 }
@@ -252,14 +252,14 @@ namespace ValvaVan.View.Tpv
                     txtSubCabecera.Text += item2 + "\r\n";
                 }
 
-                num++;
+                indiceLinea++;
             }
 
             // Same joining rule for the footer lines.
-            num = 0;
+            indiceLinea = 0;
             foreach (string item3 in Settings.Default.strPieTicket)
             {
-                if (Settings.Default.strPieTicket.Count - 1 == num)
+                if (Settings.Default.strPieTicket.Count - 1 == indiceLinea)
                 {
                     txtPie.Text += item3;
                 }
@@ -268,7 +268,7 @@ namespace ValvaVan.View.Tpv
                     txtPie.Text += item3 + "\r\n";
                 }
 
-                num++;
+                indiceLinea++;
             }
         }
 
@@ -391,12 +391,12 @@ namespace ValvaVan.View.Tpv
             txtImpresora.Text = Settings.Default.strNombreImpresora;
             chkTicketLento.Checked = Settings.Default.blTicketLento;
 
-            int num = 0;
+            int indiceLinea = 0;
             // The stored lines are joined with CRLF and no separator after the last one. For
             // example, ["A","B","C"] becomes "A\r\nB\r\nC".
             foreach (string item in Settings.Default.strCabeceraTicket)
             {
-                if (Settings.Default.strCabeceraTicket.Count - 1 == num)
+                if (Settings.Default.strCabeceraTicket.Count - 1 == indiceLinea)
                 {
                     txtCabecera.Text += item;
                 }
@@ -404,15 +404,15 @@ namespace ValvaVan.View.Tpv
                 {
                     txtCabecera.Text += item + "\r\n";
                 }
-                num++;
+                indiceLinea++;
 
             }
 
-            num = 0;
+            indiceLinea = 0;
             // Same joining rule for the sub-header lines.
             foreach (string item2 in Settings.Default.strSubCabeceraTicket)
             {
-                if (Settings.Default.strSubCabeceraTicket.Count - 1 == num)
+                if (Settings.Default.strSubCabeceraTicket.Count - 1 == indiceLinea)
                 {
                     txtSubCabecera.Text += item2;
                 }
@@ -421,15 +421,15 @@ namespace ValvaVan.View.Tpv
                     txtSubCabecera.Text += item2 + "\r\n";
                 }
 
-                num++;
+                indiceLinea++;
 
             }
 
-            num = 0;
+            indiceLinea = 0;
             // Same joining rule for the footer lines.
             foreach (string item3 in Settings.Default.strPieTicket)
             {
-                if (Settings.Default.strPieTicket.Count - 1 == num)
+                if (Settings.Default.strPieTicket.Count - 1 == indiceLinea)
                 {
                     txtPie.Text += item3;
                 }
@@ -438,7 +438,7 @@ namespace ValvaVan.View.Tpv
                     txtPie.Text += item3 + "\r\n";
                 }
                 
-                num++;
+                indiceLinea++;
             }
 
             // Order states are bound here. This constructor selects no stored default state.

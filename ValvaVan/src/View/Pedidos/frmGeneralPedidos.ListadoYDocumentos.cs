@@ -460,8 +460,7 @@ namespace ValvaVan.View.Pedidos
                     quantity_products = Convert.ToInt32(pedido.lstOrderDetailDTO.Sum(l => l.product_quantity))
                 };
                 Stimulsoft.Report.StiReport informe = new Stimulsoft.Report.StiReport();
-                string fichero = Tools.getDirectorioConexion("Templates") + "\\pegatina_envio.mrt";
-                informe.Load(fichero);
+                informe.Load(Tools.getDirectorioConexion("Templates") + "\\pegatina_envio.mrt");
                 informe.RegData("Datos", datos);
                 informe.Dictionary.Synchronize();
                 informe.Compile();

@@ -20,10 +20,10 @@ namespace ValvaVan.View.Tpv
     {
         private string strId;
         private CXml obXml;
+        /// <summary>Runs parameterised SQL (:p0, :p1…) on the shared connection.</summary>
         private CConsultasManuales obConsulta = new CConsultasManuales();
         private static string ps_ { get { return Settings.Default.strBDPrefix; } }
 
-        /// <summary>Runs parameterised SQL (:p0, :p1…) on the shared connection.</summary>
         public frmModalLoyaltyCreateCamp(string id)
         {
             InitializeComponent();

@@ -19,7 +19,6 @@ namespace ValvaVan.View.Almacenes
 {
     public partial class frmModalCrearMovimientoMasivo : FormBase
     {
-        /// <summary>Runs parameterised SQL (:p0, :p1…) on the main connection.</summary>
         private string idOperacion;
         private decimal dblTotal;
         private bool saved, errorAlguardar, blTraspasosRealizados, blTrackingConfigurado, blResaltarCasacion, blMovimientoFinalizado;

@@ -141,12 +141,11 @@ namespace ValvaVan.View.Almacenes
             CMercancia obMercancia = new CMercancia { aumentar = entrada };
             foreach (DataRow r in dtLineas.Rows)
             {
-                decimal cantidad = Tools.ConvertToDecimal(r["quantity"]);
                 obMercancia.lstLineasMercancia.Add(new LineaMercancia
                 {
                     id_product = r["id_product"].ToString(),
                     id_product_attribute = r["id_combination"].ToString(),
-                    product_quantity = cantidad,
+                    product_quantity = Tools.ConvertToDecimal(r["quantity"]),
                     price_te = 0,
                     id_shop = idTienda,
                     id_warehouse = idAlmacen

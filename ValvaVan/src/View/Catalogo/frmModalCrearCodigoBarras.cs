@@ -13,7 +13,6 @@ namespace ValvaVan.View.Catalogo
         public string Barcode;
         public bool aceptado;
 
-        /// <summary>Runs parameterised SQL (:p0, :p1…) on the main connection.</summary>
         public frmModalCrearCodigoBarras()
         {
             InitializeComponent();

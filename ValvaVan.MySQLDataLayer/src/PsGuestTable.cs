@@ -82,7 +82,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "guest` WHERE `id_customer` = " + instance.Id_customer + " AND `id_guest`= " + instance.Id_guest + " AND `id_operating_system`= " + instance.Id_operating_system + " AND `id_web_browser`= " + instance.Id_web_browser + ";");
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "guest` WHERE `id_customer` = '" + SqlText.Escape(instance.Id_customer) + "' AND `id_guest`= '" + SqlText.Escape(instance.Id_guest) + "' AND `id_operating_system`= '" + SqlText.Escape(instance.Id_operating_system) + "' AND `id_web_browser`= '" + SqlText.Escape(instance.Id_web_browser) + "';");
             }
             catch (Exception)
             {
@@ -94,7 +94,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "guest` WHERE `id_customer` = " + instance.Id_customer + " AND `id_guest`= " + instance.Id_guest + " AND `id_operating_system`= " + instance.Id_operating_system + " AND `id_web_browser`= " + instance.Id_web_browser + ";");
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "guest` WHERE `id_customer` = '" + SqlText.Escape(instance.Id_customer) + "' AND `id_guest`= '" + SqlText.Escape(instance.Id_guest) + "' AND `id_operating_system`= '" + SqlText.Escape(instance.Id_operating_system) + "' AND `id_web_browser`= '" + SqlText.Escape(instance.Id_web_browser) + "';");
             }
             catch (Exception)
             {

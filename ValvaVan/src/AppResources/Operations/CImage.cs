@@ -645,8 +645,8 @@ namespace ValvaVan.AppResources.Operations
         /// <param name="e">Evento que espera el certificado</param>
         public static void ValidateCertificate(object sender, ServerCertificateValidateEventArgs e)
         {
-            // Se aceptan solo errores de cadena o de nombre del certificado.
-            if ((e.SslPolicyErrors & ~(SslPolicyErrors.RemoteCertificateChainErrors | SslPolicyErrors.RemoteCertificateNameMismatch)) == 0)
+            // Se aceptan solo errores de cadena (certificado autofirmado); el nombre debe coincidir.
+            if ((e.SslPolicyErrors & ~SslPolicyErrors.RemoteCertificateChainErrors) == 0)
             {
                 e.IsValid = true;
                 return;

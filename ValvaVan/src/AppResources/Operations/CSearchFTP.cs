@@ -101,7 +101,7 @@ namespace ValvaVan.AppResources.Operations
 
         private static void ValidateCertificate(System.Object sender, ServerCertificateValidateEventArgs e)
         {
-            if ((e.SslPolicyErrors & ~(SslPolicyErrors.RemoteCertificateChainErrors | SslPolicyErrors.RemoteCertificateNameMismatch)) == SslPolicyErrors.None)
+            if ((e.SslPolicyErrors & ~SslPolicyErrors.RemoteCertificateChainErrors) == SslPolicyErrors.None)
             {
                 e.IsValid = true;
                 return;

@@ -168,22 +168,22 @@ namespace ValvaVan.Model.DAO
             obNuevo.Position = get_next_position();
 
             string strId_tax_rules_group_1_9_14 = Tools.Prestashop18oSuperior() ? "" : ",`id_tax_rules_group`";
-            string strId_tax_rules_group_1_9_14_value = Tools.Prestashop18oSuperior() ? "" : "','" + obNuevo.Id_tax_rules_group;
+            string strId_tax_rules_group_1_9_14_value = Tools.Prestashop18oSuperior() ? "" : "','" + SqlTexto.Escapar(obNuevo.Id_tax_rules_group);
 
             return "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "carrier` (`id_reference`" + strId_tax_rules_group_1_9_14 + ",`name`,`url`,`active`,`deleted`,`shipping_handling`,`range_behavior`,`is_module`,`is_free`,`shipping_external`,`need_range`,`external_module_name`,`shipping_method`,`position`,`max_width`,`max_height`,`max_depth`,`max_weight`,`grade`) " +
-                    "VALUES('" + obNuevo.Id_reference + strId_tax_rules_group_1_9_14_value + "','" + obNuevo.Name + "','" + obNuevo.Url + "','" +obNuevo.Active+  "','" +obNuevo.Deleted+  "','" +obNuevo.Shipping_handling+
-                    "','" +obNuevo.Range_behavior+  "','" +obNuevo.Is_module+  "','" +obNuevo.Is_free+  "','" +obNuevo.Shipping_external+  "','" +obNuevo.Need_range+  "','" +obNuevo.External_module_name+
-                    "','" +obNuevo.Shipping_method+  "','" +obNuevo.Position+  "','" +obNuevo.Max_width+  "','" +obNuevo.Max_height+  "','" +obNuevo.Max_depth+  "','" +obNuevo.Max_weight+
-                    "','" + obNuevo.Grade+"');";
+                    "VALUES('" + SqlTexto.Escapar(obNuevo.Id_reference) + strId_tax_rules_group_1_9_14_value + "','" + SqlTexto.Escapar(obNuevo.Name) + "','" + SqlTexto.Escapar(obNuevo.Url) + "','" +SqlTexto.Escapar(obNuevo.Active)+  "','" +SqlTexto.Escapar(obNuevo.Deleted)+  "','" +SqlTexto.Escapar(obNuevo.Shipping_handling)+
+                    "','" +SqlTexto.Escapar(obNuevo.Range_behavior)+  "','" +SqlTexto.Escapar(obNuevo.Is_module)+  "','" +SqlTexto.Escapar(obNuevo.Is_free)+  "','" +SqlTexto.Escapar(obNuevo.Shipping_external)+  "','" +SqlTexto.Escapar(obNuevo.Need_range)+  "','" +SqlTexto.Escapar(obNuevo.External_module_name)+
+                    "','" +SqlTexto.Escapar(obNuevo.Shipping_method)+  "','" +SqlTexto.Escapar(obNuevo.Position)+  "','" +SqlTexto.Escapar(obNuevo.Max_width)+  "','" +SqlTexto.Escapar(obNuevo.Max_height)+  "','" +SqlTexto.Escapar(obNuevo.Max_depth)+  "','" +SqlTexto.Escapar(obNuevo.Max_weight)+
+                    "','" + SqlTexto.Escapar(obNuevo.Grade)+"');";
         }
 
         public string update(ps_carrierDTO obActualizar)
         {
 
-            string strId_tax_rules_group_1_9_14 = Tools.Prestashop18oSuperior() ? "" : "', `id_tax_rules_group`='" + obActualizar.Id_tax_rules_group;
+            string strId_tax_rules_group_1_9_14 = Tools.Prestashop18oSuperior() ? "" : "', `id_tax_rules_group`='" + SqlTexto.Escapar(obActualizar.Id_tax_rules_group);
 
 
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "carrier` set `id_reference`='" + obActualizar.Id_reference + strId_tax_rules_group_1_9_14 + "', `name`='" + obActualizar.Name + "', `url`='" + obActualizar.Url + "', `active`='" + obActualizar.Active + "', `deleted`='" + obActualizar.Deleted + "', `shipping_handling`='" + obActualizar.Shipping_handling + "', `range_behavior`='" + obActualizar.Range_behavior + "', `is_module`='" + obActualizar.Is_module + "', `is_free`='" + obActualizar.Is_free + "', `shipping_external`='" + obActualizar.Shipping_external + "', `need_range`='" + obActualizar.Need_range + "', `external_module_name`='" + obActualizar.External_module_name + "', `shipping_method`='" + obActualizar.Shipping_method + "', `position`='" + obActualizar.Position + "', `max_width`='" + obActualizar.Max_width + "', `max_height`='" + obActualizar.Max_height + "', `max_depth`='" + obActualizar.Max_depth + "', `max_weight`='" + obActualizar.Max_weight + "', `grade`='" + obActualizar.Grade + "'  where `id_carrier`= '" + obActualizar.Id_carrier + "';";
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "carrier` set `id_reference`='" + SqlTexto.Escapar(obActualizar.Id_reference) + strId_tax_rules_group_1_9_14 + "', `name`='" + SqlTexto.Escapar(obActualizar.Name) + "', `url`='" + SqlTexto.Escapar(obActualizar.Url) + "', `active`='" + SqlTexto.Escapar(obActualizar.Active) + "', `deleted`='" + SqlTexto.Escapar(obActualizar.Deleted) + "', `shipping_handling`='" + SqlTexto.Escapar(obActualizar.Shipping_handling) + "', `range_behavior`='" + SqlTexto.Escapar(obActualizar.Range_behavior) + "', `is_module`='" + SqlTexto.Escapar(obActualizar.Is_module) + "', `is_free`='" + SqlTexto.Escapar(obActualizar.Is_free) + "', `shipping_external`='" + SqlTexto.Escapar(obActualizar.Shipping_external) + "', `need_range`='" + SqlTexto.Escapar(obActualizar.Need_range) + "', `external_module_name`='" + SqlTexto.Escapar(obActualizar.External_module_name) + "', `shipping_method`='" + SqlTexto.Escapar(obActualizar.Shipping_method) + "', `position`='" + SqlTexto.Escapar(obActualizar.Position) + "', `max_width`='" + SqlTexto.Escapar(obActualizar.Max_width) + "', `max_height`='" + SqlTexto.Escapar(obActualizar.Max_height) + "', `max_depth`='" + SqlTexto.Escapar(obActualizar.Max_depth) + "', `max_weight`='" + SqlTexto.Escapar(obActualizar.Max_weight) + "', `grade`='" + SqlTexto.Escapar(obActualizar.Grade) + "'  where `id_carrier`= '" + SqlTexto.Escapar(obActualizar.Id_carrier) + "';";
         }
 
         public string delete(string strId)

@@ -120,28 +120,28 @@ namespace ValvaVan.Model.DAO
         {
 
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "configuration` (`id_shop_group`,`id_shop`,`name`,`value`,`date_add`,`date_upd`) VALUES('"
-                                                                         + obNuevo.Id_shop_group + "','"
-                                                                         + obNuevo.Id_shop + "','"
-                                                                         + obNuevo.Name + "','"
-                                                                         + obNuevo.Value + "','"
-                                                                         + obNuevo.Date_add + "','"
-                                                                         + obNuevo.Date_upd + "');";
+                                                                         + SqlTexto.Escapar(obNuevo.Id_shop_group) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Id_shop) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Name) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Value) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Date_add) + "','"
+                                                                         + SqlTexto.Escapar(obNuevo.Date_upd) + "');";
         }
 
         public string update(ps_configurationDTO obActualizar)
         {
 
-            return "Update `" + Settings.Default.strBDPrefix + "configuration` set `id_shop_group`='" + obActualizar.Id_shop_group
-                         + "', `id_shop`='" + obActualizar.Id_shop + "', `name`='" + obActualizar.Name
-                         + "', `value`='" + obActualizar.Value + "', `date_add`='" + obActualizar.Date_add
-                         + "', `date_upd`='" + obActualizar.Date_upd + "'  where `id_configuration`= '" + obActualizar.Id_configuration + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "configuration` set `id_shop_group`='" + SqlTexto.Escapar(obActualizar.Id_shop_group)
+                         + "', `id_shop`='" + SqlTexto.Escapar(obActualizar.Id_shop) + "', `name`='" + SqlTexto.Escapar(obActualizar.Name)
+                         + "', `value`='" + SqlTexto.Escapar(obActualizar.Value) + "', `date_add`='" + SqlTexto.Escapar(obActualizar.Date_add)
+                         + "', `date_upd`='" + SqlTexto.Escapar(obActualizar.Date_upd) + "'  where `id_configuration`= '" + SqlTexto.Escapar(obActualizar.Id_configuration) + "';";
         }
 
         public string updateValue(ps_configurationDTO obActualizar)
         {
 
-            return "Update `" + Settings.Default.strBDPrefix + "configuration` set  `value`='" + obActualizar.Value
-                             + "',`date_upd`='" + obActualizar.Date_upd + "'  where `name`='" + obActualizar.Name + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "configuration` set  `value`='" + SqlTexto.Escapar(obActualizar.Value)
+                             + "',`date_upd`='" + SqlTexto.Escapar(obActualizar.Date_upd) + "'  where `name`='" + SqlTexto.Escapar(obActualizar.Name) + "';";
         }
         public ps_configurationDTO getByName(string name,int id_shop = 0, string id_shop_group = null)
         {

@@ -11,7 +11,7 @@ namespace ValvaVan.Model.DAO
     {
         public string insert(ps_customer_threadDTO obNuevo)
         {
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "customer_thread` (`id_shop`,`id_lang`,`id_contact`,`id_customer`,`id_order`,`id_product`,`status`,`email`,`token`,`date_add`,`date_upd`) VALUES('" + obNuevo.Id_shop + "','" + obNuevo.Id_lang + "','" + obNuevo.Id_contact + "','" + obNuevo.Id_customer + "','" + obNuevo.Id_order + "','" + obNuevo.Id_product + "','" + obNuevo.Status + "','" + obNuevo.Email + "','" + obNuevo.Token + "','" + obNuevo.Date_add + "','" + obNuevo.Date_upd + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "customer_thread` (`id_shop`,`id_lang`,`id_contact`,`id_customer`,`id_order`,`id_product`,`status`,`email`,`token`,`date_add`,`date_upd`) VALUES('" + SqlTexto.Escapar(obNuevo.Id_shop) + "','" + SqlTexto.Escapar(obNuevo.Id_lang) + "','" + SqlTexto.Escapar(obNuevo.Id_contact) + "','" + SqlTexto.Escapar(obNuevo.Id_customer) + "','" + SqlTexto.Escapar(obNuevo.Id_order) + "','" + SqlTexto.Escapar(obNuevo.Id_product) + "','" + SqlTexto.Escapar(obNuevo.Status) + "','" + SqlTexto.Escapar(obNuevo.Email) + "','" + SqlTexto.Escapar(obNuevo.Token) + "','" + SqlTexto.Escapar(obNuevo.Date_add) + "','" + SqlTexto.Escapar(obNuevo.Date_upd) + "');";
         }
 
         public DataTable selectHilos(string numReg = null)

@@ -87,7 +87,7 @@ namespace ValvaVan.Model.DAO
             try
             {
                 abrirConexion();
-                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "employee WHERE id_employee = '" + strId + "' ;", true);
+                return ejecutarConsulta("SELECT * from " + Settings.Default.strBDPrefix + "employee WHERE id_employee = '" + escaparLiteral(strId) + "' ;", true);
             }
             catch (Exception ex)
             {
@@ -119,13 +119,13 @@ namespace ValvaVan.Model.DAO
 
         public string insert(ps_employeeDTO obNuevo)
         {
-            return "INSERT INTO `" + Settings.Default.strBDPrefix + "employee` (`id_profile`,`id_lang`,`lastname`,`firstname`,`email`,`passwd`,`last_passwd_gen`,`stats_date_from`,`stats_date_to`,`bo_color`,`bo_theme`,`default_tab`,`bo_width`,`active`,`id_last_order`,`id_last_customer_message`,`id_last_customer`) VALUES('" + obNuevo.Id_profile + "','" + obNuevo.Id_lang + "','" + obNuevo.Lastname + "','" + obNuevo.Firstname + "','" + obNuevo.Email + "','" + obNuevo.Passwd + "','" + obNuevo.Last_passwd_gen + "','" + obNuevo.Stats_date_from + "','" + obNuevo.Stats_date_to + "','" + obNuevo.Bo_color + "','" + obNuevo.Bo_theme + "','" + obNuevo.Default_tab + "','" + obNuevo.Bo_width + "','" + obNuevo.Active + "','" + obNuevo.Id_last_order + "','" + obNuevo.Id_last_customer_message + "','" + obNuevo.Id_last_customer + "');";
+            return "INSERT INTO `" + Settings.Default.strBDPrefix + "employee` (`id_profile`,`id_lang`,`lastname`,`firstname`,`email`,`passwd`,`last_passwd_gen`,`stats_date_from`,`stats_date_to`,`bo_color`,`bo_theme`,`default_tab`,`bo_width`,`active`,`id_last_order`,`id_last_customer_message`,`id_last_customer`) VALUES('" + escaparLiteral(obNuevo.Id_profile) + "','" + escaparLiteral(obNuevo.Id_lang) + "','" + escaparLiteral(obNuevo.Lastname) + "','" + escaparLiteral(obNuevo.Firstname) + "','" + escaparLiteral(obNuevo.Email) + "','" + escaparLiteral(obNuevo.Passwd) + "','" + escaparLiteral(obNuevo.Last_passwd_gen) + "','" + escaparLiteral(obNuevo.Stats_date_from) + "','" + escaparLiteral(obNuevo.Stats_date_to) + "','" + escaparLiteral(obNuevo.Bo_color) + "','" + escaparLiteral(obNuevo.Bo_theme) + "','" + escaparLiteral(obNuevo.Default_tab) + "','" + escaparLiteral(obNuevo.Bo_width) + "','" + escaparLiteral(obNuevo.Active) + "','" + escaparLiteral(obNuevo.Id_last_order) + "','" + escaparLiteral(obNuevo.Id_last_customer_message) + "','" + escaparLiteral(obNuevo.Id_last_customer) + "');";
         }
 
 
         public string update(ps_employeeDTO obActualizar)
         {
-            return "Update `" + Settings.Default.strBDPrefix + "employee` set `id_profile`='" + obActualizar.Id_profile + "', `id_lang`='" + obActualizar.Id_lang + "', `lastname`='" + obActualizar.Lastname + "', `firstname`='" + obActualizar.Firstname + "', `email`='" + obActualizar.Email + "', `passwd`='" + obActualizar.Passwd + "', `last_passwd_gen`='" + obActualizar.Last_passwd_gen + "', `stats_date_from`='" + obActualizar.Stats_date_from + "', `stats_date_to`='" + obActualizar.Stats_date_to + "', `bo_color`='" + obActualizar.Bo_color + "', `bo_theme`='" + obActualizar.Bo_theme + "', `default_tab`='" + obActualizar.Default_tab + "', `bo_width`='" + obActualizar.Bo_width + "', `active`='" + obActualizar.Active + "', `id_last_order`='" + obActualizar.Id_last_order + "', `id_last_customer_message`='" + obActualizar.Id_last_customer_message + "', `id_last_customer`='" + obActualizar.Id_last_customer + "'  where `id_employee`= '" + obActualizar.Id_employee + "';";
+            return "Update `" + Settings.Default.strBDPrefix + "employee` set `id_profile`='" + escaparLiteral(obActualizar.Id_profile) + "', `id_lang`='" + escaparLiteral(obActualizar.Id_lang) + "', `lastname`='" + escaparLiteral(obActualizar.Lastname) + "', `firstname`='" + escaparLiteral(obActualizar.Firstname) + "', `email`='" + escaparLiteral(obActualizar.Email) + "', `passwd`='" + escaparLiteral(obActualizar.Passwd) + "', `last_passwd_gen`='" + escaparLiteral(obActualizar.Last_passwd_gen) + "', `stats_date_from`='" + escaparLiteral(obActualizar.Stats_date_from) + "', `stats_date_to`='" + escaparLiteral(obActualizar.Stats_date_to) + "', `bo_color`='" + escaparLiteral(obActualizar.Bo_color) + "', `bo_theme`='" + escaparLiteral(obActualizar.Bo_theme) + "', `default_tab`='" + escaparLiteral(obActualizar.Default_tab) + "', `bo_width`='" + escaparLiteral(obActualizar.Bo_width) + "', `active`='" + escaparLiteral(obActualizar.Active) + "', `id_last_order`='" + escaparLiteral(obActualizar.Id_last_order) + "', `id_last_customer_message`='" + escaparLiteral(obActualizar.Id_last_customer_message) + "', `id_last_customer`='" + escaparLiteral(obActualizar.Id_last_customer) + "'  where `id_employee`= '" + escaparLiteral(obActualizar.Id_employee) + "';";
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace ValvaVan.Model.DAO
         /// </summary>
         public string getIdioma(string id_empleado)
         {
-            return Tools.ejecutaConsultaGenericoCampo<string>("SELECT id_lang from " + Settings.Default.strBDPrefix + "employee where id_employee = " + id_empleado);
+            return Tools.ejecutaConsultaGenericoCampo<string>("SELECT id_lang from " + Settings.Default.strBDPrefix + "employee where id_employee = '" + escaparLiteral(id_empleado) + "'");
         }
 
     }

@@ -418,16 +418,16 @@ namespace ValvaVan.Model.DAO
                 if (strId != null) { strId = strId.Replace("\\", "\\\\"); }
                 
                 sqlQuery += "WHERE pl.id_lang = " + Settings.Default.strIdLang + " AND cl.id_lang = " + Settings.Default.strIdLang +
-                                         " AND (p.ean13 LIKE '%" + strId.Replace("'", "''") + "%' || p.upc LIKE '%" + 
-                                                strId.Replace("'", "''") + "%' || p.reference LIKE '%" + 
-                                                strId.Replace("'", "''") + "%' || pa.ean13 LIKE '%" +
-                                                strId.Replace("'", "''") + "%' || pa.reference LIKE '%" +
-                                                strId.Replace("'", "''") + "%' || pa.upc LIKE '%" +
-                                                strId.Replace("'", "''") + "%'";
+                                         " AND (p.ean13 LIKE '%" + SqlTexto.Escapar(strId) + "%' || p.upc LIKE '%" + 
+                                                SqlTexto.Escapar(strId) + "%' || p.reference LIKE '%" + 
+                                                SqlTexto.Escapar(strId) + "%' || pa.ean13 LIKE '%" +
+                                                SqlTexto.Escapar(strId) + "%' || pa.reference LIKE '%" +
+                                                SqlTexto.Escapar(strId) + "%' || pa.upc LIKE '%" +
+                                                SqlTexto.Escapar(strId) + "%'";
 
                 if (Settings.Default.blBuscarReferenciaProveedor)
                 {
-                    sqlQuery += " || psup.product_supplier_reference LIKE '%" + strId.Replace("'", "''") + "%'";
+                    sqlQuery += " || psup.product_supplier_reference LIKE '%" + SqlTexto.Escapar(strId) + "%'";
                 }
 
                 sqlQuery += ") GROUP BY " 

@@ -295,10 +295,10 @@ namespace ValvaVan.Integration.Tests
         }
 
         /// <summary>A carrier billed by order price with one range [0, 100) costing 5 (or precio, as typed) in zone 1, saved as frmModalCrearTransportista does.</summary>
-        static string CrearTransportista(string gratuito = "0", string precio = "5", string plazo = "24h")
+        static string CrearTransportista(string gratuito = "0", string precio = "5", string plazo = "24h", string nombre = null)
         {
             var t = new CTransportistas();
-            t.obCarrierDTO = new ps_carrierDTO { Name = Nombre(), Url = "", Active = "1", Deleted = "0", Shipping_handling = "0", Range_behavior = "0", Is_module = "0", Is_free = gratuito, Shipping_external = "0", Need_range = "1", External_module_name = "", Shipping_method = "2", Max_width = "0", Max_height = "0", Max_depth = "0", Max_weight = "0", Grade = "0", Id_tax_rules_group = "0" };
+            t.obCarrierDTO = new ps_carrierDTO { Name = nombre ?? Nombre(), Url = "", Active = "1", Deleted = "0", Shipping_handling = "0", Range_behavior = "0", Is_module = "0", Is_free = gratuito, Shipping_external = "0", Need_range = "1", External_module_name = "", Shipping_method = "2", Max_width = "0", Max_height = "0", Max_depth = "0", Max_weight = "0", Grade = "0", Id_tax_rules_group = "0" };
             t.lstCarrierGroupDTO.Add(new ps_carrier_groupDTO { Id_group = "3" });
             t.lstCarrierShopDTO.Add(new ps_carrier_shopDTO { Id_shop = "1" });
             t.lstCarrierLangDTO.Add(new ps_carrier_langDTO { Id_lang = "1", Delay = plazo });
@@ -334,10 +334,11 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
-        public void Transportista_PlazoConApostrofo_SeGuardaTalCual()
+        public void Transportista_NombreYPlazoConApostrofo_SeGuardanTalCual()
         {
-            string transportista = CrearTransportista(plazo: "Entrega l'endemà");
+            string transportista = CrearTransportista(plazo: "Entrega l'endemà", nombre: "Transports d'Osona");
             Assert.AreEqual("Entrega l'endemà", Valor("SELECT delay FROM ps_carrier_lang WHERE id_carrier = " + transportista));
+            Assert.AreEqual("Transports d'Osona", Valor("SELECT name FROM ps_carrier WHERE id_carrier = " + transportista));
         }
 
         /// <summary>A carrier saved through frmModalCrearTransportista with one range from 0 to hasta, by weight or price (the radio button); its name.</summary>
@@ -450,21 +451,23 @@ namespace ValvaVan.Integration.Tests
         public void ConfiguracionPorDefecto_GuardadaDesdeElFormulario_CambiaLaUnidadYConservaLoDemas()
         {
             var configuracion = new CConfiguration();
-            string peso = configuracion.getValue("PS_WEIGHT_UNIT");
+            string peso = configuracion.getValue("PS_WEIGHT_UNIT"), medida = configuracion.getValue("PS_DIMENSION_UNIT");
             try
             {
                 using (var f = new ValvaVan.View.Localizacion.frmModalConfiguracionPorDefecto())
                 {
                     f.Show();
                     ((TextBox)Campo(f, "txtPeso")).Text = "lb";
+                    ((TextBox)Campo(f, "txtMedida")).Text = "'";
                     Pulsar(f, "btnGuardar");
                 }
                 Assert.AreEqual("lb", configuracion.getValue("PS_WEIGHT_UNIT"));
+                Assert.AreEqual("'", configuracion.getValue("PS_DIMENSION_UNIT"));
                 Assert.AreEqual("6", configuracion.getValue("PS_COUNTRY_DEFAULT"));
                 Assert.AreEqual("1", configuracion.getValue("PS_CURRENCY_DEFAULT"));
                 Assert.AreEqual("Europe/Madrid", configuracion.getValue("PS_TIMEZONE"));
             }
-            finally { configuracion.setValue("PS_WEIGHT_UNIT", peso); }
+            finally { configuracion.setValue("PS_WEIGHT_UNIT", peso); configuracion.setValue("PS_DIMENSION_UNIT", medida); }
         }
 
         [TestMethod]
@@ -789,7 +792,7 @@ namespace ValvaVan.Integration.Tests
                 using (var f = new ValvaVan.View.Avanzado.frmModalCrearEmpleado())
                 {
                     f.Show();
-                    ((TextBox)Campo(f, "txtNombre")).Text = "Eva"; ((TextBox)Campo(f, "txtApellidos")).Text = "Prueba";
+                    ((TextBox)Campo(f, "txtNombre")).Text = "Eva"; ((TextBox)Campo(f, "txtApellidos")).Text = "O'Neill";
                     ((TextBox)Campo(f, "txtEmail")).Text = correo; ((TextBox)Campo(f, "txtContrasena")).Text = clave;
                     Elegir((ComboBox)Campo(f, "cmbPerfil"), perfil); Elegir((ComboBox)Campo(f, "cmbIdioma"), "1");
                     foreach (TreeNode n in ((TreeView)Campo(f, "trvMultitienda")).Nodes) n.Checked = true;
@@ -880,10 +883,10 @@ namespace ValvaVan.Integration.Tests
             {
                 f.Show();
                 Assert.AreEqual("Ana|" + perfil, ((TextBox)Campo(f, "txtNombre")).Text + "|" + ((ComboBox)Campo(f, "cmbPerfil")).SelectedValue, Avisos.Tomar());
-                ((TextBox)Campo(f, "txtNombre")).Text = "Eva";
+                ((TextBox)Campo(f, "txtNombre")).Text = "D'Arcy";
                 Pulsar(f, "btnGuardar");
             }
-            Assert.AreEqual("Eva|" + perfil + "|1", Valor("SELECT CONCAT(firstname, '|', id_profile, '|', id_lang) FROM ps_employee WHERE id_employee = " + empleado), Avisos.Tomar());
+            Assert.AreEqual("D'Arcy|" + perfil + "|1", Valor("SELECT CONCAT(firstname, '|', id_profile, '|', id_lang) FROM ps_employee WHERE id_employee = " + empleado), Avisos.Tomar());
         }
 
         [TestMethod]

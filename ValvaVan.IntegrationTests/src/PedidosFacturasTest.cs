@@ -234,13 +234,13 @@ namespace ValvaVan.Integration.Tests
         public void PresupuestoSimple_Guardado_ConservaSusLineas()
         {
             var p = new ValvaVan.Controller.Presupuestos.CPresupuesto();
-            p.obBudgetDTO.Asunto = "Presupuesto " + marca; p.obBudgetDTO.Id_customer = idCliente; p.obBudgetDTO.Fecha_creacion = p.obBudgetDTO.Fecha_fin_validez = "2026-12-01 00:00:00";
+            p.obBudgetDTO.Asunto = "Presupuesto d'obra " + marca; p.obBudgetDTO.Id_customer = idCliente; p.obBudgetDTO.Fecha_creacion = p.obBudgetDTO.Fecha_fin_validez = "2026-12-01 00:00:00";
             var b = p.obBudgetDTO; b.Total_paid_tax_excl = b.Total_paid_tax_incl = b.Total_paid_real = b.Total_products_tax_excl = b.Total_products_tax_incl = "30"; b.Total_discounts_tax_excl = b.Total_discounts_tax_incl = b.Total_shipping_tax_excl = b.Total_shipping_tax_incl = "0";
             p.lstBudgetProductDTO.Add(new ps_budget_productDTO { Id_product = idProducto, Id_product_attribute = "0", Product_name_and_description = "Producto " + marca, Quantity = "3", Product_price = "10", Reduction_percent = "0", Reduction_amount = "0", Tax_rate = "0", Unit_price_tax_excl = "10", Unit_price_tax_incl = "10", Total_price_tax_excl = "30", Total_price_tax_incl = "30", Date_add = "2026-12-01 00:00:00" });
             Assert.IsTrue(p.guardar(), Avisos.Tomar());
             var leido = new ValvaVan.Controller.Presupuestos.CPresupuesto();
             leido.cargarIdToDTO(p.obBudgetDTO.Id_budget);
-            Assert.AreEqual("Presupuesto " + marca + "|1|3", leido.obBudgetDTO.Asunto + "|" + leido.lstBudgetProductDTO.Count + "|" + leido.lstBudgetProductDTO[0].Quantity);
+            Assert.AreEqual("Presupuesto d'obra " + marca + "|1|3", leido.obBudgetDTO.Asunto + "|" + leido.lstBudgetProductDTO.Count + "|" + leido.lstBudgetProductDTO[0].Quantity);
         }
 
         [TestMethod]

@@ -418,16 +418,16 @@ namespace ValvaVan.Model.DAO
                 if (strId != null) { strId = strId.Replace("\\", "\\\\"); }
                 
                 sqlQuery += "WHERE pl.id_lang = " + Settings.Default.strIdLang + " AND cl.id_lang = " + Settings.Default.strIdLang +
-                                         " AND (p.ean13 LIKE '%" + SqlTexto.Escapar(strId) + "%' || p.upc LIKE '%" + 
-                                                SqlTexto.Escapar(strId) + "%' || p.reference LIKE '%" + 
-                                                SqlTexto.Escapar(strId) + "%' || pa.ean13 LIKE '%" +
-                                                SqlTexto.Escapar(strId) + "%' || pa.reference LIKE '%" +
-                                                SqlTexto.Escapar(strId) + "%' || pa.upc LIKE '%" +
-                                                SqlTexto.Escapar(strId) + "%'";
+                                         " AND (p.ean13 LIKE '%" + escaparValor(strId) + "%' || p.upc LIKE '%" + 
+                                                escaparValor(strId) + "%' || p.reference LIKE '%" + 
+                                                escaparValor(strId) + "%' || pa.ean13 LIKE '%" +
+                                                escaparValor(strId) + "%' || pa.reference LIKE '%" +
+                                                escaparValor(strId) + "%' || pa.upc LIKE '%" +
+                                                escaparValor(strId) + "%'";
 
                 if (Settings.Default.blBuscarReferenciaProveedor)
                 {
-                    sqlQuery += " || psup.product_supplier_reference LIKE '%" + SqlTexto.Escapar(strId) + "%'";
+                    sqlQuery += " || psup.product_supplier_reference LIKE '%" + escaparValor(strId) + "%'";
                 }
 
                 sqlQuery += ") GROUP BY " 

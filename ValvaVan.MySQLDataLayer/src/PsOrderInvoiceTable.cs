@@ -165,7 +165,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_invoice` WHERE `id_order_invoice` = " + instance.Id_order_invoice);
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_invoice` WHERE `id_order_invoice` = '" + SqlText.Escape(instance.Id_order_invoice) + "'");
             }
             catch (Exception e)
             {
@@ -177,7 +177,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_invoice` WHERE `id_order_invoice` = " + instance.Id_order_invoice);
+                int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "order_invoice` WHERE `id_order_invoice` = '" + SqlText.Escape(instance.Id_order_invoice) + "'");
             }
             catch (Exception e)
             {

@@ -92,10 +92,13 @@ namespace ValvaVan.AppResources.Operations
             string strBdPrefix = Properties.Settings.Default.strBDPrefix;
 
             // Aliases are numbered from 1 in row order, e.g. ps1, pas1, t1, so every part built
-            // for the same shop table must receive the rows in the same order.
+            // for the same shop table must receive the rows in the same order. Column names of
+            // the first shop are plain; later shops add their number (`Precio en tienda2`), so
+            // the outer select over the derived table never sees a duplicate column.
             for (int i = 0; i < shops.Rows.Count; i++)
             {
                 var id_package = (i + 1).ToString();
+                var sufijo = i == 0 ? "" : id_package;
                 var shopName = shops.Rows[i]["name"].ToString();
 
                 if (tipo == "product_shop")
@@ -105,12 +108,12 @@ namespace ValvaVan.AppResources.Operations
                     // gives 14.52. The bracketed part subtracts the specific-price reduction, as a
                     // fraction of the price when the type is 'percentage' and as an amount
                     // otherwise.
-                    strSql += $@"CAST(CONCAT(ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1), 2), ' ('," + $@" IF(sp{id_package}.reduction_type = 'percentage'," + $@" ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1) - (IFNULL((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1) * sp{id_package}.reduction, 0)), 2)," + $@" ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1) - IFNULL(sp{id_package}.reduction, 0), 2))," + $@" ') ') as char) as `Precio en tienda`,  " + $@"{(Properties.Settings.Default.blTomarCosteProductoPadre ? $@"IFNULL(ps{id_package}.wholesale_price,0.00)" : $@"IF(IFNULL(pac.id_product_attribute, 0) = 0, ps{id_package}.wholesale_price, IF(pas{id_package}.wholesale_price <> ps{id_package}.wholesale_price, pas{id_package}.wholesale_price, ps{id_package}.wholesale_price))")} as `Costo en tienda`, ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1), 2) as real_price_tax_incl, ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)), 2) as real_price_tax_excl, ";
+                    strSql += $@"CAST(CONCAT(ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1), 2), ' ('," + $@" IF(sp{id_package}.reduction_type = 'percentage'," + $@" ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1) - (IFNULL((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1) * sp{id_package}.reduction, 0)), 2)," + $@" ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1) - IFNULL(sp{id_package}.reduction, 0), 2))," + $@" ') ') as char) as `Precio en tienda{sufijo}`,  " + $@"{(Properties.Settings.Default.blTomarCosteProductoPadre ? $@"IFNULL(ps{id_package}.wholesale_price,0.00)" : $@"IF(IFNULL(pac.id_product_attribute, 0) = 0, ps{id_package}.wholesale_price, IF(pas{id_package}.wholesale_price <> ps{id_package}.wholesale_price, pas{id_package}.wholesale_price, ps{id_package}.wholesale_price))")} as `Costo en tienda{sufijo}`, ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)) * IFNULL((1 + (t{id_package}.rate / 100)), 1), 2) as real_price_tax_incl{sufijo}, ROUND((ps{id_package}.price + IFNULL(pas{id_package}.price, 0)), 2) as real_price_tax_excl{sufijo}, ";
                 }
 
                 if (tipo == "stock_available")
                 {
-                    strSql += $@"IFNULL(s{id_package}.quantity, 0) as `Stock total`, ";
+                    strSql += $@"IFNULL(s{id_package}.quantity, 0) as `Stock total{sufijo}`, ";
                 }
 
                 if (tipo == "left_join_product")
@@ -171,11 +174,12 @@ namespace ValvaVan.AppResources.Operations
             for (int i = 0; i < warehouses.Rows.Count; i++)
             {
                 var id_package = (i + 1).ToString();
+                var sufijo = i == 0 ? "" : id_package;
                 var warehouseName = warehouses.Rows[i]["name"].ToString();
 
                 if (tipo == "stock_warehouse")
                 {
-                    strSql += $@"(SELECT sum(st{id_package}.usable_quantity) as unidades from {strBdPrefix}stock as st{id_package} where st{id_package}.id_product = p.id_product and st{id_package}.id_product_attribute IN (0,pac.id_product_attribute) and st{id_package}.id_warehouse = {warehouses.Rows[i]["id_warehouse"].ToString()}) as `Stock almacenado`, (SELECT sum(st{id_package}.physical_quantity) as unidades from {strBdPrefix}stock as st{id_package} where st{id_package}.id_product = p.id_product and st{id_package}.id_product_attribute IN (0,pac.id_product_attribute) and st{id_package}.id_warehouse = {warehouses.Rows[i]["id_warehouse"].ToString()}) as stock_fisico_almacenado, ";
+                    strSql += $@"(SELECT sum(st{id_package}.usable_quantity) as unidades from {strBdPrefix}stock as st{id_package} where st{id_package}.id_product = p.id_product and st{id_package}.id_product_attribute IN (0,pac.id_product_attribute) and st{id_package}.id_warehouse = {warehouses.Rows[i]["id_warehouse"].ToString()}) as `Stock almacenado{sufijo}`, (SELECT sum(st{id_package}.physical_quantity) as unidades from {strBdPrefix}stock as st{id_package} where st{id_package}.id_product = p.id_product and st{id_package}.id_product_attribute IN (0,pac.id_product_attribute) and st{id_package}.id_warehouse = {warehouses.Rows[i]["id_warehouse"].ToString()}) as stock_fisico_almacenado{sufijo}, ";
                 }
 
                 if (tipo == "left_join_stock_warehouses")
@@ -325,7 +329,9 @@ namespace ValvaVan.AppResources.Operations
             // windows; the caller's Merge can absorb that only where the table has a primary key.
             var whereProducts = $@"p.id_product BETWEEN {intervalo} and {intervalob} ";
 
-            var activeProduct = Tools.multishopActive() ? "ps.active" : "p.active";
+            // ps1 (the first shop's product_shop join) exists for any number of shops; the
+            // inner-joined ps only when exactly one shop is given.
+            var activeProduct = Tools.multishopActive() ? "ps1.active" : "p.active";
             var strActive = active ? " AND " + activeProduct : "";
             strQuery += $@"SELECT p.id_product,IFNULL(pac.id_product_attribute,0) as id_product_attribute, pl.name, " + $@"CAST(GROUP_CONCAT(DISTINCT(CONCAT(agl.name,': ',al.name)) ORDER BY agl.id_attribute_group SEPARATOR ', ') AS CHAR(10000) CHARACTER SET utf8) AS product_combination, " + @"CAST(CONCAT(pl.name, ' ', GROUP_CONCAT(DISTINCT(CONCAT(agl.name, ': ', al.name)) ORDER BY agl.id_attribute_group SEPARATOR ', ')) AS CHAR(10000) CHARACTER SET utf8) as full_name, cp.id_category, " + sql_string_builder_shops(psShopTAble, "product_shop") + $@"p.id_tax_rules_group, IFNULL(pa.reference, p.reference) as reference2, p.reference, IFNULL(pa.ean13, p.ean13) as ean13,IFNULL(pa.upc, p.upc) as upc,p.supplier_reference, p.id_supplier,suplier.name AS supplier, p.id_manufacturer,m.name AS manufacturer, " + sql_string_builder_shops(psShopTAble, "stock_available") + @" " + sql_string_builder_warehouses(psWarehouseTable, "stock_warehouse") + $@" pl.available_now, pl.available_later, p.available_for_order, p.date_add, p.show_price, p.online_only, p.condition, p.id_shop_default " + $@"FROM {strBdPrefix}product p ";
 

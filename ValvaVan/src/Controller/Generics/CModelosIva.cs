@@ -143,7 +143,7 @@ namespace ValvaVan.Controller.Generics
         /*Clientes con una venta durante el ejercicio que superen los 1000 €.*/
         public DataTable clientesModelo347(DateTime dtmFechaInicio, DateTime dtmFechaFin)
         {
-            DataTable dtbDato = obAccountingEntryLineDAO.selectClientes();
+            DataTable dtbDato = obAccountingEntryLineDAO.selectClientes(AppResources.Operations.CTime.toMysqlDateTime(dtmFechaInicio), AppResources.Operations.CTime.toMysqlDateTime(dtmFechaFin));
             DataTable dtbCli = new DataTable();
             CClientes obClientes = new CClientes(true);
             dtbCli.Columns.Add("Nombre");

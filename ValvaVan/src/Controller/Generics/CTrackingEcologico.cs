@@ -265,7 +265,7 @@ namespace ValvaVan.Controller.Generics
         /// </summary>
         public bool ExisteModulo()
         {
-            return View.Tools.ejecutaConsultaGenericoLista("Select name from " + Properties.Settings.Default+"module" + " where name='" + obDeluxetrackingDAO.tableName + "'").Count == 1;
+            return View.Tools.ejecutaConsultaGenericoLista("Select name from " + Properties.Settings.Default.strBDPrefix + "module" + " where name='" + obDeluxetrackingDAO.tableName + "'").Count == 1;
         }
     }
 }

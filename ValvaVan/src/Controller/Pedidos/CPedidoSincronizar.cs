@@ -389,6 +389,10 @@ namespace ValvaVan.Controller.Pedidos
                             catch
                             {
                             }
+
+                            // The DAO's insert has no trailing ";", so each later line is
+                            // separated from the previous one in the batch.
+                            strQuery += ";" + obOrderDetailDAO.insert(obOrderDetailDTO, "0", false);
                         }
 
                         intContadorProducts++;

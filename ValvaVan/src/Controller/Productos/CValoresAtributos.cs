@@ -159,8 +159,7 @@ namespace ValvaVan.Controller.Productos
 
 
         /// <summary>
-        /// Only the language and shop rows are rewritten here; the main attribute row itself is
-        /// never updated by this method.
+        /// Updates the main attribute row, then rewrites the language and shop rows.
         /// </summary>
         public bool actualizar()
         {
@@ -169,6 +168,7 @@ namespace ValvaVan.Controller.Productos
                 abrirConexion();
                 iniciarTransaccion();
 
+                ejecutarComando(obAttributeDAO.update(obAttributeDTO));
                 // Delete-then-insert replaces the whole set, so an empty list leaves the attribute
                 // with no names after commit.
                 ejecutarComando(obAttributeLangDAO.delete(obAttributeDTO.Id_attribute));

@@ -1378,7 +1378,7 @@ namespace ValvaVan.Model.BD
         /// order because Conecta_MySQL_Online and Conecta_MySQL_Local both repoint the single
         /// shared conexion. Every query on a side has to finish before the next switch.
         /// </summary>
-        protected void insertTablaLocal(string nombreTablaEntrada)
+        protected void insertTablaLocal(string nombreTablaEntrada, bool blReintentar = true)
         {
             try
             {
@@ -1555,11 +1555,11 @@ namespace ValvaVan.Model.BD
 
                 CAppLogAndDebug.writeLine("Error en la consulta : " + ex.Message + "\n" + ex.StackTrace);
                 // An error whose message does not contain "exist" makes the method call itself
-                // again to repeat the whole copy, with no limit on attempts. Any other error drops
-                // the local table, so a half-built copy is not left behind.
+                // once more to repeat the whole copy; a second failure ends it. Any other error
+                // drops the local table, so a half-built copy is not left behind.
                 if (!ex.Message.Contains("exist"))
                 {
-                    insertTablaLocal(nombreTablaEntrada);
+                    if (blReintentar) insertTablaLocal(nombreTablaEntrada, false);
                 }
                 else
                 {

@@ -142,14 +142,14 @@ namespace ValvaVan.Model.DAO
             }
         }
 
-        public DataTable selectClientes()
+        public DataTable selectClientes(string strFechaInicio, string strFechaFin)
         {
             try
             {
                 this.abrirConexion(false, false);
-                // References starting with 430 are matched by prefix; GROUP BY gives one
-                // SUM row per account reference.
-                return this.ejecutarConsulta("select distinct A.accounting_account_reference, sum(A.debe) as suma from "+ Settings.Default.strBDPrefix + "in_accounting_entry_line as A where A.accounting_account_reference LIKE '430%' group by A.accounting_account_reference", true);
+                // References starting with 430 are matched by prefix, within the period; GROUP BY
+                // gives one SUM row per account reference.
+                return this.ejecutarConsulta("select distinct A.accounting_account_reference, sum(A.debe) as suma from "+ Settings.Default.strBDPrefix + "in_accounting_entry_line as A where A.accounting_account_reference LIKE '430%' AND A.date_add BETWEEN '"+ escapar(strFechaInicio) +"' AND '"+ escapar(strFechaFin) +"' group by A.accounting_account_reference", true);
             }
             catch (Exception exc)
             {

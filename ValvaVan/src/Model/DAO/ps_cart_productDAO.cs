@@ -120,7 +120,7 @@ namespace ValvaVan.Model.DAO
         public string update(ps_cart_productDTO obActualizar)
         {
 
-            return "Update `" + Properties.Settings.Default.strBDPrefix + "cart_product` set `id_product`='" + obActualizar.Id_product + "', `id_address_delivery`='" + obActualizar.Id_address_delivery + "', `id_shop`='" + obActualizar.Id_shop + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `quantity`='" + obActualizar.Quantity + "', `date_add`='" + obActualizar.Date_add + "'  where `id_cart`= '" + obActualizar.Id_cart + "';";
+            return "Update `" + Properties.Settings.Default.strBDPrefix + "cart_product` set `id_product`='" + obActualizar.Id_product + "', `id_address_delivery`='" + obActualizar.Id_address_delivery + "', `id_shop`='" + obActualizar.Id_shop + "', `id_product_attribute`='" + obActualizar.Id_product_attribute + "', `quantity`='" + obActualizar.Quantity + "', `date_add`='" + obActualizar.Date_add + "'  where `id_cart`= '" + obActualizar.Id_cart + "' AND `id_cart_product`= '" + SqlTexto.Escapar(obActualizar.id_cart_product) + "';";
         }
 
 

@@ -357,8 +357,7 @@ namespace ValvaVan.Model.DAO
         /// </summary>
         public string insertVoid(ps_deluxetrackingDTO id_product, string identificador,bool type)
         {
-            // The product value comes from Convert.ToString of the DTO object itself, not from one
-            // of its fields.
+            // The product value comes from the DTO's Id_product field.
             return "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_deluxetracking_movement` (" +
                         "`id_product`" +
                     "," +
@@ -368,7 +367,7 @@ namespace ValvaVan.Model.DAO
                         ",`type`" +
                     ") " +
                     " VALUES(" +
-                        "'" + EscapeValue(id_product) + "'" +
+                        "'" + EscapeValue(id_product.Id_product) + "'" +
                     "," +
                         "'0'" +
                     "," +

@@ -112,11 +112,11 @@ namespace ValvaVan.Model.DAO
             string strSQL = "";
             if (string.IsNullOrEmpty(cart.Id_cart) || cart.Id_cart == "0")
             {
-                strSQL = "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_budget_cart` (`id_shop_group`,`id_shop`,`id_carrier`,`delivery_option`,`id_lang`,`id_address_delivery`,`id_address_invoice`,`id_currency`,`id_customer`,`id_guest`,`secure_key`," + (string.IsNullOrEmpty(cart.Recyclable) ? "" : "`recyclable`,") + (string.IsNullOrEmpty(cart.Gift) ? "" : "`gift`,") + "`gift_message`," + (string.IsNullOrEmpty(cart.Mobile_theme) ? "" : "`mobile_theme`,") + "`allow_seperated_package`,`date_add`,`date_upd`) VALUES('" + cart.Id_shop_group + "','" + cart.Id_shop + "','" + cart.Id_carrier + "','" + cart.Delivery_option + "','" + cart.Id_lang + "','" + cart.Id_address_delivery + "','" + cart.Id_address_invoice + "','" + cart.Id_currency + "','" + cart.Id_customer + "','" + cart.Id_guest + "','" + cart.Secure_key + "'," + (string.IsNullOrEmpty(cart.Recyclable) ? "" : "'" + cart.Recyclable + "',") + (string.IsNullOrEmpty(cart.Gift) ? "" : "'" + cart.Gift + "',") + "'" + cart.Gift_message + "'," + (string.IsNullOrEmpty(cart.Mobile_theme) ? "" : "'" + cart.Mobile_theme + "',") + "'" + cart.Allow_seperated_package + "','" + cart.Date_add + "','" + cart.Date_upd + "');";
+                strSQL = "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_budget_cart` (`id_shop_group`,`id_shop`,`id_carrier`,`delivery_option`,`id_lang`,`id_address_delivery`,`id_address_invoice`,`id_currency`,`id_customer`,`id_guest`,`secure_key`," + (string.IsNullOrEmpty(cart.Recyclable) ? "" : "`recyclable`,") + (string.IsNullOrEmpty(cart.Gift) ? "" : "`gift`,") + "`gift_message`," + (string.IsNullOrEmpty(cart.Mobile_theme) ? "" : "`mobile_theme`,") + "`allow_seperated_package`,`date_add`,`date_upd`) VALUES('" + SqlTexto.Escapar(cart.Id_shop_group) + "','" + SqlTexto.Escapar(cart.Id_shop) + "','" + SqlTexto.Escapar(cart.Id_carrier) + "','" + SqlTexto.Escapar(cart.Delivery_option) + "','" + SqlTexto.Escapar(cart.Id_lang) + "','" + SqlTexto.Escapar(cart.Id_address_delivery) + "','" + SqlTexto.Escapar(cart.Id_address_invoice) + "','" + SqlTexto.Escapar(cart.Id_currency) + "','" + SqlTexto.Escapar(cart.Id_customer) + "','" + SqlTexto.Escapar(cart.Id_guest) + "','" + SqlTexto.Escapar(cart.Secure_key) + "'," + (string.IsNullOrEmpty(cart.Recyclable) ? "" : "'" + SqlTexto.Escapar(cart.Recyclable) + "',") + (string.IsNullOrEmpty(cart.Gift) ? "" : "'" + SqlTexto.Escapar(cart.Gift) + "',") + "'" + SqlTexto.Escapar(cart.Gift_message) + "'," + (string.IsNullOrEmpty(cart.Mobile_theme) ? "" : "'" + SqlTexto.Escapar(cart.Mobile_theme) + "',") + "'" + SqlTexto.Escapar(cart.Allow_seperated_package) + "','" + SqlTexto.Escapar(cart.Date_add) + "','" + SqlTexto.Escapar(cart.Date_upd) + "');";
             }
             else
             {
-                strSQL = "Update `" + Settings.Default.strBDPrefix + "idx_budget_cart` set `id_shop_group`='" + cart.Id_shop_group + "', `id_shop`='" + cart.Id_shop + "', `id_carrier`='" + cart.Id_carrier + "', `delivery_option`='" + cart.Delivery_option + "', `id_lang`='" + cart.Id_lang + "', `id_address_delivery`='" + cart.Id_address_delivery + "', `id_address_invoice`='" + cart.Id_address_invoice + "', `id_currency`='" + cart.Id_currency + "', `id_customer`='" + cart.Id_customer + "', `id_guest`='" + cart.Id_guest + "', `secure_key`='" + cart.Secure_key + "', `recyclable`='" + cart.Recyclable + "', `gift`='" + cart.Gift + "', `gift_message`='" + cart.Gift_message + "', `mobile_theme`='" + cart.Mobile_theme + "', `allow_seperated_package`='" + cart.Allow_seperated_package + "', `date_add`='" + cart.Date_add + "', `date_upd`='" + cart.Date_upd + "'  where `id_cart`= '" + cart.Id_cart + "';";
+                strSQL = "Update `" + Settings.Default.strBDPrefix + "idx_budget_cart` set `id_shop_group`='" + SqlTexto.Escapar(cart.Id_shop_group) + "', `id_shop`='" + SqlTexto.Escapar(cart.Id_shop) + "', `id_carrier`='" + SqlTexto.Escapar(cart.Id_carrier) + "', `delivery_option`='" + SqlTexto.Escapar(cart.Delivery_option) + "', `id_lang`='" + SqlTexto.Escapar(cart.Id_lang) + "', `id_address_delivery`='" + SqlTexto.Escapar(cart.Id_address_delivery) + "', `id_address_invoice`='" + SqlTexto.Escapar(cart.Id_address_invoice) + "', `id_currency`='" + SqlTexto.Escapar(cart.Id_currency) + "', `id_customer`='" + SqlTexto.Escapar(cart.Id_customer) + "', `id_guest`='" + SqlTexto.Escapar(cart.Id_guest) + "', `secure_key`='" + SqlTexto.Escapar(cart.Secure_key) + "', `recyclable`='" + SqlTexto.Escapar(cart.Recyclable) + "', `gift`='" + SqlTexto.Escapar(cart.Gift) + "', `gift_message`='" + SqlTexto.Escapar(cart.Gift_message) + "', `mobile_theme`='" + SqlTexto.Escapar(cart.Mobile_theme) + "', `allow_seperated_package`='" + SqlTexto.Escapar(cart.Allow_seperated_package) + "', `date_add`='" + SqlTexto.Escapar(cart.Date_add) + "', `date_upd`='" + SqlTexto.Escapar(cart.Date_upd) + "'  where `id_cart`= '" + SqlTexto.Escapar(cart.Id_cart) + "';";
             }
             
             return ejecutarComando(strSQL, true).ToString();
@@ -173,11 +173,11 @@ namespace ValvaVan.Model.DAO
             if (string.IsNullOrEmpty(order_invoice.Id_order_invoice) || order_invoice.Id_order_invoice == "0")
             {
                 if (string.IsNullOrEmpty(order_invoice.Shipping_tax_computation_method)) { order_invoice.Shipping_tax_computation_method = "0"; }
-                strSQL = "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_budget_order_invoice` (`id_order`,`number`,`delivery_number`,`delivery_date`,`total_discount_tax_excl`,`total_discount_tax_incl`,`total_paid_tax_excl`,`total_paid_tax_incl`,`total_products`,`total_products_wt`,`total_shipping_tax_excl`,`total_shipping_tax_incl`,`shipping_tax_computation_method`,`total_wrapping_tax_excl`,`total_wrapping_tax_incl`,`note`,`date_add`) VALUES ('" + order_invoice.Id_order + "','" + order_invoice.Number + "','" + order_invoice.Delivery_number + "','" + order_invoice.Delivery_date + "','" + order_invoice.Total_discount_tax_excl.Replace(',', '.') + "','" + order_invoice.Total_discount_tax_incl.Replace(',', '.') + "','" + order_invoice.Total_paid_tax_excl.Replace(',', '.') + "','" + order_invoice.Total_paid_tax_incl.Replace(',', '.') + "','" + order_invoice.Total_products.Replace(',', '.') + "','" + order_invoice.Total_products_wt.Replace(',', '.') + "','" + order_invoice.Total_shipping_tax_excl.Replace(',', '.') + "','" + order_invoice.Total_shipping_tax_incl.Replace(',', '.') + "','" + order_invoice.Shipping_tax_computation_method + "','" + order_invoice.Total_wrapping_tax_excl.Replace(',', '.') + "','" + order_invoice.Total_wrapping_tax_incl.Replace(',', '.') + "','" + order_invoice.Note + "','" + order_invoice.Date_add + "');";
+                strSQL = "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_budget_order_invoice` (`id_order`,`number`,`delivery_number`,`delivery_date`,`total_discount_tax_excl`,`total_discount_tax_incl`,`total_paid_tax_excl`,`total_paid_tax_incl`,`total_products`,`total_products_wt`,`total_shipping_tax_excl`,`total_shipping_tax_incl`,`shipping_tax_computation_method`,`total_wrapping_tax_excl`,`total_wrapping_tax_incl`,`note`,`date_add`) VALUES ('" + SqlTexto.Escapar(order_invoice.Id_order) + "','" + SqlTexto.Escapar(order_invoice.Number) + "','" + SqlTexto.Escapar(order_invoice.Delivery_number) + "','" + SqlTexto.Escapar(order_invoice.Delivery_date) + "','" + SqlTexto.Escapar(order_invoice.Total_discount_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_discount_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_paid_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_paid_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_products.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_products_wt.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_shipping_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_shipping_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Shipping_tax_computation_method) + "','" + SqlTexto.Escapar(order_invoice.Total_wrapping_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Total_wrapping_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(order_invoice.Note) + "','" + SqlTexto.Escapar(order_invoice.Date_add) + "');";
             }
             else
             {
-                strSQL = "Update `" + Settings.Default.strBDPrefix + "idx_budget_order_invoice` set `id_order`='" + order_invoice.Id_order + "', `number`='" + order_invoice.Number + "', `delivery_number`='" + order_invoice.Delivery_number + "', `delivery_date`='" + order_invoice.Delivery_date + "', `total_discount_tax_excl`='" + order_invoice.Total_discount_tax_excl.Replace(',', '.') + "', `total_discount_tax_incl`='" + order_invoice.Total_discount_tax_incl.Replace(',', '.') + "', `total_paid_tax_excl`='" + order_invoice.Total_paid_tax_excl.Replace(',', '.') + "', `total_paid_tax_incl`='" + order_invoice.Total_paid_tax_incl.Replace(',', '.') + "', `total_products`='" + order_invoice.Total_products.Replace(',', '.') + "', `total_products_wt`='" + order_invoice.Total_products_wt.Replace(',', '.') + "', `total_shipping_tax_excl`='" + order_invoice.Total_shipping_tax_excl.Replace(',', '.') + "', `total_shipping_tax_incl`='" + order_invoice.Total_shipping_tax_incl.Replace(',', '.') + "', `shipping_tax_computation_method`='" + order_invoice.Shipping_tax_computation_method + "', `total_wrapping_tax_excl`='" + order_invoice.Total_wrapping_tax_excl.Replace(',', '.') + "', `total_wrapping_tax_incl`='" + order_invoice.Total_wrapping_tax_incl.Replace(',', '.') + "', `note`='" + order_invoice.Note + "', `date_add`='" + order_invoice.Date_add + "'  where `id_order_invoice`= '" + order_invoice.Id_order_invoice + "';";
+                strSQL = "Update `" + Settings.Default.strBDPrefix + "idx_budget_order_invoice` set `id_order`='" + SqlTexto.Escapar(order_invoice.Id_order) + "', `number`='" + SqlTexto.Escapar(order_invoice.Number) + "', `delivery_number`='" + SqlTexto.Escapar(order_invoice.Delivery_number) + "', `delivery_date`='" + SqlTexto.Escapar(order_invoice.Delivery_date) + "', `total_discount_tax_excl`='" + SqlTexto.Escapar(order_invoice.Total_discount_tax_excl.Replace(',', '.')) + "', `total_discount_tax_incl`='" + SqlTexto.Escapar(order_invoice.Total_discount_tax_incl.Replace(',', '.')) + "', `total_paid_tax_excl`='" + SqlTexto.Escapar(order_invoice.Total_paid_tax_excl.Replace(',', '.')) + "', `total_paid_tax_incl`='" + SqlTexto.Escapar(order_invoice.Total_paid_tax_incl.Replace(',', '.')) + "', `total_products`='" + SqlTexto.Escapar(order_invoice.Total_products.Replace(',', '.')) + "', `total_products_wt`='" + SqlTexto.Escapar(order_invoice.Total_products_wt.Replace(',', '.')) + "', `total_shipping_tax_excl`='" + SqlTexto.Escapar(order_invoice.Total_shipping_tax_excl.Replace(',', '.')) + "', `total_shipping_tax_incl`='" + SqlTexto.Escapar(order_invoice.Total_shipping_tax_incl.Replace(',', '.')) + "', `shipping_tax_computation_method`='" + SqlTexto.Escapar(order_invoice.Shipping_tax_computation_method) + "', `total_wrapping_tax_excl`='" + SqlTexto.Escapar(order_invoice.Total_wrapping_tax_excl.Replace(',', '.')) + "', `total_wrapping_tax_incl`='" + SqlTexto.Escapar(order_invoice.Total_wrapping_tax_incl.Replace(',', '.')) + "', `note`='" + SqlTexto.Escapar(order_invoice.Note) + "', `date_add`='" + SqlTexto.Escapar(order_invoice.Date_add) + "'  where `id_order_invoice`= '" + SqlTexto.Escapar(order_invoice.Id_order_invoice) + "';";
             }
             return ejecutarComando(strSQL, true).ToString();
         }
@@ -236,55 +236,55 @@ namespace ValvaVan.Model.DAO
 
             if (string.IsNullOrEmpty(obNuevo.Id_order) || obNuevo.Id_order == "0")
             {
-                strSQL = "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_budget_order` (`reference`,`id_shop_group`,`id_shop`,`id_carrier`,`id_lang`,`id_customer`,`id_cart`,`id_currency`,`id_address_delivery`,`id_address_invoice`,`current_state`,`secure_key`,`payment`,`conversion_rate`,`module`,`recyclable`,`gift`,`gift_message`,`mobile_theme`," + strSQLValor + "`total_discounts`,`total_discounts_tax_incl`,`total_discounts_tax_excl`,`total_paid`,`total_paid_tax_incl`,`total_paid_tax_excl`,`total_paid_real`,`total_products`,`total_products_wt`,`total_shipping`,`total_shipping_tax_incl`,`total_shipping_tax_excl`,`carrier_tax_rate`,`total_wrapping`,`total_wrapping_tax_incl`,`total_wrapping_tax_excl`,`invoice_number`,`delivery_number`,`invoice_date`,`delivery_date`,`valid`,`date_add`,`date_upd`) VALUES ('" + obNuevo.Reference + "','" + obNuevo.Id_shop_group + "','" + obNuevo.Id_shop + "','" + obNuevo.Id_carrier + "','" + obNuevo.Id_lang + "','" + obNuevo.Id_customer + "','" + obNuevo.Id_cart + "','" + obNuevo.Id_currency + "','" + obNuevo.Id_address_delivery + "','" + obNuevo.Id_address_invoice + "','" + obNuevo.Current_state + "','" + obNuevo.Secure_key + "','" + obNuevo.Payment + "','" + obNuevo.Conversion_rate + "','" + obNuevo.Module + "','" + obNuevo.Recyclable + "','" + obNuevo.Gift + "','" + obNuevo.Gift_message + "','" + obNuevo.Mobile_theme + (string.IsNullOrEmpty(strSQLValor) ? "" : ("','" + obNuevo.Shipping_number)) + "','" + obNuevo.Total_discounts.Replace(',', '.') + "','" + obNuevo.Total_discounts_tax_incl.Replace(',', '.') + "','" + obNuevo.Total_discounts_tax_excl.Replace(',', '.') + "','" + obNuevo.Total_paid.Replace(',', '.') + "','" + obNuevo.Total_paid_tax_incl.Replace(',', '.') + "','" + obNuevo.Total_paid_tax_excl.Replace(',', '.') + "','" + obNuevo.Total_paid_real.Replace(',', '.') + "','" + obNuevo.Total_products.Replace(',', '.') + "','" + obNuevo.Total_products_wt.Replace(',', '.') + "','" + obNuevo.Total_shipping.Replace(',', '.') + "','" + obNuevo.Total_shipping_tax_incl.Replace(',', '.') + "','" + obNuevo.Total_shipping_tax_excl.Replace(',', '.') + "','" + obNuevo.Carrier_tax_rate + "','" + obNuevo.Total_wrapping + "','" + obNuevo.Total_wrapping_tax_incl.Replace(',', '.') + "','" + obNuevo.Total_wrapping_tax_excl.Replace(',', '.') + "','" + obNuevo.Invoice_number + "','" + obNuevo.Delivery_number + "','" + obNuevo.Invoice_date + "','" + obNuevo.Delivery_date + "','" + obNuevo.Valid + "','" + obNuevo.Date_add + "','" + obNuevo.Date_upd + "');";
+                strSQL = "INSERT INTO `" + Settings.Default.strBDPrefix + "idx_budget_order` (`reference`,`id_shop_group`,`id_shop`,`id_carrier`,`id_lang`,`id_customer`,`id_cart`,`id_currency`,`id_address_delivery`,`id_address_invoice`,`current_state`,`secure_key`,`payment`,`conversion_rate`,`module`,`recyclable`,`gift`,`gift_message`,`mobile_theme`," + strSQLValor + "`total_discounts`,`total_discounts_tax_incl`,`total_discounts_tax_excl`,`total_paid`,`total_paid_tax_incl`,`total_paid_tax_excl`,`total_paid_real`,`total_products`,`total_products_wt`,`total_shipping`,`total_shipping_tax_incl`,`total_shipping_tax_excl`,`carrier_tax_rate`,`total_wrapping`,`total_wrapping_tax_incl`,`total_wrapping_tax_excl`,`invoice_number`,`delivery_number`,`invoice_date`,`delivery_date`,`valid`,`date_add`,`date_upd`) VALUES ('" + SqlTexto.Escapar(obNuevo.Reference) + "','" + SqlTexto.Escapar(obNuevo.Id_shop_group) + "','" + SqlTexto.Escapar(obNuevo.Id_shop) + "','" + SqlTexto.Escapar(obNuevo.Id_carrier) + "','" + SqlTexto.Escapar(obNuevo.Id_lang) + "','" + SqlTexto.Escapar(obNuevo.Id_customer) + "','" + SqlTexto.Escapar(obNuevo.Id_cart) + "','" + SqlTexto.Escapar(obNuevo.Id_currency) + "','" + SqlTexto.Escapar(obNuevo.Id_address_delivery) + "','" + SqlTexto.Escapar(obNuevo.Id_address_invoice) + "','" + SqlTexto.Escapar(obNuevo.Current_state) + "','" + SqlTexto.Escapar(obNuevo.Secure_key) + "','" + SqlTexto.Escapar(obNuevo.Payment) + "','" + SqlTexto.Escapar(obNuevo.Conversion_rate) + "','" + SqlTexto.Escapar(obNuevo.Module) + "','" + SqlTexto.Escapar(obNuevo.Recyclable) + "','" + SqlTexto.Escapar(obNuevo.Gift) + "','" + SqlTexto.Escapar(obNuevo.Gift_message) + "','" + SqlTexto.Escapar(obNuevo.Mobile_theme) + (string.IsNullOrEmpty(strSQLValor) ? "" : ("','" + SqlTexto.Escapar(obNuevo.Shipping_number))) + "','" + SqlTexto.Escapar(obNuevo.Total_discounts.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_discounts_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_discounts_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_paid.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_paid_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_paid_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_paid_real.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_products.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_products_wt.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_shipping.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_shipping_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_shipping_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Carrier_tax_rate) + "','" + SqlTexto.Escapar(obNuevo.Total_wrapping) + "','" + SqlTexto.Escapar(obNuevo.Total_wrapping_tax_incl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Total_wrapping_tax_excl.Replace(',', '.')) + "','" + SqlTexto.Escapar(obNuevo.Invoice_number) + "','" + SqlTexto.Escapar(obNuevo.Delivery_number) + "','" + SqlTexto.Escapar(obNuevo.Invoice_date) + "','" + SqlTexto.Escapar(obNuevo.Delivery_date) + "','" + SqlTexto.Escapar(obNuevo.Valid) + "','" + SqlTexto.Escapar(obNuevo.Date_add) + "','" + SqlTexto.Escapar(obNuevo.Date_upd) + "');";
             }
             else
             {
                 strSQL = "UPDATE `" + Settings.Default.strBDPrefix + "idx_budget_order` SET " +
-                    "reference = '" + obNuevo.Reference + "', " +
-                    "id_shop_group = '" + obNuevo.Id_shop_group + "', " +
-                    "id_shop = '" + obNuevo.Id_shop + "', " +
-                    "id_carrier = '" + obNuevo.Id_carrier + "', " +
-                    "id_lang = '" + obNuevo.Id_lang + "', " +
-                    "id_customer = '" + obNuevo.Id_customer + "', " +
-                    "id_cart = '" + obNuevo.Id_cart + "', " +
-                    "id_currency = '" + obNuevo.Id_currency + "', " +
-                    "id_address_delivery = '" + obNuevo.Id_address_delivery + "', " +
-                    "id_address_invoice = '" + obNuevo.Id_address_invoice + "', " +
-                    "current_state = '" + obNuevo.Current_state + "', " +
-                    "secure_key = '" + obNuevo.Secure_key + "', " +
-                    "payment = '" + obNuevo.Payment + "', " +
-                    "conversion_rate = '" + obNuevo.Conversion_rate + "', " +
-                    "module = '" + obNuevo.Module + "', " +
-                    "recyclable = '" + obNuevo.Recyclable + "', " +
-                    "gift = '" + obNuevo.Gift + "', " +
-                    "gift_message = '" + obNuevo.Gift_message + "', " +
-                    "mobile_theme = '" + obNuevo.Mobile_theme + "', " +
-                    ((string.IsNullOrEmpty(strSQLValor) ? "" : "shipping_number = '" + obNuevo.Shipping_number + "', ")) +
-                    "total_discounts = '" + obNuevo.Total_discounts.Replace(',', '.') + "', " +
-                    "total_discounts_tax_incl = '" + obNuevo.Total_discounts_tax_incl.Replace(',', '.') + "', " +
-                    "total_discounts_tax_excl = '" + obNuevo.Total_discounts_tax_excl.Replace(',', '.') + "', " +
-                    "total_paid = '" + obNuevo.Total_paid.Replace(',', '.') + "', " +
-                    "total_paid_tax_incl = '" + obNuevo.Total_paid_tax_incl.Replace(',', '.') + "', " +
-                    "total_paid_tax_excl = '" + obNuevo.Total_paid_tax_excl.Replace(',', '.') + "', " +
-                    "total_paid_real = '" + obNuevo.Total_paid_real.Replace(',', '.') + "', " +
-                    "total_products = '" + obNuevo.Total_products.Replace(',', '.') + "', " +
-                    "total_products_wt = '" + obNuevo.Total_products_wt.Replace(',', '.') + "', " +
-                    "total_shipping = '" + obNuevo.Total_shipping.Replace(',', '.') + "', " +
-                    "total_shipping_tax_incl = '" + obNuevo.Total_shipping_tax_incl.Replace(',', '.') + "', " +
-                    "total_shipping_tax_excl = '" + obNuevo.Total_shipping_tax_excl.Replace(',', '.') + "', " +
-                    "carrier_tax_rate = '" + obNuevo.Carrier_tax_rate + "', " +
-                    "total_wrapping = '" + obNuevo.Total_wrapping + "', " +
-                    "total_wrapping_tax_incl = '" + obNuevo.Total_wrapping_tax_incl.Replace(',', '.') + "', " +
-                    "total_wrapping_tax_excl = '" + obNuevo.Total_wrapping_tax_excl.Replace(',', '.') + "', " +
-                    "invoice_number = '" + obNuevo.Invoice_number + "', " +
-                    "delivery_number = '" + obNuevo.Delivery_number + "', " +
-                    "invoice_date = '" + obNuevo.Invoice_date + "', " +
-                    "delivery_date = '" + obNuevo.Delivery_date + "', " +
-                    "valid = '" + obNuevo.Valid + "', " +
-                    "date_add = '" + obNuevo.Date_add + "', " +
-                    "date_upd = '" + obNuevo.Date_upd + "' " +
-                    "WHERE id_budget_order = '" + obNuevo.Id_order + "';";
+                    "reference = '" + SqlTexto.Escapar(obNuevo.Reference) + "', " +
+                    "id_shop_group = '" + SqlTexto.Escapar(obNuevo.Id_shop_group) + "', " +
+                    "id_shop = '" + SqlTexto.Escapar(obNuevo.Id_shop) + "', " +
+                    "id_carrier = '" + SqlTexto.Escapar(obNuevo.Id_carrier) + "', " +
+                    "id_lang = '" + SqlTexto.Escapar(obNuevo.Id_lang) + "', " +
+                    "id_customer = '" + SqlTexto.Escapar(obNuevo.Id_customer) + "', " +
+                    "id_cart = '" + SqlTexto.Escapar(obNuevo.Id_cart) + "', " +
+                    "id_currency = '" + SqlTexto.Escapar(obNuevo.Id_currency) + "', " +
+                    "id_address_delivery = '" + SqlTexto.Escapar(obNuevo.Id_address_delivery) + "', " +
+                    "id_address_invoice = '" + SqlTexto.Escapar(obNuevo.Id_address_invoice) + "', " +
+                    "current_state = '" + SqlTexto.Escapar(obNuevo.Current_state) + "', " +
+                    "secure_key = '" + SqlTexto.Escapar(obNuevo.Secure_key) + "', " +
+                    "payment = '" + SqlTexto.Escapar(obNuevo.Payment) + "', " +
+                    "conversion_rate = '" + SqlTexto.Escapar(obNuevo.Conversion_rate) + "', " +
+                    "module = '" + SqlTexto.Escapar(obNuevo.Module) + "', " +
+                    "recyclable = '" + SqlTexto.Escapar(obNuevo.Recyclable) + "', " +
+                    "gift = '" + SqlTexto.Escapar(obNuevo.Gift) + "', " +
+                    "gift_message = '" + SqlTexto.Escapar(obNuevo.Gift_message) + "', " +
+                    "mobile_theme = '" + SqlTexto.Escapar(obNuevo.Mobile_theme) + "', " +
+                    ((string.IsNullOrEmpty(strSQLValor) ? "" : "shipping_number = '" + SqlTexto.Escapar(obNuevo.Shipping_number) + "', ")) +
+                    "total_discounts = '" + SqlTexto.Escapar(obNuevo.Total_discounts.Replace(',', '.')) + "', " +
+                    "total_discounts_tax_incl = '" + SqlTexto.Escapar(obNuevo.Total_discounts_tax_incl.Replace(',', '.')) + "', " +
+                    "total_discounts_tax_excl = '" + SqlTexto.Escapar(obNuevo.Total_discounts_tax_excl.Replace(',', '.')) + "', " +
+                    "total_paid = '" + SqlTexto.Escapar(obNuevo.Total_paid.Replace(',', '.')) + "', " +
+                    "total_paid_tax_incl = '" + SqlTexto.Escapar(obNuevo.Total_paid_tax_incl.Replace(',', '.')) + "', " +
+                    "total_paid_tax_excl = '" + SqlTexto.Escapar(obNuevo.Total_paid_tax_excl.Replace(',', '.')) + "', " +
+                    "total_paid_real = '" + SqlTexto.Escapar(obNuevo.Total_paid_real.Replace(',', '.')) + "', " +
+                    "total_products = '" + SqlTexto.Escapar(obNuevo.Total_products.Replace(',', '.')) + "', " +
+                    "total_products_wt = '" + SqlTexto.Escapar(obNuevo.Total_products_wt.Replace(',', '.')) + "', " +
+                    "total_shipping = '" + SqlTexto.Escapar(obNuevo.Total_shipping.Replace(',', '.')) + "', " +
+                    "total_shipping_tax_incl = '" + SqlTexto.Escapar(obNuevo.Total_shipping_tax_incl.Replace(',', '.')) + "', " +
+                    "total_shipping_tax_excl = '" + SqlTexto.Escapar(obNuevo.Total_shipping_tax_excl.Replace(',', '.')) + "', " +
+                    "carrier_tax_rate = '" + SqlTexto.Escapar(obNuevo.Carrier_tax_rate) + "', " +
+                    "total_wrapping = '" + SqlTexto.Escapar(obNuevo.Total_wrapping) + "', " +
+                    "total_wrapping_tax_incl = '" + SqlTexto.Escapar(obNuevo.Total_wrapping_tax_incl.Replace(',', '.')) + "', " +
+                    "total_wrapping_tax_excl = '" + SqlTexto.Escapar(obNuevo.Total_wrapping_tax_excl.Replace(',', '.')) + "', " +
+                    "invoice_number = '" + SqlTexto.Escapar(obNuevo.Invoice_number) + "', " +
+                    "delivery_number = '" + SqlTexto.Escapar(obNuevo.Delivery_number) + "', " +
+                    "invoice_date = '" + SqlTexto.Escapar(obNuevo.Invoice_date) + "', " +
+                    "delivery_date = '" + SqlTexto.Escapar(obNuevo.Delivery_date) + "', " +
+                    "valid = '" + SqlTexto.Escapar(obNuevo.Valid) + "', " +
+                    "date_add = '" + SqlTexto.Escapar(obNuevo.Date_add) + "', " +
+                    "date_upd = '" + SqlTexto.Escapar(obNuevo.Date_upd) + "' " +
+                    "WHERE id_budget_order = '" + SqlTexto.Escapar(obNuevo.Id_order) + "';";
             }
             idxLogDAO.insert("0", "0", strSQL, "ps_ordersBudgetDAO insert");
             string ssryoder = ejecutarComando(strSQL, true).ToString();
@@ -368,24 +368,24 @@ namespace ValvaVan.Model.DAO
                         "VALUES (  " +
                         (string.IsNullOrEmpty(obj.Id_order) ? "0" : obj.Id_order) + ", " +
                         (string.IsNullOrEmpty(obj.Id_carrier) ? "0" : obj.Id_carrier) + ", '" +
-                        (string.IsNullOrEmpty(obj.Id_order_invoice) ? "0" : obj.Id_order_invoice) + "', " +
+                        (string.IsNullOrEmpty(obj.Id_order_invoice) ? "0" : SqlTexto.Escapar(obj.Id_order_invoice)) + "', " +
                         (string.IsNullOrEmpty(obj.Weight) ? "0" : obj.Weight.Replace(',', '.')) + ", " +
                         (string.IsNullOrEmpty(obj.Shipping_cost_tax_excl) ? "0" : obj.Shipping_cost_tax_excl.Replace(',', '.')) + ", " +
                         (string.IsNullOrEmpty(obj.Shipping_cost_tax_incl) ? "0" : obj.Shipping_cost_tax_incl.Replace(',', '.')) + ", '" +
-                        (string.IsNullOrEmpty(obj.Tracking_number) ? "0" : obj.Tracking_number) + "', '" +
-                        obj.Date_add + "'); ";
+                        (string.IsNullOrEmpty(obj.Tracking_number) ? "0" : SqlTexto.Escapar(obj.Tracking_number)) + "', '" +
+                        SqlTexto.Escapar(obj.Date_add) + "'); ";
                 }
                 else
                 {
                     strSQL =
                         "UPDATE " + ps_ + "idx_budget_order_carrier SET id_carrier = " +
                         (string.IsNullOrEmpty(obj.Id_carrier) ? "0" : obj.Id_carrier) + ", id_order_invoice = '" +
-                        (string.IsNullOrEmpty(obj.Id_order_invoice) ? "0" : obj.Id_order_invoice) + "', weight = " +
+                        (string.IsNullOrEmpty(obj.Id_order_invoice) ? "0" : SqlTexto.Escapar(obj.Id_order_invoice)) + "', weight = " +
                         (string.IsNullOrEmpty(obj.Weight) ? "0" : obj.Weight.Replace(',', '.')) + ", shipping_cost_tax_excl = " +
                         (string.IsNullOrEmpty(obj.Shipping_cost_tax_excl) ? "0" : obj.Shipping_cost_tax_excl.Replace(',', '.')) + ", shipping_cost_tax_incl = " +
                         (string.IsNullOrEmpty(obj.Shipping_cost_tax_incl) ? "0" : obj.Shipping_cost_tax_incl.Replace(',', '.')) + ", tracking_number = '" +
-                        (string.IsNullOrEmpty(obj.Tracking_number) ? "0" : obj.Tracking_number) + "', date_add = '" +
-                        obj.Date_add + "' WHERE id_order_carrier = " +
+                        (string.IsNullOrEmpty(obj.Tracking_number) ? "0" : SqlTexto.Escapar(obj.Tracking_number)) + "', date_add = '" +
+                        SqlTexto.Escapar(obj.Date_add) + "' WHERE id_order_carrier = " +
                         (string.IsNullOrEmpty(obj.Id_order_carrier) ? "0" : obj.Id_order_carrier) + ";";
                 }
                 idxLogDAO.insert(Settings.Default.strIdEmpleado, "0", strSQL, "idx_budget_order_Carrier.save");
@@ -462,10 +462,10 @@ namespace ValvaVan.Model.DAO
             cart = createCartFromOrder(order);
             order.Id_cart = cart.Id_cart;
             //Obtain all the products from the cart and loop through them to create cart products
-            createCartProductFromOrder_detail(order_detail, cart, order);
+            resp = createCartProductFromOrder_detail(order_detail, cart, order);
             //Get order data in a order object and save it in the new database
             createOrder(order);
-
+            resp = createOrderDetail(order_detail, order.Id_order) && resp;
 
             return resp;
         }

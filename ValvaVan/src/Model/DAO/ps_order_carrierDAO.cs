@@ -96,13 +96,13 @@ namespace ValvaVan.Model.DAO
                 String strConsulta = "";
                 if (String.IsNullOrEmpty(ejecutaConsultaGenericoCampo<String>("select id_order from `" + Properties.Settings.Default.strBDPrefix + "order_carrier` where id_order=" + obNuevo.Id_order)))
                 {
-                    strConsulta = "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "order_carrier` (`id_order`,`id_carrier`,`id_order_invoice`,`weight`,`shipping_cost_tax_excl`,`shipping_cost_tax_incl`,`tracking_number`,`date_add`) VALUES('" + obNuevo.Id_order + "','" + obNuevo.Id_carrier + "','" + obNuevo.Id_order_invoice + "','" + obNuevo.Weight + "','" + obNuevo.Shipping_cost_tax_excl + "','" + obNuevo.Shipping_cost_tax_incl + "','" + obNuevo.Tracking_number + "', NOW())";
+                    strConsulta = "INSERT INTO `" + Properties.Settings.Default.strBDPrefix + "order_carrier` (`id_order`,`id_carrier`,`id_order_invoice`,`weight`,`shipping_cost_tax_excl`,`shipping_cost_tax_incl`,`tracking_number`,`date_add`) VALUES('" + SqlTexto.Escapar(obNuevo.Id_order) + "','" + SqlTexto.Escapar(obNuevo.Id_carrier) + "','" + SqlTexto.Escapar(obNuevo.Id_order_invoice) + "','" + SqlTexto.Escapar(obNuevo.Weight) + "','" + SqlTexto.Escapar(obNuevo.Shipping_cost_tax_excl) + "','" + SqlTexto.Escapar(obNuevo.Shipping_cost_tax_incl) + "','" + SqlTexto.Escapar(obNuevo.Tracking_number) + "', NOW())";
                 }
                 else
                 {
-                    strConsulta = " Update `" + Properties.Settings.Default.strBDPrefix + "order_carrier` set `id_carrier`= '" + obNuevo.Id_carrier + "',`id_order_invoice`='" +
-                        obNuevo.Id_order_invoice + "',`weight`='" + obNuevo.Weight + "',`shipping_cost_tax_excl`='" + obNuevo.Shipping_cost_tax_excl + "',`shipping_cost_tax_incl`='" + obNuevo.Shipping_cost_tax_incl + "',`tracking_number`='" + obNuevo.Tracking_number + "',`date_add`=" + obNuevo.Date_add +
-                        " where id_order='" + obNuevo.Id_order + "'; ";
+                    strConsulta = " Update `" + Properties.Settings.Default.strBDPrefix + "order_carrier` set `id_carrier`= '" + SqlTexto.Escapar(obNuevo.Id_carrier) + "',`id_order_invoice`='" +
+                        SqlTexto.Escapar(obNuevo.Id_order_invoice) + "',`weight`='" + SqlTexto.Escapar(obNuevo.Weight) + "',`shipping_cost_tax_excl`='" + SqlTexto.Escapar(obNuevo.Shipping_cost_tax_excl) + "',`shipping_cost_tax_incl`='" + SqlTexto.Escapar(obNuevo.Shipping_cost_tax_incl) + "',`tracking_number`='" + SqlTexto.Escapar(obNuevo.Tracking_number) + "',`date_add`=" + obNuevo.Date_add +
+                        " where id_order='" + SqlTexto.Escapar(obNuevo.Id_order) + "'; ";
                 }
 
 
@@ -128,10 +128,10 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
                 this.iniciarTransaccion();
-                String strConsulta = "Update `" + Properties.Settings.Default.strBDPrefix + "order_carrier` set `id_order`='" + obActualizar.Id_order + "', `id_carrier`='" + obActualizar.Id_carrier +
-                    "', `id_order_invoice`='" + obActualizar.Id_order_invoice + "', `weight`='" + obActualizar.Weight + "', `shipping_cost_tax_excl`='" + obActualizar.Shipping_cost_tax_excl +
-                    "', `shipping_cost_tax_incl`='" + obActualizar.Shipping_cost_tax_incl + "', `tracking_number`='" + obActualizar.Tracking_number + "', `date_add`='" + obActualizar.Date_add 
-                    + "'  where `id_order_carrier`= '" + obActualizar.Id_order_carrier + "';";
+                String strConsulta = "Update `" + Properties.Settings.Default.strBDPrefix + "order_carrier` set `id_order`='" + SqlTexto.Escapar(obActualizar.Id_order) + "', `id_carrier`='" + SqlTexto.Escapar(obActualizar.Id_carrier) +
+                    "', `id_order_invoice`='" + SqlTexto.Escapar(obActualizar.Id_order_invoice) + "', `weight`='" + SqlTexto.Escapar(obActualizar.Weight) + "', `shipping_cost_tax_excl`='" + SqlTexto.Escapar(obActualizar.Shipping_cost_tax_excl) +
+                    "', `shipping_cost_tax_incl`='" + SqlTexto.Escapar(obActualizar.Shipping_cost_tax_incl) + "', `tracking_number`='" + SqlTexto.Escapar(obActualizar.Tracking_number) + "', `date_add`='" + SqlTexto.Escapar(obActualizar.Date_add) 
+                    + "'  where `id_order_carrier`= '" + SqlTexto.Escapar(obActualizar.Id_order_carrier) + "';";
                 obLogDAO.insert(Properties.Settings.Default.strIdEmpleado,"0", strConsulta, "order_carrier.update");
                 this.ejecutarComando(strConsulta);
 
@@ -180,7 +180,7 @@ namespace ValvaVan.Model.DAO
             {
                 this.abrirConexion(false, false);
 
-                String strComando = String.Format(exist(obj) ? " UPDATE {0}order_carrier SET id_carrier={3}, weight={5}, shipping_cost_tax_excl={6}, shipping_cost_tax_incl={7}, tracking_number={8}, date_add='{9}' WHERE id_order={2}; " : " INSERT INTO {0}order_carrier ( id_order, id_carrier, id_order_invoice, weight, shipping_cost_tax_excl, shipping_cost_tax_incl, tracking_number, date_add) VALUES ( {2}, {3}, {4}, '{5}', {6}, {7}, {8}, '{9}'); ", ps_, String.IsNullOrEmpty(obj.Id_order_carrier) ? "0" : obj.Id_order_carrier, String.IsNullOrEmpty(obj.Id_order) ? "0" : obj.Id_order, String.IsNullOrEmpty(obj.Id_carrier) ? "0" : obj.Id_carrier, String.IsNullOrEmpty(obj.Id_order_invoice) ? "0" : obj.Id_order_invoice, String.IsNullOrEmpty(obj.Weight) ? "0" : obj.Weight.Replace(',', '.'), String.IsNullOrEmpty(obj.Shipping_cost_tax_excl) ? "0" : obj.Shipping_cost_tax_excl.Replace(',', '.'), String.IsNullOrEmpty(obj.Shipping_cost_tax_incl) ? "0" : obj.Shipping_cost_tax_incl.Replace(',', '.'), String.IsNullOrEmpty(obj.Tracking_number) ? "0" : obj.Tracking_number, obj.Date_add);
+                String strComando = String.Format(exist(obj) ? " UPDATE {0}order_carrier SET id_carrier={3}, weight={5}, shipping_cost_tax_excl={6}, shipping_cost_tax_incl={7}, tracking_number='{8}', date_add='{9}' WHERE id_order={2}; " : " INSERT INTO {0}order_carrier ( id_order, id_carrier, id_order_invoice, weight, shipping_cost_tax_excl, shipping_cost_tax_incl, tracking_number, date_add) VALUES ( {2}, {3}, {4}, '{5}', {6}, {7}, '{8}', '{9}'); ", ps_, String.IsNullOrEmpty(obj.Id_order_carrier) ? "0" : obj.Id_order_carrier, String.IsNullOrEmpty(obj.Id_order) ? "0" : obj.Id_order, String.IsNullOrEmpty(obj.Id_carrier) ? "0" : obj.Id_carrier, String.IsNullOrEmpty(obj.Id_order_invoice) ? "0" : obj.Id_order_invoice, String.IsNullOrEmpty(obj.Weight) ? "0" : obj.Weight.Replace(',', '.'), String.IsNullOrEmpty(obj.Shipping_cost_tax_excl) ? "0" : obj.Shipping_cost_tax_excl.Replace(',', '.'), String.IsNullOrEmpty(obj.Shipping_cost_tax_incl) ? "0" : obj.Shipping_cost_tax_incl.Replace(',', '.'), String.IsNullOrEmpty(obj.Tracking_number) ? "0" : SqlTexto.Escapar(obj.Tracking_number), obj.Date_add);
 
                 obLogDAO.insert(Properties.Settings.Default.strIdEmpleado, "0", strComando, "order_Carrier.save");
                 this.ejecutarComando(strComando);

@@ -143,7 +143,7 @@ namespace ValvaVan.Model.DAO
                     // quantity of 0, the division gives NULL, and IFNULL shows 0 in the
                     // parentheses. The fragment ends in a comma and needs the p and pac aliases
                     // from the caller.
-                    sql += "(SELECT cast(concat(sum(st" + alias + ".physical_quantity),' (',ifnull(round(sum(st" + alias + ".physical_quantity)*sum(st" + alias + ".price_te)/sum(st" + alias + ".physical_quantity),2),0),')') as char) as unidades from " + ps_ + "stock as st" + alias + " where st" + alias + ".id_product = p.id_product and st" + alias + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + alias + ".id_warehouse = " + warehouses.Rows[i]["id_warehouse"].ToString() + ") as `St Alm \n " + name + "`,";
+                    sql += "(SELECT cast(concat(sum(st" + alias + ".physical_quantity),' (',ifnull(round(sum(st" + alias + ".physical_quantity*st" + alias + ".price_te)/sum(st" + alias + ".physical_quantity),2),0),')') as char) as unidades from " + ps_ + "stock as st" + alias + " where st" + alias + ".id_product = p.id_product and st" + alias + ".id_product_attribute IN (0,pac.id_product_attribute) and st" + alias + ".id_warehouse = " + warehouses.Rows[i]["id_warehouse"].ToString() + ") as `St Alm \n " + name + "`,";
 
                 }
                 if (tipo == "left_join_stock_warehouses")

@@ -263,8 +263,8 @@ namespace ValvaVan.Model.DAO
                 string strQurey = "DELETE FROM " + Settings.Default.strBDPrefix + "product WHERE id_product = " + productId + ";";
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "product_shop WHERE id_product = " + productId + ";";
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "product_lang WHERE id_product = " + productId + ";";
-                strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "product_attribute WHERE id_product = " + productId + ";";
                 strQurey += "DELETE pas FROM " + Settings.Default.strBDPrefix + "product_attribute_shop pas INNER JOIN " + Settings.Default.strBDPrefix + "product_attribute pa  ON pa.id_product_attribute=pas.id_product_attribute WHERE pa.id_product = " + productId + ";";
+                strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "product_attribute WHERE id_product = " + productId + ";";
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "category_product WHERE id_product = " + productId + ";";
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "stock_available WHERE id_product = " + productId + ";";
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "stock WHERE id_product = " + productId + ";";
@@ -274,8 +274,8 @@ namespace ValvaVan.Model.DAO
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "stock_available WHERE id_product = " + productId + ";";
                 strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "innova_stock_control WHERE id_product = " + productId + ";";
                 //idx
-                strQurey += "DELETE FROM " + Settings.Default.strBDPrefix + "idx_product_shop WHERE id_product = " + productId + ";";
                 strQurey += "DELETE idx_pas FROM " + Settings.Default.strBDPrefix + "idx_product_attribute_shop idx_pas INNER JOIN " + Settings.Default.strBDPrefix + "idx_product_shop idx_ps  ON idx_ps.id_product=idx_pas.id_product WHERE idx_ps.id_product = " + productId + ";";
+                strQurey += "DELETE FROM " + Settings.Default.strBDPrefix + "idx_product_shop WHERE id_product = " + productId + ";";
 
 
                 string strlog = strQurey;
@@ -330,11 +330,11 @@ namespace ValvaVan.Model.DAO
                 if (estadoBorrado)
                 {
                     strQueryTablaPadre = "DELETE FROM " + Settings.Default.strBDPrefix + "product WHERE id_product = " + productId + ";";
-                    strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "product_attribute WHERE id_product = " + productId + ";";
-                    strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "category_product WHERE id_product = " + productId + ";";
-                    strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "stock WHERE id_product = " + productId + ";";
-                    strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "feature_product WHERE id_product = " + productId + ";";
-                    strQurey +="DELETE FROM " + Settings.Default.strBDPrefix + "warehouse_product_location WHERE id_product = " + productId + ";";
+                    strQueryTablaPadre +="DELETE FROM " + Settings.Default.strBDPrefix + "product_attribute WHERE id_product = " + productId + ";";
+                    strQueryTablaPadre +="DELETE FROM " + Settings.Default.strBDPrefix + "category_product WHERE id_product = " + productId + ";";
+                    strQueryTablaPadre +="DELETE FROM " + Settings.Default.strBDPrefix + "stock WHERE id_product = " + productId + ";";
+                    strQueryTablaPadre +="DELETE FROM " + Settings.Default.strBDPrefix + "feature_product WHERE id_product = " + productId + ";";
+                    strQueryTablaPadre +="DELETE FROM " + Settings.Default.strBDPrefix + "warehouse_product_location WHERE id_product = " + productId + ";";
                     
                     strQueryTablaPadre += "DELETE FROM " + Settings.Default.strBDPrefix + "idx_product_shop WHERE id_product = " + productId;
                     

@@ -147,7 +147,7 @@ namespace ValvaVan.Model.DAO
             foreach (DataRow c in dt.Rows)
             {
                 ps_seller_historyDTO objSellerHistory = new ps_seller_historyDTO();
-                objSellerHistory.Id_seller = c["id_seller_history"].ToString();
+                objSellerHistory.Id_seller_history = c["id_seller_history"].ToString();
                 objSellerHistory.Id_seller = c["id_seller"].ToString();
                 objSellerHistory.Date_add = c["date_add"].ToString();
                 objSellerHistory.Amount = c["amount"].ToString();

@@ -673,11 +673,11 @@ namespace ValvaVan.View.Almacenes
         /// </summary>
         private LineaTicket calcularPrecio(string strIdProducto, string strNombreProducto, int cantidadLinea, bool blCombinacion = false, string strIdCombinacion = "0")
         {
-            // Only the product id, name and units are set here, and a null combination id is
-            // normalised to "0".
+            // The combination and cost price come from precioCosteProducto; the product id, name
+            // and units are set here, and a null combination id is normalised to "0".
             try
             {
-                LineaTicket obLineaTicket = new LineaTicket();
+                LineaTicket obLineaTicket = obProductos.precioCosteProducto(strIdProducto, cantidadLinea, Properties.Settings.Default.intIdShop.ToString(), blCombinacion, strIdCombinacion, false);
                 obLineaTicket.StrIdProducto = strIdProducto;
                 if (obLineaTicket.StrProducto == "")
                 {

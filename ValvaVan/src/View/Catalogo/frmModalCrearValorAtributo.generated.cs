@@ -136,9 +136,12 @@ namespace ValvaVan.View.Catalogo {
         /// </summary>
         private void btnGuardar_Click(object sender, System.EventArgs e) {
             this.obValoresAtributos.obAttributeDTO.Color = this.txtColor.Text;
-            // no se configura la posición, se crea al final de la lista
-            this.obValoresAtributos.obAttributeDTO.Position = "0";
-            this.obValoresAtributos.obAttributeDTO.Id_attribute_group = this.strGrupoAtributo;
+            // no se configura la posición, se crea al final de la lista; al editar se conservan
+            // la posición y el grupo cargados
+            if (!this.blUpdate) {
+                this.obValoresAtributos.obAttributeDTO.Position = "0";
+                this.obValoresAtributos.obAttributeDTO.Id_attribute_group = this.strGrupoAtributo;
+            }
             // Stores the box text under the language currently shown before the empty languages
             // are filled in.
             this.obValoresAtributos.lstAttributeLangDTO.Find(delegate(ValvaVan.Model.Object.ps_attribute_langDTO x) {

@@ -130,6 +130,17 @@ namespace ValvaVan.Integration.Tests
             finally { S.Default.strDefaultWarehouse = almacen; }
         }
 
+        /// <summary>With lots of 1 at 10 and 3 at 20 in B, the product search's "St Alm" column of B shows the 4 units at the weighted cost 17.50.</summary>
+        [TestMethod, Timeout(60000)]
+        public void BuscarPorCodigo_DosLotesEnElAlmacen_DaElCosteMedioPonderado()
+        {
+            bd.q("INSERT INTO ps_stock (id_warehouse, id_product, id_product_attribute, physical_quantity, usable_quantity, price_te) VALUES (" + almacenB + ", " + producto + ", 0, 1, 1, 10), (" + almacenB + ", " + producto + ", 0, 3, 3, 20)");
+            DataTable t = new CProducto().cargarProductosFiltro("", "1", almacenB);
+            Assert.IsNotNull(t, Avisos.Tomar());
+            DataColumn stAlm = t.Columns.Cast<DataColumn>().First(c => c.ColumnName.StartsWith("St Alm"));
+            Assert.AreEqual("4 (17.50)", Convert.ToString(t.Select("id_product = " + producto)[0][stAlm]));
+        }
+
         [TestMethod, Timeout(60000)]
         public void AumentarStock_SubeCantidadYAnotaMovimiento()
         {
@@ -616,6 +627,19 @@ namespace ValvaVan.Integration.Tests
             Assert.IsTrue(up.guardar(), Avisos.Tomar());
             Assert.IsTrue(up.Existe());
             Assert.AreEqual("P" + r + "EB", up.getUbicaciones(producto, "0", almacenA).Rows[0]["referencia"]);
+            // Two products with a variant each in two more positions: getUbicacion of the second gives its own position, not the first's.
+            string atributo = bd.v("INSERT INTO ps_attribute (id_attribute_group) VALUES (0); SELECT LAST_INSERT_ID()"), otro = CrearProducto(1), variante = null;
+            bd.q("INSERT INTO ps_attribute_lang (id_attribute, id_lang, name) VALUES (" + atributo + ", 1, 'T')");
+            foreach (string p in new[] { producto, otro })
+            {
+                variante = bd.v("INSERT INTO ps_product_attribute (id_product, reference) VALUES (" + p + ", 'T'); SELECT LAST_INSERT_ID()");
+                bd.q("INSERT INTO ps_product_attribute_combination (id_attribute, id_product_attribute) VALUES (" + atributo + ", " + variante + ")");
+                u.obInShelvesShelfDTO = new ps_in_shelves_shelfDTO { Id_shelves = u.obInShelvesDTO.Id_shelves, Reference = p, Description = "balda" };
+                Assert.IsTrue(u.guardarPosicion(), Avisos.Tomar());
+                up.obInProductUbicationDTO = new ps_in_product_ubicationDTO { Id_product = p, Id_product_combination = variante, Id_warehouse = almacenA, Id_aisle = u.obInAisleDTO.Id_aisle, Id_shelves = u.obInShelvesDTO.Id_shelves, Id_shelf = u.obInShelvesShelfDTO.Id_shelf, Quantity = "1", Default_ubication = "0" };
+                Assert.IsTrue(up.guardar(), Avisos.Tomar());
+            }
+            Assert.AreEqual(bd.v("SELECT reference FROM ps_warehouse WHERE id_warehouse = " + almacenA) + "P" + r + "E" + otro, up.getUbicacion(otro, variante, almacenA));
         }
 
         [TestMethod, Timeout(60000)]

@@ -857,6 +857,27 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(producto, Valor("SELECT id_product FROM ps_deluxetracking WHERE entry_lot = '" + lote + "'"), Avisos.Tomar());
         }
 
+        /// <summary>Tracking ecológico with its PrestaShop module installed (a ps_module row of the module's name): ExisteModulo finds it.</summary>
+        [TestMethod]
+        public void TrackingEcologico_ModuloInstalado_ExisteModulo()
+        {
+            string modulo = new ps_deluxetrackingDAO().tableName;
+            Sql("INSERT INTO ps_module (name, active, version) VALUES ('" + modulo + "', 1, '1.0')");
+            try { Assert.IsTrue(new CTrackingEcologico().ExisteModulo(), Avisos.Tomar()); }
+            finally { Sql("DELETE FROM ps_module WHERE name = '" + modulo + "'"); }
+        }
+
+        /// <summary>Informes → Stock with two shop columns (the shop twice) and no warehouse: the windowed loader (COperations.pre_carga_productos_en_dataview) loads the products.</summary>
+        [TestMethod]
+        public void InformeStock_DosTiendas_CargaLosProductos()
+        {
+            string id = CrearProducto("0", "10");
+            DataTable tiendas = Sql("SELECT * FROM ps_shop WHERE id_shop = 1 UNION ALL SELECT * FROM ps_shop WHERE id_shop = 1");
+            DataView vista = COperations.pre_carga_productos_en_dataview(tiendas, new DataTable(), "", "", "", "name", true, false, 1000, false);
+            Assert.IsNotNull(vista.Table, Avisos.Tomar());
+            Assert.AreNotEqual(0, vista.Table.Select("id_product = " + id).Length);
+        }
+
         /// <summary>Opciones opens the ERP printer configuration, which saves the printers the invoicing and order lists print to.</summary>
         [TestMethod]
         public void Opciones_ConfiguracionImpresoras_GuardaLaImpresoraGeneral()

@@ -340,9 +340,19 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(2, new CDirecciones().cargarIdCliente(id).Rows.Count);
         }
 
-        /// <summary>frmModalCrearGrupoAtributo then frmModalCrearValorAtributo for it: both saved with lang/shop rows, the value listed under its group.</summary>
+        /// <summary>frmModalCrearGrupoAtributo then frmModalCrearValorAtributo for it: both saved with lang/shop rows, the value listed under its group;
+        /// opened again as frmGeneralValores' Editar does, a new colour is saved and the value stays in its group.</summary>
         [TestMethod, Timeout(60000)]
-        public void AtributoYValor_GuardadosYListados() => CrearAtributoYValor(Nombre(), Nombre());
+        public void AtributoYValor_GuardadosYListados()
+        {
+            string id = CrearAtributoYValor(Nombre(), Nombre()), grupo = Valor("SELECT id_attribute_group FROM ps_attribute WHERE id_attribute = " + id);
+            var e = new frmModalCrearValorAtributo(id, true);
+            e.Show();
+            Campo<TextBox>(e, "txtColor").Text = "#FF0000";
+            Llamar(e, "btnGuardar_Click");
+            Assert.AreEqual(DialogResult.OK, e.DialogResult, Avisos.Tomar());
+            Assert.AreEqual("#FF0000|" + grupo, Valor("SELECT CONCAT(color, '|', id_attribute_group) FROM ps_attribute WHERE id_attribute = " + id));
+        }
 
         /// <summary>frmGeneralCaracteristicas: Eliminar with two features selected, answered Yes, deletes both.</summary>
         [TestMethod, Timeout(60000)]
@@ -469,7 +479,7 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(asunto + "|2030-01-02 10:00:00|2030-01-02 12:00:00", Valor("SELECT CONCAT(subject, '|', start_time, '|', end_time) FROM ps_in_appointments WHERE id = " + id));
         }
 
-        /// <summary>frmModalCrearProductoNew(id) changes name and price; frmGeneralProductos' delete (one shop selected) removes the product.</summary>
+        /// <summary>frmModalCrearProductoNew(id) changes name and price; frmGeneralProductos' delete (one shop selected) removes the product and its category links.</summary>
         [TestMethod, Timeout(120000)]
         public void EditarYBorrarProducto()
         {
@@ -482,8 +492,11 @@ namespace ValvaVan.Integration.Tests
             Llamar(f, "btnGuardar_Click");
             Assert.AreEqual(nombre + "|12.00", Valor("SELECT CONCAT(l.name, '|', ROUND(s.price, 2)) FROM ps_product_shop s JOIN ps_product_lang l ON l.id_product = s.id_product AND l.id_shop = 1 AND l.id_lang = 1 WHERE s.id_shop = 1 AND s.id_product = " + id), Avisos.Tomar());
 
+            string categorias = "SELECT COUNT(*) FROM ps_category_product WHERE id_product = " + id;
+            Assert.AreNotEqual("0", Valor(categorias));
             Assert.IsTrue(new ps_productDAO().deletePorTienda(id, "1"));
             Assert.IsNull(Valor("SELECT id_product FROM ps_product WHERE id_product = " + id));
+            Assert.AreEqual("0", Valor(categorias)); // its last shop left: its category links go with it
             Assert.AreEqual(0, new CProducto().barcodeFiltro(ean, 1).Rows.Count);
         }
 

@@ -177,9 +177,10 @@ namespace ValvaVan.Integration.Tests
         [TestMethod]
         public void Presupuesto_PasadoAPedido_CreaPedidoYDescuentaStock()
         {
-            string idPresupuesto = NuevoPedido(presupuesto: true), stock = $"SELECT SUM(quantity) FROM ps_stock_available WHERE id_product={idProducto}";
+            // The payment typed with an apostrophe is kept with the budget.
+            string idPresupuesto = NuevoPedido(presupuesto: true, antesDeGuardar: f => f.Controls.Find("txtFormaDePago", true)[0].Text = "Pago d'obra"), stock = $"SELECT SUM(quantity) FROM ps_stock_available WHERE id_product={idProducto}";
             int antes = int.Parse(Sql(stock));
-            Assert.AreEqual("20.000000", Sql($"SELECT total_products FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}"));
+            Assert.AreEqual("20.000000|Pago d'obra", Sql($"SELECT CONCAT_WS('|',total_products,payment) FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}"), Avisos.Tomar());
             using var frm = new ValvaVan.View.Pedidos.frmCrearPedido(idPresupuesto, true);
             frm.orderLoad();
             frm.setEstado(int.Parse(estadoPendiente));
@@ -187,6 +188,9 @@ namespace ValvaVan.Integration.Tests
             string idPedido = Sql($"SELECT id_prestashop_order FROM ps_idx_budget_order WHERE id_budget_order={idPresupuesto}");
             Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order={idPedido} AND product_id={idProducto}"));
             Assert.AreEqual(antes - 2, int.Parse(Sql(stock)));
+            // budgetToOrder copies the budget into a new order (the customer's newest) with its line.
+            Assert.IsTrue(new ValvaVan.Model.DAO.ps_idx_budgetDAO().budgetToOrder(idPresupuesto, estadoPendiente), Avisos.Tomar());
+            Assert.AreEqual("2", Sql($"SELECT product_quantity FROM ps_order_detail WHERE id_order=(SELECT MAX(id_order) FROM ps_orders WHERE id_customer={idCliente}) AND product_id={idProducto}"));
         }
 
         [TestMethod]
@@ -422,6 +426,11 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(100m, modelos.totalCuentaVentas(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
             Assert.AreEqual(10.5m, modelos.ivaSoportado21(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
             Assert.AreEqual(50m, modelos.totalCuentaCompras(fecha.AddSeconds(-1), fecha.AddSeconds(1)));
+            // Modelo 347 sums a customer's 430 account within the period only: 800 this year and 800 the year before stay under its 1000.
+            foreach (var dia in new[] { fecha, fecha.AddYears(-1) })
+                Sql($"INSERT INTO ps_in_accounting_entry_line (id_accounting_account,accounting_account_reference,concepto,debe,haber,date_add,id_order,id_customer) VALUES (0,'430{idCliente.PadLeft(4, '0')}','Venta {marca}',800,0,'{ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(dia)}',0,{idCliente})");
+            var clientes347 = modelos.clientesModelo347(new DateTime(fecha.Year, 1, 1), new DateTime(fecha.Year, 12, 31, 23, 59, 59));
+            Assert.IsFalse(clientes347.Rows.Cast<System.Data.DataRow>().Any(r => r["Cantidad"].ToString().StartsWith("1600")), Avisos.Tomar());
         }
 
         [TestMethod]

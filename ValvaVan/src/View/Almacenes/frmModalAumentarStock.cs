@@ -274,11 +274,12 @@ namespace ValvaVan.View.Almacenes
                 {
                     ps_warehouse_product_locationDAO obsWarehouseProductLocationDAO = new ps_warehouse_product_locationDAO();
                     // The product or combination must already have a location in the selected
-                    // warehouse. Otherwise the text is cleared and nothing else changes, so
-                    // earlier ids stay in place.
+                    // warehouse. Otherwise the text and the earlier product line are cleared, so
+                    // nothing is saved until a stored product is chosen.
                     if (obsWarehouseProductLocationDAO.selectByFullParameters(formulario.idProductosSeleccionados[0], formulario.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0)
                     {
                         this.txtProductoInicial.Text = "";
+                        lntProducto = null;
                         MessageBox.Show(PerformTranslate("ALM_ERROR_PRODUCTO_NO_ALMACENADO", ValvaVan.SharedServices.Core.Classes.TranslationType.TranslateValvaVan));
                         return;
                     }

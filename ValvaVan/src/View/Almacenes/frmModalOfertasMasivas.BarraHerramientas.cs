@@ -46,13 +46,14 @@ namespace ValvaVan.View.Almacenes
 
                         string ean13 = this.mainController.ejecutarMainSQL("SELECT ean13 FROM "+this.mysql_prefix+"product WHERE id_product = " + sgRow.GridPanel.GetCell(row, 0).Value.ToString()).Rows[0]["ean13"].ToString();
 
-                        // InputBox returns an empty string when the user cancels, so cancelling
-                        // still runs the UPDATE below and writes an empty barcode.
+                        // InputBox returns an empty string when the user cancels, so an empty
+                        // answer leaves the barcode as it was.
                         string nuevoCodigo = Microsoft.VisualBasic.Interaction.InputBox("Introduce un nuevo código de barras", "Cambiar código de barras", ean13);
 
                         // Only the typed barcode goes through EscapeString; the id is taken as
                         // cell text and spliced in directly, so it must stay numeric.
-                        this.mainController.ejecutarMainSQL("UPDATE "+this.mysql_prefix+"product SET ean13 = '" + MySqlHelper.EscapeString(nuevoCodigo) + "' where id_product = " + sgRow.GridPanel.GetCell(row, 0).Value.ToString());
+                        if (nuevoCodigo != "")
+                            this.mainController.ejecutarMainSQL("UPDATE "+this.mysql_prefix+"product SET ean13 = '" + MySqlHelper.EscapeString(nuevoCodigo) + "' where id_product = " + sgRow.GridPanel.GetCell(row, 0).Value.ToString());
                     }
                     else
                     {
@@ -63,7 +64,8 @@ namespace ValvaVan.View.Almacenes
 
                         string nuevoCodigo = Microsoft.VisualBasic.Interaction.InputBox("Introduce un nuevo código de barras", "Cambiar código de barras", ean13);
 
-                        this.mainController.ejecutarMainSQL("UPDATE "+this.mysql_prefix+"product_attribute SET ean13 = '" + MySqlHelper.EscapeString(nuevoCodigo) + "' where id_product_attribute = " + sgRow.GridPanel.GetCell(row, 1).Value.ToString());
+                        if (nuevoCodigo != "")
+                            this.mainController.ejecutarMainSQL("UPDATE "+this.mysql_prefix+"product_attribute SET ean13 = '" + MySqlHelper.EscapeString(nuevoCodigo) + "' where id_product_attribute = " + sgRow.GridPanel.GetCell(row, 1).Value.ToString());
                     }
                 }
             }

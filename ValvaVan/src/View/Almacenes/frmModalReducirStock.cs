@@ -226,10 +226,11 @@ namespace ValvaVan.View.Almacenes
                 try {
                     ps_warehouse_product_locationDAO warehouse_product_locationDAO = new ps_warehouse_product_locationDAO();
                     // The product must have a location row in the selected warehouse. Otherwise
-                    // the name box is cleared and nothing else is loaded. The earlier product line
-                    // and stock figures are kept.
+                    // the name box and the earlier product line are cleared, so nothing is saved
+                    // until a stored product is chosen.
                     if (warehouse_product_locationDAO.selectByFullParameters(frmBP.idProductosSeleccionados[0], frmBP.idCombinacionesSeleccionadas[0], cmbAlmacen.SelectedValue.ToString()).Rows.Count == 0) {
                         txtProductoInicial.Text = "";
+                        lntProducto = null;
                         MessageBox.Show(PerformTranslate("ALM_ERROR_PRODUCTO_NO_ALMACENADO"));
                         return;
                     }

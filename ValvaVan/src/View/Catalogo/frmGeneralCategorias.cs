@@ -338,9 +338,9 @@ namespace ValvaVan.View.Catalogo
             String prefijo = Properties.Settings.Default.strBDPrefix;
 
             // The tree is changed first and the database after it; the new parent id is read from
-            // the Tag of the target node.
+            // the Tag of the target node, or is 1, the parent of the top-level nodes.
             obAlgoDAO.ejecutarMainSQL(
-                "UPDATE " + prefijo + "category SET id_parent = " + Convert.ToInt32(selNode.Tag) +
+                "UPDATE " + prefijo + "category SET id_parent = " + Convert.ToInt32(selNode == null ? "1" : selNode.Tag) +
                 " WHERE id_category = " + Convert.ToInt32(node.Tag));
 
             // The new depth is the new parent's level_depth plus one. For example, a parent at
@@ -348,7 +348,7 @@ namespace ValvaVan.View.Catalogo
             int intLevelDepth =
                 Convert.ToInt32(
                     obAlgoDAO.ejecutarMainSQL(
-                        "SELECT * FROM " + prefijo + "category WHERE id_category = " + Convert.ToInt32(selNode.Tag)).Rows[0]["level_depth"])
+                        "SELECT * FROM " + prefijo + "category WHERE id_category = " + Convert.ToInt32(selNode == null ? "1" : selNode.Tag)).Rows[0]["level_depth"])
                 + 1;
 
             obAlgoDAO.ejecutarMainSQL(

@@ -476,12 +476,12 @@ namespace ValvaVan.View.Catalogo
                         // top-level node of the tree.
                         obCategoria.obCategoryDTO.Id_parent = trvCategoriaPadre.Nodes[0].Tag.ToString();
                     }
-                    // On update the group and shop lists are emptied, so they are rebuilt only
-                    // from what is checked now. Otherwise the rows loaded with the category would
-                    // be added again as duplicates.
-                    obCategoria.lstCategoryGroupDTO = new List<ps_category_groupDTO>();
-                    obCategoria.lstCategoryShopDTO = new List<ps_category_shopDTO>();
                 }
+                // The group and shop lists are emptied, so they are rebuilt only from what is
+                // checked now. Otherwise the rows loaded with the category, or added by a save
+                // that failed, would be added again as duplicates.
+                obCategoria.lstCategoryGroupDTO = new List<ps_category_groupDTO>();
+                obCategoria.lstCategoryShopDTO = new List<ps_category_shopDTO>();
                 foreach (TreeNode trvNodo in trvGrupos.Nodes)
                 {
                     if (trvNodo.Checked)

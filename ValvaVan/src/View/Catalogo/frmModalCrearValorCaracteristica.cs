@@ -76,14 +76,14 @@ namespace ValvaVan.View.Catalogo
 
                 obValoresCaracteristicas.obFeatureValueLangDTO = new ValvaVan.Model.Object.ps_feature_value_langDTO();
                 obValoresCaracteristicas.obFeatureValueLangDTO.Id_feature_value = ValvaVan.View.Catalogo.frmModalCrearValorCaracteristica.Id_feature_value;
-                // The language comes from the combo box, so one save writes only one language.
-                // SelectedValue must not be null, or ToString throws.
-                obValoresCaracteristicas.obFeatureValueLangDTO.Id_lang = cmbLang.SelectedValue.ToString();
+                // The language is the one the texts were loaded in and the delete removed, so
+                // other languages are kept and nothing is saved under another language.
+                obValoresCaracteristicas.obFeatureValueLangDTO.Id_lang = strLenguajeActual;
                 obValoresCaracteristicas.obFeatureValueLangDTO.Value = txtValor.Text;
 
                 obValoresCaracteristicas.obLayeredIndexableFeatureValueLangValueDTO = new ValvaVan.Model.Object.ps_layered_indexable_feature_value_lang_valueDTO();
                 obValoresCaracteristicas.obLayeredIndexableFeatureValueLangValueDTO.Id_feature_value = ValvaVan.View.Catalogo.frmModalCrearValorCaracteristica.Id_feature_value;
-                obValoresCaracteristicas.obLayeredIndexableFeatureValueLangValueDTO.Id_lang = cmbLang.SelectedValue.ToString();
+                obValoresCaracteristicas.obLayeredIndexableFeatureValueLangValueDTO.Id_lang = strLenguajeActual;
                 obValoresCaracteristicas.obLayeredIndexableFeatureValueLangValueDTO.Meta_title = txtMeta.Text; 
                 obValoresCaracteristicas.obLayeredIndexableFeatureValueLangValueDTO.Url_name = txtURL.Text;
 

@@ -1040,9 +1040,11 @@ namespace ValvaVan.View.Facturacion
                         fila.id_surchage = Tools.ejecutaConsultaGenericoCampo<string>(recargoEqDAO.getRecargoTipoByOrderDetail(fila.id_order_detail));
                     }
                     // The refunded count grows by the returned quantity while that quantity is
-                    // still positive, before the negation below. Decimal.ToInt32 truncates toward
-                    // zero. For example, 1 already refunded plus 2 returned gives "3".
+                    // still positive, before the negation below, and is saved to the order detail.
+                    // Decimal.ToInt32 truncates toward zero. For example, 1 already refunded plus
+                    // 2 returned gives "3".
                     prestaOrderDetailDTO.Product_quantity_refunded = (int.Parse(prestaOrderDetailDTO.Product_quantity_refunded) + Decimal.ToInt32(fila.product_quantity)).ToString();
+                    Tools.EjecutaConsulta(obOrder_detailDAO.update(prestaOrderDetailDTO));
 
 
 

@@ -389,9 +389,13 @@ namespace ValvaVan.View.Localizacion
                                                         "FROM " + mysql_prefix + "product " +
                                                                 "WHERE id_product = " + fila.GridPanel.GetCell(I, 0).Value.ToString()).Rows[0]["ean13"].ToString();
 
-            // InputBox returns an empty string when cancelled, and that value goes straight into
-            // the update below.
+            // InputBox returns an empty string when cancelled, so an empty result leaves the
+            // barcode unchanged.
             string nuevo_cbarras = Interaction.InputBox("Introduce un nuevo código de barras", "Cambiar código de barras", c_barras_actual);
+            if (nuevo_cbarras == "")
+            {
+                return;
+            }
 
             // The barcode is escaped because it is placed inside quotes in the SQL text.
             mainController.ejecutarMainSQL("UPDATE " + mysql_prefix + "product SET ean13 = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(nuevo_cbarras ?? "") + "' where id_product = " + fila.GridPanel.GetCell(I, 0).Value.ToString());

@@ -274,13 +274,11 @@ namespace ValvaVan.View.Pedidos
             {
                 if (this.dgvPedidos.PrimaryGrid.SelectedRowCount != 0) //Hay seleccionado
                 {
-                    // lstDomicilio is created once, outside the loop, so each later delivery note
-                    // also carries the address lines of every order handled before it in this
-                    // click.
-                    var lstDomicilio = new List<string>();
-
                     foreach (GridRow gridRow in this.dgvPedidos.PrimaryGrid.SelectedRows)
                     {
+                        // Each delivery note gets its own address lines.
+                        var lstDomicilio = new List<string>();
+
                         // objPedido is replaced here with a new instance for each order. After
                         // this, the form field no longer holds the instance created in the
                         // constructor.

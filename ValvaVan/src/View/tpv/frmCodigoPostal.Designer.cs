@@ -98,6 +98,7 @@ namespace ValvaVan.View.Tpv
             this.txtCodigoPostal.Name = "txtCodigoPostal";
             this.txtCodigoPostal.Size = new System.Drawing.Size(215, 13);
             this.txtCodigoPostal.TabIndex = 7;
+            this.txtCodigoPostal.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCodigoPostal_KeyPress);
             // 
             // btnGuardar
             // 

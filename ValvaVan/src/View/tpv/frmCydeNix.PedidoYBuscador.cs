@@ -622,7 +622,7 @@ namespace ValvaVan.View.Tpv
                             {
           
                                 decimal taxBaseRecargo = Tools.ConvertToDecimal(dtTax.Rows[0].ItemArray[0].ToString().Replace(".", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator).Replace(",", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
-                                decimal porcentajeRecargo = Tools.ConvertToDecimal(consultar.porcentajeRecargoPorPorcentaje(taxBaseRecargo, vendedorSeleccionado.idCustomer,obp_order_detailDTO.id_tax_rules_group).Rate, false);
+                                decimal porcentajeRecargo = Tools.ConvertToDecimal(consultar.porcentajeRecargoPorPorcentaje(taxBaseRecargo, vendedorSeleccionado.idCustomer,dtTax.Rows[0].ItemArray[1].ToString()).Rate, false);
                                 dRate = (taxBaseRecargo + porcentajeRecargo);
                             }
                             else

@@ -374,7 +374,7 @@ namespace ValvaVan.View.Tpv
                                     .Replace(",", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
 
                                 dcReqEquiRate = Tools.ConvertToDecimal(this.consultar.porcentajeRecargoPorPorcentaje(TaxIva,
-                                    this.vendedorSeleccionado.idCustomer, obPedidoDetalle.id_tax_rules_group).Rate, false);
+                                    this.vendedorSeleccionado.idCustomer, dtbTaxProductZone.Rows[0].ItemArray[1].ToString()).Rate, false);
 
                                 tax_rate = TaxIva + dcReqEquiRate;
                             }

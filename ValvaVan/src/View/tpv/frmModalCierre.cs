@@ -841,15 +841,6 @@ namespace ValvaVan.View.Tpv
                 // The old connection is linked to the new one before the old closure is written.
                 obTpvConnections.UpdateParciales(idConnection, total_id_connection);
 
-                decimal valorFloat;
-
-                if (!decimal.TryParse(txtTotalEnCaja.Text.Replace(".", ","), out valorFloat))
-                {
-                    MessageBox.Show("El valor introducido en el campo [total en caja] no tiene un formato numérico correcto",
-                        "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
-                }
-
                 obTerminales.obTpvConnectionClosuresDTO.Id_tpv_connection = idConnection;
 
                 obTerminales.obTpvConnectionClosuresDTO.Ingresos = Tools.ConvertToDecimal(txtTotalIngreso.Text, false).ToString();
@@ -1439,6 +1430,17 @@ namespace ValvaVan.View.Tpv
             // spellings of zero are not confirmed.
             if (txtTotalEnCaja.Text == "0,00" && MessageBox.Show(lblTotalEnCaja.Text + " = 0", "Valvavan", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
             {
+                return;
+            }
+
+            decimal valorFloat;
+
+            // The count is checked before the new connection is created, so a count that is not
+            // numeric writes nothing.
+            if (!decimal.TryParse(txtTotalEnCaja.Text.Replace(".", ","), out valorFloat))
+            {
+                MessageBox.Show("El valor introducido en el campo [total en caja] no tiene un formato numérico correcto",
+                    "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
             #endregion

@@ -682,9 +682,8 @@ namespace ValvaVan.View.Tpv
             // Totals are rebuilt from every field before the change is worked out, because the
             // change depends on the cash and non-cash sums.
             calcularEntrega();
-            // An empty field leaves the previous change on screen until something is typed.
-            if (txt.Text.Length > 0)
-                calcularCambio();
+            // An empty field counts as zero, so the change is worked out again.
+            calcularCambio();
         }
 
         private void calcularCambio()

@@ -422,6 +422,21 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("10|1", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
         }
 
+        /// <summary>With 5 in B but no location there, Reducir stock with the product picked in A and then picked again in B refuses it and saves nothing.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ReducirStock_ProductoNoUbicadoEnElAlmacen_NoQuitaNada()
+        {
+            Assert.IsTrue(Linea(true, almacenB, 5).guardar("0", false, 0, "0", "0"), Avisos.Tomar());
+            using (var r = Reducir(almacenA))
+            {
+                Almacen(r, "cmbAlmacen", almacenB);
+                using (Elegir(bd.v("SELECT name FROM ps_product_lang WHERE id_product=" + producto))) Llamar(r, "btnSeleccionarProductoInicial_Click");
+                Avisos.Tomar();
+                Quitar(r, 4);
+            }
+            Assert.AreEqual("10|5", Stock(almacenA).ToString("0") + "|" + Stock(almacenB).ToString("0"), Avisos.Tomar());
+        }
+
         /// <summary>With combinations M and L holding 6 and 8 in A, Reducir stock of L takes 3 from L's lot, not from the product's or M's, and from L's and the product's shop stock.</summary>
         [TestMethod, Timeout(120000)]
         public void ReducirStock_Combinacion_QuitaDeEsaCombinacion()

@@ -508,6 +508,9 @@ namespace ValvaVan.Integration.Tests
                 Sql("INSERT INTO ps_customer_group (id_customer, id_group) VALUES (" + c + ", 3)");
                 Sql("INSERT INTO ps_address (id_country, id_customer, alias, lastname, firstname, address1, postcode, city, active, date_add, date_upd) VALUES (6, " + c + ", 'a', 'x', 'y', 'Calle 1', '28001', 'Madrid', 1, NOW(), NOW())");
             }
+            // Two visits: the sales data gives the later one as the last connection.
+            string visita = Valor("INSERT INTO ps_guest (id_customer) VALUES (" + cliente + "); SELECT LAST_INSERT_ID()");
+            Sql("INSERT INTO ps_connections (id_guest, date_add) VALUES (" + visita + ", '2020-01-01'), (" + visita + ", '2024-05-05')");
             string fichero = Path.Combine(Path.GetTempPath(), Nombre() + ".pdf");
             using (var f = new ValvaVan.View.Informes.frmModalInformeClientes())
             {
@@ -523,6 +526,7 @@ namespace ValvaVan.Integration.Tests
             var clientes = lineas.SkipWhile(l => l != "[Clientes]").Skip(2).TakeWhile(l => l != "").ToList();
             Assert.AreEqual(1, clientes.Count);
             StringAssert.Contains(clientes[0], apellido);
+            StringAssert.Contains(lineas.SkipWhile(l => l != "[Clientes y ventas]").First(l => l.Contains(apellido)), "2024");
         }
 
         /// <summary>Informes → Precios por cliente to a file, in a shop without specific-price priorities: the customer's products are written.</summary>

@@ -215,7 +215,7 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual("0.100000|percentage|-1.000000", Valor("SELECT CONCAT(reduction, '|', reduction_type, '|', price) FROM ps_specific_price WHERE id_product = " + id));
         }
 
-        /// <summary>frmModalCrearCategoria: name and parent "Inicio" → category with its lang/shop/group rows, in the shop's category tree; opened on it, a new name is saved.</summary>
+        /// <summary>frmModalCrearCategoria: name and parent "Inicio" → category with its lang/shop/group rows (each group once after a refused save), in the shop's category tree; opened on it, a new name is saved.</summary>
         [TestMethod, Timeout(60000)]
         public void CrearYRenombrarCategoria_BajoInicio_EnElArbolDeLaTienda()
         {
@@ -225,13 +225,18 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(f, "txtNombre").Text = nombre;
             Campo<TextBox>(f, "txtEnlaceAmigable").Text = nombre;
             foreach (TreeNode n in Campo<TreeView>(f, "trvCategoriaPadre").Nodes) n.Checked = n.Tag.ToString() == "2";
-            foreach (string arbol in new[] { "trvGrupos", "trvMultitienda" }) foreach (TreeNode n in Campo<TreeView>(f, arbol).Nodes) n.Checked = true;
+            var grupos = Campo<TreeView>(f, "trvGrupos").Nodes;
+            foreach (TreeNode n in grupos) n.Checked = true;
+            // A first save with no shop checked is refused, and the next one saves each group once.
+            Llamar(f, "btnGuardar_Click");
+            Assert.AreNotEqual("", Avisos.Tomar());
+            foreach (TreeNode n in Campo<TreeView>(f, "trvMultitienda").Nodes) n.Checked = true;
             Llamar(f, "btnGuardar_Click");
 
             string id = Valor("SELECT id_category FROM ps_category_lang WHERE id_shop = 1 AND id_lang = 1 AND name = '" + nombre + "'");
             Assert.IsNotNull(id, Avisos.Tomar());
             Assert.AreEqual("2", Valor("SELECT id_parent FROM ps_category WHERE id_category = " + id));
-            Assert.IsNotNull(Valor("SELECT 1 FROM ps_category_group WHERE id_category = " + id));
+            Assert.AreEqual(grupos.Count.ToString(), Valor("SELECT COUNT(*) FROM ps_category_group WHERE id_category = " + id));
             Assert.IsTrue(new CCategorias().CategoryTreeNodeListbyShop("1").Exists(n => n.Text == nombre || Contiene(n, nombre)));
 
             var e = new frmModalCrearCategoria(id);
@@ -239,7 +244,18 @@ namespace ValvaVan.Integration.Tests
             Campo<TextBox>(e, "txtNombre").Text = nombre + "b";
             Llamar(e, "btnGuardar_Click");
             Assert.AreEqual(nombre + "b", Valor("SELECT name FROM ps_category_lang WHERE id_shop = 1 AND id_lang = 1 AND id_category = " + id), Avisos.Tomar());
+
+            // Dragged in Catálogo → Categorías onto empty space, it moves to the top level.
+            using var g = new ValvaVan.View.Catalogo.frmGeneralCategorias();
+            g.Show();
+            g.GetType().GetMethod("cargar", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, null);
+            var arbol = Campo<TreeView>(g, "trvCategorias");
+            arbol.SelectedNode = null;
+            TreeNode nodo = Buscar(arbol.Nodes, id);
+            g.GetType().GetMethod("trvCategorias_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { arbol, new DragEventArgs(new DataObject(nodo), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+            Assert.AreEqual("1|1", Valor("SELECT CONCAT(id_parent, '|', level_depth) FROM ps_category WHERE id_category = " + id));
         }
+        static TreeNode Buscar(TreeNodeCollection nodos, string id) { foreach (TreeNode n in nodos) { var h = n.Tag.ToString() == id ? n : Buscar(n.Nodes, id); if (h != null) return h; } return null; }
         static bool Contiene(TreeNode n, string texto) { foreach (TreeNode h in n.Nodes) if (h.Text == texto || Contiene(h, texto)) return true; return false; }
 
         /// <summary>A group made with frmModalCrearGrupo (name only); its id.</summary>
@@ -871,6 +887,26 @@ namespace ValvaVan.Integration.Tests
             Llamar(f, "btnGuardar_Click");
             Assert.AreEqual(nombre, Valor("SELECT name FROM ps_feature_lang WHERE id_lang = 1 AND id_feature = " + id), Avisos.Tomar());
             Assert.AreEqual(valor + "|" + valor, Valor("SELECT GROUP_CONCAT(l.value) FROM ps_feature_value v JOIN ps_feature_value_lang l USING (id_feature_value) WHERE v.id_feature = " + id) + "|" + ValorDelProducto(producto, id));
+        }
+
+        /// <summary>Editar valor on a value with a text in a second language, that language picked in the combo before Guardar: the text is saved in the language it was loaded in, and the other keeps its own.</summary>
+        [TestMethod, Timeout(120000)]
+        public void ValorDeCaracteristica_EditadoConOtroIdiomaElegido_ConservaCadaIdioma()
+        {
+            string valor = Nombre(), id = NuevaCaracteristica(Nombre(), valor);
+            string idValor = Valor("SELECT id_feature_value FROM ps_feature_value WHERE id_feature = " + id);
+            string idioma = Valor("INSERT INTO ps_lang (name, active, iso_code) VALUES ('Prueba', 1, 'zz'); SELECT LAST_INSERT_ID()");
+            try
+            {
+                Sql("INSERT INTO ps_feature_value_lang (id_feature_value, id_lang, value) VALUES (" + idValor + ", " + idioma + ", 'otro')");
+                var v = new frmModalCrearValorCaracteristica(id, idValor);
+                v.Show();
+                Campo<ComboBox>(v, "cmbLang").SelectedValue = int.Parse(idioma);
+                Campo<TextBox>(v, "txtValor").Text = valor + "b";
+                Llamar(v, "btnGuardar_Click");
+                Assert.AreEqual("1:" + valor + "b," + idioma + ":otro", Valor("SELECT GROUP_CONCAT(id_lang, ':', value ORDER BY id_lang) FROM ps_feature_value_lang WHERE id_feature_value = " + idValor), Avisos.Tomar());
+            }
+            finally { Sql("DELETE FROM ps_lang WHERE id_lang = " + idioma); }
         }
 
         /// <summary>Clientes → Ofertas masivas: the product found is deleted with the Eliminar of its toolbar.</summary>

@@ -125,6 +125,18 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
+        public async Task CartRule_DeleteDirectly_RemovesTheRow()
+        {
+            var reglas = new PsCartRuleTable(settings) { Conexion = BaseDatos.Abrir() };
+            var regla = Initializer<ps_cart_ruleDTO>.Initilize(new ps_cart_ruleDTO { Code = nombre, Date_from = ahora, Date_to = ahora, Date_add = ahora, Date_upd = ahora });
+            regla.Id_cart_rule = (await reglas.Insert(regla)).ToString();
+
+            await reglas.DeleteDirectly(regla, null, null);
+
+            Assert.AreEqual(0, (await reglas.Select(regla.Id_cart_rule)).Count);
+        }
+
+        [TestMethod]
         public async Task ProductLang_DeleteOneLanguage_KeepsTheOther()
         {
             var idiomas = new PsProductLangTable(settings) { Conexion = BaseDatos.Abrir() };

@@ -503,6 +503,7 @@ namespace ValvaVan.Integration.Tests
             string idAbono = Sql($"SELECT MAX(id_order) FROM ps_tpv_connection_orders WHERE id_rectificado={idPedido}");
             Assert.AreEqual("-20.000000", Sql($"SELECT total_paid_tax_incl FROM ps_orders WHERE id_order={idAbono}"));
             Assert.AreEqual("1", Sql($"SELECT COUNT(*) FROM ps_idx_devoluciones WHERE id_order={idPedido} AND rect_order={idAbono}"));
+            Assert.AreEqual("1", Sql($"SELECT MIN(product_quantity_refunded = product_quantity) FROM ps_order_detail WHERE id_order={idPedido}"));
         }
 
         /// <summary>Facturación → Facturas on an internal series: Nueva factura and Editar factura of the toolbar save the invoice in the series and the list shows it.</summary>

@@ -185,6 +185,26 @@ namespace ValvaVan.Integration.Tests
             finally { CerrarSinInforme(idConexion); }
         }
 
+        // frmModalCobro: 20 in cash on a total of 10 gives 10 back; the cash field cleared gives nothing back again.
+        [TestMethod, Timeout(45000)]
+        public void Cobro_EfectivoBorrado_RecalculaElCambio()
+        {
+            string idConexion = AbrirCaja("0");
+            try
+            {
+                using var cobro = Cobro(10m, "Efectivo");
+                Pulsar(cobro, "frmModalCobro_Load");
+                var efectivo = Campo<System.Windows.Forms.FlowLayoutPanel>(cobro, "flpFormasDePago").Controls.OfType<System.Windows.Forms.Panel>()
+                    .SelectMany(p => p.Controls.OfType<System.Windows.Forms.TextBox>()).First(t => t.Tag.ToString().EndsWith("|1"));
+                var cambio = Campo<System.Windows.Forms.TextBox>(cobro, "txtCambio");
+                efectivo.Text = "20";
+                Assert.AreEqual(10m, Tools.ConvertToDecimal(cambio.Text, false));
+                efectivo.Text = "";
+                Assert.AreEqual(0m, Tools.ConvertToDecimal(cambio.Text, false));
+            }
+            finally { CerrarSinInforme(idConexion); }
+        }
+
         // frmModalEfectivoInicial.btnAbrirCajonMonedero_Click: the event is logged and the drawer pulse goes to the printer.
         [TestMethod, Timeout(45000)]
         public void AbrirCajon_RegistraEventoYEnviaPulso()
@@ -628,8 +648,14 @@ namespace ValvaVan.Integration.Tests
                 var parcial = new frmModalCierre();
                 Pulsar(parcial, "frmCierre_Load");
                 Llamar(parcial, "CambioParcialGlobal");
-                parcial.txtTotalEnCaja.Text = "6,05";
                 Campo<DevComponents.DotNetBar.Controls.SwitchButton>(parcial, "swcImpirmirTicket").Value = false;
+                // An empty count is refused before anything is written: no new connection.
+                string conexiones = Sql("select count(*) from ps_tpv_connections").Rows[0][0].ToString();
+                parcial.txtTotalEnCaja.Text = "";
+                Pulsar(parcial, "btnCerrarSesionParcial_Click");
+                StringAssert.Contains(Avisos.Tomar(), "total en caja");
+                Assert.AreEqual(conexiones, Sql("select count(*) from ps_tpv_connections").Rows[0][0].ToString());
+                parcial.txtTotalEnCaja.Text = "6,05";
                 Pulsar(parcial, "btnCerrarSesionParcial_Click");
                 S.Default.strIdConexion = idSegunda = new CTerminales().getConexion(idEquipo, idTpv);
                 string segundo = venta();

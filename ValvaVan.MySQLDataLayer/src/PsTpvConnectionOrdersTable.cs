@@ -75,9 +75,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			public async Task Update(ps_tpv_connection_ordersDTO instance) {
 					
 				try {
-					// The WHERE matches only the session id, so every link of that session is
-					// pointed at this one order.
-					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_orders` set `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
+					// Both ids must match, as in Delete, so the session's other order links are kept.
+					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_orders` set `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "' AND `id_order`= '" + SqlText.Escape(instance.Id_order) + "';");
 				} catch (Exception) {
 					throw;
 				}
@@ -90,7 +89,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
 			public async Task UpdateDirectly(ps_tpv_connection_ordersDTO instance, string constant, string tableName) {
 					
 				try {
-					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_orders` set `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "';");
+					int baseId = await this.ejecutarComando("Update `" + settingsService.strBDPrefix + "tpv_connection_orders` set `id_order`='" + SqlText.Escape(instance.Id_order) + "'  where `id_tpv_connection`= '" + SqlText.Escape(instance.Id_tpv_connection) + "' AND `id_order`= '" + SqlText.Escape(instance.Id_order) + "';");
 				} catch (Exception) {
 					throw;
 				}

@@ -133,9 +133,8 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
             try
             {
-              // This statement targets tpv_specific_config, which is the same table the
-              // parameterless Select reads.
-              int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_specific_config` WHERE `id_default_category` = '" + escapar(instance.Id_default_category) + "' AND `id_default_customer`= '" + escapar(instance.Id_default_customer) + "' AND `id_default_order_state`= '" + escapar(instance.Id_default_order_state) + "' AND `id_equipo_tpv`= '" + escapar(instance.Id_equipo_tpv) + "' AND `id_shop`= '" + escapar(instance.Id_shop) + "' AND `id_tpv`= '" + escapar(instance.Id_tpv) + "' AND `id_warehouse`= '" + escapar(instance.Id_warehouse) + "';");
+              // This statement targets tpv_specific_config_shop, the table Insert and Update write.
+              int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_specific_config_shop` WHERE `id_default_category` = '" + escapar(instance.Id_default_category) + "' AND `id_default_customer`= '" + escapar(instance.Id_default_customer) + "' AND `id_default_order_state`= '" + escapar(instance.Id_default_order_state) + "' AND `id_equipo_tpv`= '" + escapar(instance.Id_equipo_tpv) + "' AND `id_shop`= '" + escapar(instance.Id_shop) + "' AND `id_tpv`= '" + escapar(instance.Id_tpv) + "' AND `id_warehouse`= '" + escapar(instance.Id_warehouse) + "';");
             }
             catch(Exception ex){ throw; }
         }
@@ -147,7 +146,7 @@ namespace ValvaVan.MySQLDataLayer.Tables
         {
           try
           {
-            int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_specific_config` WHERE `id_default_category` = '" + escapar(instance.Id_default_category) + "' AND `id_default_customer`= '" + escapar(instance.Id_default_customer) + "' AND `id_default_order_state`= '" + escapar(instance.Id_default_order_state) + "' AND `id_equipo_tpv`= '" + escapar(instance.Id_equipo_tpv) + "' AND `id_shop`= '" + escapar(instance.Id_shop) + "' AND `id_tpv`= '" + escapar(instance.Id_tpv) + "' AND `id_warehouse`= '" + escapar(instance.Id_warehouse) + "';");
+            int baseId = await ejecutarComando("Delete from `" + settingsService.strBDPrefix + "tpv_specific_config_shop` WHERE `id_default_category` = '" + escapar(instance.Id_default_category) + "' AND `id_default_customer`= '" + escapar(instance.Id_default_customer) + "' AND `id_default_order_state`= '" + escapar(instance.Id_default_order_state) + "' AND `id_equipo_tpv`= '" + escapar(instance.Id_equipo_tpv) + "' AND `id_shop`= '" + escapar(instance.Id_shop) + "' AND `id_tpv`= '" + escapar(instance.Id_tpv) + "' AND `id_warehouse`= '" + escapar(instance.Id_warehouse) + "';");
           }
           catch (Exception ex){ throw; }
         }

@@ -220,9 +220,9 @@ namespace ValvaVan.AppResources.Operations
             {
                 foreach (var item in ids)
                 {
-                    // Each pass queries the id window from the previous landmark to the current
-                    // one. The first window starts at 0, so with landmarks 50, 120 the queries
-                    // cover 0–50 and 50–120.
+                    // Each pass queries the id window after the previous landmark up to the
+                    // current one. The first window starts at 0, so with landmarks 50, 120 the
+                    // queries cover 1–50 and 51–120.
                     id_product_old = id_product;
                     id_product = item;
                     var dataview = pre_carga_productos_en_dataview2(psShopTAble, psWarehouseTable, strCategorias, strFabricantes, strProveedores, orden, StockTienda, active, id_product_old, id_product, margen);
@@ -325,9 +325,9 @@ namespace ValvaVan.AppResources.Operations
 
             #endregion"Filtros"
 
-            // BETWEEN is inclusive at both ends, so the boundary id is fetched by two consecutive
-            // windows; the caller's Merge can absorb that only where the table has a primary key.
-            var whereProducts = $@"p.id_product BETWEEN {intervalo} and {intervalob} ";
+            // The window leaves out its lower end, the previous window's last id, so a boundary
+            // product is fetched once.
+            var whereProducts = $@"p.id_product > {intervalo} and p.id_product <= {intervalob} ";
 
             // ps1 (the first shop's product_shop join) exists for any number of shops; the
             // inner-joined ps only when exactly one shop is given.

@@ -540,14 +540,13 @@ namespace ValvaVan.Controller.Clientes
                 catch (Exception ex) { }
 
                 // With loyalty compatibility set to 1, points go through ActualizapuntosModulo
-                // outside ejecutarComando. decimal.Parse uses the current culture, so Points as
-                // written by cargarIdToDTO ("12.5", dot separator) parses differently on a
-                // comma-decimal system.
+                // outside ejecutarComando. Points is parsed with the invariant culture, as
+                // cargarIdToDTO writes it with a dot separator ("12.5").
                 if (data.compatibility == 1)
                 {
                     // Committed first: the module points run in their own transaction.
                     this.aceptarTransaccion();
-                    new ps_tpv_loyalty_customerDAO().ActualizapuntosModulo(obCustomerDTO.Id_customer, decimal.Parse(obCustomerDTO.Points));
+                    new ps_tpv_loyalty_customerDAO().ActualizapuntosModulo(obCustomerDTO.Id_customer, decimal.Parse(obCustomerDTO.Points, System.Globalization.CultureInfo.InvariantCulture));
                 }
                 else
                 {

@@ -1176,9 +1176,7 @@ namespace ValvaVan.Controller.Generics
             {
                 abrirConexion(false, false);
                 iniciarTransaccion();
-                // The return value of the update lands in Id_tpv_connection of the connections
-                // DTO. That replaces any connection id held there.
-                this.obTpvConnectionsDTO.Id_tpv_connection = (ejecutarComando((obTpvSpecificConfigDAO.update(this.obTpvSpecificConfigDTO)), true)).ToString();
+                ejecutarComando((obTpvSpecificConfigDAO.update(this.obTpvSpecificConfigDTO)), true);
                 aceptarTransaccion();
             }
             catch (Exception e)

@@ -1989,7 +1989,7 @@ namespace ValvaVan.Controller.Pedidos
                             obOrderPaymentDTO.Payment_method = obLnPago.StrFormaDePago;
                             obOrderPaymentDTO.Id_currency = Settings.Default.strDefaultCurrency;
                             obOrderPaymentDTO.Conversion_rate = "1";
-                            obOrderPaymentDTO.Amount = Tools.ConvertToDecimal(obOrdersDTO.Total_paid_real, false).ToString(Settings.Default.strDecimalPattern);
+                            obOrderPaymentDTO.Amount = obLnPago.DblCantidadPago.ToString(Settings.Default.strDecimalPattern);
                             obOrderPaymentDTO.Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(DateTime.Now);
                             obOrderInvoicePaymentDTO.Id_order_payment = ejecutarComando(obOrderPaymentDAO.update(obOrderPaymentDTO), true).ToString();
                         }
@@ -2475,7 +2475,7 @@ namespace ValvaVan.Controller.Pedidos
                             obOrderPaymentDTO.Payment_method = obLnPago.StrFormaDePago;
                             obOrderPaymentDTO.Id_currency = Settings.Default.strDefaultCurrency;
                             obOrderPaymentDTO.Conversion_rate = "1";
-                            obOrderPaymentDTO.Amount = Tools.ConvertToDecimal(obOrdersDTO.Total_paid_real, false).ToString(Settings.Default.strDecimalPattern);
+                            obOrderPaymentDTO.Amount = obLnPago.DblCantidadPago.ToString(Settings.Default.strDecimalPattern);
                             obOrderPaymentDTO.Date_add = ValvaVan.AppResources.Operations.CTime.toMysqlDateTime(DateTime.Now);
                             obOrderInvoicePaymentDTO.Id_order_payment = ejecutarComando(obOrderPaymentDAO.update(obOrderPaymentDTO), true).ToString();
                         }

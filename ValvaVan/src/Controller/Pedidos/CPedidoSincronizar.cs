@@ -265,19 +265,19 @@ namespace ValvaVan.Controller.Pedidos
                 ps_invoiceDTO obInvoiceDTO = (ps_invoiceDTO)ejecutaConsultaGenericoObjetoLocal<ps_invoiceDTO>("SELECT * from " +
                         ValvaVan.Properties.Settings.Default.strBDPrefix + "invoice WHERE nota_privada = '" + id_order + "' ;");
 
-                if (obOrderInvoiceDTOPedidos != null && string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
+                if (obOrderInvoiceDTOPedidos != null && !string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
                 {
                     obOrderInvoiceDTOPedidos.Id_order = obOrdersDTO.Id_order;
                     obOrderInvoiceDTOPedidos.Id_order_invoice = (ejecutarComandoOnline(obOrderInvoiceDAO.insert(obOrderInvoiceDTOPedidos))).ToString();
 
                     obOrderInvoicePaymentDAO.checkOrderInvoicePayment(obOrderInvoiceDTO.Id_order, obOrderInvoiceDTO.Id_order_invoice);
                 }
-                else if(obInvoiceDTO != null && string.IsNullOrEmpty(obInvoiceDTO.Nota_privada))
+                else if(obInvoiceDTO != null && !string.IsNullOrEmpty(obInvoiceDTO.Nota_privada))
                 {
                     ps_invoiceDAO obInvoiceDAO = new ps_invoiceDAO();
                     ps_invoice_detailDAO obInvoiceDetailDAO = new ps_invoice_detailDAO();
                     
-                    obInvoiceDTO.Id_invoice = (obInvoiceDAO.insertNew(obInvoiceDTO)).ToString();
+                    obInvoiceDTO.Id_invoice = (ejecutarComandoOnline(obInvoiceDAO.insertNew(obInvoiceDTO))).ToString();
 
                     foreach(ps_order_detailDTONew obOrderDetailDTOLocal in lstOrderDetailDTO)
                     {
@@ -312,7 +312,7 @@ namespace ValvaVan.Controller.Pedidos
                     
                     obOrderInvoicePaymentDTO.Id_order_payment = (ejecutarComando(strconsulta, true)).ToString();
 
-                    if (obOrderInvoiceDTOPedidos != null && string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
+                    if (obOrderInvoiceDTOPedidos != null && !string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
                     {
                         obOrderInvoicePaymentDTO.Id_order = obOrdersDTO.Id_order;
                         obOrderInvoicePaymentDTO.Id_order_invoice = obOrderInvoiceDTOPedidos.Id_order_invoice;
@@ -328,7 +328,7 @@ namespace ValvaVan.Controller.Pedidos
                     foreach (ps_order_detailDTONew obOrderDetailDTO in lstOrderDetailDTO)
                     {
                         obOrderDetailDTO.id_order = obOrdersDTO.Id_order;
-                        obOrderDetailDTO.id_order_invoice = obOrderInvoiceDTO.Id_order_invoice;
+                        obOrderDetailDTO.id_order_invoice = obOrderInvoiceDTOPedidos?.Id_order_invoice;
 
                         if(intContadorProducts == 0)
                         {
@@ -1211,19 +1211,19 @@ namespace ValvaVan.Controller.Pedidos
                 ps_invoiceDTO obInvoiceDTO = (ps_invoiceDTO)ejecutaConsultaGenericoObjetoLocal<ps_invoiceDTO>("SELECT * from " +
                         ValvaVan.Properties.Settings.Default.strBDPrefix + "invoice WHERE nota_privada = '" + id_order + "' ;");
 
-                if (obOrderInvoiceDTOPedidos != null && string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
+                if (obOrderInvoiceDTOPedidos != null && !string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
                 {
                     obOrderInvoiceDTOPedidos.Id_order = obOrdersDTO.Id_order;
                     obOrderInvoiceDTOPedidos.Id_order_invoice = (ejecutarComandoOnline(obOrderInvoiceDAO.insert(obOrderInvoiceDTOPedidos))).ToString();
 
                     obOrderInvoicePaymentDAO.checkOrderInvoicePayment(obOrderInvoiceDTO.Id_order, obOrderInvoiceDTO.Id_order_invoice);
                 }
-                else if (obInvoiceDTO != null && string.IsNullOrEmpty(obInvoiceDTO.Nota_privada))
+                else if (obInvoiceDTO != null && !string.IsNullOrEmpty(obInvoiceDTO.Nota_privada))
                 {
                     ps_invoiceDAO obInvoiceDAO = new ps_invoiceDAO();
                     ps_invoice_detailDAO obInvoiceDetailDAO = new ps_invoice_detailDAO();
 
-                    obInvoiceDTO.Id_invoice = (obInvoiceDAO.insertNew(obInvoiceDTO)).ToString();
+                    obInvoiceDTO.Id_invoice = (ejecutarComandoOnline(obInvoiceDAO.insertNew(obInvoiceDTO))).ToString();
                 }
 
                 //order_payment
@@ -1239,7 +1239,7 @@ namespace ValvaVan.Controller.Pedidos
 
                     obOrderInvoicePaymentDTO.Id_order_payment = (ejecutarComando(strconsulta, true)).ToString();
 
-                    if (obOrderInvoiceDTOPedidos != null && string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
+                    if (obOrderInvoiceDTOPedidos != null && !string.IsNullOrEmpty(obOrderInvoiceDTOPedidos.Id_order))
                     {
                         obOrderInvoicePaymentDTO.Id_order = obOrdersDTO.Id_order;
                         obOrderInvoicePaymentDTO.Id_order_invoice = obOrderInvoiceDTOPedidos.Id_order_invoice;
@@ -1259,7 +1259,7 @@ namespace ValvaVan.Controller.Pedidos
                     if (Tools.ConvertToInt32(obOrderDetailDTO.product_id) >= 0)
                     {
                         obOrderDetailDTO.id_order = obOrdersDTO.Id_order;
-                        obOrderDetailDTO.id_order_invoice = obOrderInvoiceDTO.Id_order_invoice;
+                        obOrderDetailDTO.id_order_invoice = obOrderInvoiceDTOPedidos?.Id_order_invoice;
                         // Insertar en ps_order_detail
                         obOrderDetailDTO.id_order_detail = ejecutarComandoOnline(obOrderDetailDAO.insert(obOrderDetailDTO, "0", false)).ToString();
 

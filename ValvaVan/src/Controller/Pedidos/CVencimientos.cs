@@ -162,6 +162,7 @@ namespace ValvaVan.Controller.Pedidos
                     obPago.obOrderPaymentDTO.Payment_method = ob.obOrdersDTO.Payment;
                     obPago.obOrderPaymentDTO.Transaction_id = "";
                     aceptarTransaccion();
+                    obOrderPaymentDueDTO.Paid = "1";
                     obPago.guardar();
                     return true;
                 }

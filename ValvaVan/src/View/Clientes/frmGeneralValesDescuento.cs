@@ -438,11 +438,13 @@ namespace ValvaVan.View.Clientes
                     throw new AppResources.Exceptions.ErrorSeleccionVaciaException();
                 }
             }
-            catch (Exception)
+            catch (AppResources.Exceptions.ErrorSeleccionVaciaException)
             {
-                // Every exception in the block, including printing errors, ends with this same "no
-                // record selected" message.
                 MessageBox.Show(PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", TranslationType.TPV), "Valvavan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
 
         }

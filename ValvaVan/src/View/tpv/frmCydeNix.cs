@@ -338,7 +338,11 @@ namespace ValvaVan.View.Tpv
                         // This overload takes only the terminal id, so it restores every pending
                         // line of this TPV, whatever the machine or seller. Lines from another
                         // TPV's session (SI < 0) take this path too, because r stays No.
-                        foreach (ps_order_detailDTONew detalle in Ob_tpv_temp_ticketDAO.tomarLineasNew(obTPV.Id_tpv))
+                        List<ps_order_detailDTONew> lstLineas = Ob_tpv_temp_ticketDAO.tomarLineasNew(obTPV.Id_tpv);
+                        // The temporary lines are cleared before their stock is restored, so an
+                        // error partway through never restores a line twice at the next start.
+                        Ob_tpv_temp_ticketDAO.borrar_tabla_tvp_temp_ticket(obTPV.Id_tpv);
+                        foreach (ps_order_detailDTONew detalle in lstLineas)
                         {
                             // Lines with product_id 0 or below carry no product stock, so they are
                             // skipped. Convert.ToInt32 throws on a non-numeric id, and the catch
@@ -364,9 +368,6 @@ namespace ValvaVan.View.Tpv
                                 }
                             }
                         }
-                        // The temporary lines are cleared only after every line has had its stock
-                        // restored. An exception partway through leaves the table intact.
-                        Ob_tpv_temp_ticketDAO.borrar_tabla_tvp_temp_ticket(obTPV.Id_tpv);
                     }
                     else if (r == DialogResult.Cancel) //no existe, pero mantenemos por si se quiere utilizar como en el caso del TPV original
                     {
@@ -376,7 +377,7 @@ namespace ValvaVan.View.Tpv
             }
             catch (Exception ex)
             {
-                string ss = ex.Message;
+                MessageBox.Show(ex.Message);
             }
         }
         private void cargar_ticket_vendedor()

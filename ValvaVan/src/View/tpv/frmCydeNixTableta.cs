@@ -292,9 +292,12 @@ namespace ValvaVan.View.Tpv
                     else if (result == DialogResult.No)
                     {
                         // Stock is put back for every saved line of this terminal, whichever
-                        // seller or computer saved it, before the whole table for the terminal is
-                        // emptied below.
-                        foreach (ps_order_detailDTONew detail in Ob_tpv_temp_ticketDAO.tomarLineasNew(obTPV.Id_tpv))
+                        // seller or computer saved it. The whole table for the terminal is emptied
+                        // first, so an error partway through never restores a line twice at the
+                        // next start.
+                        List<ps_order_detailDTONew> lstLineas = Ob_tpv_temp_ticketDAO.tomarLineasNew(obTPV.Id_tpv);
+                        Ob_tpv_temp_ticketDAO.borrar_tabla_tvp_temp_ticket(obTPV.Id_tpv);
+                        foreach (ps_order_detailDTONew detail in lstLineas)
                         {
                             // Lines with a product id of zero or less are skipped for stock; they
                             // are still deleted with the rest of the table.
@@ -322,8 +325,6 @@ namespace ValvaVan.View.Tpv
                                 }
                             }
                         }
-
-                        Ob_tpv_temp_ticketDAO.borrar_tabla_tvp_temp_ticket(obTPV.Id_tpv);
                     }
                     else if (result == DialogResult.Cancel)
                     {
@@ -333,7 +334,7 @@ namespace ValvaVan.View.Tpv
             }
             catch (Exception error)
             {
-                string m = error.Message;
+                MessageBox.Show(error.Message);
             }
         }
 

@@ -172,16 +172,16 @@ namespace ValvaVan.View.Tpv
 
                 }
 
+                // Stocking runs before the removal, so products whose stocking fails stay in the
+                // grid; they still leave it when no warehouse node is checked.
+                CAlmacenes.almacenarProductos(productos, trvAlmacenes.Nodes);
+
                 // Removal happens only after the loop. Removing inside it would change the rows
                 // being iterated, because the grid is bound to a wrapper over this same list.
                 foreach (ps_order_detailDTONew eliminado in eliminados)
                 {
                     this.productosAlmacenar.Remove(eliminado);
                 }
-
-                // Stocking runs after the removal, so the products leave the grid even when no
-                // warehouse node is checked.
-                CAlmacenes.almacenarProductos(productos, trvAlmacenes.Nodes);
 
                 // The grid is bound to a new BindingList so it shows only the products still left
                 // to stock.
@@ -191,7 +191,7 @@ namespace ValvaVan.View.Tpv
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -241,12 +241,12 @@ namespace ValvaVan.View.Tpv
 
                 }
 
+                CAlmacenes.almacenarProductos(productos, trvAlmacenes.Nodes);
+
                 foreach (ps_order_detailDTONew eliminado in eliminados)
                 {
                     this.productosAlmacenar.Remove(eliminado);
                 }
-
-                CAlmacenes.almacenarProductos(productos, trvAlmacenes.Nodes);
 
                 dgvCombinaciones.DataSource = new BindingList<ps_order_detailDTONew>(productosAlmacenar);
                 dgvCombinaciones.Refresh();
@@ -254,7 +254,7 @@ namespace ValvaVan.View.Tpv
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

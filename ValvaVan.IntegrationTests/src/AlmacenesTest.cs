@@ -107,6 +107,21 @@ namespace ValvaVan.Integration.Tests
             Assert.AreEqual(otro, bd.v("SELECT name FROM ps_warehouse WHERE id_warehouse = " + almacen));
         }
 
+        /// <summary>Almacenar (frmModalProductosSinAlmacenar, shown after login) with warehouse A checked, for a product already located in A (as another till may have done): the insert fails, and the product stays in the list.</summary>
+        [TestMethod, Timeout(60000)]
+        public void ProductosSinAlmacenar_AlmacenarFallido_SigueEnLaLista()
+        {
+            var lista = new List<ps_order_detailDTONew> { new ps_order_detailDTONew { product_id = producto, product_attribute_id = "0", product_name = Nombre() } };
+            using (var f = new ValvaVan.View.Tpv.frmModalProductosSinAlmacenar(lista))
+            {
+                f.Show();
+                foreach (TreeNode n in ((TreeView)Control(f, "trvAlmacenes")).Nodes) n.Checked = n.Tag.ToString() == almacenA;
+                ((DataGridView)Control(f, "dgvCombinaciones")).Rows[0].Selected = true;
+                Llamar(f, "btnAlmacenar_Click");
+            }
+            Assert.AreEqual(1, lista.Count, Avisos.Tomar());
+        }
+
         [TestMethod, Timeout(60000)]
         public void StockAlmacen_ListaElProductoConSuCantidad()
         {

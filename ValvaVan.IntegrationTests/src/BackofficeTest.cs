@@ -871,15 +871,16 @@ namespace ValvaVan.Integration.Tests
             finally { Sql("DELETE FROM ps_module WHERE name = '" + modulo + "'"); }
         }
 
-        /// <summary>Informes → Stock with two shop columns (the shop twice) and no warehouse: the windowed loader (COperations.pre_carga_productos_en_dataview) loads the products.</summary>
+        /// <summary>Informes → Stock with two shop columns (the shop twice) and no warehouse: the windowed loader (COperations.pre_carga_productos_en_dataview), one product a window, loads a product that ends a window once.</summary>
         [TestMethod]
         public void InformeStock_DosTiendas_CargaLosProductos()
         {
             string id = CrearProducto("0", "10");
+            CrearProducto("0", "10");
             DataTable tiendas = Sql("SELECT * FROM ps_shop WHERE id_shop = 1 UNION ALL SELECT * FROM ps_shop WHERE id_shop = 1");
-            DataView vista = COperations.pre_carga_productos_en_dataview(tiendas, new DataTable(), "", "", "", "name", true, false, 1000, false);
+            DataView vista = COperations.pre_carga_productos_en_dataview(tiendas, new DataTable(), "", "", "", "name", true, false, 1, false);
             Assert.IsNotNull(vista.Table, Avisos.Tomar());
-            Assert.AreNotEqual(0, vista.Table.Select("id_product = " + id).Length);
+            Assert.AreEqual(1, vista.Table.Select("id_product = " + id).Length);
         }
 
         /// <summary>Opciones opens the ERP printer configuration, which saves the printers the invoicing and order lists print to.</summary>

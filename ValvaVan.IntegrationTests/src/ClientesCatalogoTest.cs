@@ -112,7 +112,14 @@ namespace ValvaVan.Integration.Tests
             string nombre = Nombre(), otro = Nombre(), grupo = Invitados;
             string id = GuardarCliente(new frmModalCrearCliente(), nombre, Clientes).id_customer;
 
-            GuardarCliente(new frmModalCrearCliente(id), otro, grupo);
+            // 12.5 loyalty points, edited on a comma-decimal system, reach the shop's loyalty row (compatibility 1) as 13, not as 125.
+            Sql("UPDATE ps_tpv_loyalty_customer SET points = 12.5 WHERE id_customer = " + id);
+            Sql("DELETE FROM ps_loyalty WHERE id_customer = " + id);
+            var cultura = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            try { GuardarCliente(new frmModalCrearCliente(id), otro, grupo); }
+            finally { System.Globalization.CultureInfo.CurrentCulture = cultura; }
+            Assert.AreEqual("13", Valor("SELECT points FROM ps_loyalty WHERE id_customer = " + id), Avisos.Tomar());
             Assert.AreEqual(otro + "|" + grupo, Valor("SELECT CONCAT(firstname, '|', id_default_group) FROM ps_customer WHERE id_customer = " + id));
             Assert.AreEqual(grupo, Valor("SELECT GROUP_CONCAT(id_group) FROM ps_customer_group WHERE id_customer = " + id));
             Assert.AreEqual(otro, Valor("SELECT GROUP_CONCAT(city) FROM ps_address WHERE id_customer = " + id));
@@ -591,8 +598,20 @@ namespace ValvaVan.Integration.Tests
                 Llamar(m, "btnGuardar_Click");
                 m.Close(); // the voucher's ticket can't be printed here (no printer): its error is shown and the dialog stays open
             };
-            using (var f = new frmGeneralValesDescuento(false, null)) { f.Show(); Llamar(f, "NuevoVale_Click"); }
-            Avisos.Tomar();
+            string ninguno;
+            using (var f = new frmGeneralValesDescuento(false, null))
+            {
+                f.Show(); Llamar(f, "NuevoVale_Click");
+                Avisos.Tomar();
+                // Imprimir with the voucher selected: the printing error is the one shown, not "no record selected".
+                Llamar(f, "tsbRecargar_Click");
+                foreach (var elemento in Campo<DevComponents.DotNetBar.SuperGrid.SuperGridControl>(f, "dgvValesDescuento").PrimaryGrid.Rows)
+                    if (elemento is DevComponents.DotNetBar.SuperGrid.GridRow fila) fila.IsSelected = ((ValvaVan.Model.Object.ps_cart_ruleDTO)fila.DataItem).Code == codigo;
+                Llamar(f, "tsbImprimirResumen_Click");
+                ninguno = f.PerformTranslate("COM_NINGUN_REGISTRO_SELECCIONADO", SharedServices.Core.Classes.TranslationType.TPV);
+            }
+            string avisos = Avisos.Tomar();
+            Assert.IsFalse(avisos.Contains(ninguno), avisos);
             Assert.AreEqual("5.00", Valor("SELECT ROUND(reduction_amount, 2) FROM ps_cart_rule WHERE code = '" + codigo + "'"));
         }
 

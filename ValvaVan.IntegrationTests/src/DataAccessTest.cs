@@ -137,6 +137,62 @@ namespace ValvaVan.Integration.Tests
         }
 
         [TestMethod]
+        public async Task Orders_UpdateWithoutShippingCarrierTaxOrWrapping_Saves()
+        {
+            var pedidos = new PsOrdersTable(settings) { Conexion = BaseDatos.Abrir() };
+            var pedido = Initializer<ps_ordersDTO>.Initilize(new ps_ordersDTO { Reference = "ANTES", Date_add = ahora, Date_upd = ahora });
+            pedido.Total_shipping = pedido.Carrier_tax_rate = pedido.Total_wrapping = null;
+            pedido.Id_order = (await pedidos.Insert(pedido)).ToString();
+            pedido.Reference = "DESPUES";
+
+            await pedidos.Update(pedido);
+
+            Assert.AreEqual("DESPUES", (await pedidos.Select(pedido.Id_order)).Single().Reference);
+        }
+
+        [TestMethod]
+        public async Task TpvConnectionOrders_UpdateOneLink_KeepsTheOthers()
+        {
+            var conexion = BaseDatos.Abrir();
+            var enlaces = new PsTpvConnectionOrdersTable(settings) { Conexion = conexion };
+            string sesion = new Random().Next(1000, int.MaxValue).ToString();
+            foreach (string pedido in new[] { "1", "2" })
+                await enlaces.Insert(new ps_tpv_connection_ordersDTO { Id_tpv_connection = sesion, Id_order = pedido });
+
+            await enlaces.Update(new ps_tpv_connection_ordersDTO { Id_tpv_connection = sesion, Id_order = "2" });
+
+            // Read with SQL: the table's Select can't fill the DTO's int columns.
+            using (var orden = conexion.CreateCommand())
+            {
+                orden.CommandText = "SELECT GROUP_CONCAT(id_order ORDER BY id_order) FROM " + settings.strBDPrefix + "tpv_connection_orders WHERE id_tpv_connection = " + sesion;
+                Assert.AreEqual("1,2", Convert.ToString(orden.ExecuteScalar()));
+            }
+        }
+
+        [TestMethod]
+        public async Task TpvSpecificConfig_Delete_RemovesTheStoredRow()
+        {
+            var conexion = BaseDatos.Abrir();
+            var configuraciones = new PsTpvSpecificConfigTable(settings) { Conexion = conexion };
+            var configuracion = Initializer<ps_tpv_specific_configDTO>.Initilize(new ps_tpv_specific_configDTO { Id_tpv = new Random().Next(1000, int.MaxValue).ToString(), Id_equipo_tpv = "1", Id_shop = "1" });
+            // Counted with SQL: the table's Select can't fill the DTO's int columns.
+            long Filas()
+            {
+                using (var orden = conexion.CreateCommand())
+                {
+                    orden.CommandText = "SELECT COUNT(*) FROM " + settings.strBDPrefix + "tpv_specific_config_shop WHERE id_tpv = " + configuracion.Id_tpv;
+                    return Convert.ToInt64(orden.ExecuteScalar());
+                }
+            }
+            await configuraciones.Insert(configuracion);
+            Assert.AreEqual(1, Filas());
+
+            await configuraciones.Delete(configuracion);
+
+            Assert.AreEqual(0, Filas());
+        }
+
+        [TestMethod]
         public async Task ProductLang_DeleteOneLanguage_KeepsTheOther()
         {
             var idiomas = new PsProductLangTable(settings) { Conexion = BaseDatos.Abrir() };

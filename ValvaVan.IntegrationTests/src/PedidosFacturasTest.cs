@@ -169,6 +169,7 @@ namespace ValvaVan.Integration.Tests
             var v = new CVencimientos();
             v.cargarIdToDto(Sql($"SELECT id_order_payment_due FROM ps_in_order_payment_due WHERE id_order={idPedido}"));
             Assert.IsTrue(v.actualizarAPagado(), Avisos.Tomar());
+            Assert.IsFalse(v.actualizarAPagado());
             Assert.AreEqual(0m, new CPagos().cantidadPendientePedido(idPedido));
             v.cargarIdToDto(v.obOrderPaymentDueDTO.Id_order_payment_due);
             Assert.IsFalse(v.actualizarAPagado());

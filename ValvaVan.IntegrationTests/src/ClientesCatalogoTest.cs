@@ -112,7 +112,7 @@ namespace ValvaVan.Integration.Tests
             string nombre = Nombre(), otro = Nombre(), grupo = Invitados;
             string id = GuardarCliente(new frmModalCrearCliente(), nombre, Clientes).id_customer;
 
-            // 12.5 loyalty points, edited on a comma-decimal system, reach the shop's loyalty row (compatibility 1) as 13, not as 125.
+            // 12.5 loyalty points, edited on a comma-decimal system, reach the shop's loyalty row (compatibility 1) as 13, not as 12500000 (the text "12.500000" read with the comma culture).
             Sql("UPDATE ps_tpv_loyalty_customer SET points = 12.5 WHERE id_customer = " + id);
             Sql("DELETE FROM ps_loyalty WHERE id_customer = " + id);
             var cultura = System.Globalization.CultureInfo.CurrentCulture;
